@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using WSCliente.WS.Servicios;
+using System.Windows.Forms;
+
+namespace DatosCompartidos
+{
+    /// <summary>
+    /// Caches, for the lifetime of the process, which extra applications the web service reports as
+    /// enabled for this school.
+    /// </summary>
+    static public class AplicacionesAutoescuela
+    {
+        /// <summary>
+        /// Lista de aplicaciones complentarias, datos en la bd
+        /// </summary>
+        static private List<ApAutoescuela> _ApAutoescuela;
+        /// <summary>
+        /// Comprueba si la aplicación esta activa
+        /// </summary>
+        /// <param name="AppId"></param>
+        /// <returns></returns>
+        static public bool ApAutoescuela(ApAutoescuela AppId)
+        {
+            
+            // Only the first call contacts the web service; the list is never reloaded afterwards.
+            LoadAppAutoescuelas();
+            return _ApAutoescuela.Contains(AppId);
+            
+
+        }
+        /// <summary>
+        /// Carga la lista de aplicaciones, datos en la BD
+        /// </summary>
+        static public void LoadAppAutoescuelas()
+        {
+            // The lock keeps two threads from both seeing null and each building and filling the
+            // list.
+            lock (_lockLista)
+            {
+                if (_ApAutoescuela == null)
+                {
+                    // The list is assigned before it is filled, so if the service call throws an
+                    // empty list stays cached and every application reads as inactive until
+                    // restart.
+                    _ApAutoescuela = new List<ApAutoescuela>();
+                    foreach (DataRow dr in MyWSGeneral.getApAutoescuela().Tables[0].Rows)
+                    {
+                        // The first column of each row holds the numeric application id, cast
+                        // directly to the enum; ids with no enum member are still stored.
+                        _ApAutoescuela.Add((ApAutoescuela)Convert.ToInt32(dr[0]));
+
+                    }
+                }
+            }
+        }
+
+        static private object _lockLista = new object();
+    }
+}

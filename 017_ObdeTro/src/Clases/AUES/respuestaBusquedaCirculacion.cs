@@ -1,0 +1,8 @@
+using ConsultaAUESService;
+
+namespace ObdeTro.Clases.AUES
+{
+    public class respuestaBusquedaCirculacion : respuestaBusquedaTeorico
+    {
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+using System.ComponentModel;
+using System.Data;
+using GestionNetEntidades;
+using System.Runtime.Remoting.Contexts;
+using System.Data.Common;
+using RalriRia;
+ 
+namespace System.Windows.Forms {
+    public class GBindingSource : BindingSource
+    {
+        public GBindingSource() {
+            InitializeComponent();
+        }
+
+        public GBindingSource(IContainer Component):base(Component) {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Maps the view position to the row's index in the underlying DataTable. The two differ
+        /// once the view is sorted or filtered.
+        /// </summary>
+        public int PositionSource {
+            get {
+                // No current item gives -1. A non-row item keeps the plain Position.
+                if (Position < 0)
+                    return Position;
+                if (Current.GetType()!= typeof(System.Data.DataRowView)){
+                    return Position;
+                }
+
+                DataTable source;
+                // Only an exact DataSet matches. Any other source, including DataSet subclasses,
+                // is cast to DataTable below.
+                if (DataSource.GetType() == typeof(DataSet))
+                {
+                    DataSet ds = (DataSet)DataSource;
+                    if (ds.Tables.Count == 0)
+                        return Position;
+                    // DataMember names the table. When it is empty, the first table is used.
+                    if (DataMember != string.Empty)
+                    {
+                        source =  ds.Tables[DataMember];
+                    }
+                    else
+                    {
+                        source = ds.Tables[0];
+                    }
+                }
+                else
+                {
+                    source = (DataTable)DataSource;
+                }
+                return source.Rows.IndexOf(((System.Data.DataRowView)Current).Row);
+
+            }
+            // The setter takes a view position, not a table index.
+            set {
+                Position = value;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+ 
+        private System.ComponentModel.IContainer components;
+    }
+}

@@ -1,0 +1,214 @@
+namespace ValdaRio.Maestras.Alumnos
+{
+    partial class BusquedaNumeraciones
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dataGridView1 = new RalriRia.Grid.GNGrid();
+            this.ColDefecto = new RalriRia.Grid.Columnas.GnDataGridViewBool2SvgColumn();
+            this.Nombre = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Activo = new RalriRia.Grid.Columnas.GnDataGridViewBool2SvgColumn();
+            this.bS = new System.Windows.Forms.GBindingSource(this.components);
+            this.gnToolStrip1 = new RalriRia.ToolStripControls.GnToolStrip();
+            this.gnToolStripButtonAceptar1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar();
+            this.gnToolStripButtonNuevo1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonNuevo();
+            this.gnToolStripButtonModificar1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonModificar();
+            this.gnToolStripButtonBaja1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonBaja();
+            this.gnToolStripButtonSubir1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonSubir();
+            this.gnToolStripButtonBajar1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonBajar();
+            this.gnToolStripButtonImprimir1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonImprimir();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bS)).BeginInit();
+            this.gnToolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AutoGenerateColumns = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ColDefecto,
+            this.Nombre,
+            this.Activo});
+            this.dataGridView1.DataSource = this.bS;
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.EnableHeadersVisualStyles = false;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 69);
+            this.dataGridView1.Margin = new System.Windows.Forms.Padding(6, 5, 6, 5);
+            this.dataGridView1.MultiSelect = false;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Ordenable = false;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersWidth = 51;
+            this.dataGridView1.Size = new System.Drawing.Size(1518, 795);
+            this.dataGridView1.TabIndex = 23;
+            this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            // 
+            // ColDefecto
+            // 
+            this.ColDefecto.DataPropertyName = "NumDefecto";
+            this.ColDefecto.FillWeight = 1F;
+            this.ColDefecto.HeaderText = "";
+            this.ColDefecto.MinimumWidth = 25;
+            this.ColDefecto.Name = "ColDefecto";
+            this.ColDefecto.ReadOnly = true;
+            this.ColDefecto.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.ColDefecto.SvgTrue = RalriRia.Clases.SvgFile.GetFrom("_checked", global::ValdaRio.Properties.Resources._checked);
+            this.ColDefecto.Visible = false;
+            // 
+            // Nombre
+            // 
+            this.Nombre.DataPropertyName = "NumNombre";
+            this.Nombre.FillWeight = 127.5127F;
+            this.Nombre.HeaderText = "Nombre";
+            this.Nombre.MinimumWidth = 6;
+            this.Nombre.Name = "Nombre";
+            this.Nombre.ReadOnly = true;
+            this.Nombre.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Activo
+            // 
+            this.Activo.DataPropertyName = "NumActivo";
+            this.Activo.FillWeight = 32.48731F;
+            this.Activo.HeaderText = "Activo";
+            this.Activo.MinimumWidth = 6;
+            this.Activo.Name = "Activo";
+            this.Activo.ReadOnly = true;
+            this.Activo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Activo.SvgTrue = RalriRia.Clases.SvgFile.GetFrom("_checked", global::ValdaRio.Properties.Resources._checked);
+            // 
+            // bS
+            // 
+            this.bS.PositionSource = -1;
+            // 
+            // gnToolStrip1
+            // 
+            this.gnToolStrip1.DropDownButtonWidth = 18;
+            this.gnToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.gnToolStripButtonAceptar1,
+            this.gnToolStripButtonNuevo1,
+            this.gnToolStripButtonModificar1,
+            this.gnToolStripButtonBaja1,
+            this.gnToolStripButtonSubir1,
+            this.gnToolStripButtonBajar1,
+            this.gnToolStripButtonImprimir1});
+            this.gnToolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.gnToolStrip1.MargenDerecho = 10;
+            this.gnToolStrip1.Name = "gnToolStrip1";
+            this.gnToolStrip1.Padding = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.gnToolStrip1.Size = new System.Drawing.Size(815, 48);
+            this.gnToolStrip1.TabIndex = 24;
+            this.gnToolStrip1.Text = "gnToolStrip1";
+            this.gnToolStrip1.TipoBarra = RalriRia.ToolStripControls.TipoBarra.Normal;
+            // 
+            // gnToolStripButtonAceptar1
+            // 
+            this.gnToolStripButtonAceptar1.AccId = 0;
+            this.gnToolStripButtonAceptar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonAceptar1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonAceptar1.Name = "gnToolStripButtonAceptar1";
+            this.gnToolStripButtonAceptar1.Size = new System.Drawing.Size(226, 64);
+            this.gnToolStripButtonAceptar1.Click += new System.EventHandler(this.toolStripAceptar_Click);
+            // 
+            // gnToolStripButtonNuevo1
+            // 
+            this.gnToolStripButtonNuevo1.AccId = 0;
+            this.gnToolStripButtonNuevo1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonNuevo1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonNuevo1.Name = "gnToolStripButtonNuevo1";
+            this.gnToolStripButtonNuevo1.Size = new System.Drawing.Size(205, 64);
+            this.gnToolStripButtonNuevo1.Click += new System.EventHandler(this.toolStripAlta_Click);
+            // 
+            // gnToolStripButtonModificar1
+            // 
+            this.gnToolStripButtonModificar1.AccId = 0;
+            this.gnToolStripButtonModificar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonModificar1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonModificar1.Name = "gnToolStripButtonModificar1";
+            this.gnToolStripButtonModificar1.Size = new System.Drawing.Size(262, 64);
+            this.gnToolStripButtonModificar1.Click += new System.EventHandler(this.toolStripModificar_Click);
+            // 
+            // gnToolStripButtonBaja1
+            // 
+            this.gnToolStripButtonBaja1.AccId = 0;
+            this.gnToolStripButtonBaja1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonBaja1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonBaja1.Name = "gnToolStripButtonBaja1";
+            this.gnToolStripButtonBaja1.Size = new System.Drawing.Size(157, 64);
+            this.gnToolStripButtonBaja1.Click += new System.EventHandler(this.toolStripBaja_Click);
+            // 
+            // gnToolStripButtonSubir1
+            // 
+            this.gnToolStripButtonSubir1.AccId = 0;
+            this.gnToolStripButtonSubir1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonSubir1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonSubir1.Name = "gnToolStripButtonSubir1";
+            this.gnToolStripButtonSubir1.Size = new System.Drawing.Size(177, 64);
+            this.gnToolStripButtonSubir1.Click += new System.EventHandler(this.toolStripArriba_Click);
+            // 
+            // gnToolStripButtonBajar1
+            // 
+            this.gnToolStripButtonBajar1.AccId = 0;
+            this.gnToolStripButtonBajar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonBajar1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonBajar1.Name = "gnToolStripButtonBajar1";
+            this.gnToolStripButtonBajar1.Size = new System.Drawing.Size(172, 64);
+            this.gnToolStripButtonBajar1.Click += new System.EventHandler(this.toolStripAbajo_Click);
+            // 
+            // gnToolStripButtonImprimir1
+            // 
+            this.gnToolStripButtonImprimir1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonImprimir1.Margin = new System.Windows.Forms.Padding(1, 0, 10, 0);
+            this.gnToolStripButtonImprimir1.MostarEmail = true;
+            this.gnToolStripButtonImprimir1.MostarPreview = true;
+            this.gnToolStripButtonImprimir1.MostrarDiseno = true;
+            this.gnToolStripButtonImprimir1.MostrarPdf = true;
+            this.gnToolStripButtonImprimir1.MostrarRTF = true;
+            this.gnToolStripButtonImprimir1.MostrarXls = true;
+            this.gnToolStripButtonImprimir1.Name = "gnToolStripButtonImprimir1";
+            this.gnToolStripButtonImprimir1.Size = new System.Drawing.Size(262, 69);
+            // 
+            // BusquedaNumeraciones
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 21F);
+            this.ClientSize = new System.Drawing.Size(1518, 864);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.gnToolStrip1);
+            this.Margin = new System.Windows.Forms.Padding(6, 6, 6, 6);
+            this.Name = "BusquedaNumeraciones";
+            this.Text = "Búsqueda de Numeraciones";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bS)).EndInit();
+            this.gnToolStrip1.ResumeLayout(false);
+            this.gnToolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private RalriRia.Grid.GNGrid dataGridView1;
+        private System.Windows.Forms.GBindingSource bS;
+        private RalriRia.ToolStripControls.GnToolStrip gnToolStrip1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar gnToolStripButtonAceptar1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonNuevo gnToolStripButtonNuevo1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonModificar gnToolStripButtonModificar1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonBaja gnToolStripButtonBaja1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonSubir gnToolStripButtonSubir1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonBajar gnToolStripButtonBajar1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonImprimir gnToolStripButtonImprimir1;
+        private RalriRia.Grid.Columnas.GnDataGridViewBool2SvgColumn ColDefecto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Nombre;
+        private RalriRia.Grid.Columnas.GnDataGridViewBool2SvgColumn Activo;
+    }
+}

@@ -1,0 +1,86 @@
+using ObdeTro.Clases;
+using System;
+using System.Data;
+using System.Windows.Forms;
+using WSCliente.WS.Servicios;
+
+namespace ValdaRio.Maestras.Examenes
+{
+    public partial class TiposExamen : ObdeTro.Controles.Formularios.GnDetalles
+    {
+        public int TMC;
+        private string Prefijo;
+        private string Tabla;
+
+        public TiposExamen()
+        {
+            InitializeComponent();
+
+            Prefijo = "ETi";
+            Tabla = "ExamenTipo";
+            Tag = "TiposExamen";
+            // Column names are Prefijo plus the field, e.g. "ETiNombre".
+            textBox1.DataBindings.Add(new Binding("Text", bS, Prefijo + "Nombre", true));            
+            checkBox1.DataBindings.Add(new Binding("Checked", bS, Prefijo + "Activo", true));
+            cboTasas1.DataBindings.Add(new Binding("Value", bS, Prefijo + "Tasa", true));
+            cboTipoAlumno1.DataBindings.Add(new Binding("Value", bS, Prefijo + "TipId", true));
+        }
+
+        private void toolStripAceptar_Click(object sender, EventArgs e)
+        {
+            if (!Comprobaciones.ValidarVacios(false, textBox1))
+            { return; }
+            // EndEdit commits pending control edits to the row before the DataSet is sent.
+            bS.EndEdit();
+
+            DataSet ds = (DataSet)bS.DataSource;
+            var Dal = new ObdeTro.WSDal(Tabla);
+            // Asks the save to return the identity, so a new record's id lands in Id.
+            Dal.ReturnIdentity = true;
+            Id = Dal.setDataSet(ds);
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void toolStripCancelar_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        public void CargarDatos()
+        {            
+            DataSet ds = MyWSExamenes.GetDataSetExamenTipo(Id);
+
+            if (TMC>0)
+            {
+                // A positive TMC set by the caller overrides the stored category; otherwise the
+                // row's own value is copied back into TMC for the header.
+                ds.Tables[0].Rows[0][Prefijo + "TMCId"] = TMC;
+            }
+            else
+            {
+                TMC = (int)ds.Tables[0].Rows[0][Prefijo + "TMCId"];
+            }
+
+
+            bS.DataSource = ds;
+            bS.DataMember = "Table";
+            // Id 0 means a new record: it starts active and not default.
+            if (Id == 0)
+            {
+                ds.Tables[0].Rows[0][Prefijo + "Activo"] = true;
+                ds.Tables[0].Rows[0][Prefijo + "Defecto"] = false;
+            }
+                       
+        }
+
+        private void AltaExamenes_VisibleChanged(object sender, EventArgs e)
+        {
+            DataSet res = WSCliente.WS.Servicios.MyWSGeneral.getComboTMC();
+            // Uses TMC as a 1-based position in the combo table, so TMC 3 reads row 2. A TMC of 0
+            // or one past the row count throws.
+            labelTMC.Text = this.Text + " " + res.Tables[0].Rows[TMC - 1]["Display"].ToString();
+        }
+    }
+}

@@ -1,0 +1,202 @@
+namespace ValdaRio.Tarifas
+{
+    partial class BusquedaOpciones
+    {
+        private System.ComponentModel.IContainer components = null;
+        private RalriRia.Grid.GNGrid dataGridView1;
+        private System.Windows.Forms.GBindingSource bS;
+        private RalriRia.Labels.GnLabel labelPermiso;
+        private RalriRia.ToolStripControls.GnToolStrip gnToolStrip1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar gnToolStripButtonAceptar1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonNuevo gnToolStripButtonNuevo1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonModificar gnToolStripButtonModificar1;
+        private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonBaja gnToolStripButtonBaja1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Id;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Nombre;
+        private RalriRia.Grid.Columnas.GnDataGridViewBool2SvgColumn Activo;
+        private System.Windows.Forms.DataGridViewImageColumn ColDefecto;
+
+        private string PerId = "";
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dataGridView1 = new RalriRia.Grid.GNGrid();
+            this.ColDefecto = new System.Windows.Forms.DataGridViewImageColumn();
+            this.Id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Nombre = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Activo = new RalriRia.Grid.Columnas.GnDataGridViewBool2SvgColumn();
+            this.bS = new System.Windows.Forms.GBindingSource(this.components);
+            this.labelPermiso = new RalriRia.Labels.GnLabel();
+            this.gnToolStrip1 = new RalriRia.ToolStripControls.GnToolStrip();
+            this.gnToolStripButtonAceptar1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar();
+            this.gnToolStripButtonNuevo1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonNuevo();
+            this.gnToolStripButtonModificar1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonModificar();
+            this.gnToolStripButtonBaja1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonBaja();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bS)).BeginInit();
+            this.gnToolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AutoGenerateColumns = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ColDefecto,
+            this.Id,
+            this.Nombre,
+            this.Activo});
+            this.dataGridView1.DataSource = this.bS;
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.EnableHeadersVisualStyles = false;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 93);
+            this.dataGridView1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.dataGridView1.MultiSelect = false;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Ordenable = false;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersWidth = 62;
+            this.dataGridView1.Size = new System.Drawing.Size(1076, 398);
+            this.dataGridView1.TabIndex = 23;
+            this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            // 
+            // ColDefecto
+            // 
+            this.ColDefecto.DataPropertyName = "ColDefecto";
+            this.ColDefecto.FillWeight = 1F;
+            this.ColDefecto.HeaderText = "";
+            this.ColDefecto.MinimumWidth = 25;
+            this.ColDefecto.Name = "ColDefecto";
+            this.ColDefecto.ReadOnly = true;
+            this.ColDefecto.Visible = false;
+            // 
+            // Id
+            // 
+            this.Id.DataPropertyName = "TaOId";
+            this.Id.FillWeight = 1F;
+            this.Id.HeaderText = "Id";
+            this.Id.MinimumWidth = 200;
+            this.Id.Name = "Id";
+            this.Id.ReadOnly = true;
+            this.Id.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Id.Visible = false;
+            // 
+            // Nombre
+            // 
+            this.Nombre.DataPropertyName = "TaONombre";
+            this.Nombre.FillWeight = 60F;
+            this.Nombre.HeaderText = "Nombre";
+            this.Nombre.MinimumWidth = 8;
+            this.Nombre.Name = "Nombre";
+            this.Nombre.ReadOnly = true;
+            this.Nombre.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Activo
+            // 
+            this.Activo.DataPropertyName = "TaOActivo";
+            this.Activo.FillWeight = 20F;
+            this.Activo.HeaderText = "Activo";
+            this.Activo.MinimumWidth = 8;
+            this.Activo.Name = "Activo";
+            this.Activo.ReadOnly = true;
+            this.Activo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Activo.SvgTrue = RalriRia.Clases.SvgFile.GetFrom("_checked", ValdaRio.Properties.Resources._checked);
+            // 
+            // bS
+            // 
+            this.bS.PositionSource = -1;
+            // 
+            // labelPermiso
+            // 
+            this.labelPermiso.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labelPermiso.Estado = RalriRia.Labels.EstadoLabel.Principal;
+            this.labelPermiso.Location = new System.Drawing.Point(0, 69);
+            this.labelPermiso.Name = "labelPermiso";
+            this.labelPermiso.Size = new System.Drawing.Size(1076, 24);
+            this.labelPermiso.TabIndex = 24;
+            this.labelPermiso.Text = "Permiso :";
+            this.labelPermiso.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // gnToolStrip1
+            // 
+            this.gnToolStrip1.DropDownButtonWidth = 18;
+            this.gnToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.gnToolStripButtonAceptar1,
+            this.gnToolStripButtonNuevo1,
+            this.gnToolStripButtonModificar1,
+            this.gnToolStripButtonBaja1});
+            this.gnToolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.gnToolStrip1.MargenDerecho = 10;
+            this.gnToolStrip1.Name = "gnToolStrip1";
+            this.gnToolStrip1.Padding = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.gnToolStrip1.Size = new System.Drawing.Size(815, 48);
+            this.gnToolStrip1.TabIndex = 25;
+            this.gnToolStrip1.Text = "gnToolStrip1";
+            this.gnToolStrip1.TipoBarra = RalriRia.ToolStripControls.TipoBarra.Estandar;
+            // 
+            // gnToolStripButtonAceptar1
+            // 
+            this.gnToolStripButtonAceptar1.AccId = 0;
+            this.gnToolStripButtonAceptar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonAceptar1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonAceptar1.Name = "gnToolStripButtonAceptar1";
+            this.gnToolStripButtonAceptar1.Size = new System.Drawing.Size(226, 64);
+            this.gnToolStripButtonAceptar1.Click += new System.EventHandler(this.toolStripAceptar_Click);
+            // 
+            // gnToolStripButtonNuevo1
+            // 
+            this.gnToolStripButtonNuevo1.AccId = 0;
+            this.gnToolStripButtonNuevo1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonNuevo1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonNuevo1.Name = "gnToolStripButtonNuevo1";
+            this.gnToolStripButtonNuevo1.Size = new System.Drawing.Size(205, 64);
+            this.gnToolStripButtonNuevo1.Click += new System.EventHandler(this.toolStripAlta_Click);
+            // 
+            // gnToolStripButtonModificar1
+            // 
+            this.gnToolStripButtonModificar1.AccId = 0;
+            this.gnToolStripButtonModificar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonModificar1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonModificar1.Name = "gnToolStripButtonModificar1";
+            this.gnToolStripButtonModificar1.Size = new System.Drawing.Size(262, 64);
+            this.gnToolStripButtonModificar1.Click += new System.EventHandler(this.toolStripModificar_Click);
+            // 
+            // gnToolStripButtonBaja1
+            // 
+            this.gnToolStripButtonBaja1.AccId = 0;
+            this.gnToolStripButtonBaja1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.gnToolStripButtonBaja1.ForeColor = System.Drawing.Color.Black;
+            this.gnToolStripButtonBaja1.Name = "gnToolStripButtonBaja1";
+            this.gnToolStripButtonBaja1.Size = new System.Drawing.Size(157, 64);
+            this.gnToolStripButtonBaja1.Click += new System.EventHandler(this.toolStripBaja_Click);
+            // 
+            // BusquedaOpciones
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 21F);
+            this.ClientSize = new System.Drawing.Size(1076, 491);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.labelPermiso);
+            this.Controls.Add(this.gnToolStrip1);
+            this.Margin = new System.Windows.Forms.Padding(6, 8, 6, 8);
+            this.Name = "BusquedaOpciones";
+            this.Text = "Búsqueda opciones tarifa";
+            this.Resize += new System.EventHandler(this.BusquedaTipoAlumnos_Resize);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bS)).EndInit();
+            this.gnToolStrip1.ResumeLayout(false);
+            this.gnToolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

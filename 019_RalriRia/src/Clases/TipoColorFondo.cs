@@ -1,0 +1,11 @@
+namespace RalriRia.Clases
+{
+    /// <summary>
+    /// Primary or secondary background colour kind.
+    /// </summary>
+    public enum TipoColorFondo
+    {
+        Primario,
+        Secundario
+    }
+}

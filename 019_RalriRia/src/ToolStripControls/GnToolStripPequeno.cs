@@ -1,0 +1,183 @@
+using RalriRia.Clases;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RalriRia.ToolStripControls
+{
+    public class GnToolStripPequeno : ToolStrip, IGnToolBar
+    {
+        private const int STANDARD_TOOLBAR_HEIGHT = 32;
+        private bool _designMode;
+        private IContainer components;
+
+        #region Propiedades
+
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Bindable(false)]
+        [Browsable(false)]
+        public new Size ImageScalingSize { get { return base.ImageScalingSize; } private set { base.ImageScalingSize = value; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Bindable(false)]
+        [Browsable(false)]
+        public new ToolStripRenderer Renderer { get { return base.Renderer; } private set { base.Renderer = value; } }
+
+        /// <summary>
+        /// Always false and has no setter, so the bar never sizes itself to its content.
+        /// </summary>
+        public override bool AutoSize { get { return false; } }
+        private Size _size = new Size(815, STANDARD_TOOLBAR_HEIGHT);
+        /// <summary>
+        /// Hides the base Size: only the stored copy changes, the height is always forced to 32,
+        /// and the real control bounds are not touched.
+        /// </summary>
+        public new Size Size
+        {
+            get { return _size; }
+            set
+            {
+
+                _size.Width = value.Width;
+                _size.Height = STANDARD_TOOLBAR_HEIGHT;
+            }
+        }
+        private int _margenDerecho = 1;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [Bindable(false)]
+        [Browsable(true)]
+        public int MargenDerecho
+        {
+            get { return _margenDerecho; }
+            set
+            {
+                if (value != _margenDerecho)
+                {
+                    _margenDerecho = value;
+                    foreach (ToolStripItem item in Items)
+                    {
+                        // The new right margin is applied only to items already present; items
+                        // added later keep their own margin.
+                        item.Margin = new Padding(1, 0, _margenDerecho, 0);
+                    }
+                    this.Invalidate();
+                }
+
+            }
+        }
+
+        /// <summary>
+        /// Fixed at 18; assignments are ignored.
+        /// </summary>
+        public int DropDownButtonWidth
+        {
+            get { return 18; }
+            set
+            {
+
+            }
+        }
+
+        #region Format
+        private Color _backColor = Color.Transparent;
+
+        public new Color BackColor
+        {
+            get { return _backColor; }
+            set
+            {
+                _backColor = value;
+                base.BackColor = value;
+            }
+        }
+
+        /// <summary>
+        /// Read from the current theme on every access, so a theme change takes effect on the next
+        /// paint without storing anything.
+        /// </summary>
+        public override Image BackgroundImage
+        {
+            get
+            {
+                return Theme.Tema.ToolStripBackgroundImage;
+            }
+        }
+        public override ImageLayout BackgroundImageLayout { get { return ImageLayout.Stretch; } }
+
+        public ToolStripRenderMode RenderMode { get { return ToolStripRenderMode.ManagerRenderMode; } }
+        #endregion
+
+        #endregion
+
+        #region Constructores
+        public GnToolStripPequeno() : base()
+        {
+            InitializeComponent();
+            // At design time the theme font is skipped; the colours, image and renderer are still
+            // applied.
+            _designMode = (LicenseManager.UsageMode == LicenseUsageMode.Designtime);
+            base.BackColor = _backColor;
+            // This runs after InitializeComponent, so the 48x48 scaling set there is replaced by
+            // 32x32.
+            base.ImageScalingSize = new Size(32, 32);
+            base.BackgroundImage = Theme.Tema.ToolStripBackgroundImage;
+            base.BackgroundImageLayout = ImageLayout.Stretch;
+
+            Renderer = new GnToolStripRenderer();
+            if (_designMode) { return; }
+
+            Font = Theme.Fuente;
+        }
+
+        #endregion
+
+        #region Eventos 
+
+        private void GnToolStrip_ItemAdded(object sender, ToolStripItemEventArgs e)
+        {
+            ToolStripItem i = e.Item;
+            if (i == null) { return; }
+            // Only exact GnToolStripButton items are forced to image-and-text; subclasses are not
+            // matched.
+            if (i.GetType() == typeof(GnToolStripButton))
+            {
+                var b = (GnToolStripButton)i;
+
+                i.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
+
+            }
+        }
+
+        #endregion
+
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // GnToolStrip
+            //
+            BackgroundImageLayout = ImageLayout.Stretch;
+            ImageScalingSize = new Size(48, 48);
+            Size = new Size((int)(815), (int)(48));
+
+            ItemAdded += GnToolStrip_ItemAdded;
+
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace RalriRia.ToolStripControls.ToolStripButtons
+{
+    /// <summary>
+    /// Tipo de envio
+    /// </summary>
+    public enum TipoEnvio
+    {
+        /// <summary>
+        /// SMS
+        /// </summary>
+        SMS,
+        /// <summary>
+        /// SMS2
+        /// </summary>
+        SMS2,
+        /// <summary>
+        /// SMS Test
+        /// </summary>
+        SMST,
+        /// <summary>
+        /// Envio a través de EMail
+        /// </summary>
+        EMAIL,
+        /// <summary>
+        /// Envio a través de EMail
+        /// </summary>
+        EMAIL2,
+        /// <summary>
+        /// Envio a través de EMail
+        /// </summary>
+        EMAILT,
+        /// <summary>
+        /// Sin envio
+        /// </summary>
+        NADA
+    }
+}
