@@ -145,6 +145,10 @@ namespace DatosCompartidos
         }
         public string GetVolumeSerial(string strDriveLetter)
         {
+            // Fuera de Windows (Mono) no hay GetVolumeInformation: el número sale del identificador
+            // de la máquina, igual de estable para este equipo.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                return Convert.ToString(Convert.ToUInt32(File.ReadAllText("/etc/machine-id").Substring(0, 8), 16));
             // Stays 0 when GetVolumeInformation fails, because its return value is not checked, so
             // "0" can mean either failure or a real serial of zero.
             uint serNum = 0;

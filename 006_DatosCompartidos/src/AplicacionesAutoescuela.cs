@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using System.Windows.Forms;
 
 namespace DatosCompartidos

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace DatosCompartidos
 {

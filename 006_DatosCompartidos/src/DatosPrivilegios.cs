@@ -3,6 +3,15 @@ namespace DatosCompartidos
 {
     public static class DatosPrivilegios
     {
+        /// <summary>
+        /// Privilegios (Accesos) que se comprueban desde aquí por su número.
+        /// </summary>
+        public enum eOpciones
+        {
+            EditarFechaMovimientoCaja = 147,
+            EditarFechaPagoCaja = 148
+        }
+
         #region Privilegios
                 
         /// <summary>

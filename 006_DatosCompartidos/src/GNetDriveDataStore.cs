@@ -3,7 +3,8 @@ using Newtonsoft.Json;
 using System;
 using System.IO;
 using System.Threading.Tasks;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
+using Encryption = Dal.Encryption.Encryption;
 
 namespace DatosCompartidos
 {

@@ -6,7 +6,7 @@ namespace DatosCompartidos
 {
     public static class ImageExtension
     {
-        public static byte[] GetBytes(System.Drawing.Image img)
+        public static byte[] GetBytes(this System.Drawing.Image img)
         {
             return GetBytes(img, System.Drawing.Imaging.ImageFormat.Png);
         }

@@ -5,7 +5,7 @@ using System.Text;
 using System.ServiceProcess;
 using System.Linq;
 using RalriRia.ShowControl;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using System.IO;
 using Newtonsoft.Json.Linq;
 using Microsoft.Win32;

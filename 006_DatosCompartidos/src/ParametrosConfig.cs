@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 namespace DatosCompartidos
 {
     /// <summary>

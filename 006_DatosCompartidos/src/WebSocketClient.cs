@@ -7,7 +7,7 @@ using System.Net.WebSockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace DatosCompartidos
 {

@@ -399,7 +399,7 @@ namespace Sellebex.PassPolicy
             if (password.Length < MinLength) {
                 mensaje += String.Format("Es necesaria una contraseña con un mínimo de {0} caracteres", MinLength) + NewLine;
             }
-            if (password.Length >= MaxLength) {
+            if (password.Length > MaxLength) {
                 mensaje += String.Format("La contraseña puede tener como máximo {0} caracteres", MaxLength) + NewLine;
             }
             if (Chars && !Regex.IsMatch(password, @"[a-zA-Z]")) {

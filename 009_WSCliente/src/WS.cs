@@ -36,9 +36,42 @@ namespace WSCliente
 
         /// <summary>
         /// Shared instance built with the parameterless constructor, so at type load it uses the
-        /// system proxy and the static default servers, including the ping.
+        /// system proxy and the forced or static default servers, including the ping. Callers
+        /// reach its members as WS.Servicios.X or, with using static, as bare X.
         /// </summary>
-        public static WS Servicios = new WS();
+        /// <summary>
+        /// Origins of the follow-up search; each value is the position of its entry in the search's
+        /// origin combo (Todos, Profesores, Vehiculos, Secciones, Usuarios).
+        /// </summary>
+        public static class Enumerados
+        {
+            public static class EnumeradosSeguimientos
+            {
+                public const int typeObjectSecciones = 3;
+            }
+        }
+
+        public static class Servicios
+        {
+            private static readonly WS Instancia = new WS();
+            public static WSCliente.WSGeneral.WSGeneral MyWSGeneral { get { return Instancia.MyWSGeneral; } }
+            public static WSCliente.WSUtilidades.WSUtilidades MyWSUtilidades { get { return Instancia.MyWSUtilidades; } }
+            public static WSCliente.WSBuscadorAe.WSBuscadorAe MyWSBuscadorAe { get { return Instancia.MyWSBuscadorAe; } }
+            public static WSCliente.WSAlumnos.WSAlumnos MyWSAlumnos { get { return Instancia.MyWSAlumnos; } }
+            public static WSCliente.WSSecciones.WSSessiones MyWSSecciones { get { return Instancia.MyWSSecciones; } }
+            public static WSCliente.WSChat.WSChat MyWSChat { get { return Instancia.MyWSChat; } }
+            public static WSCliente.WSCursos.WSCursos MyWSCursos { get { return Instancia.MyWSCursos; } }
+            public static WSCliente.WSCursosRenvoTec.WSCursosRenvoTec MyWSCursosRenvoTec { get { return Instancia.MyWSCursosRenvoTec; } }
+            public static WSCliente.WSConta.WSConta MyWSConta { get { return Instancia.MyWSConta; } }
+            public static WSCliente.WSDiario.WSDiario MyWSDiario { get { return Instancia.MyWSDiario; } }
+            public static WSCliente.WSExamenes.WSExamenes MyWSExamenes { get { return Instancia.MyWSExamenes; } }
+            public static WSCliente.WSAdministracion.WSAdministracion MyWSAdministracion { get { return Instancia.MyWSAdministracion; } }
+            public static string BBDD { get { return Instancia.BBDD; } }
+            public static bool EsLocal { get { return Instancia.EsLocal; } }
+            public static void SetAuthHeaders() { Instancia.SetAuthHeaders(); }
+            public static void SetServerDefecto(String ServerDefecto) { Instancia.SetServerDefecto(ServerDefecto); }
+            public static void RutaWS(DataSet ds) { Instancia.RutaWS(ds); }
+        }
         public bool EnLocal
         {
             get
@@ -124,7 +157,7 @@ namespace WSCliente
 
         public void RutaWS()
         {
-            RutaWS((DataTable)null);
+            RutaWS((DataTable)null, ServerForzado ?? String.Empty);
         }
 
         /// <summary>

@@ -363,7 +363,7 @@ namespace Dal
         // Campo : Campo a comprobar
         public bool ExistField(string Table, string FieldName)
         {
-            return (SqlOneField("select COL_LENGTH(@P0,@P1)", new KeyValuePair<string, object>("@P0", Table), new KeyValuePair<string, object>("@P1", FieldName)) != DBNull.Value);
+            return (SqlOneField("SELECT MAX(1) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @P0 AND COLUMN_NAME = @P1", new KeyValuePair<string, object>("@P0", Table), new KeyValuePair<string, object>("@P1", FieldName)) != DBNull.Value);
         }
 
         /// <summary>

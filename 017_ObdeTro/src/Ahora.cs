@@ -1,8 +1,7 @@
 using System;
 using DatosCompartidos;
 using WSCliente;
-using Encryption = DatosCompartidos.Encryption;
-using Log = DatosCompartidos.Log;
+using Encryption = Dal.Encryption.Encryption;
 
 namespace ObdeTro
 {

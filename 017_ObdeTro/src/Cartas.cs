@@ -3,8 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using DatosCompartidos;
 using RalriRia.Paneles;
-using FastReport.Design.StandardDesigner;
-using DatosCompartidos.Clases;
 using System.Data;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using RalriRia.ToolStripControls;
@@ -12,7 +10,6 @@ using RalriRia.ShowControl;
 using ObdeTro.Dialogos;
 using RalriRia.Clases;
 using ObdeTro.Properties;
-using ObdeTro.Utiles;
 using RalriRia.Botones;
 
 namespace ObdeTro

@@ -1,7 +1,5 @@
 using DatosCompartidos;
-using RalriRia.Clases.ModificaCampos;
 using RalriRia.Combos;
-using RalriRia.Grabar;
 using RalriRia.ToolStripControls;
 using ObdeTro.Clases;
 using FirmaXadesNet;
@@ -26,8 +24,7 @@ using System.Web;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading;
-using Encryption = DatosCompartidos.Encryption;
-using Log = DatosCompartidos.Log;
+using Encryption = Dal.Encryption.Encryption;
 using Thread = System.Threading.Thread;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;

@@ -3,6 +3,8 @@ using System.Text;
 using System.Net;
 using System.Net.Mail;
 
+namespace ObdeTro;
+
 public class EmailByCDO
 {
     public EmailByCDO()

@@ -30,8 +30,9 @@ namespace ObdeTro
             }
         }
 
-        public static void ReportesAdd(string Key, object[] values)
+        public static void ReportesAdd(string Key, params object[] values)
         {
+            Reportes[Key] = values;
         }
         /// <summary>
         /// The first call loads the first row of the current section, and later calls reuse it

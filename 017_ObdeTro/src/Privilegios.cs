@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using RalriRia.Comun;
 using DatosCompartidos;
 
 namespace ObdeTro

@@ -1,7 +1,6 @@
 using DatosCompartidos;
 using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 using log4net;
-using Microsoft.Web.Services3.Messaging;
 using RestSharp;
 using System;
 using System.Data;
@@ -13,8 +12,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using WSCliente.WS;
-using WSCliente.WSAutoescuelas;
-using WSCliente.WSPagos;
 using WSCliente.WSDiario;
 using static System.Net.Mime.MediaTypeNames;
 

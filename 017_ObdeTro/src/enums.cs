@@ -8,10 +8,17 @@ namespace ObdeTro
         Secciones,GrpSecciones,GrpConceptos,Usuarios,
         Vehiculos,Pagos,Profesores,Grupos,DocSeries,DocSeriesCompra,
         TipoIva,Zonas,Jefaturas,LiveStreamClases,Tiempo,
-        Idiomas,TipoVia,TipoExpedientes,Conceptos,GrpContables,SeccionActual,VersionesContaplus
+        Idiomas,TipoVia,TipoExpedientes,Conceptos,GrpContables,SeccionActual,VersionesContaplus,
+        Seccion = Secciones, Usuario = Usuarios, Jefatura = Jefaturas, VersionContaplus = VersionesContaplus,
+        TipoViaAlumn = TipoVia, VehiculosCombo = Vehiculos, FormaPago = Pagos, MetodosPago = Pagos, tablaPagos = Pagos,
+        SeriesFacturas = DocSeries, SeriesFacturasProveedor = DocSeriesCompra, ClientesTarifas = Tarifas,
+        ClientesGrupos = Grupos, ClientesTipo = TipoAlumnos, TrabajosPermisos = Permisos,
+        WSC_SeccionesNoSQL = 100, WSC_UsuariosCerrados, ConsultasUsuario, ProfesoresAUES, TiempoViario, Idiomas2l,
+        OrganizadoreSeccionWO, TasTipo, TipoEntidadAsiento, FacturasConceptosListado, FacturasGrConceptosListado,
+        SeccionesPago, CURTICLASES
     };
 
     public enum ePrivilegios
-    {   ConfigurarTPV = 146, }
+    {   ConfigurarTPV = 146, GestionCfgTpvAutoescuela = ConfigurarTPV, }
     #endregion
 }

@@ -157,7 +157,7 @@ namespace ValdaRio
 			string strBDDD = "";
 			try
 			{
-				WS.Servicios.RutaWS(WS.Servicios.MyWSGeneral.AutGetServerV2(_autoescuela, DatosCompartidos.Encryption.EncryptData(textAutPassword.Text)));
+				WS.Servicios.RutaWS(WS.Servicios.MyWSGeneral.AutGetServerV2(_autoescuela, Dal.Encryption.Encryption.EncryptData(textAutPassword.Text)));
 				strBDDD = WS.Servicios.BBDD;
 			}
 			catch (Exception ex)
@@ -204,7 +204,7 @@ namespace ValdaRio
 					    // Stored as "password||volumeSerial" encrypted, which splits into three
 					    // parts; CambiosPrimeraVez relies on that three-part shape to check the
 					    // serial on later starts.
-					    DatosCompartidos.Aplicacion.MyConfig.SetValue("Login", "AutPassword", DatosCompartidos.Encryption.EncryptData(textAutPassword.Text + "||" + huella));
+					    DatosCompartidos.Aplicacion.MyConfig.SetValue("Login", "AutPassword", Dal.Encryption.Encryption.EncryptData(textAutPassword.Text + "||" + huella));
 						ShowWarning.Show("Acceso a la autoescuela correcto, estos datos no se volverán a pedir\nAhora debe introducir los datos del usuario");
 					}
 					this.PrimeraVez = false;
@@ -217,7 +217,7 @@ namespace ValdaRio
 				try 
 				{
 					AuthHeader.Username = UserName.Text;
-					AuthHeader.Password = DatosCompartidos.Encryption.EncryptData(Password.Text);
+					AuthHeader.Password = Dal.Encryption.Encryption.EncryptData(Password.Text);
 					
 					// A section passed on the command line (kept in Tag) wins over the combo, and
 					// the saved configuration is used only when the combo has not been filled yet.
@@ -469,7 +469,7 @@ namespace ValdaRio
 			loading.Visible = true;
 			lblError.Visible = false;
 			gnButtonRetry.Visible = false;
-			CargaCombosAsync(cboAutoescuelas.Text, DatosCompartidos.Encryption.EncryptData(textAutPassword.Text));
+			CargaCombosAsync(cboAutoescuelas.Text, Dal.Encryption.Encryption.EncryptData(textAutPassword.Text));
 		}
 		private void CargaComboAutoescuelas()
 		{
@@ -520,7 +520,7 @@ namespace ValdaRio
 
 				try
 				{
-					textAutPassword.Text = DatosCompartidos.Encryption.DecryptData(DatosCompartidos.Aplicacion.MyConfig.GetValue("Login", "AutPassword", ""));
+					textAutPassword.Text = Dal.Encryption.Encryption.DecryptData(DatosCompartidos.Aplicacion.MyConfig.GetValue("Login", "AutPassword", ""));
 					string strIdMaqui="NADA";
 					string strHuella="";
 					// The stored installation password carries a machine fingerprint after "|"
@@ -569,9 +569,9 @@ namespace ValdaRio
 				// already busy.
 				if (!backgroundSecciones.IsBusy)
 				{
-					backgroundSecciones.RunWorkerAsync(new string[] { cboAutoescuelas.Text, DatosCompartidos.Encryption.EncryptData(textAutPassword.Text) });
+					backgroundSecciones.RunWorkerAsync(new string[] { cboAutoescuelas.Text, Dal.Encryption.Encryption.EncryptData(textAutPassword.Text) });
 				}
-				CargaCombosAsync(cboAutoescuelas.Text, DatosCompartidos.Encryption.EncryptData(textAutPassword.Text));
+				CargaCombosAsync(cboAutoescuelas.Text, Dal.Encryption.Encryption.EncryptData(textAutPassword.Text));
 				
 				// Comprobando si se esta entrando desde una sección
 				if (!ObdeTro.Clases.CmdArgumentos.Vacio())
@@ -580,7 +580,7 @@ namespace ValdaRio
 					{
 						UserName.Text = ObdeTro.Clases.CmdArgumentos.getUsuario();
 						Password.Text = ObdeTro.Clases.CmdArgumentos.getPassword();
-						Password.Text = DatosCompartidos.Encryption.DecryptData(Password.Text);
+						Password.Text = Dal.Encryption.Encryption.DecryptData(Password.Text);
 						
 						if(!string.IsNullOrEmpty(ObdeTro.Clases.CmdArgumentos.getSeccion()))
 						{

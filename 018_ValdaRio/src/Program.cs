@@ -288,6 +288,9 @@ namespace ValdaRio
 
         private static void reiniciaActualizador()
         {
+            // The updater is a Windows service; elsewhere (Mono) there is none to restart.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                return;
             System.ServiceProcess.ServiceController s = new System.ServiceProcess.ServiceController("GestionNetUpdate");
             s.Stop();
             s.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped);

@@ -150,7 +150,7 @@ namespace Replicacion
                 base("BuscadorAEs", "Telmevex", false, false, OperacionesReplicacion.Todas)
             {
                 // Target view fed from dbo.Autoescuelas. AutId is used as the index segment.
-                AddTabla(new Tabla(Database, "dbo", "viewAutoescuelasTuPermiso", PrioridadReplicacionTabla.Normal, esquemaOrigen:"dbo", nombreOrigen:"Autoescuelas")
+                AddTabla(new Tabla(Database, "dbo", "Autoescuelas", PrioridadReplicacionTabla.Normal, esquemaEnReplica:"dbo", nombreEnReplica:"viewAutoescuelasTuPermiso")
                                 .AddSegmentoIndice("AutId"));
             }
 
@@ -182,7 +182,7 @@ namespace Replicacion
             Tablas = new Tablas();
 
             Replicas.AddReplica(new ReplicaNovaNet());
-            TareasReplicacion = new TareasReplicacionDB(Configuration.ConnectionStrTelmevex);
+            TareasReplicacion = new TareasReplicacionDB(Configuration.ConnectionStrGalibo);
             StoreReplicacionContinua = new Dictionary<string, DatosReplicacionContinua>();
             InicializarStoreReplicacionContinua();
         }

@@ -213,8 +213,8 @@ namespace Replicacion {
 
     /// <summary>Indica si la tabla replica datos a otro AE</summary>
     public bool Replicada() {
-      // A table outside any replica, or marked NoSeReplica, is not replicated.
-      return Replica != null && TipoReplicacion != TipoReplicacionTabla.NoSeReplica;
+      // A table outside any replica, or marked Ninguna, is not replicated.
+      return Replica != null && TipoReplicacion != TipoReplicacionTabla.Ninguna;
     }
 
     /// <summary>Obtiene el where de la tabla origen reemplazando %GruposAsociados%</summary>

@@ -524,6 +524,7 @@ namespace DatosCompartidos.Modelos
             SUBSANAR,
             MODIFICAR,
             Anular,
+            Sustituir,
         }
         public enum RespuestaEnvioFactura
         {
@@ -531,13 +532,38 @@ namespace DatosCompartidos.Modelos
             Aceptada = 1,
             Rechazada = 3,
             AceptadaConErrores = 2,
-            ErrorEnGeneracion = 4
+            ErrorEnGeneracion = 4,
+            ConAvisoConexion = 5,
+            SinCorrelacion = 6,
+            ErrorConexion = 7,
+            ErrorParcial = 8,
+            // Grafías de las pantallas (TicketBAI y Verifactu)
+            NoEnviado = Pendiente,
+            Aceptado = Aceptada,
+            Correcto = Aceptada,
+            EnviadoCorrectamente = Aceptada,
+            Con = Aceptada,
+            Aceptado_con_errores = AceptadaConErrores,
+            ConErrores = AceptadaConErrores,
+            EnviadoConIncidencias = AceptadaConErrores,
+            ConAvisoValidacion = AceptadaConErrores,
+            EnvioIncorrecto = Rechazada,
+            Error = ErrorEnGeneracion,
+            ErrorInterno = ErrorEnGeneracion,
+            Sin_correlacion = SinCorrelacion
         }
 
         public enum ModoFacturaEnum
         {
             Venta =1,
             Compra=2,
+            // Grafías de las pantallas
+            Ventas = Venta,
+            Ingreso = Venta,
+            Normal = Venta,
+            Details = Venta,
+            Compras = Compra,
+            Gasto = Compra,
         }
 
         public enum TipoFacturaEnum
@@ -551,7 +577,11 @@ namespace DatosCompartidos.Modelos
             [Description("Abono rectificativa")]
             AR, 
             [Description("Rectificación parcial")]
-            RP
+            RP,
+            [Description("Retorno")]
+            Retorno,
+            [Description("Devolución de portes u otras")]
+            DevolucionPortesOtras
         }
         public enum CargoPagoEnum
         {

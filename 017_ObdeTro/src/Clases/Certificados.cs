@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Clases
 {

@@ -1,13 +1,12 @@
 using RalriRia.Clases;
 using RalriRia.Formularios;
-using RalriRia.Java;
 using RalriRia.Labels;
 using RalriRia.PictureBoxes;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Componentes
 {

@@ -1,7 +1,6 @@
 using DatosCompartidos;
 using RalriRia.Clases;
 using RalriRia.Formularios;
-using RalriRia.Java;
 using RalriRia.Temas;
 using log4net;
 using System;

@@ -1,7 +1,6 @@
 using DatosCompartidos.Modelos;
 using RalriRia;
 using RalriRia.Combos;
-using RalriRia.DAL;
 using RalriRia.Formularios;
 using RalriRia.Grid;
 using RalriRia.Grid.Columnas;

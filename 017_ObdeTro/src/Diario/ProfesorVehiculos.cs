@@ -9,7 +9,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Diario
 {

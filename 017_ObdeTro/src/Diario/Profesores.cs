@@ -15,11 +15,10 @@ using RalriRia.ShowControl;
 using ObdeTro.Clases;
 using ObdeTro.Controles.Combos;
 using ObdeTro.Controles.Formularios;
-using ObdeTro.Marcajes;
 using ObdeTro.Secciones;
 
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 using static RalriRia.ShowControl.ShowWarning;
 

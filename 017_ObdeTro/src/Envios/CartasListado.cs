@@ -46,7 +46,7 @@ namespace ObdeTro.Envios
         /// </summary>
         private void InitializeComponent()
         {
-            this.cartas1 = new ObdeTro.Envios.Cartas();
+            this.cartas1 = new ObdeTro.Cartas();
             this.gnToolStrip1 = new RalriRia.ToolStripControls.GnToolStrip();
             this.gnToolStripButtonAceptar1 = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar();
             this.gnToolStrip1.SuspendLayout();

@@ -1,8 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Comun = WSCliente.Comun;
-using RalriRia.Utiles.Extension;
+using Comun = ObdeTro.Comun;
 
 namespace ObdeTro.Estadistica
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using RalriRia.Formularios;
 using RalriRia.Grid;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Estadistica
 {

@@ -7,13 +7,12 @@ using RalriRia.ToolStripControls;
 using ObdeTro.Clases;
 using ObdeTro.Controles.Formularios;
 using System.Text.RegularExpressions;
-using ObdeTro.Controles.DatosComunes;
 using RalriRia.Temas;
 using RalriRia;
 using DatosCompartidos;
 using WSCliente.WS;
 using System.ComponentModel;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Examenes
 {

@@ -4,7 +4,7 @@ using RalriRia.TextBoxes;
 using ObdeTro.Clases;
 using System;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Utilidades {
     public partial class ConfigAues : RalriRia.Formularios.GnFormBase {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using WSCliente.WS;
-using RalriRia.dataGridView.LogicaCelda;
-using RalriRia.dataGridView.Celdas;
 
 namespace ObdeTro.Utilidades 
 {
@@ -42,7 +40,7 @@ namespace ObdeTro.Utilidades
 				// text elsewhere in the path is removed too.
 				String Txt = Lista[i].Replace(DatosCompartidos.Aplicacion.FilesPath + "\\Frx\\" + RepId, "").Replace(".frx", "");
 				String Valor = Lista[i].Replace(DatosCompartidos.Aplicacion.FilesPath + "\\Frx\\", "").Replace(".frx", "");
-				comboReporte.Items.Add(new RalriRia.Combos.ItemComboStr(Txt , Valor ));
+				comboReporte.Items.Add(new ObdeTro.ItemComboStr(Txt , Valor ));
 			}
 
 			//Tomamos los reportes personalizados.
@@ -51,7 +49,7 @@ namespace ObdeTro.Utilidades
 			{
 				// Custom layouts get the value "Per" + RepId + RPeId, for example "Per" + "R12" +
 				// "7" gives "PerR127", so ReporteDefecto must use that form to preselect one.
-				comboReporte.Items.Add(new RalriRia.Combos.ItemComboStr("Personalizado : " + Dt.Rows[i]["RPeNombre"].ToString() , "Per" + RepId + Dt.Rows[i]["RPeId"].ToString() ));
+				comboReporte.Items.Add(new ObdeTro.ItemComboStr("Personalizado : " + Dt.Rows[i]["RPeNombre"].ToString() , "Per" + RepId + Dt.Rows[i]["RPeId"].ToString() ));
 			}
 					
 			// The first item is the fallback selection when ReporteDefecto matches no value; with
@@ -63,7 +61,7 @@ namespace ObdeTro.Utilidades
 			{
 				// The cast assumes every item is an ItemComboStr, which holds because only those
 				// are added above.
-				if(((RalriRia.Combos.ItemComboStr)comboReporte.Items[i]).Value == ReporteDefecto)
+				if(((ObdeTro.ItemComboStr)comboReporte.Items[i]).Value == ReporteDefecto)
 				{
 					comboReporte.SelectedIndex = i;
 					break;

@@ -8,9 +8,8 @@ using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro;
 using ObdeTro.Clases;
-using ObdeTro.Ficheros;
 using DatosCompartidos;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using RalriRia.ToolStripControls;
 using RalriRia.ToolStripControls.ToolStripButtons;
 

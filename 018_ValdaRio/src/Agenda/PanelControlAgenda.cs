@@ -18,7 +18,7 @@ using ObdeTro.Controles;
 using ObdeTro.Controles.Combos;
 using RalriRia.Clases;
 using ValdaRio.Facturas.DatosFacturacion;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using DatosCompartidos.Modelos;
 using ValdaRio.Alumnos;
 using WSCliente;

@@ -1,6 +1,6 @@
 using System.Data;
 using DatosCompartidos.Modelos;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using Newtonsoft.Json;
 
 namespace ValdaRio.Alumnos

@@ -1,20 +1,15 @@
-using CapturaWebCam;
 using FastReport.Gauge.Simple;
 using ValdaRio.Agenda;
 using ValdaRio.Alumnos.CartasImpresos;
 using ValdaRio.Alumnos.Vales;
 using ValdaRio.Examenes.AUESfolder;
-using GestionNet.FraCli;
-using GestionNet.Portal;
 using ValdaRio.Utilidades;
 using RalriRia;
 using RalriRia.Clases;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
-using RalriRia.ToolStripButtons;
 using RalriRia.ToolStripControls;
 using RalriRia.ToolStripControls.ToolStripButtons;
-using RalriRia.ToolStripControls.ToolStripSplitButon;
 using ObdeTro;
 using ObdeTro.Clases.AUES;
 using ObdeTro.Componentes;
@@ -22,7 +17,6 @@ using ObdeTro.Config;
 using ObdeTro.Estadistica;
 using log4net;
 using LectorHuellas;
-using MotivoModificacionModal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -34,8 +28,7 @@ using System.Windows.Forms;
 using DatosCompartidos;
 using DatosCompartidos.Modelos;
 using WSCliente;
-using WSCliente.WS.Servicios;
-using static RalriRia.Clases.GnSvg;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Alumnos
 {
@@ -64,7 +57,7 @@ namespace ValdaRio.Alumnos
         private PanelProgramacionCursos _panelProgramacionCursos;
         private PanelDocumentos _panelDocumentos;
         private FraCli _panelFacturas;
-        private Cartas _panelCartas;
+        private CartasImpresos.Cartas _panelCartas;
         private Caducidad _panelCaducidades;
         private Examenes _panelExamenes;
         private FichaNova _panelFichaNova;
@@ -436,7 +429,7 @@ namespace ValdaRio.Alumnos
                     {
                         if (_panelCartas == null)
                         {
-                            _panelCartas = CargaPanel<Cartas>();
+                            _panelCartas = CargaPanel<CartasImpresos.Cartas>();
                         }
 
                         _panelCartas.Alumno = _alumnoSeleccionado;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Alumnos
 {

@@ -7,7 +7,6 @@ using DatosCompartidos;
 using DatosCompartidos.Modelos;
 using RalriRia;
 using RalriRia.Clases;
-using RalriRia.Controles;
 using RalriRia.Formularios;
 using RalriRia.Labels;
 using RalriRia.ShowControl;
@@ -16,7 +15,7 @@ using RalriRia.ToolStripControls.ToolStripButtons;
 using ObdeTro;
 using ObdeTro.Config;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Alumnos
 {

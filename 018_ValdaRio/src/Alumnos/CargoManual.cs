@@ -8,9 +8,7 @@ using RalriRia;
 using RalriRia.Formularios;
 using ObdeTro;
 using ObdeTro.Clases;
-using ObdeTro.Maestras.Autoescuelas;
-using ObdeTro.Maestras.Conductores;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Alumnos
 {

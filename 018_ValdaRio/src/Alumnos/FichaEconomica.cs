@@ -1,6 +1,6 @@
 using DatosCompartidos.Modelos;
 using log4net;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using RalriRia.Formularios;
 using RalriRia.Grid;
 using RalriRia.Paneles;

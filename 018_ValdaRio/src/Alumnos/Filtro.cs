@@ -1,10 +1,8 @@
-using DatosCompartidos.Contratos;
 using DatosCompartidos.Modelos;
 using ObdeTro.Config;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using WSCliente.Contratos;
 
 namespace ValdaRio.Alumnos
 {

@@ -1,5 +1,4 @@
 using DatosCompartidos;
-using DatosCompartidos.Helper;
 using DatosCompartidos.Modelos;
 using ValdaRio.Facturas;
 using RalriRia.Clases;
@@ -17,7 +16,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using TabControl = System.Windows.Forms.TabControl;
 
 namespace ValdaRio.Alumnos

@@ -1,13 +1,8 @@
 using System;
-using GestionNet.Academics;
 using ObdeTro;
 using System.Drawing;
 using System.Windows.Forms;
-using RalriRia.ValidationControls.Strategy;
-using ObdeTro.Busquedas;
 using RalriRia.Formularios;
-using RalriRia.Panels;
-using ObdeTro.Alumnos;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using RalriRia.Labels;

@@ -1,17 +1,10 @@
 using System;
-using GestionNet.Academics;
 using ObdeTro;
 using System.Drawing;
 using System.Windows.Forms;
-using RalriRia.ValidationControls.Strategy;
-using ObdeTro.Busquedas;
 using RalriRia.Formularios;
-using RalriRia.Panels;
-using ObdeTro.Alumnos;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using ObdeTro.Datos;
-using ObdeTro.TablaDatos;
 using RalriRia.Combos;
 using RalriRia.ToolStripControls;
 using RalriRia.ToolStripControls.ToolStripButtons;

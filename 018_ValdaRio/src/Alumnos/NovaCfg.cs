@@ -4,23 +4,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 using RalriRia.Formularios;
-using RalriRia.Controles;
-using RalriRia.Tablas;
-using RalriRia.Menus;
-using RalriRia.ColoresMenus;
 using RalriRia.Paneles;
 using RalriRia.Botones;
-using RalriRia.Popups;
 using RalriRia.Clases;
-using RalriRia.Buscadores;
-using RalriRia.GridControls;
-using RalriRia.GridControls.Cells;
-using RalriRia.GridControls.Enums;
-using RalriRia.SplitCont;
-using RalriRia.Desplegables;
 using RalriRia.Labels;
 
 namespace ValdaRio.Alumnos

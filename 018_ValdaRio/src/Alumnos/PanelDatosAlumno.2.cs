@@ -1,15 +1,10 @@
 using DatosCompartidos;
 using DatosCompartidos.Modelos;
-using GestionNet.Menu;
-using GestionNet.Menu.Inicio;
-using GestionNet.Seccion.Combos;
 using RalriRia;
 using RalriRia.Formularios;
 using ObdeTro;
-using ObdeTro.Combos;
 using ObdeTro.Controles.Combos;
 using ObdeTro.Dialogos;
-using MonthCalendar;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

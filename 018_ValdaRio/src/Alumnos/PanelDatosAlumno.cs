@@ -1,7 +1,6 @@
 using DatosCompartidos;
 using DatosCompartidos.Modelos;
 using ValdaRio;
-using GestionNet.IPanels;
 using RalriRia;
 using RalriRia.Botones;
 using RalriRia.Combos;
@@ -18,7 +17,6 @@ using ObdeTro.Controles;
 using ObdeTro.Controles.Combos;
 using ObdeTro.GestionPassPolicy;
 using ObdeTro.Controles.Listas;
-using ObdeTro.Szt;
 using log4net;
 using System;
 using System.Collections.Generic;
@@ -28,7 +26,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Diagnostics;
-using GestionNet.Szt;
 
 namespace ValdaRio.Alumnos
 {

@@ -1,7 +1,5 @@
 using DatosCompartidos;
 using DatosCompartidos.Modelos;
-using ValdaRio.Extensions;
-using ValdaRio.GnRelogin;
 using ValdaRio.Properties;
 using RalriRia.ShowControl;
 using System;

@@ -6,7 +6,7 @@ using DatosCompartidos.Modelos;
 using RalriRia;
 using RalriRia.Formularios;
 using ObdeTro;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Alumnos
 {

@@ -3,15 +3,12 @@ using System.Windows.Forms;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using RalriRia.ToolStripControls;
 using RalriRia.Formularios;
-using RalriRia.RadioButtons;
 using RalriRia.Grid;
 using RalriRia.Combos;
 using RalriRia.Labels;
-using ObdeTro.FuncionesUtiles;
 using ObdeTro;
 using ObdeTro.Controles.Formularios;
 using System.ComponentModel.Design;
-using RalriRia.CheckBoxs;
 using RalriRia.Clases;
 
 

@@ -1,7 +1,4 @@
-using ObdeTro.FuncionesUtiles;
 using WSCliente.WS;
-using RalriRia.Controles;
-using DatosCompartidos.Enumerados;
 using DatosCompartidos;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using System;
@@ -9,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using RalriRia.Labels;
-using RalriRia.TextBoxs;
 using RalriRia.Combos;
 using RalriRia.DateTimePickers;
 using RalriRia.Calendario;

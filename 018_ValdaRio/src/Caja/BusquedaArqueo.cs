@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Caja
 {

@@ -1,10 +1,9 @@
 using DatosCompartidos;
-using DatosCompartidos.Sesiones;
 using RalriRia.Formularios;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Diario
 {

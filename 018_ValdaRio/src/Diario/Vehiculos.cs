@@ -1,5 +1,4 @@
 using DatosCompartidos;
-using DatosCompartidos.Diario;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +15,6 @@ using ObdeTro.Clases;
 using WSCliente.WS;
 using RalriRia.Botones;
 using System.Drawing;
-using ObdeTro.AyudaUsuario;
 
 namespace ValdaRio.Diario
 {

@@ -1,7 +1,6 @@
 using ValdaRio.Properties;
 using RalriRia.Temas;
 using ObdeTro;
-using ObdeTro.WS;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -10,7 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WSCliente;
-using static RalriRia.Controles.AutoComplete.GnAutoCompleteString;
 
 namespace ValdaRio.Diario
 {

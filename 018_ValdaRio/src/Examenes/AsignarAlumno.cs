@@ -5,7 +5,7 @@ using RalriRia.Formularios;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using WSCliente.WSExamenes;
 
 namespace ValdaRio.Examenes

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ObdeTro;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using ObdeTro.Examenes;
 using ValdaRio.Examenes.Paneles;
 

@@ -9,9 +9,6 @@ using ObdeTro;
 using ObdeTro.Config;
 
 using RalriRia.Clases;
-using RalriRia.Config;
-using RalriRia.DataGridViewColumns;
-using RalriRia.DataGridViewColumns.EntradasTexto;
 using RalriRia.Temas;
 
 using ObdeTro.Componentes;

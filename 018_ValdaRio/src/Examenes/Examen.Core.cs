@@ -1,20 +1,10 @@
 using DatosCompartidos;
-using DatosCompartidos.Clases.Alumnos;
-using DatosCompartidos.Examenes;
-using ValdaRio.Autoescuela.Clases;
-using ValdaRio.Configuracion;
-using ValdaRio.Fuentes;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro;
 using ObdeTro.Clases;
-using ObdeTro.Comunes;
 using ObdeTro.Config;
-using ObdeTro.Context;
-using ObdeTro.DataBase;
-using ObdeTro.Extensions;
 using WSCliente;
-using ObdeTro.Security;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using System;
@@ -26,7 +16,6 @@ using System.Reflection;
 using System.Resources;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static RalriRia.Controles.DataGridViewColorSelect;
 
 namespace ValdaRio.Examenes
 {

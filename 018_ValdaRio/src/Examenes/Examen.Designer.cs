@@ -1,15 +1,8 @@
 using DatosCompartidos;
-using DatosCompartidos.Configuracion;
-using ValdaRio.Autoescuela;
-using ValdaRio.Configuracion;
 using RalriRia;
-using RalriRia.Alumnos;
 using RalriRia.ToolStripControls;
 using WSCliente;
-using ObdeTro.Comunes;
 using ObdeTro.Config;
-using ObdeTro.DataBase;
-using ObdeTro.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ObdeTro;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using System.Data;
 using System.Drawing;
 

@@ -4,7 +4,6 @@ using RalriRia.Formularios;
 using RalriRia.Paneles;
 using RalriRia.ToolStripControls;
 using RalriRia.ToolStripControls.ToolStripButtons;
-using RalriRia.Validaciones;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using ValdaRio.Personas;
 using ObdeTro;
 using System;
 using System.Data;

@@ -11,7 +11,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using WSCliente.WSConta;
 using Factura = DatosCompartidos.Modelos.Factura;
 using LineaFactura = DatosCompartidos.Modelos.LineaFactura;

@@ -9,7 +9,7 @@ using RalriRia.ShowControl;
 using ObdeTro;
 using ObdeTro.FastReportNet;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Informes
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DatosCompartidos;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Informes
 {

@@ -1,4 +1,5 @@
 using DatosCompartidos;
+using Encryption = Dal.Encryption.Encryption;
 using System;
 using System.Web.SessionState;
 using ValdaRio.ElneRen;

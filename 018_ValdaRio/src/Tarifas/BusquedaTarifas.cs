@@ -5,7 +5,7 @@ using RalriRia;
 using RalriRia.Clases;
 using RalriRia.Formularios;
 using ObdeTro;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using System;
 using System.Data;
 using System.Windows.Forms;

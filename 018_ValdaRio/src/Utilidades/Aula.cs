@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using RalriRia.Formularios;
 using ObdeTro.Controles.Combos;
 using WSCliente.WS;
-using WSCliente.WSCombo;
 using WSCliente.WSCursos;
 using DatosCompartidos;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using RalriRia.Formularios;
 using RalriRia.Temas;
 using WSCliente.WS;
-using WSCliente.WSCombo;
 using WSCliente.WSCursos;
 
 namespace ValdaRio.Utilidades

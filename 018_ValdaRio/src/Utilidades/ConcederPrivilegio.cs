@@ -2,7 +2,7 @@ using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using System;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Utilidades
 {

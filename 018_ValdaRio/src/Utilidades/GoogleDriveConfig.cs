@@ -1,5 +1,4 @@
 using RalriRia.Clases;
-using RalriRia.Dialogos;
 using RalriRia.Formularios;
 using RalriRia.ToolStripControls;
 using Google.Apis.Auth.OAuth2;

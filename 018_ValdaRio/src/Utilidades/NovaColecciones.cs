@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using ObdeTro.Controles.Formularios;
 using ObdeTro.Utilidades;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using System.Runtime.InteropServices;
 
 namespace ValdaRio.Utilidades

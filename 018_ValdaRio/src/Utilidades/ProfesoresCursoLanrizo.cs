@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro.Diario;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Utilidades
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalriRia.ToolStripControls;
-using RalriRia.ToolStripControls.ToolStripMenuItems;
 
 namespace ValdaRio.Utilidades
 {

@@ -3,7 +3,6 @@ using RalriRia.Clases;
 using RalriRia.Formularios;
 using RalriRia.Listas;
 using RalriRia.ToolStripControls.ToolStripButtons;
-using RalriRia.Utilidades;
 using ObdeTro;
 using System;
 using System.Windows.Forms;

@@ -75,7 +75,7 @@ namespace RalriRia.Botones
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Bindable(false)]
         [Browsable(false)]
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         public Color OnBackColor
         {
             get { return onBackColor; }
@@ -93,7 +93,7 @@ namespace RalriRia.Botones
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Bindable(false)]
         [Browsable(false)]
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         public Color OnToggleColor
         {
             get { return onToggleColor; }
@@ -111,7 +111,7 @@ namespace RalriRia.Botones
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Bindable(false)]
         [Browsable(false)]
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         public Color OffBackColor
         {
             get { return offBackColor; }
@@ -129,7 +129,7 @@ namespace RalriRia.Botones
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Bindable(false)]
         [Browsable(false)]
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         public Color OffToggleColor
         {
             get { return offToggleColor; }
@@ -147,7 +147,7 @@ namespace RalriRia.Botones
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Bindable(false)]
         [Browsable(false)]
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         public Color IndeterminateBackColor
         {
             get { return indeterminateBackColor; }
@@ -165,7 +165,7 @@ namespace RalriRia.Botones
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Bindable(false)]
         [Browsable(false)]
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         public Color IndeterminateToggleColor
         {
             get { return indeterminateToggleColor; }
@@ -238,7 +238,7 @@ namespace RalriRia.Botones
         /// <summary>
         /// Estyle solid or transparent
         /// </summary>
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         [DefaultValue(true)]
         public bool SolidStyle
         {
@@ -253,7 +253,7 @@ namespace RalriRia.Botones
         /// <summary>
         /// Orientation Horizontal or vertical
         /// </summary>
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         [DefaultValue(OrientationType.Horizontal)]
         public OrientationType Orientation
         {
@@ -277,7 +277,7 @@ namespace RalriRia.Botones
         /// <summary>
         /// Support 3 States Checked, unchcked and indeterminate
         /// </summary>
-        [Category(categoryName: "GnToggleButtonLabel")]
+        [Category(category: "GnToggleButtonLabel")]
         [DefaultValue(false)]
         public bool ThreeState
         {

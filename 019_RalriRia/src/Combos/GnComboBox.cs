@@ -109,6 +109,11 @@ namespace RalriRia.Combos {
 			set { _listBox.Items.AddRange(value); }
 		}
 
+		public bool IntegralHeight {
+			get { return _listBox.IntegralHeight; }
+			set { _listBox.IntegralHeight = value; }
+		}
+
 		public int DropDownWidth {
 			set { _dropDownWidth = value; }
 			get { return _dropDownWidth; }
@@ -1035,7 +1040,7 @@ namespace RalriRia.Combos {
         protected void SetTheme() {
             var f = Clases.Theme.GetWindowFont();
             _textBox.Font = f;
-            _textBox.Height = (int)Clases.Theme.GetWindowFont().GetHeight(DeviceDpi);
+            _textBox.Height = (int)Clases.Theme.GetWindowFont().GetHeight(Extensiones.ControlExtensions.GetDeviceDpi(this));
 
             _listBox.Font = f;
             this.Font = f;

@@ -1,4 +1,7 @@
+using System;
+using System.Drawing;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace RalriRia.Extensiones
@@ -14,5 +17,26 @@ namespace RalriRia.Extensiones
 	        FieldInfo field = typeof(Control).GetField("_layoutSuspendCount", BindingFlags.NonPublic | BindingFlags.Instance);
 	        return field != null && (int) field.GetValue(control) > 0;
 	    }
+	    /// <summary>
+	    /// Control.DeviceDpi (.NET Framework 4.7 and later). Mono's Windows Forms lacks it, so
+	    /// there the screen's vertical DPI is used instead.
+	    /// </summary>
+	    public static int GetDeviceDpi(this Control control)
+	    {
+	        try
+	        {
+	            return LeeDeviceDpi(control);
+	        }
+	        catch (MissingMethodException)
+	        {
+	            using (Graphics g = Graphics.FromHwnd(IntPtr.Zero))
+	            {
+	                return (int)g.DpiY;
+	            }
+	        }
+	    }
+
+	    [MethodImpl(MethodImplOptions.NoInlining)]
+	    private static int LeeDeviceDpi(Control control) => control.DeviceDpi;
     }
 }

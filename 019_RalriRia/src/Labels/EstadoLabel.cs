@@ -20,6 +20,21 @@ namespace RalriRia.Labels
         /// <summary>
         /// Error
         /// </summary>
-        Fail
+        Fail,
+        Indeterminate = Normal,
+        EstadoNormal = Normal,
+        SinId = Normal,
+        SinDefinir = Normal,
+        TextoNormal = Normal,
+        Principal = Normal,
+        Mensaje = Normal,
+        Inicial = Normal,
+        Información = Normal,
+        Gris = Normal,
+        Activo = Ok,
+        Positivo = Ok,
+        Aviso = Warning,
+        enUso = Warning,
+        Error = Fail
     }
 }

@@ -66,7 +66,7 @@ namespace RalriRia.Labels {
             Font = Theme.GetWindowFont();
             // This height leaves out the padding; changing Height raises a resize, and OnResize
             // then adds Padding.Top and Padding.Bottom.
-            this.Height = (int)Font.GetHeight(this.DeviceDpi);
+            this.Height = (int)Font.GetHeight(Extensiones.ControlExtensions.GetDeviceDpi(this));
             BackColor = Theme.Tema.PrimaryBackgroundColor.BeginColor;
             setForeColor();
         }
@@ -97,7 +97,7 @@ namespace RalriRia.Labels {
             // Setting Height here raises the resize again, but the value is the same the second
             // time, so it settles. base.OnResize is not called, so Resize subscribers are not
             // notified.
-            this.Height = ((int)Theme.GetWindowFont().GetHeight(this.DeviceDpi) + Padding.Bottom + Padding.Top);
+            this.Height = ((int)Theme.GetWindowFont().GetHeight(Extensiones.ControlExtensions.GetDeviceDpi(this)) + Padding.Bottom + Padding.Top);
             Invalidate();
         }
 

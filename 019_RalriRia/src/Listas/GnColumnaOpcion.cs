@@ -215,11 +215,11 @@ namespace RalriRia.Listas
         {
             if (_tipoColorFondo == TipoColorFondo.ColorFondo)
             {
-                e.Graphics.Clear(Tema.GnColumnaOpcionesBackColor);
+                e.Graphics.Clear(Theme.Tema.GnColumnaOpcionesBackColor);
             }
             else
             {
-                e.Graphics.Clear(Tema.SecondaryBackgroundColor.BeginColor);
+                e.Graphics.Clear(Theme.Tema.SecondaryBackgroundColor.BeginColor);
             }
 
             // This highlight covers only the header, inset by 1 pixel so the rounded outline stays
@@ -230,18 +230,18 @@ namespace RalriRia.Listas
             {
                 DibujaFondoElemento(e, rect, _selectedItemBackColor, _selectedItemForeColor);
                 TextRenderer.DrawText(e.Graphics, _texto, _font, _textRect,
-                    Tema.GnColumnaOpcionSelectedForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+                    Theme.Tema.GnColumnaOpcionSelectedForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
             }
             else if (_rollOver)
             {
                 DibujaFondoElemento(e, rect, _overItemBackColor, _overItemForeColor);
                 TextRenderer.DrawText(e.Graphics, _texto, _font, _textRect,
-                    Tema.GnColumnaOpcionOverForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+                    Theme.Tema.GnColumnaOpcionOverForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
             }
             else
             {
                 TextRenderer.DrawText(e.Graphics, _texto, _font, _textRect,
-                    Tema.GnColumnaOpcionForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+                    Theme.Tema.GnColumnaOpcionForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
             }
 
             if (Controls.Count > 0)
@@ -383,10 +383,10 @@ namespace RalriRia.Listas
 
             _font = Font;
 
-            _overItemBackColor = new SolidBrush(Tema.GnColumnaOpcionOverBackColor);
-            _overItemForeColor = new Pen(Tema.GnColumnaOpcionOverForeColor);
-            _selectedItemBackColor = new SolidBrush(Tema.GnColumnaOpcionSelectedBackColor);
-            _selectedItemForeColor = new Pen(Tema.GnColumnaOpcionSelectedForeColor);
+            _overItemBackColor = new SolidBrush(Theme.Tema.GnColumnaOpcionOverBackColor);
+            _overItemForeColor = new Pen(Theme.Tema.GnColumnaOpcionOverForeColor);
+            _selectedItemBackColor = new SolidBrush(Theme.Tema.GnColumnaOpcionSelectedBackColor);
+            _selectedItemForeColor = new Pen(Theme.Tema.GnColumnaOpcionSelectedForeColor);
 
             CalculaItems();
         }

@@ -315,7 +315,7 @@ namespace RalriRia.Paneles
             {
                 // A leaf control that is neither a RadioButton nor a CheckBox fails the check;
                 // exact type matching means subclasses of these fail too.
-                if (Controls[i].GetType() != typeof(RadioButton) &&
+                if (Controls[i].GetType() != typeof(System.Windows.Forms.RadioButton) &&
                     Controls[i].GetType() != typeof(CheckBox) &&
                     Controls[i].Controls.Count == 0)
                     return false;

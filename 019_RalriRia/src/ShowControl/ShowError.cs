@@ -1,5 +1,4 @@
 using RalriRia.Clases;
-using RalriRia.Dialogos;
 using RalriRia.Formularios;
 using RalriRia.Properties;
 using RalriRia.Temas;

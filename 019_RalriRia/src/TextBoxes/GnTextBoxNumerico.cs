@@ -1,7 +1,4 @@
-using RalriRia.Assets.Icons;
-using RalriRia.Attributes;
 using RalriRia.Clases;
-using RalriRia.Enums;
 using RalriRia.ShowControl;
 using RalriRia.Temas;
 using System;

@@ -10,14 +10,11 @@ using FirmaXadesNet.Signature;
 using FirmaXadesNet.Signature.Parameters;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using DatosCompartidos.Modelos.General;
 using DatosCompartidos.Modelos.Factura;
 using RalriRia.ShowControl;
 using System.Windows.Forms;
 using WSCliente.WSUtilidades;
-using DatosCompartidos.Clases;
-using WSCliente.WS.Servicios;
-using ObdeTro.Clases.Publicidad;
+using static WSCliente.WS.Servicios;
 using DatosCompartidos;
 
 namespace ObdeTro.Clases.TBAI

@@ -8,8 +8,7 @@ using RalriRia.Clases;
 using RalriRia.Listas;
 using RalriRia.ShowControl;
 using DatosCompartidos;
-using ObdeTro.Usuarios;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Controles.Accesos
 {

@@ -7,7 +7,7 @@ using RalriRia;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro.Clases;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ObdeTro.Controles.Certificados
 {

@@ -1,5 +1,4 @@
 using DatosCompartidos;
-using DatosCompartidos.Clases;
 using DatosCompartidos.Modelos;
 using RalriRia.Combos;
 using System;

@@ -30,7 +30,7 @@ namespace ObdeTro.Controles.Combos
         {
             get
             {
-                return (LicenseManager.UsageMode == LicenseUsageMode.Designtime || DesignMode || !WSCliente.WSCliente.AuthHeader.Autentificado);
+                return (LicenseManager.UsageMode == LicenseUsageMode.Designtime || DesignMode || !WSCliente.AuthHeader.Autentificado);
             }
         }
         private static List<Seccion> _secciones = new List<Seccion>();
@@ -92,7 +92,7 @@ namespace ObdeTro.Controles.Combos
                     _soloSeccionActual = value;
                     // Switching this flag, either way, resets the selection to the session's
                     // section.
-                    _idSeccion = Convert.ToInt32(WSCliente.WSCliente.AuthHeader.Seccion);
+                    _idSeccion = Convert.ToInt32(WSCliente.AuthHeader.Seccion);
                     SelectedValue = _idSeccion;
                     RellenaDatos();
                 }
@@ -198,7 +198,7 @@ namespace ObdeTro.Controles.Combos
             foreach (Seccion tmp in _secciones)
             {
                 // Section ids are compared as text against the session's section string.
-                if (_soloSeccionActual && !tmp.Id.ToString().Equals(WSCliente.WSCliente.AuthHeader.Seccion))
+                if (_soloSeccionActual && !tmp.Id.ToString().Equals(WSCliente.AuthHeader.Seccion))
                     continue;
                 if (_soloActivas && !tmp.Activa) continue;
                 // The requested section stays visible even when the user has no access to it, so a
@@ -208,7 +208,7 @@ namespace ObdeTro.Controles.Combos
                 Items.Add(tmp);
                 if (tmp.Id == _idSeccion)
                     selIndex = currentIndex;
-                if (tmp.Id == Convert.ToInt32(WSCliente.WSCliente.AuthHeader.Seccion))
+                if (tmp.Id == Convert.ToInt32(WSCliente.AuthHeader.Seccion))
                     preIndex = currentIndex;
                 currentIndex += 1;
             }

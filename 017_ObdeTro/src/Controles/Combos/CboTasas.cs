@@ -131,7 +131,7 @@ namespace ObdeTro.Controles.Combos
             // reused.
             if (_tasas == null || ((DateTime.Now - _fechaUltUpdate) > new TimeSpan(0, 0, 30)))
             {
-                var temp = WSCliente.WSCliente.WS.Servicios.MyWSGeneral.getComboTasas().Tables[0];
+                var temp = WSCliente.WS.Servicios.MyWSGeneral.getComboTasas().Tables[0];
                 _tasas = temp;
                 _fechaUltUpdate = DateTime.Now;
                 e.Result = temp;

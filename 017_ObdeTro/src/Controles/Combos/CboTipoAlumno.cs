@@ -20,7 +20,7 @@ namespace ObdeTro.Controles.Combos
             get
             {
                 return (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime || DesignMode ||
-                    !WSCliente.WSCliente.AuthHeader.Autentificado);
+                    !WSCliente.AuthHeader.Autentificado);
             }
         }
         private static List<TipoAlumno> _tiposalumno;

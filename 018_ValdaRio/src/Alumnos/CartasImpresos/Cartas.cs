@@ -28,7 +28,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
     using RalriRia.Clases;
     using RalriRia.Temas;
     using System.ComponentModel.Design;
-    using WSCliente.WS.Servicios;
+    using static WSCliente.WS.Servicios;
 
     public class Cartas : RalriRia.Formularios.GnControlBase, IPanelAlumno
     {

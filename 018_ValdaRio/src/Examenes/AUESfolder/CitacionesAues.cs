@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using RalriRia;
 using RalriRia.Clases;
-using HelperExamenes;
 using ObdeTro.Clases;
 using System.Web.UI.WebControls;
-using ValdaRio.ExamenesFolder;
 using log4net;
 using ValdaRio.Properties;
-using GnBarraTarifa.Clases;
 
 namespace ValdaRio.Examenes.AUESfolder
 {

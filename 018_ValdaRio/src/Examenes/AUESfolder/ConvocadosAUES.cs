@@ -7,7 +7,7 @@ using RalriRia.ShowControl;
 
 using ObdeTro.Clases.AUES;
 
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Examenes.AUESfolder
 {

@@ -7,7 +7,7 @@ using RalriRia.Listas;
 using RalriRia.ShowControl;
 using DatosCompartidos.Modelos;
 using DatosCompartidos;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Examenes.AUESfolder
 {

@@ -4,7 +4,6 @@ using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro.Clases;
 using ObdeTro.Clases.AUES;
-using ObdeTro.Enumerados;
 using log4net;
 using System;
 using System.Collections.Generic;
@@ -14,7 +13,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Examenes.AUESfolder
 {

@@ -4,7 +4,7 @@ using WSCliente;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using System.Data;
 
 namespace ValdaRio.Examenes.Paneles

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using DatosCompartidos;
 using ObdeTro;
 using ValdaRio.Properties;
@@ -10,8 +10,6 @@ using RalriRia;
 using WSCliente;
 using RalriRia.ShowControl;
 using ObdeTro.Dialogos;
-using GestionNet.NetUtilidades.Parametros;
-using ObdeTro.LibDevolver;
 using RalriRia.Formularios;
 
 namespace ValdaRio.Maestras.Alumnos

@@ -9,7 +9,7 @@ using RalriRia.ShowControl;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using ObdeTro;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using ApAutoescuela = DatosCompartidos.ApAutoescuela;
 
 namespace ValdaRio.Maestras.Alumnos;

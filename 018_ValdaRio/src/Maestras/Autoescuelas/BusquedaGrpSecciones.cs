@@ -9,9 +9,7 @@ namespace ValdaRio.Maestras.Autoescuelas
     using RalriRia.Formularios;
     using RalriRia.ShowControl;
 
-    using WSCliente.WS.Servicios;
-    using RalriRia.Themes;
-    using ObdeTro.GnDataGridCellPainters;
+    using static WSCliente.WS.Servicios;
 
     #endregion
 

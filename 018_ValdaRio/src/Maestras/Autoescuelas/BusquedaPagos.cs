@@ -1,11 +1,8 @@
-using DatosCompartidos.Config;
 using WSCliente.WS;
 using DatosCompartidos.Modelos;
 using DatosCompartidos.Modelos.Enums;
-using DatosCompartidos.Variables;
-using RalriRia.Impresiones;
 using RalriRia.ShowControl;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using RalriRia.Formularios;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ using ValdaRio.Properties;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Maestras.Autoescuelas
 {

@@ -10,7 +10,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using RalriRia.Combos;
 using  RalriRia.Botones;
 

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using ObdeTro;
 using System.Data;
 using DatosCompartidos;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using RalriRia.TextBoxes;
 using RalriRia.Labels;
 using RalriRia.Paneles;

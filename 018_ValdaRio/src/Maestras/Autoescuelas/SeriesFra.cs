@@ -1,13 +1,12 @@
 using DatosCompartidos;
 using RalriRia.Clases;
-using RalriRia.Mensajes;
 using ObdeTro;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using RalriRia.ShowControl;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using Environment = System.Environment;
 using Image = System.Drawing.Image;
 using OpenFileDialog = System.Windows.Forms.OpenFileDialog;

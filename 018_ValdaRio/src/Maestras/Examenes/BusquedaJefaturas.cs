@@ -5,7 +5,7 @@ namespace ValdaRio.Maestras.Examenes
     using System.Windows.Forms;
     using RalriRia;
     using RalriRia.ShowControl;
-    using WSCliente.WS.Servicios;
+    using static WSCliente.WS.Servicios;
 
     public partial class BusquedaJefaturas : RalriRia.Formularios.GnFormBase
     {

@@ -1,6 +1,5 @@
 namespace ValdaRio.Maestras.Examenes
 {
-    using ValdaRio.Maestras.Cursos;
     using RalriRia.ShowControl;
     using ObdeTro;
     using ObdeTro.Controles.Formularios;
@@ -9,10 +8,7 @@ namespace ValdaRio.Maestras.Examenes
     using System.Windows.Forms;
     using ObdeTro.Controles;
     using System.ServiceModel;
-    using ValdaRio.Maestras.Recursos;
-    using WSCliente.WS.Servicios;
-    using DatosCompartidos.Clases.Comunes;
-    using ValdaRio.Documentos;
+    using static WSCliente.WS.Servicios;
 
     public partial class Jefaturas : GnDetalles
     {

@@ -2,7 +2,7 @@ using ObdeTro.Clases;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Maestras.Examenes
 {

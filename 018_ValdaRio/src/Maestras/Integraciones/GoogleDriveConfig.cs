@@ -1,7 +1,6 @@
 using Bogus;
 using DatosCompartidos;
 using Google.Apis.Auth.OAuth2;
-using GoogleMaps.LocationServices;
 using System;
 using System.Net.Mail;
 using System.Security.Policy;

@@ -10,17 +10,12 @@ using RalriRia.Clases;
 using RalriRia.Formularios;
 using RalriRia.Listas;
 using ObdeTro.Controles;
-using ObdeTro.Metodos;
 using ObdeTro.Utilidades;
-using ObdeTro.ControlLogicoNegicio;
 using Newtonsoft.Json.Linq;
 using System.Net;
 using WSCliente;
-using WSCliente.WS.Servicios;
-using RalriRia.ControlesAuxiliares;
+using static WSCliente.WS.Servicios;
 using Newtonsoft.Json;
-using WSCliente.AuthenticationHeaders;
-using DatosCompartidos.Clases.Juegos;
 using System.Media;
 using Newtonsoft.Json.Bson;
 

@@ -10,7 +10,7 @@ using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Utilidades.Alertas
 {

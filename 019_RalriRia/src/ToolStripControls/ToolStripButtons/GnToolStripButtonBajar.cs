@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using RalriRia.Clases;
-using RalriRia.Diseñador;
 using RalriRia.Properties;
 
 namespace RalriRia.ToolStripControls.ToolStripButtons

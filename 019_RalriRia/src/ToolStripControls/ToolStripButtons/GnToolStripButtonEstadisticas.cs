@@ -1,6 +1,5 @@
 using RalriRia.Clases;
 using System.ComponentModel;
-using RalriRia.Diseñador;
 using RalriRia.Properties;
 
 namespace RalriRia.ToolStripControls.ToolStripButtons

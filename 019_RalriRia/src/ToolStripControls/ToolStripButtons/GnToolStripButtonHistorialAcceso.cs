@@ -1,5 +1,4 @@
 using RalriRia.Clases;
-using RalriRia.Diseñador;
 using RalriRia.Properties;
 using System.ComponentModel;
 

@@ -32,6 +32,21 @@ namespace RalriRia.ToolStripControls.ToolStripButtons
         /// <summary>
         /// Sin envio
         /// </summary>
-        NADA
+        NADA,
+        sms = SMS,
+        Sms = SMS,
+        smsUnico = SMS2,
+        Sms2 = SMS2,
+        SeleccionadoSMS = SMS2,
+        smsMulti = SMST,
+        SmsTodos = SMST,
+        email = EMAIL,
+        EMail = EMAIL,
+        EMail2 = EMAIL2,
+        Seleccionado = EMAIL2,
+        emailMulti = EMAILT,
+        EmailTodos = EMAILT,
+        Nada = NADA,
+        whatsapp
     }
 }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using System.Data;
-using GestionNetEntidades;
 using System.Runtime.Remoting.Contexts;
 using System.Data.Common;
 using RalriRia;

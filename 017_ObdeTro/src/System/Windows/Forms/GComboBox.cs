@@ -4,11 +4,8 @@ using System.Drawing.Drawing2D;
 using RestSharp;
 using System.Drawing;
 using System.Data;
-using GestionNetEntidades;
 using System.ComponentModel;
-using RestSharp.Serialization.Json;
 using System.Data.SqlClient;
-using static System.Windows.Forms.GTreeView;
  
 namespace System.Windows.Forms
 {

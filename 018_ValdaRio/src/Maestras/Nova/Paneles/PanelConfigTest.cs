@@ -8,7 +8,7 @@ using RalriRia.Botones;
 using RalriRia.Clases;
 using RalriRia.Formularios;
 using RalriRia.Paneles;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace ValdaRio.Maestras.Nova.Paneles
 {

@@ -1,0 +1,94 @@
+// Stand-in for the program's remote server: the rows a new store starts with. One school with its
+// password, one section, one user with a password and privileges, the configuration keys the client
+// reads at start-up and a few rows of each lookup table. The school's contracted applications,
+// certificates and report files start empty.
+using System;
+using Dal.Encryption;
+
+namespace WsStandIn
+{
+    public static class Semilla
+    {
+        public const string Autoescuela = "Autoescuela Prueba";
+        public const string AutPassword = "prueba";
+        public const string BBDD = "autoescuela1";
+        public const int SecId = 1;
+        public const string Usuario = "admin";
+        public const string UsuPassword = "admin1";
+
+        /// <summary>
+        /// Privileges (Accesos) the client names as ObdeTro.Privilegios.Permisos members, ids in this
+        /// order from 1; ConfigurarTPV is the 146 of ePrivilegios.
+        /// </summary>
+        public static readonly string[] Accesos =
+        {
+            "ArqueosCaja", "BuscarCalendarioExamenes", "BuscarProfesores", "BuscarSeguimientos", "BuscarVehiculos",
+            "ChatHistorial", "CitacionesAUES", "CobroValesPendiente", "ConcederPrivilegios", "ConcesionPrivilegioHistorial",
+            "ConsultasAUES", "CopiaSeguridad", "Diario", "ELPortal", "EliminarComprasMasivo", "EliminarVentasMasivo",
+            "EstadisticaAlumnos", "EstadisticaArqueo", "EstadisticaDiario", "EstadisticaExamenes", "Examenes", "FULL",
+            "FacturacionMasiva", "FacturasCompra", "FacturasVenta", "LANRIZONotas", "LibroIVA", "ListadosClientes",
+            "MovimientosCaja", "MovimientosFacturacionManual", "MovimientosFacturacionManualCompras", "NoAlumnos",
+            "NoClases", "NoConta", "NoExamenes", "NoIntegraciones", "NoSecciones", "NoUtilidades",
+            "PortalTransparenciaA", "PortalTransparenciaB", "Preferencias", "ResOnline", "SoloPublico", "Tasas",
+            "VerAlumnosAcceso", "VerConexiones", "VerPresupuestos",
+        };
+
+        /// <summary>Configuration keys (GCfId) that the client reads at start-up; a missing key throws there.</summary>
+        public static readonly string[] Configuracion =
+        {
+            "GRU", "EPJ", "TBL", "VaC", "EPP", "EPN", "DFA", "CAP", "Tas", "AUD", "DWT", "DWP", "ETN", "TBX",
+            "MoA", "FaS", "TBU", "UMT", "UDP", "UDA", "CP8", "AUU", "AUA", "AUE", "NIF", "Esp", "ETJ", "AIn",
+        };
+
+        public static void Siembra(Almacen a)
+        {
+            a.Agrega("AutoEscuelas", "AutId", 1, "AutNombre", Autoescuela, "AutPassword", Encryption.EncryptData(AutPassword),
+                "AutBBDD", BBDD, "AutActivo", true);
+            a.Agrega("Secciones", "SecId", SecId, "SecNombre", "Sede central", "SecDenominacion", Autoescuela,
+                "SecCif", "B00000000", "SecActivo", true, "SecNAuto", "1", "SecJefatura", "1", "SecDoSId", 1,
+                "SecDomicilio", "Calle Mayor 1", "SecLocalidad", "Madrid", "SecCodPos", "28001", "SecProId", 28);
+            a.Agrega("Usuarios", "UsuId", 1, "UsuNombre", Usuario, "UsuPassword", Encryption.EncryptData(UsuPassword),
+                "UsuNombreCompleto", "Administrador", "UsuDni", "00000000T", "UsuActivo", true, "UsuCambioPass", "0",
+                "UsuAccesoGestion", true, "UsuAccesoAula", false);
+            a.Agrega("UsuariosSecciones", "USeId", 1, "USeUsuId", 1, "USeSecId", SecId);
+            for (int n = 0; n < Accesos.Length; n++)
+            {
+                a.Agrega("Accesos", "AccId", n + 1, "AccNombre", Accesos[n], "AccActivo", true);
+                // SoloPublico and the No* entries hide menus, so the user is not granted them.
+                if (Accesos[n] != "SoloPublico" && !(Accesos[n].StartsWith("No") && char.IsUpper(Accesos[n][2])))
+                {
+                    a.Agrega("UsuariosAccesos", "UacId", n + 1, "UacUsuId", 1, "UacAccId", n + 1);
+                }
+            }
+            a.Agrega("Accesos", "AccId", 146, "AccNombre", "ConfigurarTPV", "AccActivo", true);
+            a.Agrega("UsuariosAccesos", "UacId", 146, "UacUsuId", 1, "UacAccId", 146);
+            foreach (string clave in Configuracion)
+            {
+                a.Agrega("Configuracion", "GCfId", clave, "GCfNombre", clave, "CnfValor", 0, "CnfValorStr", "");
+            }
+            a.Agrega("Permisos", "PerId", "B", "PerNombre", "B", "PerActivo", true, "PerDefecto", true, "PerOrden", 1);
+            a.Agrega("Permisos", "PerId", "A", "PerNombre", "A", "PerActivo", true, "PerDefecto", false, "PerOrden", 2);
+            a.Agrega("Tarifas", "TarId", 1, "TarNombre", "General", "TarActivo", true, "TarDefecto", true);
+            a.Agrega("UsuariosTarifas", "UTaId", 1, "UTaUsuId", 1, "UTaTarId", 1);
+            a.Agrega("TarifasOpciones", "TaOId", 1, "TaONombre", "Normal", "TaOActivo", true, "TaOOrden", 1);
+            a.Agrega("TipoAlumnos", "TipId", 1, "TipNombre", "Normal", "TipActivo", true, "TipDefecto", true);
+            a.Agrega("Grupos", "GruId", 1, "GruNombre", "General", "GruActivo", true, "GruDefecto", true);
+            a.Agrega("Idiomas", "IdiId", 1, "IdiNombre", "Español", "IdiNombreDGT", "Castellano", "IdiActivo", true, "IdiActivoDGT", "1", "IdiOrden", 1);
+            a.Agrega("Provincias", "ProId", 28, "ProNombre", "Madrid", "ProActivo", true);
+            a.Agrega("Paises", "PaiCodigo", "724", "PaiNombre", "España", "PaiAlpha2", "ES", "PaiAlpha3", "ESP", "PaiOrden", 1);
+            a.Agrega("Zonas", "ZonId", 1, "ZonNombre", "Centro", "ZonActivo", true);
+            a.Agrega("Jefaturas", "JptId", 1, "JptNombre", "Madrid", "JptActivo", true);
+            a.Agrega("Pagos", "PagId", 1, "PagNombre", "Efectivo", "PagActivo", true, "PagDefecto", true);
+            a.Agrega("Pagos", "PagId", 2, "PagNombre", "Tarjeta", "PagActivo", true, "PagDefecto", false);
+            a.Agrega("TipoIva", "IvaId", 1, "IvaNombre", "General", "IvaValor", 21m, "IvaActivo", true, "IvaDefecto", true);
+            a.Agrega("TipoIva", "IvaId", 2, "IvaNombre", "Exento", "IvaValor", 0m, "IvaActivo", true, "IvaDefecto", false);
+            a.Agrega("Conceptos", "ConId", 1, "ConNombre", "Clase práctica", "ConActivo", true, "ConDefecto", true, "ConIvaId", 1, "ConOrden", 1);
+            a.Agrega("Conceptos", "ConId", 2, "ConNombre", "Matrícula", "ConActivo", true, "ConDefecto", false, "ConIvaId", 1, "ConOrden", 2);
+            a.Agrega("DocSeries", "DoSId", 1, "DoSNombre", "Serie A", "DoSActivo", true, "DoSNombreFiscal", Autoescuela, "DoSCifFiscal", "B00000000");
+            a.Agrega("Numeraciones", "NumId", 1, "NumNombre", "General", "NumActivo", true, "NumDefecto", true);
+            a.Agrega("ExamenTipo", "ETiId", 1, "ETiNombre", "Teórico", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 1);
+            a.Agrega("ExamenGrupo", "EGrId", 1, "EGrNombre", "General", "EGrActivo", true, "EGrDefecto", true, "EGrTMCId", 1);
+            a.Datos.AcceptChanges();
+        }
+    }
+}

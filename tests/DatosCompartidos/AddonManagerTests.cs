@@ -1,0 +1,46 @@
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Linq;
+using DatosCompartidos;
+using Microsoft.CSharp;
+using Xunit;
+
+namespace Tests.DatosCompartidos
+{
+    public class AddonManagerTests
+    {
+        private const string Fuente = @"
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using DatosCompartidos;
+namespace addonPrueba
+{
+    [Export(typeof(IAddon))]
+    public class Addon : IAddon
+    {
+        public string Nombre { get { return ""AddonPrueba""; } }
+        public bool IsCurso { get { return true; } }
+        public Dictionary<MainMenuItem, object> GetMainMenuItems() { return new Dictionary<MainMenuItem, object>(); }
+        public bool IsAuthorized() { return true; }
+    }
+}";
+
+        [Fact]
+        public void EncuentraElAddonDeUnaDllAddonJuntoAlPrograma()
+        {
+            // addonPrueba.dll se compila en una carpeta propia, que pasa a ser la del programa.
+            string carpeta = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(carpeta);
+            var opciones = new CompilerParameters(new[] { "System.dll", "System.ComponentModel.Composition.dll", typeof(IAddon).Assembly.Location },
+                Path.Combine(carpeta, "addonPrueba.dll"));
+            CompilerResults r = new CSharpCodeProvider().CompileAssemblyFromSource(opciones, Fuente);
+            Assert.False(r.Errors.HasErrors, string.Join("\n", r.Errors.Cast<CompilerError>().Select(e => e.ToString())));
+
+            Aplicacion.RunningPath = carpeta;
+
+            Assert.Contains(AddonManager.Manager.Addons, a => a.Nombre == "AddonPrueba");
+            Assert.True(AddonManager.Manager.HayAddon("AddonPrueba"));
+            Assert.False(AddonManager.Manager.HayAddon("addonprueba"));
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Data;
+using System.Linq;
+using DatosCompartidos;
+using Xunit;
+
+namespace Tests.DatosCompartidos
+{
+    public class CachesTests
+    {
+        [Fact]
+        public void DevuelveLoQueTieneElServidorYLaSegundaVezSaleDeLaCache()
+        {
+            WsStandIn.Almacen almacen = Servidor.Almacen;
+            var enServidor = almacen.Tabla("Permisos").Rows.Cast<DataRow>().Select(r => r["PerId"].ToString()).OrderBy(x => x).ToList();
+
+            var permisos = Caches.getPermisos();
+            Assert.Equal(enServidor, permisos.Select(p => p.Id).OrderBy(x => x).ToList());
+
+            almacen.Agrega("Permisos", "PerId", "C1", "PerNombre", "C1", "PerActivo", true, "PerDefecto", false, "PerOrden", 9);
+            Assert.DoesNotContain(Caches.getPermisos(), p => p.Id == "C1");
+            Assert.Contains(Caches.getPermisos(refresh: true), p => p.Id == "C1");
+        }
+    }
+}

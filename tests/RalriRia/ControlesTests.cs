@@ -1,0 +1,209 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Pabo.Calendar;
+using RalriRia.Calendario;
+using RalriRia.Clases;
+using RalriRia.Combos;
+using RalriRia.DateTimePickers;
+using RalriRia.Formularios;
+using RalriRia.Grid;
+using RalriRia.Labels;
+using RalriRia.ShowControl;
+using RalriRia.Temas;
+using RalriRia.TextBoxes;
+using RalriRia.ToolStripControls;
+using Xunit;
+
+namespace Tests.RalriRia
+{
+    // Una sola clase: los controles comparten el tema estático y la conexión con el servidor X.
+    public class ControlesTests
+    {
+        private class FormularioPrueba : GnFormBase
+        {
+            public void Tecla(Keys tecla) => OnKeyDown(new KeyEventArgs(tecla));
+        }
+
+        private class CalendarioPrueba : GnMonthCalendar
+        {
+            public void Pulsa(Point punto) => OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, punto.X, punto.Y, 0));
+        }
+
+        [Fact]
+        public void Formulario_MuestraLosControlesYTomaValores()
+        {
+            // El programa trabaja con la cultura española: el selector escribe y lee dd/MM/yyyy.
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+            try
+            {
+                MuestraYTomaValores();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        private static void MuestraYTomaValores()
+        {
+            using (var form = new FormularioPrueba { ClientSize = new Size(400, 300) })
+            {
+                var texto = new GnTextBox { Label = "Nombre", Requerido = true, Dock = DockStyle.Top };
+                var combo = new GnComboBox { Dock = DockStyle.Top };
+                var fecha = new GnDateTimePicker { Dock = DockStyle.Top };
+                var barra = new GnToolStrip();
+                var boton = new GnToolStripButton { Text = "Aceptar" };
+                barra.Items.Add(boton);
+                // El selector de fecha va el último en el orden de tabulación: Mono no implementa
+                // MaskedTextBox.ValidateText, que el selector llama al perder el foco.
+                form.Controls.AddRange(new Control[] { fecha, combo, texto, barra });
+                texto.TabIndex = 0;
+                combo.TabIndex = 1;
+                fecha.TabIndex = 2;
+                form.Show();
+                Application.DoEvents();
+
+                Assert.True(texto.Visible && combo.Visible && fecha.Visible && barra.Visible);
+                Assert.False(texto.EsValido);
+                texto.Text = "Begoña";
+                Assert.True(texto.EsValido);
+                Assert.Equal("Begoña", texto.Text);
+
+                combo.Items.AddRange(new object[] { "Turismo", "Moto" });
+                combo.SelectedIndex = 1;
+                Assert.Equal("Moto", combo.Text);
+
+                fecha.Value = new DateTime(2024, 3, 5);
+                Assert.Equal(new DateTime(2024, 3, 5), fecha.Value);
+
+                bool pulsado = false;
+                boton.Click += (s, e) => pulsado = true;
+                boton.PerformClick();
+                Assert.True(pulsado);
+
+                // Intro pasa al control siguiente; Escape cierra el formulario.
+                form.ActiveControl = texto;
+                form.Tecla(Keys.Enter);
+                Assert.Same(combo, form.ActiveControl);
+                form.Tecla(Keys.Escape);
+                Assert.Equal(DialogResult.Cancel, form.DialogResult);
+                Assert.False(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void CambioDeTema_AvisaYRecoloreaLosControles()
+        {
+            var label = new GnLabel();
+            Tema recibido = null;
+            EventHandler<Tema> manejador = (s, t) => recibido = t;
+            Theme.ThemeChanged += manejador;
+            try
+            {
+                Theme.Tema = new TemaOscuro();
+                Assert.IsType<TemaOscuro>(recibido);
+                Assert.Equal(recibido.PrimaryBackgroundColor.BeginColor, label.BackColor);
+                Assert.Equal(recibido.GnLabelForeColor, label.ForeColor);
+
+                Theme.FontSize = TamanosLetra.Enorme;
+                Assert.Equal(11f, Theme.GetWindowFont().SizeInPoints);
+                Assert.Equal(11f + (int)TamanoLetra.H2, Theme.GetFuente(TamanoLetra.H2).SizeInPoints);
+            }
+            finally
+            {
+                Theme.ThemeChanged -= manejador;
+                Theme.FontSize = TamanosLetra.Grande;
+                Theme.Tema = new TemaNuevo();
+                label.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SvgFile_DibujaLaImagenDelTamanoPedido()
+        {
+            byte[] rojo = Encoding.UTF8.GetBytes("<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"10\" height=\"10\"><rect width=\"10\" height=\"10\" fill=\"#ff0000\"/></svg>");
+            var svg = SvgFile.GetFrom("rojo", rojo);
+            using (var imagen = (Bitmap)SvgTools.GetImagen(svg, new Size(32, 24)))
+            {
+                Assert.Equal(new Size(32, 24), imagen.Size);
+                Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), imagen.GetPixel(16, 12).ToArgb());
+            }
+            Assert.Equal(svg, SvgFile.GetFrom("rojo", (byte[])rojo.Clone()));
+
+            // Los iconos de la librería salen de su fichero de recursos.
+            var error = SvgFile.GetFrom("error", global::RalriRia.Properties.Resources.error);
+            Assert.Equal(new Size(16, 16), error.GetImagen(new Size(16, 16)).Size);
+        }
+
+        [Fact]
+        public void MonthCalendar_SeleccionaUnDiaYAvisa()
+        {
+            using (var form = new Form { ClientSize = new Size(260, 220) })
+            {
+                var calendario = new CalendarioPrueba { Size = new Size(230, 180) };
+                form.Controls.Add(calendario);
+                form.Show();
+                calendario.SetDate(new DateTime(2024, 3, 1));
+                DayClickEventArgs clic = null;
+                DaySelectedEventArgs seleccion = null;
+                calendario.DayClick += (s, e) => clic = e;
+                calendario.DaySelected += (s, e) => seleccion = e;
+
+                calendario.Pulsa(new Point(calendario.Width / 2, calendario.Height * 2 / 3));
+
+                Assert.NotNull(clic);
+                DateTime dia = DateTime.Parse(clic.Date, calendario.Culture);
+                Assert.Equal(new DateTime(2024, 3, 1), new DateTime(dia.Year, dia.Month, 1));
+                Assert.Equal(new[] { dia }, calendario.SelectedDates);
+                Assert.NotNull(seleccion);
+            }
+        }
+
+        private static DialogResult AbreYPulsa(Form form, string barra, string boton)
+        {
+            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+                ((ToolStrip)form.Controls.Find(barra, true)[0]).Items[boton].PerformClick()));
+            using (form)
+            {
+                return form.ShowDialog();
+            }
+        }
+
+        [Fact]
+        public void Dialogos_SeAbrenYSeCierranConSuBoton()
+        {
+            Assert.Equal(DialogResult.Cancel, AbreYPulsa(new ShowWarning("¿Seguro?", true), "gnToolStrip1", "gnToolStripButtonCancelar"));
+            Assert.Equal(DialogResult.OK, AbreYPulsa(new ShowWarning("Guardado"), "gnToolStrip1", "gnToolStripButtonAceptar"));
+            Assert.Equal(DialogResult.Abort, AbreYPulsa(new ShowInfo("Aviso"), "gnToolStrip1", "gnToolStripButton1"));
+            var info = new ShowErrorInfo { NumError = 7, MyMessage = "Error general ---> Falta el alumno", MyStackTrace = "" };
+            Assert.Equal(DialogResult.OK, AbreYPulsa(new ShowError(info), "gnToolStrip1", "gnToolStripButtonAceptar1"));
+        }
+
+        [Fact]
+        public void GNGrid_MuestraLasFilasDeUnaTabla()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("Nombre");
+            tabla.Rows.Add("Ana");
+            tabla.Rows.Add("Luis");
+            using (var form = new Form())
+            {
+                var grid = new GNGrid { Dock = DockStyle.Fill };
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Nombre", DataPropertyName = "Nombre" });
+                form.Controls.Add(grid);
+                form.Show();
+                grid.DataSource = tabla;
+                Application.DoEvents();
+
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("Luis", grid.Rows[1].Cells["Nombre"].Value);
+            }
+        }
+    }
+}
