@@ -16,7 +16,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using WSCliente;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using _Excel = Microsoft.Office.Interop.Excel;
 
 namespace addonReportes
@@ -162,7 +162,7 @@ namespace addonReportes
             cmbReporte.Enabled = true;
             // Snapshot of Excel processes at load time. toolStripExpExcel_Click rebuilds this list
             // before using it.
-            var pr = Process.GetProcesses().Where(proceso => proceso.ProcessName == "EXCEL.exe");
+            var pr = Process.GetProcessesByName("EXCEL.exe");
             lst = pr.ToList();
             load = true;
         }
@@ -202,14 +202,14 @@ namespace addonReportes
             // selected.
             var file = r[0].ItemArray[2].ToString();
             // Process names carry no ".exe", so "EXCEL" matches the running Excel instances.
-            var pr = Process.GetProcesses().Where(proceso => proceso.ProcessName == "EXCEL");
+            var pr = Process.GetProcessesByName("EXCEL");
             lst = pr.ToList();
             // Every running Excel process is killed, not only those started here. The user gets
             // the warning first and about two seconds per process before each one is killed.
             if (lst.Count > 0)
             {
                 ShowWarning.Show("Se han detectado instancias de excel abiertas, para el correcto funcionamiento, guarde sus documentos y cierre el programa antes de cerrar esta ventana");
-                pr = Process.GetProcesses().Where(proceso => proceso.ProcessName == "EXCEL");
+                pr = Process.GetProcessesByName("EXCEL");
                 foreach (var p in pr)
                 {
                     System.Threading.Thread.Sleep(2000);
@@ -987,7 +987,7 @@ namespace addonReportes
                     ShowWarning.Show("Los documentos no se exportaron");
                     // On any other failure every Excel process is killed. After a 2-second wait
                     // the partly written copy is deleted. Errors while deleting are ignored.
-                    var pr = Process.GetProcesses().Where(proceso => proceso.ProcessName == "EXCEL");
+                    var pr = Process.GetProcessesByName("EXCEL");
                     lst = pr.ToList();
                     if (lst.Count > 0)
                     {
@@ -1322,7 +1322,7 @@ namespace addonReportes
                         else
                         {
                             ShowWarning.Show("Los documentos no se han podido exportar");
-                            var pr = Process.GetProcesses().Where(proceso => proceso.ProcessName == "EXCEL");
+                            var pr = Process.GetProcessesByName("EXCEL");
                             lst = pr.ToList();
                             if (lst.Count > 0)
                             {

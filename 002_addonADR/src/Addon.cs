@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using RalriRia.ToolStripControls;
 using ObdeTro;
 using System.Reflection;

@@ -3,7 +3,7 @@ using ObdeTro;
 using log4net;
 using System;
 using System.Windows.Forms;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace addonADR
 {

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using RalriRia.Clases;
-using RalriRia.Entrys;
 using RalriRia.Temas;
 
 namespace addonADR

@@ -1,11 +1,8 @@
 using DatosCompartidos;
 using RalriRia.Clases;
-using RalriRia.Clases.Fechas;
 using RalriRia.ShowControl;
 using RalriRia.Temas;
 using ObdeTro;
-using ObdeTro.Aplicacion;
-using ObdeTro.TipoDatos;
 using Pabo.Calendar;
 using System;
 using System.Collections.Generic;

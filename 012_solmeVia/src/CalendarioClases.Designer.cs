@@ -57,7 +57,7 @@ namespace solmeVia
             // 
             // gnToolStripButtonAceptar1
             // 
-            gnToolStripButtonAceptar1.AccId = ObdeTro.AccesosDirectos.General.Aceptar;
+            gnToolStripButtonAceptar1.AccId = 0;
             gnToolStripButtonAceptar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             gnToolStripButtonAceptar1.ForeColor = System.Drawing.Color.Black;
             gnToolStripButtonAceptar1.Name = "gnToolStripButtonAceptar1";

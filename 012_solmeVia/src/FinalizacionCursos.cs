@@ -1,4 +1,5 @@
 using RalriRia;
+using ShowControl = RalriRia.ShowControl;
 using RalriRia.Clases;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RalriRia.ToolStripControls.ToolStripButtons;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace solmeVia
 {

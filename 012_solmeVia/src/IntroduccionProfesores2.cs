@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using RalriRia;
+using ShowControl = RalriRia.ShowControl;
 using ObdeTro.Controles.Formularios;
 using WSCliente;
 using System.Threading;

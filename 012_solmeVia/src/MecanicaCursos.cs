@@ -1,3 +1,4 @@
+using addonADR;
 using DatosCompartidos;
 using RalriRia.Clases;
 using RalriRia.Formularios;

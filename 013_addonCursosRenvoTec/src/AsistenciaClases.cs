@@ -14,7 +14,7 @@ using ObdeTro.Utilidades;
 using LectorHuellas;
 using WSCliente.WSCursosRenvoTec;
 using addonCursosRenvoTec.Controles;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 
 namespace addonCursosRenvoTec
 {

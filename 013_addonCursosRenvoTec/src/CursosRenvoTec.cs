@@ -1,7 +1,7 @@
 using addonCursosRenvoTec.Properties;
 using DatosCompartidos;
 using RalriRia.Clases;
-using RalriRia.Clases.Theme;
+using static RalriRia.Clases.Theme;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using ObdeTro;
@@ -14,6 +14,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WSCliente;
 using WSCliente.WSCursosRenvoTec;
+using AuthHeader = WSCliente.AuthHeader;
 using addonCursosRenvoTec.Controles;
 using MonthCalendar = Pabo.Calendar.MonthCalendar;
 

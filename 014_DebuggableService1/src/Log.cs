@@ -66,7 +66,7 @@ namespace DebuggableService1
                 {
                     try
                     {
-                        File.AppendAllText(NovaSincronizadorConfig.Carpeta + @"\" + NomFichero, Linea + Environment.NewLine);
+                        File.AppendAllText(Path.Combine(NovaSincronizadorConfig.Carpeta, NomFichero), Linea + Environment.NewLine);
                     }
                     catch (Exception)
                     {

@@ -17,7 +17,7 @@ namespace DebuggableService1
         /// </summary>
         public static void IniciaGestion()
         {
-            ConfigXml Gestion = new ConfigXml(NovaSincronizadorConfig.RutaGestion + @"\ini.config", false, false);
+            ConfigXml Gestion = new ConfigXml(System.IO.Path.Combine(NovaSincronizadorConfig.RutaGestion, "ini.config"), false, false);
             string Servidor = Gestion.GetValue("Server", "ServerDesarrollo", string.Empty);
             if (!string.IsNullOrEmpty(Servidor))
             {

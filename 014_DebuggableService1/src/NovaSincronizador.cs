@@ -199,7 +199,7 @@ namespace DebuggableService1
             }
             finally
             {
-                TimerSincronizador.Start();
+                if (!Pausado && !Finalizar) TimerSincronizador.Start();
                 LogSincronizado = new Log();
                 Ejecutandose = false;
                 Finalizar = false;
@@ -271,7 +271,7 @@ namespace DebuggableService1
             }
 
             // Recogemos el string con las conexiones y será el string compartido en ambas migraciones.
-            string strConexion = AuthHeader.Autoescuela;
+            string strConexion = WSCliente.AuthHeader.Autoescuela;
             NovaUtil().CallSQLNoQuery(string.Format("update AE set GestionNet = '{0}'", strConexion), null);
 
             return true;

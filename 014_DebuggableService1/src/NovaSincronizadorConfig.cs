@@ -44,6 +44,6 @@ namespace DebuggableService1
         public static string RutaGestion { get { return Config.GetValue(Seccion, "RutaGestion", ""); } }
 
         /// <summary>Fichero de la base de datos de Nova.</summary>
-        public static string BaseDatosNova { get { return Config.GetValue(Seccion, "BaseDatosNova", Carpeta + @"\Nova.db3"); } }
+        public static string BaseDatosNova { get { return Config.GetValue(Seccion, "BaseDatosNova", System.IO.Path.Combine(Carpeta, "Nova.db3")); } }
     }
 }

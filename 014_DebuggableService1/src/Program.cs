@@ -8,7 +8,7 @@ namespace DebuggableService1
 {
     /// <summary>
     /// Servicio de Windows NovaSincronizador. Parámetros: -install (instala y arranca el servicio),
-    /// -start (lo arranca), -console (lo ejecuta como programa de consola para depurar, hasta Ctrl+C).
+    /// -start (lo arranca), -console [fichero de configuración] (lo ejecuta como programa de consola para depurar, hasta Ctrl+C).
     /// Sin parámetros lo arranca el administrador de servicios.
     /// </summary>
     internal static class Program
@@ -29,6 +29,8 @@ namespace DebuggableService1
                     new ServiceController(Servicio.Nombre).Start();
                     break;
                 case "-console":
+                    if (args.Length > 1)
+                        NovaSincronizadorConfig.Fichero = args[1];
                     Consola = true;
                     ManualResetEvent Fin = new ManualResetEvent(false);
                     Console.CancelKeyPress += (s, e) => { e.Cancel = true; Fin.Set(); };

@@ -7,8 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WSCliente.WS.Interfaces;
-using WSCliente.WS.Servicios;
+using static WSCliente.WS.Servicios;
 using static DatosCompartidos.Aplicacion;
 
 namespace addonCursosA

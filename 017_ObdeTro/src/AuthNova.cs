@@ -6,7 +6,7 @@ using DatosCompartidos;
 using FastReport;
 using FastReport.Utils;
 using WSCliente;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ObdeTro
 {

@@ -7,7 +7,7 @@ using FastReport;
 using System.IO;
 using FastReport.Utils;
 using WSCliente;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ObdeTro
 {

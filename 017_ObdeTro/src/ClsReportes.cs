@@ -551,7 +551,7 @@ namespace ObdeTro
                 try
                 {
                     DataSet dsSeccion = WS.Servicios.MyWSSecciones.getDataSetSecciones(Convert.ToInt32(AuthHeader.Seccion));
-                    int Seccion = AuthHeader.Seccion;
+                    int Seccion = Convert.ToInt32(AuthHeader.Seccion);
                     dsSeccion.Tables[0].TableName = "Seccion";
 
                     ds = WS.Servicios.MyWSConta.getDataSetDocsDetalle(dsIva, DoSId,  DocTipo, Desde, Hasta, NDesde, NHasta, TipId, SuNum, DoSNombre, TipNombre, ConNombre, GrCNombre);

@@ -15,7 +15,7 @@ namespace ObdeTro
         private static DataRow _DatosSeccion = null;
         private static string _numSecAuto = null;
         private static int _numSeccionActual = 0;
-        public static WSGeneral.ResultadoAuthUsuario ResultadoAuthUsuario;
+        public static WSCliente.WSGeneral.ResultadoAuthUsuario ResultadoAuthUsuario;
         public static string UsuPPPOriginal = "";
         public static string AutPPPOriginal = "";
         public static System.Data.DataSet dsWSCombos = new System.Data.DataSet("WSCombos");
@@ -118,7 +118,7 @@ namespace ObdeTro
                 }
                 if (_urlAues.Equals("No definido"))
                 {
-                    ShowControl.ShowWarning.Show("La url de pruebas de AUES no se ha definido en el servidor.");
+                    RalriRia.ShowControl.ShowWarning.Show("La url de pruebas de AUES no se ha definido en el servidor.");
                 }
                 return _urlAues;
             }

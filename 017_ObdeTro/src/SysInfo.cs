@@ -11,7 +11,7 @@ using System.Net.Sockets;
 using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using WSCliente.WS;
+using static WSCliente.WS;
 using WSCliente.WSDiario;
 using static System.Net.Mime.MediaTypeNames;
 

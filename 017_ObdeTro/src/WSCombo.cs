@@ -26,7 +26,7 @@ namespace ObdeTro
             }
         }
 
-        public static System.Data.DataTable getDataTabla(WSComboTipo MyWSComboTipo, bool Activo, bool Defecto)
+        public static System.Data.DataTable getDataTabla(WSComboTipo MyWSComboTipo, bool Activo = true, bool Defecto = false)
         {
             return getDataTabla(MyWSComboTipo, Activo, Defecto, false);
         }

@@ -104,7 +104,10 @@ namespace ValdaRio
 				(ObdeTro.Memoria.MySplash as Splash).cierraSplash();
 			}
 			
-			ActiveControl=UserName;
+			// Mono refuses to activate a control that is not shown yet; the login panel appears once the
+			// sections are loaded, and CargaCombosAsync gives UserName the focus then.
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+				ActiveControl=UserName;
 		}
 		
 		void Acceso_Shown(object sender, EventArgs e)
@@ -347,7 +350,9 @@ namespace ValdaRio
 
 				Aplicacion.SesionIniciada();
 				
-				ObdeTro.Comun.seccion = Convert.ToInt32(comboSeccion.SelectedValue.ToString());
+				// The section the session was opened with (the combo is still empty when the login comes from
+				// the command line).
+				ObdeTro.Comun.seccion = Convert.ToInt32(AuthHeader.Seccion);
 
 				Close();
 			}
@@ -367,7 +372,7 @@ namespace ValdaRio
             _autoescuela = cboAutoescuelas.Text;
 			// Each centre has its own Preferencias file; switching centre swaps the active
 			// configuration for the whole application.
-			DatosCompartidos.Aplicacion.MyConfig = new ConfigXml((cboAutoescuelas.SelectedItem as ObdeTro.ItemComboStr).Value, true, false);
+			DatosCompartidos.Aplicacion.MyConfig = new ConfigXml(((ObdeTro.ItemComboStr)cboAutoescuelas.SelectedItem).Value, true, false);
             CambiosPrimeraVez();
         }
 		

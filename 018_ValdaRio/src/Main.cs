@@ -1272,11 +1272,11 @@ namespace ValdaRio
                                 {
                                     log.Debug($"LoadAddons: Encontrado menu de curso.");
                                 }
-                                hayCursos |= itemMenu.Key == MainMenuItem.ModuleMenu;
+                                hayCursos |= itemMenu.Key == MainMenuItem.ModuleMenu || itemA.IsCurso;
 
                                 this.BeginInvoke(new Action(() =>
                                 {
-                                    switch (itemMenu.Key)
+                                    switch (itemA.IsCurso ? MainMenuItem.ModuleMenu : itemMenu.Key)
                                     {
                                         case MainMenuItem.AlumnosMenu: toolStripAlumnos.DropDownItems.Add((ToolStripItem)itemMenu.Value); break;
                                         case MainMenuItem.ExamenesMenu: toolStripExamenes.DropDownItems.Add((ToolStripItem)itemMenu.Value); break;
@@ -1317,7 +1317,7 @@ namespace ValdaRio
                 }
 
                 ObdeTro.Comun.cap = false;
-                if (DatosCompartidos.AddonManager.Manager.HayAddon("AddonCursosA"))
+                if (DatosCompartidos.AddonManager.Manager.HayAddon("AddonCursoA"))
                 {
                     ObdeTro.Comun.cap = true;
                 }
@@ -1325,7 +1325,7 @@ namespace ValdaRio
                 {
                     ObdeTro.Comun.cap = true;
                 }
-                else if (DatosCompartidos.AddonManager.Manager.HayAddon("AddonCursosB"))
+                else if (DatosCompartidos.AddonManager.Manager.HayAddon("AddonCursoB"))
                 {
                     ObdeTro.Comun.cap = true;
                 }

@@ -12,6 +12,7 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 
 using RalriRia.ShowControl;
+using RestSharp;
 namespace ValdaRio
 {
     using ObdeTro;
@@ -31,7 +32,9 @@ namespace ValdaRio
         {
             try
             {
-                RalriRia.Clases.DPI.dpi = RalriRia.Clases.DPI.GetWindowsScreenScalingFactor(false);
+                // The scaling factor is read from gdi32, which only Windows has; elsewhere (Mono) it stays at 1.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    RalriRia.Clases.DPI.dpi = RalriRia.Clases.DPI.GetWindowsScreenScalingFactor(false);
                 XmlConfigurator.Configure();
                 log.Info("");
                 log.Info("");

@@ -64,7 +64,8 @@ namespace FastReport
 
         public void Load(string fileName)
         {
-            plantilla = XDocument.Load(fileName);
+            using (var fichero = File.OpenRead(fileName))
+                plantilla = XDocument.Load(fichero);
             FileName = fileName;
             var raiz = plantilla.Root;
             ReportInfo = new ReportInfo

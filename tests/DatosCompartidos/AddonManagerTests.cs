@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using DatosCompartidos;
 using Microsoft.CSharp;
 using Xunit;
@@ -38,9 +39,18 @@ namespace addonPrueba
 
             Aplicacion.RunningPath = carpeta;
 
-            Assert.Contains(AddonManager.Manager.Addons, a => a.Nombre == "AddonPrueba");
-            Assert.True(AddonManager.Manager.HayAddon("AddonPrueba"));
-            Assert.False(AddonManager.Manager.HayAddon("addonprueba"));
+            AddonManager manager = Manager();
+            Assert.Contains(manager.Addons, a => a.Nombre == "AddonPrueba");
+            Assert.True(manager.HayAddon("AddonPrueba"));
+            Assert.False(manager.HayAddon("addonprueba"));
+        }
+
+        // El gestor se crea al inicializar su clase, que Mono puede adelantar al compilar el método
+        // que la nombra: se nombra aquí aparte para que lea ya la carpeta del programa.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static AddonManager Manager()
+        {
+            return AddonManager.Manager;
         }
     }
 }

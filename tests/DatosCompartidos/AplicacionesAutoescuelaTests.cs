@@ -3,12 +3,13 @@ using Xunit;
 
 namespace Tests.DatosCompartidos
 {
+    [Collection("WsStandIn")]
     public class AplicacionesAutoescuelaTests
     {
         [Fact]
         public void UnaAplicacionNoContratadaEsFalse()
         {
-            Assert.NotNull(Servidor.Almacen);
+            Servidor.Arranca();
             Assert.False(AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.Cursos));
         }
     }

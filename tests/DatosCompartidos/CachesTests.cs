@@ -5,12 +5,13 @@ using Xunit;
 
 namespace Tests.DatosCompartidos
 {
+    [Collection("WsStandIn")]
     public class CachesTests
     {
         [Fact]
         public void DevuelveLoQueTieneElServidorYLaSegundaVezSaleDeLaCache()
         {
-            WsStandIn.Almacen almacen = Servidor.Almacen;
+            WsStandIn.Almacen almacen = Servidor.Arranca();
             var enServidor = almacen.Tabla("Permisos").Rows.Cast<DataRow>().Select(r => r["PerId"].ToString()).OrderBy(x => x).ToList();
 
             var permisos = Caches.getPermisos();

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -6,31 +5,29 @@ using System.Net.Sockets;
 namespace Tests.DatosCompartidos
 {
     /// <summary>
-    /// Arranca una vez el servidor de prueba (stubs/WsStandIn) en un puerto libre con un almacén nuevo
-    /// y apunta los servicios web del cliente a él, antes de que se creen.
+    /// Servidor de prueba (stubs/WsStandIn) en un puerto elegido una vez por proceso, arrancado de nuevo
+    /// en cada prueba (otras pruebas lo paran), con los servicios web del cliente apuntados a él antes
+    /// de crearse. Las clases que lo usan van en la colección "WsStandIn", que no corre en paralelo.
     /// </summary>
     internal static class Servidor
     {
-        private static readonly object _cerrojo = new object();
+        private static readonly int _puerto = PuertoLibre();
+        private static readonly string _datos = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
-        public static WsStandIn.Almacen Almacen
+        public static WsStandIn.Almacen Arranca()
         {
-            get
-            {
-                lock (_cerrojo)
-                {
-                    if (WsStandIn.Servidor.Almacen == null)
-                    {
-                        var l = new TcpListener(IPAddress.Loopback, 0);
-                        l.Start();
-                        int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-                        l.Stop();
-                        WsStandIn.Servidor.Start(puerto, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-                    }
-                    WSCliente.WS.ServerForzado = WsStandIn.Servidor.BaseUrl;
-                    return WsStandIn.Servidor.Almacen;
-                }
-            }
+            WsStandIn.Servidor.Start(_puerto, _datos);
+            global::WSCliente.WS.ServerForzado = WsStandIn.Servidor.BaseUrl;
+            return WsStandIn.Servidor.Almacen;
+        }
+
+        private static int PuertoLibre()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
         }
     }
 }

@@ -19,8 +19,9 @@ using RalriRia.TextBoxes;
 using RalriRia.ToolStripControls;
 using Xunit;
 
-namespace Tests.RalriRia
+namespace Tests.RalriRiaControles
 {
+    // Namespace distinto de Tests.RalriRia: ese nombre taparía "RalriRia." en los demás tests.
     // Una sola clase: los controles comparten el tema estático y la conexión con el servidor X.
     public class ControlesTests
     {
@@ -60,8 +61,6 @@ namespace Tests.RalriRia
                 var barra = new GnToolStrip();
                 var boton = new GnToolStripButton { Text = "Aceptar" };
                 barra.Items.Add(boton);
-                // El selector de fecha va el último en el orden de tabulación: Mono no implementa
-                // MaskedTextBox.ValidateText, que el selector llama al perder el foco.
                 form.Controls.AddRange(new Control[] { fecha, combo, texto, barra });
                 texto.TabIndex = 0;
                 combo.TabIndex = 1;

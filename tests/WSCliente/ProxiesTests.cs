@@ -12,8 +12,10 @@ namespace Tests.WSCliente
 {
     /// <summary>
     /// The proxies of 009 against the server stand-in, started in-process on a free port with a
-    /// fresh seeded store. Every WS is built after WS.ServerForzado points at the stand-in.
+    /// fresh seeded store. Every WS is built after WS.ServerForzado points at the stand-in. The
+    /// stand-in is one per process, so the classes that start it share the "WsStandIn" collection.
     /// </summary>
+    [Collection("WsStandIn")]
     public class ProxiesTests : IDisposable
     {
         private readonly string _datos;
@@ -32,13 +34,12 @@ namespace Tests.WSCliente
         public void Dispose()
         {
             Servidor.Stop();
-            WS.ServerForzado = null;
             if (Directory.Exists(_datos)) Directory.Delete(_datos, true);
         }
 
         private static string Cifra(string texto)
         {
-            return Dal.Encryption.Encryption.EncryptData(texto);
+            return global::Dal.Encryption.Encryption.EncryptData(texto);
         }
 
         [Fact]
@@ -49,6 +50,9 @@ namespace Tests.WSCliente
             DataSet secciones = ws.MyWSGeneral.getComboSeccionesAcceso(Semilla.Autoescuela, Cifra(Semilla.AutPassword));
             Assert.Equal(Semilla.SecId, Convert.ToInt32(secciones.Tables[0].Rows[0]["Value"]));
 
+            // Every service elsewhere but the one that answers the login.
+            ws.SetServerDefecto("http://127.0.0.1:9/pro");
+            ws.MyWSGeneral.Url = Servidor.BaseUrl + "/WSGeneral.asmx";
             ws.RutaWS(ws.MyWSGeneral.AutGetServerV2(Semilla.Autoescuela, Cifra(Semilla.AutPassword)));
             Assert.Equal(Semilla.BBDD, ws.BBDD);
             Assert.Equal(Servidor.BaseUrl + "/WSAdministracion.asmx", ws.MyWSAdministracion.Url);

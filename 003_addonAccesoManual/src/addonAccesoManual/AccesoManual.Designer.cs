@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using RalriRia.Buscador;
-using RalriRia.Tablas;
-using RalriRia.ToolStripControls.ToolStripMenu;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using RalriRia.Formularios;
 
@@ -137,6 +134,9 @@ namespace addonAccesoManual
             // gnToolStrip1
             // 
             this.gnToolStrip1.DropDownButtonWidth = 18;
+            this.gnToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.gnToolStripButtonAceptar1,
+            this.gnToolStripButtonCancelar1});
             this.gnToolStrip1.Location = new System.Drawing.Point(0, 0);
             this.gnToolStrip1.MargenDerecho = 10;
             this.gnToolStrip1.Name = "gnToolStrip1";

@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using RalriRia.ShowControl;
 using WSCliente;
-using WSCliente.WS;
-using RalriRia.Tablas;
+using static WSCliente.WS;
 using System.Data;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using DatosCompartidos;
-using RalriRia.ToolStripControls.ToolStripMenu;
 using RalriRia.Formularios;
 
 namespace addonAccesoManual

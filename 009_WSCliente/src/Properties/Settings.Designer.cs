@@ -134,5 +134,15 @@ namespace WSCliente.Properties {
                 return ((string)(this["WSCliente_WSAdministracion_WSAdministracion"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/verifactu/sfVerifactu")]
+        public string WSCliente_Verifactu_sfVerifactu {
+            get {
+                return ((string)(this["WSCliente_Verifactu_sfVerifactu"]));
+            }
+        }
     }
 }

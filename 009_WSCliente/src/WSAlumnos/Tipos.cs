@@ -43,6 +43,19 @@ namespace WSCliente.WSAlumnos
     public class DisponibilidadAlumno
     {
         public int Id { get; set; }
+        public DateTime FechaInicio { get; set; }
+        public DateTime FechaFinal { get; set; }
+        public string HoraInicio { get; set; }
+        public string HoraFinal { get; set; }
+        public string Observaciones { get; set; }
+        public string ConNombre { get; set; }
+        public bool Lunes { get; set; }
+        public bool Martes { get; set; }
+        public bool Miercoles { get; set; }
+        public bool Jueves { get; set; }
+        public bool Viernes { get; set; }
+        public bool Sabado { get; set; }
+        public bool Domingo { get; set; }
     }
 
     /// <summary>

@@ -14,10 +14,10 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AlumnosObtencion", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void AlumnosObtencion(int Id, int Id2, string Texto, bool Valor) {
+        public void AlumnosObtencion(int ExAAluId, int ExAExaId, string Texto, bool Valor) {
             this.Invoke("AlumnosObtencion", new object[] {
-                        Id,
-                        Id2,
+                        ExAAluId,
+                        ExAExaId,
                         Texto,
                         Valor});
         }
@@ -25,9 +25,9 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CargoAltaClase", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int CargoAltaClase(int Id, string Fecha, string Texto, bool TipoVale, int ClaConId) {
+        public int CargoAltaClase(int AluId, string Fecha, string Texto, bool TipoVale, int ClaConId) {
             object[] results = this.Invoke("CargoAltaClase", new object[] {
-                        Id,
+                        AluId,
                         Fecha,
                         Texto,
                         TipoVale,
@@ -209,11 +209,11 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetCajasRel", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int SetCajasRel(int Id, int Id2, int Id3) {
+        public int SetCajasRel(int Id, int CajId, int Id2) {
             object[] results = this.Invoke("SetCajasRel", new object[] {
                         Id,
-                        Id2,
-                        Id3});
+                        CajId,
+                        Id2});
             return ((int)(results[0]));
         }
         
@@ -249,9 +249,9 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateCargoAltaClase", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void UpdateCargoAltaClase(int Id) {
+        public void UpdateCargoAltaClase(int ClaId) {
             this.Invoke("UpdateCargoAltaClase", new object[] {
-                        Id});
+                        ClaId});
         }
         
         /// <remarks/>
@@ -278,10 +278,10 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/deletePermisosAlumnos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void deletePermisosAlumnos(int Id, int Id2) {
+        public void deletePermisosAlumnos(int PerId, int Id) {
             this.Invoke("deletePermisosAlumnos", new object[] {
-                        Id,
-                        Id2});
+                        PerId,
+                        Id});
         }
         
         /// <remarks/>
@@ -360,9 +360,9 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetAlumnos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetAlumnos(int Id) {
+        public System.Data.DataSet getDataSetAlumnos(int ClaAluId) {
             object[] results = this.Invoke("getDataSetAlumnos", new object[] {
-                        Id});
+                        ClaAluId});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -857,9 +857,9 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getPagosRelacionados", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ApunteCaja[] getPagosRelacionados(int Id) {
+        public ApunteCaja[] getPagosRelacionados(int CajId) {
             object[] results = this.Invoke("getPagosRelacionados", new object[] {
-                        Id});
+                        CajId});
             return ((ApunteCaja[])(results[0]));
         }
         
@@ -895,9 +895,9 @@ namespace WSCliente.WSAlumnos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getTasa", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Tasa getTasa(long Id) {
+        public Tasa getTasa(long TasId) {
             object[] results = this.Invoke("getTasa", new object[] {
-                        Id});
+                        TasId});
             return ((Tasa)(results[0]));
         }
         

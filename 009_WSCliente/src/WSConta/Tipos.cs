@@ -105,8 +105,19 @@ namespace WSCliente.WSConta
     public class LineaRectificativa
     {
         public int DoLConId { get; set; }
-        public int DoLUnidades { get; set; }
-        public decimal DoLImporte { get; set; }
+        [XmlElement(IsNullable = true)]
+        public Nullable<int> DoLUnidades { get; set; }
+        [XmlElement(IsNullable = true)]
+        public Nullable<decimal> DoLImporte { get; set; }
+    }
+
+    /// <summary>
+    /// A charge that an invoice collects.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class CargoFactura
+    {
     }
 
     /// <summary>

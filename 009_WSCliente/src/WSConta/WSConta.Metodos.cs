@@ -302,22 +302,22 @@ namespace WSCliente.WSConta {
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getArqueoUltFecha", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<System.DateTime> getArqueoUltFecha(int Id, string Texto, System.DateTime Fecha, int Id2) {
+        public System.Nullable<System.DateTime> getArqueoUltFecha(int Seccion, string Texto, System.DateTime Fecha, int Id) {
             object[] results = this.Invoke("getArqueoUltFecha", new object[] {
-                        Id,
+                        Seccion,
                         Texto,
                         Fecha,
-                        Id2});
+                        Id});
             return ((System.Nullable<System.DateTime>)(results[0]));
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetArqueo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetArqueo(int Id, int Id2, int AsigUsuId) {
+        public System.Data.DataSet getDataSetArqueo(int Id, int ArqSecId, int AsigUsuId) {
             object[] results = this.Invoke("getDataSetArqueo", new object[] {
                         Id,
-                        Id2,
+                        ArqSecId,
                         AsigUsuId});
             return ((System.Data.DataSet)(results[0]));
         }
@@ -325,14 +325,14 @@ namespace WSCliente.WSConta {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetArqueoLineas", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetArqueoLineas(int Id, int Id2, bool Valor, bool Valor2, int Id3, int Id4) {
+        public System.Data.DataSet getDataSetArqueoLineas(int Id, int Seccion, bool Valor, bool Valor2, int Id2, int Id3) {
             object[] results = this.Invoke("getDataSetArqueoLineas", new object[] {
                         Id,
-                        Id2,
+                        Seccion,
                         Valor,
                         Valor2,
-                        Id3,
-                        Id4});
+                        Id2,
+                        Id3});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -354,6 +354,16 @@ namespace WSCliente.WSConta {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetBusquedaFraExperto", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet getDataSetBusquedaFraExperto(int DoSId, int SecId) {
+            object[] results = this.Invoke("getDataSetBusquedaFraExperto", new object[] {
+                        DoSId,
+                        SecId});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetBusquedaGrpContables", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet getDataSetBusquedaGrpContables() {
             object[] results = this.Invoke("getDataSetBusquedaGrpContables", new object[] {});
@@ -363,9 +373,9 @@ namespace WSCliente.WSConta {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetDoLConta", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetDoLConta(int Id, bool Valor) {
+        public System.Data.DataSet getDataSetDoLConta(int DocId, bool Valor) {
             object[] results = this.Invoke("getDataSetDoLConta", new object[] {
-                        Id,
+                        DocId,
                         Valor});
             return ((System.Data.DataSet)(results[0]));
         }
@@ -550,11 +560,11 @@ namespace WSCliente.WSConta {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/insertArqueoCajas", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void insertArqueoCajas(string Texto, int vId, int Id) {
+        public void insertArqueoCajas(string ArqTipo, int vId, int ArqSecId) {
             this.Invoke("insertArqueoCajas", new object[] {
-                        Texto,
+                        ArqTipo,
                         vId,
-                        Id});
+                        ArqSecId});
         }
         
         /// <remarks/>

@@ -79,9 +79,9 @@ namespace WSCliente.WSCursos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetAccesoUsuariosCurso", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable GetAccesoUsuariosCurso(int Id) {
+        public System.Data.DataTable GetAccesoUsuariosCurso(int CucId) {
             object[] results = this.Invoke("GetAccesoUsuariosCurso", new object[] {
-                        Id});
+                        CucId});
             return ((System.Data.DataTable)(results[0]));
         }
         
@@ -334,11 +334,11 @@ namespace WSCliente.WSCursos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateCursoAlumnos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int UpdateCursoAlumnos(int curid, int Id, int Id2, int P2, int P3, int P4, int P5, string Texto) {
+        public int UpdateCursoAlumnos(int curid, int AluId, int CuaP1, int P2, int P3, int P4, int P5, string Texto) {
             object[] results = this.Invoke("UpdateCursoAlumnos", new object[] {
                         curid,
-                        Id,
-                        Id2,
+                        AluId,
+                        CuaP1,
                         P2,
                         P3,
                         P4,
@@ -625,9 +625,9 @@ namespace WSCliente.WSCursos {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/setDataSetProfesoresEspecialidadesV1", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setDataSetProfesoresEspecialidadesV1(int Id, int[] especialidades) {
+        public void setDataSetProfesoresEspecialidadesV1(int PrfId, int[] especialidades) {
             this.Invoke("setDataSetProfesoresEspecialidadesV1", new object[] {
-                        Id,
+                        PrfId,
                         especialidades});
         }
         

@@ -198,10 +198,10 @@ namespace WSCliente.WSDiario {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetProfesorVehiculosPermisos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetProfesorVehiculosPermisos(int profesorId, string Texto) {
+        public System.Data.DataSet getDataSetProfesorVehiculosPermisos(int profesorId, string AluPermiso) {
             object[] results = this.Invoke("getDataSetProfesorVehiculosPermisos", new object[] {
                         profesorId,
-                        Texto});
+                        AluPermiso});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -217,9 +217,9 @@ namespace WSCliente.WSDiario {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetTarifasConceptosAlumno", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetTarifasConceptosAlumno(int Id) {
+        public System.Data.DataSet getDataSetTarifasConceptosAlumno(int ClaAluId) {
             object[] results = this.Invoke("getDataSetTarifasConceptosAlumno", new object[] {
-                        Id});
+                        ClaAluId});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -259,20 +259,20 @@ namespace WSCliente.WSDiario {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getValeLinea", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable getValeLinea(string Texto, string Texto2) {
+        public System.Data.DataTable getValeLinea(string ClaAluId, string ClaConId) {
             object[] results = this.Invoke("getValeLinea", new object[] {
-                        Texto,
-                        Texto2});
+                        ClaAluId,
+                        ClaConId});
             return ((System.Data.DataTable)(results[0]));
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getValesAlumnos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool getValesAlumnos(int Id, int Id2) {
+        public bool getValesAlumnos(int ClaAluId, int ClaConid) {
             object[] results = this.Invoke("getValesAlumnos", new object[] {
-                        Id,
-                        Id2});
+                        ClaAluId,
+                        ClaConid});
             return ((bool)(results[0]));
         }
         

@@ -82,8 +82,8 @@ namespace WSCliente.WSExamenes
         public string Permiso { get; set; }
         public string TipoPrueba { get; set; }
         public string Prueba { get; set; }
-        public string FechaPeticionCita { get; set; }
-        public string FechaExamen { get; set; }
+        public DateTime FechaPeticionCita { get; set; }
+        public DateTime FechaExamen { get; set; }
         public string DetalleCita { get; set; }
         public string Estado { get; set; }
     }

@@ -24,20 +24,20 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteExamenAlumnosConvocatoria", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void DeleteExamenAlumnosConvocatoria(int ExaId, int Id, int PrfId) {
+        public void DeleteExamenAlumnosConvocatoria(int ExaId, int ExAAluId, int PrfId) {
             this.Invoke("DeleteExamenAlumnosConvocatoria", new object[] {
                         ExaId,
-                        Id,
+                        ExAAluId,
                         PrfId});
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteExamenCargos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void DeleteExamenCargos(int ExaId, int Id, int PrfId) {
+        public void DeleteExamenCargos(int ExaId, int ExAAluId, int PrfId) {
             this.Invoke("DeleteExamenCargos", new object[] {
                         ExaId,
-                        Id,
+                        ExAAluId,
                         PrfId});
         }
         
@@ -52,17 +52,17 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DesactivaExamenGrupo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void DesactivaExamenGrupo(int Id) {
+        public void DesactivaExamenGrupo(int EGrId) {
             this.Invoke("DesactivaExamenGrupo", new object[] {
-                        Id});
+                        EGrId});
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DesactivaExamenTipo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void DesactivaExamenTipo(int Id) {
+        public void DesactivaExamenTipo(int ETiId) {
             this.Invoke("DesactivaExamenTipo", new object[] {
-                        Id});
+                        ETiId});
         }
         
         /// <remarks/>
@@ -233,9 +233,9 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDataSetTasasLibres", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet GetDataSetTasasLibres(int Id, string Texto) {
+        public System.Data.DataSet GetDataSetTasasLibres(int AluId, string Texto) {
             object[] results = this.Invoke("GetDataSetTasasLibres", new object[] {
-                        Id,
+                        AluId,
                         Texto});
             return ((System.Data.DataSet)(results[0]));
         }
@@ -325,12 +325,12 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PostSalesManagoResultadoExamen", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void PostSalesManagoResultadoExamen(System.Data.DataTable Valor, int Id, int Id2, string Texto, bool Valor2) {
+        public void PostSalesManagoResultadoExamen(System.Data.DataTable Valor, int Id, int ExAAluId, string ExAResultado, bool Valor2) {
             this.Invoke("PostSalesManagoResultadoExamen", new object[] {
                         Valor,
                         Id,
-                        Id2,
-                        Texto,
+                        ExAAluId,
+                        ExAResultado,
                         Valor2});
         }
         
@@ -376,9 +376,9 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetExamenAlumnosEstado", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int SetExamenAlumnosEstado(int Id, int aluId, int prfId, string Texto, string Texto2) {
+        public int SetExamenAlumnosEstado(int ExAExaId, int aluId, int prfId, string Texto, string Texto2) {
             object[] results = this.Invoke("SetExamenAlumnosEstado", new object[] {
-                        Id,
+                        ExAExaId,
                         aluId,
                         prfId,
                         Texto,
@@ -507,9 +507,9 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetExamenAlumnosConvocarNuevo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetExamenAlumnosConvocarNuevo(int Id, int AluId) {
+        public System.Data.DataSet getDataSetExamenAlumnosConvocarNuevo(int XTMCId, int AluId) {
             object[] results = this.Invoke("getDataSetExamenAlumnosConvocarNuevo", new object[] {
-                        Id,
+                        XTMCId,
                         AluId});
             return ((System.Data.DataSet)(results[0]));
         }
@@ -678,10 +678,10 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetProfesorVehiculosAsigandos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetProfesorVehiculosAsigandos(int Id, string Texto) {
+        public System.Data.DataSet getDataSetProfesorVehiculosAsigandos(int ExAPrfId, string XPermiso) {
             object[] results = this.Invoke("getDataSetProfesorVehiculosAsigandos", new object[] {
-                        Id,
-                        Texto});
+                        ExAPrfId,
+                        XPermiso});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -726,9 +726,9 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getListaTasasLibres", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Tasa[] getListaTasasLibres(int Id, string tipoTasa) {
+        public Tasa[] getListaTasasLibres(int Seccion, string tipoTasa) {
             object[] results = this.Invoke("getListaTasasLibres", new object[] {
-                        Id,
+                        Seccion,
                         tipoTasa});
             return ((Tasa[])(results[0]));
         }
@@ -754,9 +754,9 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getTasasInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getTasasInfo(long Id) {
+        public System.Data.DataSet getTasasInfo(long TasId) {
             object[] results = this.Invoke("getTasasInfo", new object[] {
-                        Id});
+                        TasId});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -781,18 +781,18 @@ namespace WSCliente.WSExamenes {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/setCajExaIdNull", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setCajExaIdNull(int Id, int Id2) {
+        public void setCajExaIdNull(int CajAluId, int ExaExaId) {
             this.Invoke("setCajExaIdNull", new object[] {
-                        Id,
-                        Id2});
+                        CajAluId,
+                        ExaExaId});
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/setDataSetExamenObs", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setDataSetExamenObs(int Id, string Texto) {
+        public void setDataSetExamenObs(int ExaId, string Texto) {
             this.Invoke("setDataSetExamenObs", new object[] {
-                        Id,
+                        ExaId,
                         Texto});
         }
         

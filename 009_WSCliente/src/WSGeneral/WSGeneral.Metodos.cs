@@ -43,11 +43,11 @@ namespace WSCliente.WSGeneral {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CambiaDefectoConWhere", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void CambiaDefectoConWhere(string Texto, string Texto2, int Id, string Texto3) {
+        public void CambiaDefectoConWhere(string Texto, string Texto2, int EGrId, string Texto3) {
             this.Invoke("CambiaDefectoConWhere", new object[] {
                         Texto,
                         Texto2,
-                        Id,
+                        EGrId,
                         Texto3});
         }
         
@@ -65,12 +65,12 @@ namespace WSCliente.WSGeneral {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CambiaOrden", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CambiaOrden(string Texto, string Texto2, int Id, bool Valor) {
+        public bool CambiaOrden(string Texto, string Texto2, int Id, bool Bajar) {
             object[] results = this.Invoke("CambiaOrden", new object[] {
                         Texto,
                         Texto2,
                         Id,
-                        Valor});
+                        Bajar});
             return ((bool)(results[0]));
         }
         
@@ -89,13 +89,13 @@ namespace WSCliente.WSGeneral {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CambiaOrdenStringFiltrado", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CambiaOrdenStringFiltrado(string Texto, string Texto2, string Texto3, bool Valor, string Texto4) {
+        public bool CambiaOrdenStringFiltrado(string Texto, string Texto2, string EspId, bool Valor, string Texto3) {
             object[] results = this.Invoke("CambiaOrdenStringFiltrado", new object[] {
                         Texto,
                         Texto2,
-                        Texto3,
+                        EspId,
                         Valor,
-                        Texto4});
+                        Texto3});
             return ((bool)(results[0]));
         }
         
@@ -221,9 +221,9 @@ namespace WSCliente.WSGeneral {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getAutorizacionSeccion", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool getAutorizacionSeccion(int Id) {
+        public bool getAutorizacionSeccion(int AluSecId) {
             object[] results = this.Invoke("getAutorizacionSeccion", new object[] {
-                        Id});
+                        AluSecId});
             return ((bool)(results[0]));
         }
         

@@ -100,9 +100,9 @@ namespace WSCliente.WSSecciones {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetSecciones", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetSecciones(int Id) {
+        public System.Data.DataSet getDataSetSecciones(int Seccion) {
             object[] results = this.Invoke("getDataSetSecciones", new object[] {
-                        Id});
+                        Seccion});
             return ((System.Data.DataSet)(results[0]));
         }
         

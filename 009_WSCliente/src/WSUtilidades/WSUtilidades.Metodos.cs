@@ -288,9 +288,9 @@ namespace WSCliente.WSUtilidades {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MandarCorreosAlumno", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string MandarCorreosAlumno(int Id, string Texto, string Texto2) {
+        public string MandarCorreosAlumno(int ExAAluId, string Texto, string Texto2) {
             object[] results = this.Invoke("MandarCorreosAlumno", new object[] {
-                        Id,
+                        ExAAluId,
                         Texto,
                         Texto2});
             return ((string)(results[0]));
@@ -454,9 +454,9 @@ namespace WSCliente.WSUtilidades {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetAgendaCompleto", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetAgendaCompleto(int Id, bool Valor) {
+        public System.Data.DataSet getDataSetAgendaCompleto(int AluRepresentante, bool Valor) {
             object[] results = this.Invoke("getDataSetAgendaCompleto", new object[] {
-                        Id,
+                        AluRepresentante,
                         Valor});
             return ((System.Data.DataSet)(results[0]));
         }
@@ -512,9 +512,9 @@ namespace WSCliente.WSUtilidades {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetCombosEstadistica", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetCombosEstadistica(int Id) {
+        public System.Data.DataSet getDataSetCombosEstadistica(int EtdId) {
             object[] results = this.Invoke("getDataSetCombosEstadistica", new object[] {
-                        Id});
+                        EtdId});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -567,18 +567,18 @@ namespace WSCliente.WSUtilidades {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetInformesPersonal", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetInformesPersonal(int Id) {
+        public System.Data.DataSet getDataSetInformesPersonal(int IPrIPeId) {
             object[] results = this.Invoke("getDataSetInformesPersonal", new object[] {
-                        Id});
+                        IPrIPeId});
             return ((System.Data.DataSet)(results[0]));
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDataSetInformesv2", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getDataSetInformesv2(int Id) {
+        public System.Data.DataSet getDataSetInformesv2(int InId) {
             object[] results = this.Invoke("getDataSetInformesv2", new object[] {
-                        Id});
+                        InId});
             return ((System.Data.DataSet)(results[0]));
         }
         
@@ -823,10 +823,11 @@ namespace WSCliente.WSUtilidades {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getFicheroReportesPersonal", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool getFicheroReportesPersonal(int RPeId) {
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] getFicheroReportesPersonal(int RPeId) {
             object[] results = this.Invoke("getFicheroReportesPersonal", new object[] {
                         RPeId});
-            return ((bool)(results[0]));
+            return ((byte[])(results[0]));
         }
         
         /// <remarks/>

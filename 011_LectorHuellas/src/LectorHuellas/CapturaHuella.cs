@@ -12,6 +12,7 @@ using DPUruNet;
 using WSCliente;
 using DatosCompartidos;
 using addonAccesoManual;
+using ShowControl = RalriRia.ShowControl;
 namespace LectorHuellas
 {
     public partial class CapturaHuella : GnFormBase
@@ -283,6 +284,7 @@ namespace LectorHuellas
 
             else if (num == 0)
             {
+                resultado.Correcto = true;
                 // On success d is the identified student, whose name and photo are shown.
                 ReLoad(WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnos(d).Tables[0], true);
                 onAluIdResult(this, d);
@@ -328,6 +330,11 @@ namespace LectorHuellas
                     }));
                 }
             }
+
+            // The outcome of this capture goes to the onHuellaCapturada subscribers.
+            resultado.AluId = d;
+            resultado.Fecha = Ahora.Now;
+            onHuellaCapturada?.Invoke(this, resultado);
 
             // Restarts the three-tick countdown so the result stays visible.
             time = 0;

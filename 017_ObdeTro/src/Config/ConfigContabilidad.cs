@@ -1,5 +1,5 @@
 using System;
-using DatosCompartidos.Aplicacion;
+using static DatosCompartidos.Aplicacion;
 
 // ReSharper disable once CheckNamespace
 namespace ObdeTro.Config

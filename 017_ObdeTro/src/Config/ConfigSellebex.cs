@@ -1,4 +1,4 @@
-using DatosCompartidos.Aplicacion;
+using static DatosCompartidos.Aplicacion;
 using RalriRia.Temas;
 using RalriRia.ShowControl;
 using System;
@@ -14,7 +14,7 @@ namespace ObdeTro.Config
     {
         public string rutaTbai
         {
-            get => MyConfig.GetValueSt(NombreSeccion, "RutaTbai", true);
+            get => MyConfig.GetValue(NombreSeccion, "RutaTbai");
             set => MyConfig.SetValue(NombreSeccion, "RutaTbai", value);
         }
         private string NombreSeccion = "ConfigClientes";

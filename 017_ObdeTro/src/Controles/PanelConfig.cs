@@ -12,7 +12,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ObdeTro.Controles
 {

@@ -1,5 +1,5 @@
 using RalriRia.Clases;
-using RalriRia.Clases.Theme;
+using static RalriRia.Clases.Theme;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -78,7 +78,7 @@ namespace ObdeTro.Controles
             else
             {
                 Brush brushTexto = new SolidBrush(Tema.GnLabelForeColor);
-                SizeF sizeString = e.Graphics.MeasureString(textoSinFirma, Tema.GetWindowFontH4());
+                SizeF sizeString = e.Graphics.MeasureString(textoSinFirma, Theme.GetWindowFontH4());
                 // The text is centred on the whole control, not on the frame.
                 RectangleF rectTextoFirma = new RectangleF(
                     Bounds.Width / 2f - sizeString.Width / 2
@@ -86,7 +86,7 @@ namespace ObdeTro.Controles
                     , sizeString.Width
                     , sizeString.Height);
 
-                e.Graphics.DrawString(textoSinFirma, Tema.GetWindowFontH4(), brushTexto, rectTextoFirma);
+                e.Graphics.DrawString(textoSinFirma, Theme.GetWindowFontH4(), brushTexto, rectTextoFirma);
             }
         }
 

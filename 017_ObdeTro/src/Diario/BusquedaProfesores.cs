@@ -186,7 +186,7 @@ public class BusquedaProfesores : GnFormBase
 	{
 		if (Privilegios.ShowPrivilegios(37))
 		{
-			if (bS.DataMember != string.Empty && dataGridView1.SelectedRows.Count > 0 && ShowWarning.Show("¿Está seguro de dar de baja?", showMessage: true) == DialogResult.OK)
+			if (bS.DataMember != string.Empty && dataGridView1.SelectedRows.Count > 0 && ShowWarning.Show("¿Está seguro de dar de baja?", true) == DialogResult.OK)
 			{
 				int prfIdSeleccionado = PrfIdSeleccionado();
 				WSCliente.WS.Servicios.MyWSDiario.DesactivaProfesores(prfIdSeleccionado);
@@ -250,7 +250,7 @@ public class BusquedaProfesores : GnFormBase
 			((Component)profesores).Dispose();
 			toolStripBuscar_Click(sender, e);
 			// Forced reload, since the photo may have changed in the editor.
-			gFoto1.CargaFoto(PrfIdSeleccionado(), forzarCargar: true);
+			gFoto1.CargaFoto(PrfIdSeleccionado(), FuerzaCarga: true);
 		}
 	}
 
@@ -320,7 +320,7 @@ public class BusquedaProfesores : GnFormBase
 	{
 		// The whole result table is offered for bulk sends. The single recipient is built from the
 		// selected row, and the dictionary maps data columns to display names.
-		new Envios(this).Run(e, () => ((DataSet)bS.DataSource).Tables[0], (TipoEnvio t) => new Destinatario
+		new Clases.Envios(this).Run(e, () => ((DataSet)bS.DataSource).Tables[0], (TipoEnvio t) => new Destinatario
 		{
 			Nombre = ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row["PrfNombre"].ToString() + " " + ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row["PrfApellido1"].ToString() + " " + ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row["PrfApellido2"].ToString(),
 			EMail = ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row["PrfEmail"].ToString(),

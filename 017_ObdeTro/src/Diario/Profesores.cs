@@ -137,7 +137,7 @@ namespace ObdeTro.Diario
    // Moving focus and ending the edit pushes the value still being typed into the DataSet before
    // validation and saving.
    _ = textBox1.Focus();
-   _ = bS.EndEdit();
+   bS.EndEdit();
 
    // Name and both surnames must be filled in; an empty one aborts the save.
    if (!Comprobaciones.ValidarVacios(false, textBox1, textBox11, textBox12))
@@ -150,7 +150,7 @@ namespace ObdeTro.Diario
     // vehicles, accesses and specialities are only saved on a later accept, once Id is non-zero.
     Id = wsDal.setDataSet((DataSet) bS.DataSource);
     DatosCompartidos.Caches.getProfesores(true);
-    _ = ShowWarning.Show("Profesor dado de alta, ahora asígnele vehículos y revise el horario");
+    ShowWarning.Show("Profesor dado de alta, ahora asígnele vehículos y revise el horario");
     // Runs after Id holds the new key so the copied timetable belongs to this instructor;
     // CargarDatos then reloads the stored row with that key.
     MyWSUtilidades.CopiaHorariosProfesor(Id);

@@ -9,7 +9,7 @@ using log4net;
 using System.Xml.Serialization;
 using System.IO;
 using System.Text;
-using WSCliente.WS;
+using static WSCliente.WS;
 using DatosCompartidos;
 using System.Drawing;
 

@@ -10,7 +10,7 @@ using System.Text.RegularExpressions;
 using RalriRia.Temas;
 using RalriRia;
 using DatosCompartidos;
-using WSCliente.WS;
+using static WSCliente.WS;
 using System.ComponentModel;
 using static WSCliente.WS.Servicios;
 
@@ -287,7 +287,7 @@ namespace ObdeTro.Examenes
             {
                 Id = (int)ComboZona.SelectedValue;
             }
-            checkedListProfesores.SetItems(WSCliente.WS.Servicios.MyWSGeneral.getDataSetProfesoresPermiso(string.Empty, Id, true).Tables[0], null);
+            checkedListProfesores.SetItems(WSCliente.WS.Servicios.MyWSGeneral.getDataSetProfesoresPermiso(string.Empty, Id, true).Tables[0]);
             if (this.Id == 0)
             {
                 checkedListProfesores.SetItems(WSCliente.WS.Servicios.MyWSGeneral.getDataSetProfesoresPermiso(string.Empty, Id, true).Tables[0], true);

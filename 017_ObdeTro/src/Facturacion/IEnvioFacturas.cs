@@ -1,4 +1,5 @@
 using DatosCompartidos.Modelos;
+using DatosCompartidos.Modelos.Facturacion;
 using System;
 using System.Collections.Generic;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using DatosCompartidos;
 using WSCliente.WSUtilidades;
-using WSCliente.WSEnvioFacturas;
 using static WSCliente.WS.Servicios;
 using System.Net;
 using System.Net.Http;
@@ -12,7 +11,7 @@ using DatosCompartidos.Modelos.Facturacion;
 using System.IO;
 using System.Data;
 using System.Drawing;
-using WSCliente.WS;
+using static WSCliente.WS;
 using System.Security.Cryptography.X509Certificates;
 using ObdeTro.Controles.Certificados;
 using System.Security.Cryptography;
@@ -256,20 +255,20 @@ namespace ObdeTro.Facturacion
             {
                 // Rectificativa invoices take the cancellation XML path. Other types, including
                 // Anulacion, go through GenerarXML.
-                bool anulacion = factura.TipoFactura == Factura.TipoFacturaEnum.Rectificativa;
+                bool anulacion = factura.TipoFactura == Factura.TipoFacturaEnum.AR;
                 string accionZuzendu = factura.Accion.HasValue ? factura.Accion.ToString() : "";
 
                 // Convertir el TipoFactura a TipoTbai
                 TbaiTipoFacturaEnum localTipoFactura = TbaiTipoFacturaEnum.Normal;
                 switch (factura.TipoFactura)
                 {
-                    case Factura.TipoFacturaEnum.Zuzendu:
+                    case Factura.TipoFacturaEnum.AR:
                         localTipoFactura = TbaiTipoFacturaEnum.RectSustitutiva;
                         break;
-                    case Factura.TipoFacturaEnum.RectificativaPorDifencia:
+                    case Factura.TipoFacturaEnum.RP:
                         localTipoFactura = TbaiTipoFacturaEnum.RectDiferencia;
                         break;
-                    case Factura.TipoFacturaEnum.Anulacion:
+                    case Factura.TipoFacturaEnum.AN:
                         localTipoFactura = TbaiTipoFacturaEnum.AnulacionSustitucion;
                         break;
                 }

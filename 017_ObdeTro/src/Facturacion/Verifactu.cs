@@ -434,7 +434,7 @@ namespace ObdeTro.Facturacion
                 _registroFacturacionAlta.RechazoPrevio = RechazoPrevioType.X;
                 _registroFacturacionAlta.RechazoPrevioSpecified = true;
             }
-            if (factura.Accion == DatosCompartidos.Modelos.Factura.AccionEnum.SustituidaSubsanacion)
+            if (factura.Accion == DatosCompartidos.Modelos.Factura.AccionEnum.SUBSANAR)
             {
                 _registroFacturacionAlta.Subsanacion = SubsanacionType.S;
                 _registroFacturacionAlta.SubsanacionSpecified = true;
@@ -445,7 +445,7 @@ namespace ObdeTro.Facturacion
             // rectifying invoice by substitution that points to IdRectificada. The rectified base
             // and quota are taken from that earlier invoice's totals. IdRectificada must have a
             // value here.
-            if (factura.TipoFactura == DatosCompartidos.Modelos.Factura.TipoFacturaEnum.Anulacion)
+            if (factura.TipoFactura == DatosCompartidos.Modelos.Factura.TipoFacturaEnum.AN)
             {
                 var facturaAnuladaTexto = WSCliente.WS.Servicios.MyWSConta.getJsonFacturaById(factura.IdRectificada.Value);
                 var facturaAnulada = JsonConvert.DeserializeObject<Factura>(facturaAnuladaTexto);

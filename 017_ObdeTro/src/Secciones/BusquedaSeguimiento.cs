@@ -365,7 +365,7 @@ namespace ObdeTro.Secciones
 
         private void gnToolStripButtonEnvio1_OnEnvio(object sender, RalriRia.ToolStripControls.ToolStripButtons.TipoEnvio e)
         {
-            Envios envios = new Envios(this);
+            Clases.Envios envios = new Clases.Envios(this);
             // The first callback supplies the rows to send. The second resolves the recipient of
             // the selected row.
             envios.Run(e, () =>

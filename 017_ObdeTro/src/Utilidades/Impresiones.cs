@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ObdeTro.Utilidades 
 {

@@ -22,6 +22,7 @@ using static WSCliente.WS.Servicios;
 using DatosCompartidos.Modelos;
 using ValdaRio.Alumnos;
 using WSCliente;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Agenda
 {

@@ -175,7 +175,7 @@ namespace ValdaRio.Alumnos
             {
                 ObdeTro.ClsReportes rep = new ObdeTro.ClsReportes(null)
                 {
-                    AccionReporte = ObdeTro.ClsReportes.AccionesReporte.Vista,
+                    AccionReporte = ObdeTro.ClsReportes.AccionesReporte.Show,
                     Fichero = fichero
                 };
                 rep.Carta(DatosPersonales1.Alumno.Id, true);

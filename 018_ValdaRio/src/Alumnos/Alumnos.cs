@@ -1,3 +1,4 @@
+using CapturaWebCam;
 using FastReport.Gauge.Simple;
 using ValdaRio.Agenda;
 using ValdaRio.Alumnos.CartasImpresos;
@@ -787,10 +788,10 @@ namespace ValdaRio.Alumnos
                 var auesService = new AUESWrapper(alumno.AluSecId);
                 var tram = new ConsultaAUESService.tramitabilidad();
                 var id = new ConsultaAUESService.identificacion();
-                var dataresponse = auesService.ComprobarTramitabilidad(alumno, ref tram, ref id);
+                var dataresponse = auesService.ComprobarTramitabilidad(alumno, out tram, out id);
                 if (dataresponse != null)
                 {
-                    var req = new GenerarSolicitudAUES(_alumnoSeleccionado.Id, dataresponse);
+                    var req = new GenerarSolicitudAUES(_alumnoSeleccionado.Id, dataresponse, false);
                     req.tramitabilidad = tram;
                     req.ShowDialog();
                     // The request dialog may run while the exams panel is showing another student.

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WSCliente.WSAlumnos;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Alumnos
 {

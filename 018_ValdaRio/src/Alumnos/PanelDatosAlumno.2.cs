@@ -16,6 +16,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Alumnos
 {
@@ -254,7 +255,7 @@ namespace ValdaRio.Alumnos
                 {
                     BeginInvoke((Action)delegate
                     {
-                        if (DialogResult.OK == ShowControl.ShowWarning.Show("Se ha encontrado una ficha con este DNI/NIE. ¿Quieres importar los datos existentes?"))
+                        if (DialogResult.OK == ShowControl.ShowWarning.Show("Se ha encontrado una ficha con este DNI/NIE. ¿Quieres importar los datos existentes?", true))
                         {
                             VuelcaDatos(ds.Tables[0].Rows[0]);
                             // When the user declines the import, _dniImportado is not updated, so

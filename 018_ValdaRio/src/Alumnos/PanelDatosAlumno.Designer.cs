@@ -1533,7 +1533,7 @@ namespace ValdaRio.Alumnos
             this.comboTarifa.DropDownWidth = 316;
             this.comboTarifa.DroppedDown = false;
             this.comboTarifa.FormattingEnabled = true;
-            this.comboTarifa.IdTarifa = new int?(-1);
+            this.comboTarifa.IdTarifa = -1;
             this.comboTarifa.Label = "Tarifa";
             this.comboTarifa.Location = new System.Drawing.Point(4, 156);
             this.comboTarifa.MaxDropDownItems = 8;

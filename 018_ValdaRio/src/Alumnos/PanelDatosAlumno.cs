@@ -15,7 +15,7 @@ using ObdeTro.Clases;
 using ObdeTro;
 using ObdeTro.Controles;
 using ObdeTro.Controles.Combos;
-using ObdeTro.GestionPassPolicy;
+using static ObdeTro.GestionPassPolicy;
 using ObdeTro.Controles.Listas;
 using log4net;
 using System;

@@ -164,7 +164,6 @@ namespace ValdaRio.Alumnos
             // dataGridDocumentos
             // 
             this.dataGridDocumentos.AllowUserToAddRows = false;
-            this.dataGridDocumentos.AllowUserToDeleteRows = false;
             this.dataGridDocumentos.AutoGenerateColumns = false;
             this.dataGridDocumentos.Columns.AddRange(new DataGridViewColumn[] { this.Nombre });
             this.dataGridDocumentos.DataSource = this.bS;
@@ -172,8 +171,6 @@ namespace ValdaRio.Alumnos
             this.dataGridDocumentos.MultiSelect = false;
             this.dataGridDocumentos.Name = "dataGridDocumentos";
             this.dataGridDocumentos.ReadOnly = true;
-            this.dataGridDocumentos.RowHeadersVisible = false;
-            this.dataGridDocumentos.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridDocumentos.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridDocumentos_CellDoubleClick);
             // 
             // PanelDocumentos

@@ -7,6 +7,7 @@ using RalriRia;
 using RalriRia.Formularios;
 using ObdeTro;
 using static WSCliente.WS.Servicios;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Alumnos
 {

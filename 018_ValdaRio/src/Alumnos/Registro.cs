@@ -16,6 +16,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static WSCliente.WS.Servicios;
+using ShowControl = RalriRia.ShowControl;
 
 #endregion
 
@@ -122,9 +123,9 @@ public class Registro : GnControlBase
 
         var iId = (int)dt.Rows[iNum]["CajId"];
 
-        var reportes = new ClsReportes
+        var reportes = new ClsReportes(null)
         {
-            AccionReporte = ClsReportes.AccionesReporte.Configurar
+            AccionReporte = ClsReportes.AccionesReporte.Configuraciones
         };
         reportes.ReciboPago(iId.ToString(), _alumno.Id);
 
@@ -246,7 +247,7 @@ public class Registro : GnControlBase
         SumaResumen(0, null);
         SumaNoSaldado(0, null);
 
-        ((FichaEconomica)this.Parent!).CargarDatos();
+        ((FichaEconomica)this.Parent!).CargarDatos(false);
         Cambio?.Invoke(this, EventArgs.Empty);
     }
 
@@ -276,7 +277,7 @@ public class Registro : GnControlBase
         }
         else
         {
-            dt = WSCombo.getDataTablaConceptos(false, false);
+            dt = WSCombo.getDataTablaConceptos(false, false, false);
         }
 
         // An empty Defecto selects the placeholder item (value 0). Otherwise the newly created
@@ -348,7 +349,7 @@ public class Registro : GnControlBase
         {
             var sCajsId = MyWSAlumnos.getStringRecibosCajId(CajId);
 
-            var reportes = new ClsReportes();
+            var reportes = new ClsReportes(null);
             reportes.ReciboPago(sCajsId, _alumno.Id);
         }
 

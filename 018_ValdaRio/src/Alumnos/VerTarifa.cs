@@ -1,4 +1,4 @@
-using WSCliente.WS;
+using static WSCliente.WS;
 using DatosCompartidos;
 using RalriRia.ToolStripControls.ToolStripButtons;
 using System;

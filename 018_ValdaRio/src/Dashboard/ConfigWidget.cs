@@ -6,6 +6,7 @@ using RalriRia.Widgets;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Dashboard
 {

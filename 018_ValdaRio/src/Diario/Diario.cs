@@ -172,7 +172,7 @@ namespace ValdaRio.Diario
 
 
                 // CARGAR LOS NOMBRES DE LOS PROFESORES CON LA ZONA YA CARGADA
-                comboProfesor.SetItems(ObdeTro.WSCombo.getDataTablaProfesoresZona((int)comboZona.SelectedValue, true), null);
+                comboProfesor.SetItems(ObdeTro.WSCombo.getDataTablaProfesoresZona((int)comboZona.SelectedValue, true), (DataTable)null);
                 // comprobamos que existan las zonas...
                 if (comboProfesor.GetItems().Count == 0)
                 {
@@ -720,11 +720,11 @@ namespace ValdaRio.Diario
             // applies.
             if (comboProfesor.GetCheckedsItems().Count == 0 && comboProfesor.SelectedItem != null)
             {
-                gFotoPrf.CargaFoto(comboProfesor.SelectedItem.Id);
+                gFotoPrf.CargaFoto(Convert.ToInt32(comboProfesor.SelectedItem.Id));
             }
             else if (comboProfesor.GetCheckedsItems().Count == 1)
             {
-                gFotoPrf.CargaFoto(comboProfesor.GetCheckedsItems()[0].Id);
+                gFotoPrf.CargaFoto(Convert.ToInt32(comboProfesor.GetCheckedsItems()[0].Id));
             }
             else
             {
@@ -754,7 +754,7 @@ namespace ValdaRio.Diario
         {
             // obtenemos los profesores y buscamos si ya tenemos uno seleccionado, ya que al 
             // hacer el columns 0 de comboZona, detecta que hay un cambio y vuelve a hacer la búsqueda...
-            comboProfesor.SetItems(ObdeTro.WSCombo.getDataTablaProfesoresZona((int)comboZona.SelectedValue, true), null);
+            comboProfesor.SetItems(ObdeTro.WSCombo.getDataTablaProfesoresZona((int)comboZona.SelectedValue, true), (DataTable)null);
             
             
             // comprobamos que existan los profesores en la zona seleccionadas
@@ -973,7 +973,7 @@ namespace ValdaRio.Diario
             {
                 return new ProfesorDiario()
                  {
-                     ProId = comboProfesor.SelectedItem.Id,
+                     ProId = Convert.ToInt32(comboProfesor.SelectedItem.Id),
                      ProNombre = comboProfesor.SelectedItem.Nombre
                  };
             }
@@ -985,7 +985,7 @@ namespace ValdaRio.Diario
                 }
                 return new ProfesorDiario()
                 {
-                    ProId = comboProfesor.GetCheckedsItems()[indice].Id,
+                    ProId = Convert.ToInt32(comboProfesor.GetCheckedsItems()[indice].Id),
                     ProNombre = comboProfesor.GetCheckedsItems()[indice].Nombre
                 };
             }
@@ -2243,7 +2243,7 @@ namespace ValdaRio.Diario
             this.monthCalendar1.ActiveMonth.Year = 2008;
             this.monthCalendar1.Culture = new System.Globalization.CultureInfo("es-ES");
             this.monthCalendar1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.monthCalendar1.FirstDayOfWeek = Pabo.Calendar.mcFirstDayOfWeek.Monday;
+            this.monthCalendar1.FirstDayOfWeek = (int)Pabo.Calendar.mcFirstDayOfWeek.Monday;
             this.monthCalendar1.ImageList = null;
             this.monthCalendar1.Location = new System.Drawing.Point(310, 10);
             this.monthCalendar1.Margin = new System.Windows.Forms.Padding(10);

@@ -5,7 +5,7 @@ using DatosCompartidos.Modelos;
 using RalriRia.Formularios;
 using ObdeTro;
 using ObdeTro.Controles.Combos;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ValdaRio.Diario
 {

@@ -12,7 +12,7 @@ using RalriRia.Paneles;
 using RalriRia.TextBoxes;
 using RalriRia.Combos;
 using ObdeTro.Clases;
-using WSCliente.WS;
+using static WSCliente.WS;
 using RalriRia.Botones;
 using System.Drawing;
 

@@ -82,7 +82,7 @@ namespace ValdaRio.Diario
                     textNombre.Text = "";
                     textPermiso.Text = "";
                     txtVehiculo.Text = "";
-                    gFotoAlu.CargaFoto();
+                    gFotoAlu.CargaFoto(0);
                     lblCreado.Text = "";
                     textObs.Text = "";
                     panelFirma1.Firma = null;

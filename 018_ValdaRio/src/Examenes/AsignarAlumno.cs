@@ -7,6 +7,7 @@ using System.Data;
 using System.Windows.Forms;
 using static WSCliente.WS.Servicios;
 using WSCliente.WSExamenes;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Examenes
 {

@@ -427,9 +427,9 @@ namespace ValdaRio.Examenes
             ObdeTro.Clases.Envios envios = new ObdeTro.Clases.Envios(this);
 
             envios.Run(
-            tipoDestinatario: e
+            tipoEnvio: e
             ,
-            dt: () =>
+            getDatosTodos: () =>
             {
                 // Set inside the data callback so that the field prefix applies to the table
                 // actually returned.
@@ -438,7 +438,7 @@ namespace ValdaRio.Examenes
             },
             // Función que obtiene los datos del destinatario según si el envio es
             // a los alumnos o a los profesores
-            destinatarioDataFunc: (t) =>
+            destinatario: (t) =>
             {
                 if (t == RalriRia.ToolStripControls.ToolStripButtons.TipoEnvio.Seleccionado ||
                     t == RalriRia.ToolStripControls.ToolStripButtons.TipoEnvio.SeleccionadoSMS)
@@ -469,7 +469,7 @@ namespace ValdaRio.Examenes
 
                 return dest2;
             },
-            surrogados: _surrogados
+            CamposVisibles: _surrogados
             );
 
         }

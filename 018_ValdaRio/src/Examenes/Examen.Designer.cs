@@ -102,7 +102,7 @@ namespace ValdaRio.Examenes
             // 
             // gnToolStripButtonAceptar1
             // 
-            this.gnToolStripButtonAceptar1.AccId = RalriRia.Permiso.DisablePermiso;
+            this.gnToolStripButtonAceptar1.AccId = 0;
             this.gnToolStripButtonAceptar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonAceptar1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonAceptar1.Name = "gnToolStripButtonAceptar1";
@@ -111,7 +111,7 @@ namespace ValdaRio.Examenes
             // 
             // gnToolStripButtonBuscar1
             // 
-            this.gnToolStripButtonBuscar1.AccId = RalriRia.Permiso.DisablePermiso;
+            this.gnToolStripButtonBuscar1.AccId = 0;
             this.gnToolStripButtonBuscar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonBuscar1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonBuscar1.Name = "gnToolStripButtonBuscar1";
@@ -120,7 +120,7 @@ namespace ValdaRio.Examenes
             // 
             // toolStripAnterior
             // 
-            this.toolStripAnterior.AccId = RalriRia.Permiso.DisablePermiso;
+            this.toolStripAnterior.AccId = 0;
             this.toolStripAnterior.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolStripAnterior.ForeColor = System.Drawing.Color.Black;
             this.toolStripAnterior.Name = "toolStripAnterior";
@@ -130,7 +130,7 @@ namespace ValdaRio.Examenes
             // 
             // toolStripSiguiente
             // 
-            this.toolStripSiguiente.AccId = RalriRia.Permiso.DisablePermiso;
+            this.toolStripSiguiente.AccId = 0;
             this.toolStripSiguiente.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolStripSiguiente.ForeColor = System.Drawing.Color.Black;
             this.toolStripSiguiente.Name = "toolStripSiguiente";
@@ -348,7 +348,7 @@ namespace ValdaRio.Examenes
             // 
             // gnToolStripButton1
             // 
-            this.gnToolStripButton1.AccId = RalriRia.Permiso.DisablePermiso;
+            this.gnToolStripButton1.AccId = 0;
             this.gnToolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButton1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButton1.Name = "gnToolStripButton1";

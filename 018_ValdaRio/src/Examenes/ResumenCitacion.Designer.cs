@@ -707,7 +707,7 @@ namespace ValdaRio.Examenes
             // 
             // gnToolStripButtonAceptar1
             // 
-            this.gnToolStripButtonAceptar1.AccId = RalriRia.ToolStripControls.ToolStripButtons.AccionBotonGrid.ButtonType.Aceptar;
+            this.gnToolStripButtonAceptar1.AccId = 0;
             this.gnToolStripButtonAceptar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonAceptar1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonAceptar1.Name = "gnToolStripButtonAceptar1";

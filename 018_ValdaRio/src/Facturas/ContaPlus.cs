@@ -12,7 +12,7 @@ using DatosCompartidos;
 using RalriRia.Clases;
 using RalriRia.Formularios;
 using ObdeTro;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ValdaRio.Facturas
 {

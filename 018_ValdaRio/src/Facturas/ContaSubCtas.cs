@@ -3,11 +3,12 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using RalriRia;
-using WSCliente.WS;
+using static WSCliente.WS;
 using Newtonsoft.Json;
 using RestSharp;
 using ObdeTro;
 using RalriRia.Clases;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Facturas
 {

@@ -15,6 +15,7 @@ using ObdeTro.Controles.Formularios;
 using ObdeTro.Facturacion;
 using Newtonsoft.Json;
 using WSCliente;
+using AuthHeader = WSCliente.AuthHeader;
 using static WSCliente.WS.Servicios;
 using WSCliente.WSAlumnos;
 using Convert = System.Convert;
@@ -94,10 +95,10 @@ namespace ValdaRio.Facturas
                 // Accepted with errors is sent again as a new entry. No correlation is sent as a
                 // modification.
                 case DatosCompartidos.Modelos.Factura.RespuestaEnvioFactura.Aceptado_con_errores:
-                    _factura.Accion = DatosCompartidos.Modelos.Factura.AccionEnum.Alta;
+                    _factura.Accion = DatosCompartidos.Modelos.Factura.AccionEnum.Crear;
                     break;
                 case DatosCompartidos.Modelos.Factura.RespuestaEnvioFactura.Sin_correlacion:
-                    _factura.Accion = DatosCompartidos.Modelos.Factura.AccionEnum.Modificacion;
+                    _factura.Accion = DatosCompartidos.Modelos.Factura.AccionEnum.MODIFICAR;
                     break;
             }
 
@@ -691,7 +692,7 @@ namespace ValdaRio.Facturas
 
             if (GrabarDatos())
             {
-                _factura.TipoFactura=DatosCompartidos.Modelos.Factura.TipoFacturaEnum.Normal;
+                _factura.TipoFactura=DatosCompartidos.Modelos.Factura.TipoFacturaEnum.N;
                 EnviaFacturaHacienda();
                 Close();
             }

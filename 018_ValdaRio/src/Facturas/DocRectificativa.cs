@@ -130,8 +130,8 @@ namespace ValdaRio.Facturas
                 // active in the current section and in normal mode. The service is expected to
                 // return two invoices, and success requires exactly two.
                 _serieAbonoRect = Caches.GetSeriesFactura(false).FirstOrDefault(s =>
-                    s.TipoFactura == Factura.TipoFacturaEnum.Rectificativa && s.Modo == Factura.ModoFacturaEnum.Normal && s.Seccion == Aplicacion.SeccionActiva.Id && s.Activo);
-                _serieCargoRect = Caches.GetSeriesFactura(false).FirstOrDefault(s => s.TipoFactura == Factura.TipoFacturaEnum.Cargo && s.Modo == Factura.ModoFacturaEnum.Normal && s.Seccion == Aplicacion.SeccionActiva.Id && s.Activo);
+                    s.TipoFactura == Factura.TipoFacturaEnum.AR && s.Modo == Factura.ModoFacturaEnum.Normal && s.Seccion == Aplicacion.SeccionActiva.Id && s.Activo);
+                _serieCargoRect = Caches.GetSeriesFactura(false).FirstOrDefault(s => s.TipoFactura == Factura.TipoFacturaEnum.CR && s.Modo == Factura.ModoFacturaEnum.Normal && s.Seccion == Aplicacion.SeccionActiva.Id && s.Activo);
                 if (_serieAbonoRect == null || _serieCargoRect == null)
                 {
                     ShowWarning.Show("No se han especificado series para las facturas de abonos y/o cargos de rectificativas", Array.Empty<string>());
@@ -147,7 +147,7 @@ namespace ValdaRio.Facturas
             }
             else
             {
-                _seriRectParcial = Caches.GetSeriesFactura(false).FirstOrDefault(s => s.TipoFactura == Factura.TipoFacturaEnum.ParcialmenteRectificada && s.Modo == Factura.ModoFacturaEnum.Normal && s.Seccion == Aplicacion.SeccionActiva.Id && s.Activo);
+                _seriRectParcial = Caches.GetSeriesFactura(false).FirstOrDefault(s => s.TipoFactura == Factura.TipoFacturaEnum.RP && s.Modo == Factura.ModoFacturaEnum.Normal && s.Seccion == Aplicacion.SeccionActiva.Id && s.Activo);
                 if (_seriRectParcial == null)
                 {
                     ShowWarning.Show("No se ha indicado ninguna serie para rectificados parciales.", Array.Empty<string>());

@@ -17,11 +17,11 @@ namespace ValdaRio.Facturas
         public Experto()
         {
             InitializeComponent();
-            checkedListConceptos.SetItems(WSCombo.getDataTablaConceptos(false, false, false), null);
-            checkedListTipo.SetItems(WSCombo.getDataTabla(WSComboTipo.ClientesTipo, true), null);
-            checkedListTarifas.SetItems(WSCombo.getDataTabla(WSComboTipo.ClientesTarifas, true), null);
-            checkedListPermiso.SetItems(WSCombo.getDataTabla(WSComboTipo.TrabajosPermisos, true), null);
-            checkedListGrupo.SetItems(WSCombo.getDataTabla(WSComboTipo.ClientesGrupos, true), null);
+            checkedListConceptos.SetItems(WSCombo.getDataTablaConceptos(false, false, false), (System.Data.DataTable)null);
+            checkedListTipo.SetItems(WSCombo.getDataTabla(WSComboTipo.ClientesTipo, true), (System.Data.DataTable)null);
+            checkedListTarifas.SetItems(WSCombo.getDataTabla(WSComboTipo.ClientesTarifas, true), (System.Data.DataTable)null);
+            checkedListPermiso.SetItems(WSCombo.getDataTabla(WSComboTipo.TrabajosPermisos, true), (System.Data.DataTable)null);
+            checkedListGrupo.SetItems(WSCombo.getDataTabla(WSComboTipo.ClientesGrupos, true), (System.Data.DataTable)null);
         }
 
         public void CargarDatos()

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObdeTro.Facturacion;
+using DatosCompartidos.Modelos.Facturacion;
 using RalriRia.Clases;
 using RalriRia.ShowControl;
 using Newtonsoft.Json;

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using DatosCompartidos.Modelos.VersionModel;
+
 
 namespace ValdaRio.Principal
 {
@@ -12,7 +12,7 @@ namespace ValdaRio.Principal
     /// </summary>
     public class Changelog : RalriRia.Formularios.GnFormBase
     {
-        private readonly VersionModel _version;
+        private readonly DatosCompartidos.Modelos.VersionModel.VersionModel _version;
 
         private Label lblVersion;
         private RichTextBox txtCambios;
@@ -20,7 +20,7 @@ namespace ValdaRio.Principal
         private Button btnActualizar;
         private Button btnCerrar;
 
-        public Changelog(VersionModel version)
+        public Changelog(DatosCompartidos.Modelos.VersionModel.VersionModel version)
         {
             _version = version;
             InitializeComponent();

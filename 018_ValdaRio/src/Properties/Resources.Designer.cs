@@ -58,6 +58,13 @@ namespace ValdaRio.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap ValdaRio {
+            get {
+                object obj = ResourceManager.GetObject("ValdaRio", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap _10 {
             get {
                 object obj = ResourceManager.GetObject("_10", resourceCulture);

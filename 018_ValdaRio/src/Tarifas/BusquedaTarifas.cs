@@ -9,6 +9,7 @@ using static WSCliente.WS.Servicios;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Tarifas
 {

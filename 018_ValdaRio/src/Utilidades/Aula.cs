@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using RalriRia.Formularios;
 using ObdeTro.Controles.Combos;
-using WSCliente.WS;
+using static WSCliente.WS;
 using WSCliente.WSCursos;
 using DatosCompartidos;
 

@@ -240,7 +240,7 @@ namespace ValdaRio.Utilidades
         private RalriRia.ToolStripControls.GnToolStrip gnToolStrip1;
         private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar gnToolStripButtonAceptar1;
         private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonCancelar gnToolStripButtonCancelar1;
-        private CboSecciones cboSecciones1;
+        private ObdeTro.Controles.Combos.CboSecciones cboSecciones1;
         private RalriRia.Paneles.GnPanel gnPanel1;
     }
 }

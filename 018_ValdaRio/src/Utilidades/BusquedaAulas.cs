@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using RalriRia.Formularios;
 using RalriRia.Temas;
-using WSCliente.WS;
+using static WSCliente.WS;
 using WSCliente.WSCursos;
 
 namespace ValdaRio.Utilidades

@@ -368,7 +368,9 @@ namespace RalriRia.Botones
         /// </summary>
         private RectangleF calculaTamanoFuente(Rectangle limits)
         {
-            Graphics gr = Graphics.FromHwnd(this.Handle);
+            // Measured on the screen, as FontTools does: asking for Handle here would create the window
+            // while the designer is still setting properties, before the button has a parent.
+            Graphics gr = Graphics.FromHwnd(System.IntPtr.Zero);
 
             SizeF size = new SizeF(0, 0);
             float tamano = 6;

@@ -691,7 +691,8 @@ namespace RalriRia.Combos {
 					if ((value <= _listBox.Items.Count - 1) && (value >= -1)) {
 						_listBox.SelectedIndex = value;
 						_selectedIndex = value;
-						_textBox.Text = _listBox.GetItemText(_listBox.SelectedItem);
+						// Mono's GetItemText(null) throws where .NET answers "".
+						_textBox.Text = _listBox.SelectedItem == null ? "" : _listBox.GetItemText(_listBox.SelectedItem);
 						OnSelectedIndexChanged(EventArgs.Empty);
 					}
 					Invalidate();

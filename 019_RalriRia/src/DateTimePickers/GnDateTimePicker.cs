@@ -494,7 +494,8 @@ namespace RalriRia.DateTimePickers
       #region MaskedTextBox
       private void MaskedTextBox_LostFocus(object sender, EventArgs e)
          {
-         maskedTextBox.ValidateText();
+         // Mono's MaskedTextBox does not implement ValidateText; with no ValidatingType it only returns null.
+         try { maskedTextBox.ValidateText(); } catch (NotImplementedException) { }
          }
       private void MaskedTextBox_Enter(object sender, EventArgs e)
          {
@@ -646,7 +647,8 @@ namespace RalriRia.DateTimePickers
       protected override void OnHandleCreated(EventArgs e)
       {
          // Quitarle estilo visual a un Picker.
-         SetWindowTheme(Handle, "", "");
+         // Mono has no uxtheme.dll, and no visual styles to take off.
+         try { SetWindowTheme(Handle, "", ""); } catch (DllNotFoundException) { }
          base.OnHandleCreated(e);
       }
       protected override void OnMouseMove( MouseEventArgs e )

@@ -303,7 +303,8 @@ namespace RalriRia.DateTimePickers
 
         private void MaskedTextBox_LostFocus(object sender, EventArgs e)
         {
-            maskedTextBox.ValidateText();
+            // Mono's MaskedTextBox does not implement ValidateText; with no ValidatingType it only returns null.
+            try { maskedTextBox.ValidateText(); } catch (NotImplementedException) { }
         }
 
         private void MaskedTextBox_Validating(object sender, CancelEventArgs e)
@@ -447,7 +448,8 @@ namespace RalriRia.DateTimePickers
         protected override void OnHandleCreated(EventArgs e)
         {
             // Empty theme names turn off visual styles for this window.
-            SetWindowTheme(this.Handle, "", "");
+            // Mono has no uxtheme.dll, and no visual styles to take off.
+            try { SetWindowTheme(this.Handle, "", ""); } catch (DllNotFoundException) { }
             base.OnHandleCreated(e);
         }
         #region Fechas

@@ -51,6 +51,32 @@ namespace RalriRia.Listas
 
         #endregion
 
+        #region "Mono"
+
+        /// <summary>
+        /// Mono's ListBox selects the first item when the data source changes, and that throws with
+        /// SelectionMode.None (.NET skips the selection). The list is bound with One and None is put
+        /// back afterwards, which clears the selection again.
+        /// </summary>
+        protected override void OnDataSourceChanged(System.EventArgs e)
+        {
+            if (SelectionMode != SelectionMode.None)
+            {
+                base.OnDataSourceChanged(e);
+                return;
+            }
+            SelectionMode = SelectionMode.One;
+            try
+            {
+                base.OnDataSourceChanged(e);
+            }
+            finally
+            {
+                SelectionMode = SelectionMode.None;
+            }
+        }
+        #endregion
+
         #region "EventosExternos"
 
         private void Theme_ThemeChanged(object sender, Tema e)

@@ -67,17 +67,13 @@ namespace RalriRia.TextBoxes
         #endregion
 
         #region Propiedades
+        /// <summary>
+        /// Texto que se escribe en el cuadro cuando pierde el foco vacío, y se borra al entrar.
+        /// </summary>
         public string PlaceHolderText
         {
             get => _placeHolderText;
-            set
-            {
-                _placeHolderText = value;
-                if (!Focused && !textBox1.Focused && string.IsNullOrEmpty(textBox1.Text) && value != null)
-                {
-                    textBox1.Text = value;
-                }
-            }
+            set => _placeHolderText = value;
         }
 
         public bool Requerido
@@ -373,10 +369,12 @@ namespace RalriRia.TextBoxes
             }
             else
             {
-                // Una línea: el alto del control sigue al contenido.
+                // Una línea: el alto del control sigue al contenido, salvo si lo fija el contenedor
+                // (Dock Fill, Left o Right).
                 textBox1.Height = Font.Height;
                 int alto = textBox1.Bottom + _padding.Bottom + _underlineWidth;
-                if (Height != alto) Height = alto;
+                bool altoDelContenedor = Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right;
+                if (Height != alto && !altoDelContenedor) Height = alto;
             }
             Invalidate();
         }

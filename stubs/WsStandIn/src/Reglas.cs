@@ -12,7 +12,7 @@ using System.Web.Script.Serialization;
 
 namespace WsStandIn
 {
-    public class Reglas
+    public partial class Reglas
     {
         public readonly Almacen Almacen;
         private readonly Dictionary<string, string[]> _catalogo = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
@@ -73,12 +73,15 @@ namespace WsStandIn
             switch (regla[0])
             {
                 case "especial": return Especial(p);
+                case "addons": return Addons(p);
+                case "cursos": return Cursos(p);
                 case "wsdal": return Almacen.GuardaDataSet(p.DataSet(0), p.Texto(1), p.Texto(2), p.Entero(3), p.Logico(4), p.Logico(5), p.Entero(7));
                 case "wsdalzip": return Almacen.GuardaDataSet(p.DataSetZip(0), p.Texto(1), p.Texto(2), p.Entero(3), p.Logico(4), p.Logico(5), p.Entero(7));
                 case "id":
                     if (p.Texto(0) == "" || p.Texto(0) == "0") return Almacen.Plantilla(t);
                     return Almacen.Resultado(t, Almacen.PorClave(t, p.Texto(0)));
-                case "lista": return Almacen.Resultado(t, Almacen.Filas(t, regla[2], p.Texto(0)));
+                // lista Tabla Columna [n]: the rows whose Columna equals parameter n (default the first).
+                case "lista": return Almacen.Resultado(t, Almacen.Filas(t, regla[2], p.Texto(regla.Length > 3 ? int.Parse(regla[3]) : 0)));
                 case "todos": return Almacen.Resultado(t, t.Rows.Cast<DataRow>());
                 case "busqueda": return Almacen.Resultado(t, Busca(p, t, regla));
                 case "combo": return Combo(t, Busca(p, t, regla));
@@ -272,6 +275,23 @@ namespace WsStandIn
                     return Almacen.Empaqueta(rutas);
                 case "AuthUsuarioV2":
                     return AuthUsuario(p);
+                case "getDataSetDiario":
+                    return Diario(p);
+                case "getDataSetTarifasLineas":
+                    // (TarId, TaLId, ...): the lines of a rate; with no rate, the line TaLId (0 = an empty new line).
+                    DataTable lineas = Almacen.Tabla("TarifasLineas");
+                    if (p.Entero(0) > 0) return Almacen.Resultado(lineas, Almacen.Filas(lineas, "TaLTarId", p.Texto(0)));
+                    if (p.Entero(1) == 0) return Almacen.Plantilla(lineas);
+                    return Almacen.Resultado(lineas, Almacen.PorClave(lineas, p.Texto(1)));
+                case "SetGruposAlumnos":
+                    // (id, nombre, activo): id 0 = a new student group, else that group renamed / (de)activated.
+                    DataRow grupo = p.Entero(0) == 0
+                        ? Almacen.Agrega("GruposAlumnos", "GrAId", Almacen.Tabla("GruposAlumnos").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["GrAId"])).DefaultIfEmpty(0).Max() + 1)
+                        : Almacen.PorClave(Almacen.Tabla("GruposAlumnos"), p.Texto(0)).First();
+                    grupo["GrANombre"] = p.Texto(1);
+                    grupo["GrAActivo"] = p.Logico(2);
+                    Almacen.Guarda();
+                    return null;
                 case "getTime":
                     return DateTime.Now;
                 case "setUsuPPPV2":
@@ -333,6 +353,17 @@ namespace WsStandIn
                     nueva["ImgDatos"] = p.Bytes(2);
                     Almacen.Guarda();
                     return null;
+                case "PassPolicityStringPolicity":
+                    // The policy string stored for that kind of account (Alumnos, Usuarios, SuperUsuarios); none gives "".
+                    DataRow politica = Almacen.Filas(Almacen.Tabla("PoliticasPass"), "PpoTipo", p.Texto(0)).FirstOrDefault();
+                    return politica == null ? "" : Convert.ToString(politica["PpoCadena"]);
+                case "NovaSincronizadoVersionBBDD":
+                case "NovaSincronizadoNuevaFecha":
+                case "NovaSincronizadoGrabaGzip":
+                case "NovaSincronizadoGzip":
+                case "NovaSincronizadoTestsGzip":
+                case "NovaSincInicialGzip":
+                    return Nova.Responde(Almacen, p);
                 default:
                     // Licence, purchase and credit queries, and the rest: none.
                     return null;
@@ -354,7 +385,7 @@ namespace WsStandIn
             DataRow aut = Almacen.Filas(Almacen.Tabla("AutoEscuelas"), "AutBBDD", p.Cab("BBDD")).FirstOrDefault();
             if (aut == null) return null;
             return Almacen.Filas(Almacen.Tabla("Usuarios"), "UsuNombre", p.Cab("Username"))
-                .FirstOrDefault(r => Respuesta.Escalar(r["UsuPassword"]) == p.Cab("Password") && Respuesta.Escalar(r["UsuActivo"]) == "true");
+                .FirstOrDefault(r => ClaveValida(r, aut, p.Cab("Password")) && Respuesta.Escalar(r["UsuActivo"]) == "true");
         }
 
         private object AuthUsuario(Peticion p)

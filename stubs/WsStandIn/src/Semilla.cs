@@ -88,6 +88,10 @@ namespace WsStandIn
             a.Agrega("Numeraciones", "NumId", 1, "NumNombre", "General", "NumActivo", true, "NumDefecto", true);
             a.Agrega("ExamenTipo", "ETiId", 1, "ETiNombre", "Teórico", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 1);
             a.Agrega("ExamenGrupo", "EGrId", 1, "EGrNombre", "General", "EGrActivo", true, "EGrDefecto", true, "EGrTMCId", 1);
+            // Course types of the CAP and B course add-ons (TiCTipo: the list that shows them).
+            a.Agrega("TiposCursos", "TicId", 1, "TiCClaseCurso", "Cualificación inicial", "TiCCualificacion", "Ordinaria", "TiCSeccion", "Mercancías", "TiCTipo", "CAP", "TiCActivo", true);
+            a.Agrega("TiposCursos", "TicId", 2, "TiCClaseCurso", "Formación continua", "TiCCualificacion", "", "TiCSeccion", "Viajeros", "TiCTipo", "CAP", "TiCActivo", true);
+            a.Agrega("TiposCursos", "TicId", 3, "TiCClaseCurso", "Curso B", "TiCCualificacion", "", "TiCSeccion", "", "TiCTipo", "B", "TiCActivo", true);
             a.Datos.AcceptChanges();
         }
     }

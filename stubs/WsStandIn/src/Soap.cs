@@ -212,6 +212,7 @@ namespace WsStandIn
         {
             if (valor is int) return "int";
             if (valor is bool) return "boolean";
+            if (valor is Guid) return "guid";
             return "string";
         }
 

@@ -8,5 +8,6 @@ namespace DatosCompartidos.Modelos.Utilidades
         public int Id { get; set; }
         public string Nombre { get; set; }
         public string Tipo { get; set; }
+        public string Tabla { get; set; }
     }
 }

@@ -10,7 +10,7 @@ using FirmaXadesNet.Signature;
 using FirmaXadesNet.Signature.Parameters;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using DatosCompartidos.Modelos.Factura;
+using static DatosCompartidos.Modelos.Factura;
 using RalriRia.ShowControl;
 using System.Windows.Forms;
 using WSCliente.WSUtilidades;

@@ -9,7 +9,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WSCliente;
-using WSCliente.WS;
+using static WSCliente.WS;
 
 namespace ObdeTro.Controles.Chat
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using DatosCompartidos;
 using DatosCompartidos.Modelos;
-using DatosCompartidos.Modelos.Factura;
+using static DatosCompartidos.Modelos.Factura;
 using WSCliente;
 
 namespace ObdeTro.Controles.Combos {

@@ -202,15 +202,15 @@ namespace ValdaRio.Alumnos.CartasImpresos
 
             DataSet ds = MyReporteTraslado.Carta(fuente.Tables[0], false, fuente.Tables[1], false);
 
-            var formT = new Alumnos.Traslado();
+            var formT = new ValdaRio.Alumnos.Traslado();
             formT.ShowDialog();
 
             switch (formT.tipo)
             {
-                case Alumnos.Traslado.TipoAccion.Traslado:
+                case ValdaRio.Alumnos.Traslado.TipoAccion.Traslado:
                     Traslado(ds);
                     break;
-                case Alumnos.Traslado.TipoAccion.TrasladoAUES:
+                case ValdaRio.Alumnos.Traslado.TipoAccion.TrasladoAUES:
                     TrasladoAUES(ds);
                     break;
             }
@@ -363,7 +363,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             {
 
                 MyReporteCarta.Fichero = _reporteSeleccionado.NombreFichero;
-                MyReporteCarta.AccionReporte = ClsReportes.AccionesReporte.Editar;
+                MyReporteCarta.AccionReporte = ClsReportes.AccionesReporte.Desing;
                 InvocaCarta(MyReporteCarta);
                 // Re-runs the selection handler so the preview shows the edited general template.
                 listViewGeneral_SelectedIndexChanged(null, null);
@@ -373,7 +373,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             {
                 MyReporteCarta.Fichero = CacheReportes.GetFichero(_reporteSeleccionado.IdReportePersonalizado, "Car")
                 .Replace(Aplicacion.FilesPath + "\\", "");
-                MyReporteCarta.AccionReporte = ClsReportes.AccionesReporte.Editar;
+                MyReporteCarta.AccionReporte = ClsReportes.AccionesReporte.Desing;
                 InvocaCarta(MyReporteCarta);
                 // Registers the edited custom file in the cache after the designer closes.
                 CacheReportes.SetFichero(_reporteSeleccionado.IdReportePersonalizado, "Car");
@@ -511,7 +511,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             MyReporteView.MyFrxMaster.report.Clear();
 
             MyReporteView.MyFrxMaster.report.Preview.Clear();
-            MyReporteView.AccionReporte = ClsReportes.AccionesReporte.Inicializacion;
+            MyReporteView.AccionReporte = ClsReportes.AccionesReporte.None;
             MyReporteView.Fichero = _reporteSeleccionado.NombreFichero;
             InvocaCarta(MyReporteView);
             try
@@ -543,7 +543,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             try
             {
                 string plantilla = string.Empty;
-                var prTras = new Alumnos.ProvinciasTraslado();
+                var prTras = new ValdaRio.Alumnos.ProvinciasTraslado();
                 prTras.ShowDialog();
 
                 if (prTras.prov == string.Empty)
@@ -812,7 +812,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             var tramitabilidad = new ConsultaAUESService.tramitabilidad();
             var identificacion = new ConsultaAUESService.identificacion();
 
-            var resTram = helper.ComprobarTramitabilidad(alumno, ref tramitabilidad, ref identificacion, true);
+            var resTram = helper.ComprobarTramitabilidad(alumno, out tramitabilidad, out identificacion, true);
 
             if (resTram != null)
             {
@@ -831,13 +831,13 @@ namespace ValdaRio.Alumnos.CartasImpresos
                 Directory.Delete(DatosCompartidos.Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
             }
 
-            var form = new Alumnos.DatosAnulacion();
+            var form = new ValdaRio.Alumnos.DatosAnulacion();
             form.ShowDialog();
 
             string path = string.Empty;
             try
             {
-                var prTras = new Alumnos.ProvinciasTraslado();
+                var prTras = new ValdaRio.Alumnos.ProvinciasTraslado();
                 prTras.ShowDialog();
 
                 if (prTras.prov == string.Empty)

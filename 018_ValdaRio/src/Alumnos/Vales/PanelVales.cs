@@ -243,7 +243,7 @@ namespace ValdaRio.Alumnos.Vales
             int ValId;
             ValId = (int)dsValAdq.Tables[0].Rows[fila]["ValId"];
             var mClsReportes = new ClsReportes(null);
-            mClsReportes.AccionReporte = ClsReportes.AccionesReporte.Imprimir;
+            mClsReportes.AccionReporte = ClsReportes.AccionesReporte.Print;
             mClsReportes.Vales(ValId);
         }
 

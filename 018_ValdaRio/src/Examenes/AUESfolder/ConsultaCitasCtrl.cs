@@ -10,6 +10,7 @@ using ObdeTro;
 using ObdeTro.AuesTest;
 using ObdeTro.Clases.AUES;
 using WSCliente;
+using AuthHeader = WSCliente.AuthHeader;
 using WSCliente.WSExamenes;
 using ConsultaAUESService;
 using RalriRia.ShowControl;
@@ -65,7 +66,7 @@ namespace ValdaRio.Examenes.AUESfolder
             AUESTest _AuesTest = new AUESTest();
             _AuesTest.Url = Memoria.UrlAuesTest + "/AUESTest.asmx";
 
-            var _identificacionAues = new ObdeTro.AuesTest.identificacion
+            var _identificacionAues = new ConsultaAUESService.identificacion
             {
                 codigoAplicacion = "gestion.net",
                 doiUsuario = Comun.certificado.Dni,
@@ -78,7 +79,7 @@ namespace ValdaRio.Examenes.AUESfolder
                 return;
             DataGridViewRow rowSeleccionado = dgvAlumnosConv.SelectedRows[0];
             ConsultaAUESService.citaciones fila = (ConsultaAUESService.citaciones)rowSeleccionado.DataBoundItem;
-            var citacion = new ObdeTro.AuesTest.citaciones
+            var citacion = new ConsultaAUESService.citaciones
             {
                 doiAlumno = fila.doiAlumno,
                 tipoPermiso = fila.tipoPermiso
@@ -311,7 +312,7 @@ namespace ValdaRio.Examenes.AUESfolder
             AUESTest _AuesTest = new();
             _AuesTest.Url = Memoria.UrlAuesTest + "/AUESTest.asmx";
 
-            var _identificacionAues = new ObdeTro.AuesTest.identificacion
+            var _identificacionAues = new ConsultaAUESService.identificacion
             {
                 codigoAplicacion = "gestion.net",
                 doiUsuario = Comun.certificado.Dni,
@@ -322,7 +323,7 @@ namespace ValdaRio.Examenes.AUESfolder
                 return;
             DataGridViewRow rowSeleccionado = dgvAlumnosConv.SelectedRows[0];
             ConsultaAUESService.citaciones fila = (ConsultaAUESService.citaciones)rowSeleccionado.DataBoundItem;
-            var citacion = new ObdeTro.AuesTest.citaciones
+            var citacion = new ConsultaAUESService.citaciones
             {
                 doiAlumno = fila.doiAlumno,
                 tipoPermiso = fila.tipoPermiso,

@@ -172,7 +172,7 @@ namespace ValdaRio.Examenes.AUESfolder
             ConsultaAUESService.identificacion identificacion = new ConsultaAUESService.identificacion();
             // tramitabilidad and identificacion are filled by reference; a null answer means the
             // application cannot be processed and nothing is shown.
-            var respuesta = wrapper.ComprobarTramitabilidad(alumno, ref tramitabilidad, ref identificacion, false);
+            var respuesta = wrapper.ComprobarTramitabilidad(alumno, out tramitabilidad, out identificacion, false);
             if (respuesta != null)
             {
                 //Le pasa a la interfaz la tramitabilidad porque al devolverse el respuestatramitabilidad que viene en tramitabilidad no data los datos personales

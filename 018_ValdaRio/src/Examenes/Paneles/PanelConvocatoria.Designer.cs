@@ -34,7 +34,7 @@ namespace ValdaRio.Examenes.Paneles
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.gFotoPrf = new ObdeTro.Componentes.GFoto();
             this.groupBox1 = new RalriRia.Paneles.GnGroupBox();
-            this.convocados1 = new ValdaRio.Examenes.Paneles.Convocados();
+            this.convocados1 = new ValdaRio.Examenes.Convocados();
             this.dataGridExamenes = new RalriRia.Grid.GNGrid();
             this.Nombre = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Direccion = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -313,11 +313,5 @@ namespace ValdaRio.Facturas.DatosFacturacion
             );
         }
 
-
-        public enum TipoDatosFacturacion
-        {
-            DatosFacturacionCompra,
-            DatosFacturacionVenta
-        }
     }
 }

@@ -1,4 +1,4 @@
-using WSCliente.WS;
+using static WSCliente.WS;
 using DatosCompartidos.Modelos;
 using DatosCompartidos.Modelos.Enums;
 using RalriRia.ShowControl;

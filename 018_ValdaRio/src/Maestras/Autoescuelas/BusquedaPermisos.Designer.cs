@@ -137,7 +137,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButtonAceptar1
             // 
-            this.gnToolStripButtonAceptar1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButtonAceptar1.AccId = 0;
             this.gnToolStripButtonAceptar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonAceptar1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonAceptar1.Name = "gnToolStripButtonAceptar1";
@@ -146,7 +146,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButtonNuevo1
             // 
-            this.gnToolStripButtonNuevo1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButtonNuevo1.AccId = 0;
             this.gnToolStripButtonNuevo1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonNuevo1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonNuevo1.Name = "gnToolStripButtonNuevo1";
@@ -155,7 +155,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButtonModificar1
             // 
-            this.gnToolStripButtonModificar1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButtonModificar1.AccId = 0;
             this.gnToolStripButtonModificar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonModificar1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonModificar1.Name = "gnToolStripButtonModificar1";
@@ -164,7 +164,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButtonBaja1
             // 
-            this.gnToolStripButtonBaja1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButtonBaja1.AccId = 0;
             this.gnToolStripButtonBaja1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonBaja1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonBaja1.Name = "gnToolStripButtonBaja1";
@@ -173,7 +173,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButtonPequenoSubir1
             // 
-            this.gnToolStripButtonPequenoSubir1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButtonPequenoSubir1.AccId = 0;
             this.gnToolStripButtonPequenoSubir1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonPequenoSubir1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonPequenoSubir1.Name = "gnToolStripButtonPequenoSubir1";
@@ -182,7 +182,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButtonBajar1
             // 
-            this.gnToolStripButtonBajar1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButtonBajar1.AccId = 0;
             this.gnToolStripButtonBajar1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButtonBajar1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButtonBajar1.Name = "gnToolStripButtonBajar1";
@@ -191,7 +191,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             // 
             // gnToolStripButton1
             // 
-            this.gnToolStripButton1.AccId = RalriRia.Enumerados.AccId.None;
+            this.gnToolStripButton1.AccId = 0;
             this.gnToolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.gnToolStripButton1.ForeColor = System.Drawing.Color.Black;
             this.gnToolStripButton1.Name = "gnToolStripButton1";

@@ -12,6 +12,7 @@ using ValdaRio.Maestras.LANRIZO;
 using ValdaRio.Maestras.Nova;
 using ValdaRio.Utilidades;
 using DatosCompartidos;
+using ShowControl = RalriRia.ShowControl;
 
 namespace ValdaRio.Maestras.Paneles
 {

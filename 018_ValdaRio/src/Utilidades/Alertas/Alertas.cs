@@ -1,5 +1,5 @@
 using DatosCompartidos;
-using DatosCompartidos.Aplicacion;
+using static DatosCompartidos.Aplicacion;
 using RalriRia.Formularios;
 using RalriRia.ShowControl;
 using RalriRia.ToolStripControls;

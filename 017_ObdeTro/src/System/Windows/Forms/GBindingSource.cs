@@ -62,6 +62,14 @@ namespace System.Windows.Forms {
             }
         }
 
+        /// <summary>
+        /// Posiciones con nombre para PositionSource; Position se ajusta al último elemento.
+        /// </summary>
+        public static class PosicionCampo
+        {
+            public const int Ultimo = int.MaxValue;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

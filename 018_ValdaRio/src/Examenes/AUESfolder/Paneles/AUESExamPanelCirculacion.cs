@@ -32,7 +32,7 @@ namespace ValdaRio.Examenes.AUESfolder.Paneles
 
         private void InitializeComponent()
         {
-            this.consultaCitasCtrl3 = new ValdaRio.Examenes.AUESfolder.Paneles.ConsultaCitasCtrl();
+            this.consultaCitasCtrl3 = new ValdaRio.Examenes.AUESfolder.ConsultaCitasCtrl();
             this.SuspendLayout();
             // 
             // consultaCitasCtrl3
@@ -43,7 +43,7 @@ namespace ValdaRio.Examenes.AUESfolder.Paneles
             this.consultaCitasCtrl3.Name = "consultaCitasCtrl3";
             this.consultaCitasCtrl3.Size = new System.Drawing.Size(800, 450);
             this.consultaCitasCtrl3.TabIndex = 1;
-            this.consultaCitasCtrl3.TipoPrueba = ValdaRio.Examenes.AUESfolder.Paneles.TiposPrueba.C;
+            this.consultaCitasCtrl3.TipoPrueba = ValdaRio.Examenes.AUESfolder.TiposPrueba.C;
             this.consultaCitasCtrl3.UseGradient = false;
             // 
             // AUESExamPanelCirculacion

@@ -32,7 +32,7 @@ namespace ValdaRio.Examenes.AUESfolder.Paneles
 
         private void InitializeComponent()
         {
-            this.consultaCitasCtrl2 = new ValdaRio.Examenes.AUESfolder.Paneles.ConsultaCitasCtrl();
+            this.consultaCitasCtrl2 = new ValdaRio.Examenes.AUESfolder.ConsultaCitasCtrl();
             this.SuspendLayout();
             // 
             // consultaCitasCtrl2
@@ -43,7 +43,7 @@ namespace ValdaRio.Examenes.AUESfolder.Paneles
             this.consultaCitasCtrl2.Name = "consultaCitasCtrl2";
             this.consultaCitasCtrl2.Size = new System.Drawing.Size(800, 450);
             this.consultaCitasCtrl2.TabIndex = 1;
-            this.consultaCitasCtrl2.TipoPrueba = ValdaRio.Examenes.AUESfolder.Paneles.TiposPrueba.D;
+            this.consultaCitasCtrl2.TipoPrueba = ValdaRio.Examenes.AUESfolder.TiposPrueba.D;
             this.consultaCitasCtrl2.UseGradient = false;
             // 
             // AUESExamPanelManiobra

@@ -32,7 +32,7 @@ namespace ValdaRio.Examenes.AUESfolder.Paneles
 
         private void InitializeComponent()
         {
-            this.consultaCitasCtrl1 = new ValdaRio.Examenes.AUESfolder.Paneles.ConsultaCitasCtrl();
+            this.consultaCitasCtrl1 = new ValdaRio.Examenes.AUESfolder.ConsultaCitasCtrl();
             this.SuspendLayout();
             // 
             // consultaCitasCtrl1
@@ -43,7 +43,7 @@ namespace ValdaRio.Examenes.AUESfolder.Paneles
             this.consultaCitasCtrl1.Name = "consultaCitasCtrl1";
             this.consultaCitasCtrl1.Size = new System.Drawing.Size(800, 450);
             this.consultaCitasCtrl1.TabIndex = 1;
-            this.consultaCitasCtrl1.TipoPrueba = ValdaRio.Examenes.AUESfolder.Paneles.TiposPrueba.T;
+            this.consultaCitasCtrl1.TipoPrueba = ValdaRio.Examenes.AUESfolder.TiposPrueba.T;
             this.consultaCitasCtrl1.UseGradient = false;
             // 
             // AUESExamPanelTeorico

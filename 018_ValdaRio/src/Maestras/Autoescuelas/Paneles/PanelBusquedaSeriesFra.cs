@@ -73,7 +73,6 @@ namespace ValdaRio.Maestras.Autoescuelas.Paneles
             // dataGridView1
             // 
             this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.Id,
@@ -84,8 +83,6 @@ namespace ValdaRio.Maestras.Autoescuelas.Paneles
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
             // 
             // PanelBusquedaSeriesFra

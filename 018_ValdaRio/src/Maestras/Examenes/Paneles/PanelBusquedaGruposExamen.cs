@@ -63,7 +63,6 @@ namespace ValdaRio.Maestras.Examenes.Paneles
             // dataGridView1
             // 
             this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.Nombre,
@@ -73,8 +72,6 @@ namespace ValdaRio.Maestras.Examenes.Paneles
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
             // 
             // PanelBusquedaGruposExamen

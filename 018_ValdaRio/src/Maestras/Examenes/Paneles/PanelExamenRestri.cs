@@ -56,7 +56,6 @@ namespace ValdaRio.Maestras.Examenes.Paneles
             // dataGridView1
             // 
             this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.ExRConvocatoria,
@@ -65,8 +64,6 @@ namespace ValdaRio.Maestras.Examenes.Paneles
             this.dataGridView1.Dock = DockStyle.Fill;
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             // 
             // PanelExamenRestri
             // 

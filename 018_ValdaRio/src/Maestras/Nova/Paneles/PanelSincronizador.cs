@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using DatosCompartidos;
 using RalriRia.Listas;
 using static DatosCompartidos.NucleoNovaSincronizador;
-using static RalriRia.ShowControl;
+using RalriRia.ShowControl;
 
 namespace ValdaRio.Maestras.Nova.Paneles
 {

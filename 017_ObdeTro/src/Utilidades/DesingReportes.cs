@@ -1,0 +1,31 @@
+using System;
+using System.Windows.Forms;
+
+namespace ObdeTro.Utilidades
+{
+    /// <summary>
+    /// Opciones de diseño de un reporte ya preparado: diseñarlo, verlo o imprimirlo.
+    /// </summary>
+    public class DesingReportes : RalriRia.Formularios.GnFormBase
+    {
+        private readonly ClsReportes reporte;
+
+        public DesingReportes(ClsReportes reporte)
+        {
+            this.reporte = reporte;
+            var etiqueta = new Label { Dock = DockStyle.Top, Height = 40, Text = reporte.MyFrxMaster.report.FileName };
+            var disenar = new Button { Text = "Diseñar", Dock = DockStyle.Top };
+            var ver = new Button { Text = "Vista previa", Dock = DockStyle.Top };
+            var imprimir = new Button { Text = "Imprimir", Dock = DockStyle.Top };
+            disenar.Click += (s, e) => reporte.MyFrxMaster.DesignReport();
+            ver.Click += (s, e) => reporte.MyFrxMaster.ShowReport();
+            imprimir.Click += (s, e) => reporte.MyFrxMaster.PrintReport();
+            Controls.Add(imprimir);
+            Controls.Add(ver);
+            Controls.Add(disenar);
+            Controls.Add(etiqueta);
+            Text = "Diseño de reportes";
+            ClientSize = new System.Drawing.Size(400, 150);
+        }
+    }
+}

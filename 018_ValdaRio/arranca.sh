@@ -1,0 +1,23 @@
+#!/bin/bash
+# Starts the server stand-in and the main program (GestionNet.exe) under Mono; under Xvfb when no DISPLAY is set.
+# Usage: bash 018_ValdaRio/arranca.sh [program arguments]   (port: WSSTANDIN_PORT, default 8085)
+set -e
+cd "$(dirname "$0")/.."
+dotnet build stubs/WsStandIn/WsStandIn.csproj -v q -nologo
+dotnet build 018_ValdaRio/ValdaRio.csproj -v q -nologo
+PORT=${WSSTANDIN_PORT:-8085}
+mono stubs/WsStandIn/bin/Debug/WsStandIn.exe --port "$PORT" &
+SERVIDOR=$!
+trap 'kill $SERVIDOR' EXIT
+# Aplicacion.ConfigPath is CommonApplicationData/Sellebex/GestionNet (/usr/share under Mono), which the installer
+# creates on Windows; the first start gets the preferences shipped with the program.
+CONFIG=/usr/share/Sellebex/GestionNet
+mkdir -p "$CONFIG"
+[ -f "$CONFIG/Preferencias.config" ] || cp 018_ValdaRio/bin/Debug/Preferencias.config "$CONFIG/"
+# The program reads GestionNet.ver from the current folder.
+cd 018_ValdaRio/bin/Debug
+if [ -z "$DISPLAY" ]; then
+    MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono GestionNet.exe -s "http://127.0.0.1:$PORT/pro" "$@"
+else
+    MONO_IOMAP=all mono GestionNet.exe -s "http://127.0.0.1:$PORT/pro" "$@"
+fi

@@ -1,0 +1,70 @@
+namespace ValdaRio.Maestras.Autoescuelas
+{
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+    using ObdeTro;
+    using ObdeTro.Controles.Formularios;
+    using RalriRia.ShowControl;
+    using static WSCliente.WS.Servicios;
+
+    /// <summary>
+    /// Ficha de una zona (tabla Zonas), abierta desde BusquedaZonas: Id 0 = nueva.
+    /// </summary>
+    public class Zonas : GnDetalles
+    {
+        private readonly GBindingSource bS = new GBindingSource();
+        private readonly RalriRia.TextBoxes.GnTextBox textNombre = new RalriRia.TextBoxes.GnTextBox { Label = "Nombre", Dock = DockStyle.Top };
+        private readonly RalriRia.Botones.GnToggleButtonLabel checkActivo = new RalriRia.Botones.GnToggleButtonLabel { Label = "Activo", Dock = DockStyle.Top };
+
+        public Zonas()
+        {
+            var barra = new RalriRia.ToolStripControls.GnToolStrip();
+            var aceptar = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar();
+            var cancelar = new RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonCancelar();
+            barra.Items.AddRange(new ToolStripItem[] { aceptar, cancelar });
+            aceptar.Click += toolStripAceptar_Click;
+            cancelar.Click += (s, e) => Close();
+            textNombre.DataBindings.Add(new Binding("Text", bS, "ZonNombre", true, DataSourceUpdateMode.OnPropertyChanged));
+            checkActivo.DataBindings.Add(new Binding("Checked", bS, "ZonActivo", true, DataSourceUpdateMode.OnPropertyChanged));
+            Controls.Add(checkActivo);
+            Controls.Add(textNombre);
+            Controls.Add(barra);
+            Text = "Zonas";
+            ClientSize = new System.Drawing.Size(404, 200);
+        }
+
+        /// <summary>
+        /// La fila de la zona sale de la lista de zonas (no hay lectura por id); para una nueva, una
+        /// fila vacía activa con las mismas columnas.
+        /// </summary>
+        public void CargarDatos()
+        {
+            DataSet ds = MyWSUtilidades.getDataSetBusquedaZonas();
+            DataTable t = ds.Tables[0];
+            foreach (DataRow r in t.Select(Id == 0 ? "" : "ZonId <> " + Id)) t.Rows.Remove(r);
+            if (Id == 0)
+            {
+                DataRow nueva = t.NewRow();
+                nueva["ZonActivo"] = true;
+                t.Rows.Add(nueva);
+            }
+            bS.DataSource = ds;
+            bS.DataMember = t.TableName;
+        }
+
+        private void toolStripAceptar_Click(object sender, EventArgs e)
+        {
+            bS.EndEdit();
+            if (textNombre.Text.Trim().Length == 0)
+            {
+                ShowWarning.Show("No hay nombre");
+                return;
+            }
+            new WSDal("Zonas").setDataSet((DataSet)bS.DataSource);
+            DatosCompartidos.Caches.getZonas(true);
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

@@ -1,0 +1,261 @@
+// Stand-in for the program's remote server: the web methods of the course add-ons (ADR 002, CAP 012, B 016, A 015):
+// courses of a kind (Cursos.CurTipo "ADR"/"A", or the kind of its course type TiposCursos.TiCTipo "CAP"/"B"), their
+// students and teachers, class hours (CursosClases) and the reference face images (ImagenesAlumnos), from the store.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace WsStandIn
+{
+    public partial class Reglas
+    {
+        private object Cursos(Peticion p)
+        {
+            DataTable cursos = Almacen.Tabla("Cursos");
+            switch (p.Metodo)
+            {
+                case "GetCursos":
+                    return Almacen.Resultado(cursos, FiltraCursos(cursos.Rows.Cast<DataRow>().Where(r => Respuesta.Escalar(r["CurTipo"]) == p.Texto(3)), "", p.Texto(1), p.Texto(2), p.Texto(0)));
+                case "SetCursosADR":
+                    DataTable origen = p.DataSet(0).Tables[0];
+                    DataRow datos = origen.Rows[origen.Rows.Count - 1];
+                    int curAdr = origen.Rows.Count > 1 && origen.Rows[0]["CurId"] != DBNull.Value ? Convert.ToInt32(origen.Rows[0]["CurId"]) : 0;
+                    DataRow adr = Curso(curAdr, "ADR");
+                    foreach (string c in new[] { "CurNombre", "CurFechaInicio", "CurFechaFin" }) Almacen.Asigna(adr, c, datos[c], origen.Columns[c].DataType);
+                    Almacen.Guarda();
+                    return adr["CurId"];
+                case "SetCursosA":
+                    DataRow a = Curso(p.Entero(0), "A");
+                    string[] campos = { "CurFechaInicio", "CurFechaFin", "CurHorClaTeo", "CurFechClaTeo", "CurFechClaDes", "CurHorClaDes", "CurFechClaCir", "CurHorClaCir",
+                        "CurCerradoUbicacion", "CurCerradoFechaInicio", "CurCerradoFechaFin", "CurAbiertoOrigen", "CurAbiertoDestino", "CurAbiertoFechaInicio", "CurAbiertoFechaFin", "CurAbiertoItinerario" };
+                    for (int n = 0; n < campos.Length; n++)
+                    {
+                        if (a.Table.Columns[campos[n]].DataType == typeof(DateTime)) a[campos[n]] = FechaCliente(p.Texto(n + 1)) ?? (object)DBNull.Value;
+                        else a[campos[n]] = p.Texto(n + 1);
+                    }
+                    Almacen.Guarda();
+                    return a["CurId"];
+                case "SetCursoActivo":
+                    return Cambia(cursos, Almacen.PorClave(cursos, p.Texto(0)), "CurActivo", p.Logico(1));
+                case "updateActivoCurso":
+                    return Cambia(cursos, Almacen.PorClave(cursos, p.Texto(1)), "CurActivo", p.Logico(0));
+                case "updateEstadoCurso":
+                    return Cambia(cursos, Almacen.PorClave(cursos, p.Texto(1)), "CurEstado", p.Texto(0)) ? 1 : 0;
+                case "SetCursosAAlumnos":
+                case "SetCursosADRAlumnos":
+                    if (AlumnosCurso(p.Entero(0)).Any(r => Convert.ToInt32(r["CuaAluId"]) == p.Entero(1))) return 0;
+                    DataTable cua = Almacen.Tabla("CursosAlumnos");
+                    cua.Rows.Add(Almacen.SiguienteId(cua, "CuaId"), p.Entero(0), p.Entero(1));
+                    Almacen.Guarda();
+                    return 1;
+                case "SetCursosAProfesores":
+                case "SetCursosADRProfesores":
+                    DataTable cup = Almacen.Tabla("CursosProfesores");
+                    cup.Rows.Add(Almacen.SiguienteId(cup, "CupId"), p.Entero(0), p.Entero(1), p.Texto(2));
+                    Almacen.Guarda();
+                    return 1;
+                case "DelCursosAlumnos":
+                    Borra("CursosAlumnos", "CuaCurId", p.Entero(0), "CuaAluId", p.Entero(1));
+                    return null;
+                case "DelCursosProfesores":
+                    Borra("CursosProfesores", "CupCurId", p.Entero(0), "CupPrfId", p.Entero(1));
+                    return null;
+                case "GetCursosAlumnos":
+                case "getDataSetCursoAlumnosB":
+                    return AlumnosDelCurso(p.Entero(0));
+                case "GetCursosProfesores":
+                case "getDataSetProfesoresCursoB":
+                    return ProfesoresDelCurso(p.Entero(0));
+                case "getDataSetCursosTipoCursosB":
+                    return CursosDeTipo("B", "Todos", p.Texto(0), p.Texto(1), p.Texto(2), p.Texto(4));
+                case "getDataSetCursosTipoCursosCAP":
+                    return CursosDeTipo("CAP", p.Texto(0), p.Texto(1), p.Texto(2), p.Texto(3), p.Texto(6));
+                case "SetCalendarioCurso":
+                    DateTime hora = Fecha(p.Texto(0));
+                    if (Clases(p.Entero(1)).Any(r => (DateTime)r["CucHora"] == hora)) return false;
+                    DataTable cuc = Almacen.Tabla("CursosClases");
+                    cuc.Rows.Add(Almacen.SiguienteId(cuc, "CucId"), p.Entero(1), hora.Date, hora);
+                    Almacen.Guarda();
+                    return true;
+                case "DelCalendarioCurso":
+                    DateTime borrar = Fecha(p.Texto(0));
+                    List<DataRow> clases = Clases(p.Entero(1)).Where(r => (DateTime)r["CucHora"] == borrar).ToList();
+                    foreach (DataRow r in clases) r.Table.Rows.Remove(r);
+                    Almacen.Guarda();
+                    return clases.Count > 0;
+                case "GetCalendarioCurso":
+                    DateTime dia = Fecha(p.Texto(0)).Date;
+                    return HorasClase(Clases(p.Entero(1)).Where(r => ((DateTime)r["CucDia"]).Date == dia));
+                case "GetCalendarioTotalCurso":
+                    return HorasClase(Clases(p.Entero(0)));
+                case "SetImgAlu":
+                    DataTable imagenes = Almacen.Tabla("ImagenesAlumnos");
+                    foreach (DataRow vieja in imagenes.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["IalAluId"]) == p.Entero(1) && Convert.ToInt32(r["IalOrden"]) == p.Entero(3)).ToList())
+                    {
+                        imagenes.Rows.Remove(vieja);
+                    }
+                    imagenes.Rows.Add(Almacen.SiguienteId(imagenes, "IalId"), p.Entero(1), p.Entero(3), p.Bytes(0));
+                    Almacen.Guarda();
+                    return true;
+                case "GetImgAlu":
+                    DataTable img = Almacen.Tabla("ImagenesAlumnos");
+                    return Almacen.Resultado(img, Almacen.Filas(img, "IalAluId", p.Texto(0)));
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>The course row to write (a new one, active, of that kind, when the id is 0 or unknown).</summary>
+        private DataRow Curso(int curId, string tipo)
+        {
+            DataTable cursos = Almacen.Tabla("Cursos");
+            DataRow fila = Almacen.PorClave(cursos, curId.ToString()).FirstOrDefault();
+            if (fila == null)
+            {
+                fila = cursos.Rows.Add(Almacen.SiguienteId(cursos, "CurId"));
+                fila["CurActivo"] = true;
+                fila["CurTipo"] = tipo;
+            }
+            return fila;
+        }
+
+        /// <summary>Filters of the course lists: estado ("Todos" or the state), dates on CurFechaInicio, activo ("Todos", "Activos", else the inactive).</summary>
+        private static IEnumerable<DataRow> FiltraCursos(IEnumerable<DataRow> filas, string estado, string desde, string hasta, string activo)
+        {
+            DateTime? d = FechaCliente(desde), h = FechaCliente(hasta);
+            if (estado != "" && estado != "Todos") filas = filas.Where(r => Respuesta.Escalar(r["CurEstado"]) == estado);
+            if (d != null) filas = filas.Where(r => r["CurFechaInicio"] == DBNull.Value || ((DateTime)r["CurFechaInicio"]).Date >= d.Value.Date);
+            if (h != null) filas = filas.Where(r => r["CurFechaInicio"] == DBNull.Value || ((DateTime)r["CurFechaInicio"]).Date <= h.Value.Date);
+            if (activo.StartsWith("Activo")) filas = filas.Where(r => r["CurActivo"] is bool && (bool)r["CurActivo"]);
+            else if (activo != "" && activo != "Todos") filas = filas.Where(r => !(r["CurActivo"] is bool && (bool)r["CurActivo"]));
+            return filas.OrderBy(r => r["CurFechaInicio"] == DBNull.Value ? DateTime.MinValue : (DateTime)r["CurFechaInicio"]).ToList();
+        }
+
+        /// <summary>A date the client sends as text, in its own culture or as yyyy-MM-dd.</summary>
+        private static DateTime? FechaCliente(string texto)
+        {
+            DateTime fecha;
+            foreach (CultureInfo c in new[] { CultureInfo.CurrentCulture, new CultureInfo("es-ES"), CultureInfo.InvariantCulture })
+            {
+                if (DateTime.TryParse(texto, c, DateTimeStyles.None, out fecha)) return fecha;
+            }
+            return null;
+        }
+
+        /// <summary>Courses whose type (TiposCursos) is of that kind, with the type's columns, for the CAP and B lists.</summary>
+        private DataSet CursosDeTipo(string clase, string tipo, string estado, string desde, string hasta, string activo)
+        {
+            DataTable tipos = Almacen.Tabla("TiposCursos");
+            DataTable t = new DataTable("Table");
+            foreach (string c in new[] { "CurId", "TicId" }) t.Columns.Add(c, typeof(int));
+            t.Columns.Add("CurActivo", typeof(bool));
+            foreach (string c in new[] { "CurNombre", "CurEstado", "CurCodigo", "CurNaut", "TiCClaseCurso", "TiCCualificacion", "TiCSeccion" }) t.Columns.Add(c, typeof(string));
+            foreach (string c in new[] { "CurFechaInicio", "CurFechaFin" }) t.Columns.Add(c, typeof(DateTime));
+            IEnumerable<DataRow> filas = Almacen.Tabla("Cursos").Rows.Cast<DataRow>().Where(r => r["CurTicId"] != DBNull.Value);
+            foreach (DataRow cur in FiltraCursos(filas, estado, desde, hasta, activo))
+            {
+                DataRow tic = Almacen.PorClave(tipos, Respuesta.Escalar(cur["CurTicId"])).FirstOrDefault();
+                if (tic == null || Respuesta.Escalar(tic["TiCTipo"]) != clase) continue;
+                if (tipo != "" && tipo != "Todos" && Respuesta.Escalar(tic["TiCClaseCurso"]) != tipo) continue;
+                DataRow fila = t.NewRow();
+                foreach (DataColumn c in t.Columns)
+                {
+                    if (cur.Table.Columns.Contains(c.ColumnName)) fila[c] = cur[c.ColumnName];
+                    else if (tic.Table.Columns.Contains(c.ColumnName)) fila[c] = tic[c.ColumnName];
+                }
+                fila["TicId"] = tic["TicId"];
+                if (fila["CurActivo"] == DBNull.Value) fila["CurActivo"] = false;
+                t.Rows.Add(fila);
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        private IEnumerable<DataRow> AlumnosCurso(int curId)
+        {
+            return Almacen.Filas(Almacen.Tabla("CursosAlumnos"), "CuaCurId", curId.ToString()).ToList();
+        }
+
+        /// <summary>The course's students with their own columns (AluId, name, DNI...).</summary>
+        private DataSet AlumnosDelCurso(int curId)
+        {
+            DataTable alumnos = Almacen.Tabla("Alumnos");
+            DataTable t = Almacen.Tabla("CursosAlumnos").Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (string c in new[] { "AluId", "AluNombre", "AluApellido1", "AluApellido2", "AluApellidos", "AluDni", "AluNAlumno" })
+            {
+                t.Columns.Add(c, alumnos.Columns.Contains(c) ? alumnos.Columns[c].DataType : typeof(string));
+            }
+            foreach (DataRow cua in AlumnosCurso(curId))
+            {
+                DataRow fila = t.NewRow();
+                foreach (DataColumn c in cua.Table.Columns) fila[c.ColumnName] = cua[c];
+                DataRow alu = Almacen.PorClave(alumnos, Respuesta.Escalar(cua["CuaAluId"])).FirstOrDefault();
+                if (alu != null)
+                {
+                    foreach (DataColumn c in t.Columns) if (c.ColumnName.StartsWith("Alu") && alumnos.Columns.Contains(c.ColumnName)) fila[c] = alu[c.ColumnName];
+                }
+                t.Rows.Add(fila);
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>The course's teachers with their own columns (PrfId, name, DNI, licence date).</summary>
+        private DataSet ProfesoresDelCurso(int curId)
+        {
+            DataTable profesores = Almacen.Tabla("Profesores");
+            DataTable cup = Almacen.Tabla("CursosProfesores");
+            DataTable t = cup.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (string c in new[] { "PrfId", "PrfNombre", "PrfApellido1", "PrfApellido2", "PrfDNI", "PrfFExp" })
+            {
+                t.Columns.Add(c, profesores.Columns.Contains(c) ? profesores.Columns[c].DataType : typeof(string));
+            }
+            foreach (DataRow r in Almacen.Filas(cup, "CupCurId", curId.ToString()))
+            {
+                DataRow fila = t.NewRow();
+                foreach (DataColumn c in cup.Columns) fila[c.ColumnName] = r[c];
+                DataRow prf = Almacen.PorClave(profesores, Respuesta.Escalar(r["CupPrfId"])).FirstOrDefault();
+                if (prf != null)
+                {
+                    foreach (DataColumn c in t.Columns) if (c.ColumnName.StartsWith("Prf") && profesores.Columns.Contains(c.ColumnName)) fila[c] = prf[c.ColumnName];
+                }
+                t.Rows.Add(fila);
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        private void Borra(string tabla, string columna1, int valor1, string columna2, int valor2)
+        {
+            DataTable t = Almacen.Tabla(tabla);
+            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r[columna1]) == valor1 && Convert.ToInt32(r[columna2]) == valor2).ToList())
+            {
+                t.Rows.Remove(r);
+            }
+            Almacen.Guarda();
+        }
+
+        private IEnumerable<DataRow> Clases(int curId)
+        {
+            return Almacen.Filas(Almacen.Tabla("CursosClases"), "CucCurId", curId.ToString()).Where(r => r["CucHora"] is DateTime).ToList();
+        }
+
+        /// <summary>Class hours: CucId, CucCurId, CucDia and the hour as text (HH:mm), in time order.</summary>
+        private static DataSet HorasClase(IEnumerable<DataRow> filas)
+        {
+            DataTable t = new DataTable("Table");
+            t.Columns.Add("CucId", typeof(int));
+            t.Columns.Add("CucCurId", typeof(int));
+            t.Columns.Add("CucDia", typeof(DateTime));
+            t.Columns.Add("CucHora", typeof(string));
+            foreach (DataRow r in filas.OrderBy(r => (DateTime)r["CucHora"]))
+            {
+                t.Rows.Add(r["CucId"], r["CucCurId"], r["CucDia"], ((DateTime)r["CucHora"]).ToString("HH:mm", CultureInfo.InvariantCulture));
+            }
+            return Almacen.Empaqueta(t);
+        }
+    }
+}

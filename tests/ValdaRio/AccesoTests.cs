@@ -1,0 +1,145 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using DatosCompartidos;
+using WSCliente;
+using WsStandIn;
+using Xunit;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>
+    /// The login window of the program (ValdaRio.Acceso) against the server stand-in, with this machine
+    /// already registered for the seeded school in a Preferencias.config of a temporary ConfigPath.
+    /// </summary>
+    [Collection("WsStandIn")]
+    public class AccesoTests : IDisposable
+    {
+        private static readonly int _puerto = PuertoLibre();
+        private readonly string _datos = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string _config = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public AccesoTests()
+        {
+            Servidor.Start(_puerto, _datos);
+            WS.ServerForzado = Servidor.BaseUrl;
+            WS.Servicios.SetServerDefecto(Servidor.BaseUrl);
+
+            Directory.CreateDirectory(_config);
+            Aplicacion.ConfigPath = _config;
+            var cfg = new ConfigXml(Path.Combine(_config, "Preferencias.config"), true, false);
+            cfg.SetValue("Login", "Autoescuela", Semilla.Autoescuela);
+            cfg.SetValue("Login", "Seccion", Semilla.SecId.ToString());
+            // As Acceso saves it on registration: the school password bound to this machine.
+            cfg.SetValue("Login", "AutPassword", global::Dal.Encryption.Encryption.EncryptData(Semilla.AutPassword + "||" + new ApiWindows().GetVolumeSerial()));
+            Aplicacion.MyConfig = cfg;
+        }
+
+        public void Dispose()
+        {
+            Servidor.Stop();
+            if (Directory.Exists(_datos)) Directory.Delete(_datos, true);
+            if (Directory.Exists(_config)) Directory.Delete(_config, true);
+        }
+
+        private static int PuertoLibre()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        private static T Campo<T>(object o, string nombre)
+        {
+            return (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static void Llama(object o, string metodo)
+        {
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void Llama0(object o, string metodo)
+        {
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, null);
+        }
+
+        /// <summary>
+        /// Opens the window as the program does and waits until the sections of the school are loaded.
+        /// </summary>
+        private static global::ValdaRio.Acceso Abre()
+        {
+            var acceso = new global::ValdaRio.Acceso(false);
+            IntPtr h = acceso.Handle;
+            Llama(acceso, "Acceso_Load");
+            var secciones = Campo<RalriRia.Combos.GnComboBox>(acceso, "comboSeccion");
+            var reloj = Stopwatch.StartNew();
+            while (secciones.Items.Count == 0 && reloj.Elapsed < TimeSpan.FromSeconds(30))
+                Application.DoEvents();
+            Assert.NotEqual(0, secciones.Items.Count);
+            return acceso;
+        }
+
+        private static void Entra(global::ValdaRio.Acceso acceso, string usuario, string contrasena)
+        {
+            Campo<RalriRia.TextBoxes.GnTextBox>(acceso, "UserName").Text = usuario;
+            Campo<RalriRia.TextBoxes.GnTextBox>(acceso, "Password").Text = contrasena;
+            Llama(acceso, "toolStripAceptar_Click");
+        }
+
+        [Fact]
+        public void LaVentanaPrincipalMuestraLosMenusSegunLosPrivilegiosDelUsuario()
+        {
+            using (var acceso = Abre())
+            {
+                Entra(acceso, Semilla.Usuario, Semilla.UsuPassword);
+            }
+            using (var main = new global::ValdaRio.Main())
+            {
+                Llama0(main, "SetBotones");
+                Assert.True(Campo<ToolStripItem>(main, "toolStripAlumnos").Available);
+                Assert.True(Campo<ToolStripItem>(main, "tablasMaestrasToolStripMenuItem").Available);
+            }
+
+            // NoAlumnos (32 in the stand-in's Accesos) takes the students' menu away.
+            Servidor.Almacen.Agrega("UsuariosAccesos", "UacId", 1000, "UacUsuId", 1, "UacAccId", 32);
+            Caches.getPrivilegiosUsuario(true);
+            using (var main = new global::ValdaRio.Main())
+            {
+                Llama0(main, "SetBotones");
+                Assert.False(Campo<ToolStripItem>(main, "toolStripAlumnos").Available);
+            }
+        }
+
+        [Fact]
+        public void ElUsuarioSembradoIniciaLaSesion()
+        {
+            using (var acceso = Abre())
+            {
+                Entra(acceso, Semilla.Usuario, Semilla.UsuPassword);
+                Assert.True(Aplicacion.IsSesionIniciada);
+                Assert.Equal(1, AuthHeader.UserId);
+                Assert.Equal(Semilla.BBDD, AuthHeader.BBDD);
+            }
+        }
+
+        [Fact]
+        public void UnaContrasenaErroneaSeRechaza()
+        {
+            using (var acceso = Abre())
+            {
+                Entra(acceso, Semilla.Usuario, "no-es-esta");
+                var error = Campo<RalriRia.Labels.GnLabelMultiLine>(acceso, "lblErrorUsuario");
+                Assert.Equal("Usuario / Contraseña incorrectos", error.Text);
+                // A refused login leaves no credentials in the headers.
+                Assert.True(string.IsNullOrEmpty(AuthHeader.Username));
+            }
+        }
+    }
+}

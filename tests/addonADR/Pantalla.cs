@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Tests.addonADR
+{
+    /// <summary>
+    /// Manejo de las pantallas de los addons de cursos en las pruebas: mostrarlas como diálogo y actuar sobre ellas,
+    /// pulsar sus botones y leer sus controles, y dar al usuario de la sesión un privilegio del servidor de prueba.
+    /// </summary>
+    internal static class Pantalla
+    {
+        /// <summary>Muestra el formulario como diálogo, hace lo pedido con él visible y lo cierra si sigue abierto.</summary>
+        public static void Abre(Form form, Action<Form> accion)
+        {
+            Exception fallo = null;
+            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+            {
+                try { accion(form); }
+                catch (Exception ex) { fallo = ex; }
+                form.BeginInvoke((Action)(() => { if (form.Visible) form.Close(); }));
+            }));
+            form.ShowDialog();
+            if (fallo != null) throw new Exception("Fallo dentro de " + form.Name, fallo);
+        }
+
+        /// <summary>Lanza lo que abre un formulario de tipo T como diálogo; devuelve ese formulario, ya cerrado (o null).</summary>
+        public static T AlAbrirse<T>(Action lanzar) where T : Form
+        {
+            T visto = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    timer.Stop();
+                    visto = f;
+                    f.Close();
+                };
+                timer.Start();
+                lanzar();
+            }
+            return visto;
+        }
+
+        public static void Pulsa(Form form, string boton)
+        {
+            ToolStripItem item = Todos(form).OfType<ToolStrip>().SelectMany(t => t.Items.Find(boton, true)).First();
+            item.PerformClick();
+        }
+
+        /// <summary>Llama a un manejador de eventos del formulario (p. ej. el clic de un botón propio del formulario).</summary>
+        public static void Llama(Form form, string metodo)
+        {
+            form.GetType().GetMethod(metodo, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        public static T Control<T>(Form form, string nombre) where T : Control
+        {
+            return (T)form.Controls.Find(nombre, true)[0];
+        }
+
+        /// <summary>Los valores de una columna de los datos que muestra una rejilla.</summary>
+        public static string[] Columna(DataGridView grid, string columna)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.DataBoundItem != null)
+                .Select(r => ((DataRowView)r.DataBoundItem)[columna].ToString()).ToArray();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Todos(Control c)
+        {
+            foreach (Control h in c.Controls)
+            {
+                yield return h;
+                foreach (Control n in Todos(h)) yield return n;
+            }
+        }
+
+        /// <summary>Da al usuario de la semilla (UsuId 1) el privilegio AccId y recarga la caché de privilegios.</summary>
+        public static void Concede(WsStandIn.Almacen almacen, int accId)
+        {
+            DataTable t = almacen.Tabla("UsuariosAccesos");
+            if (!t.Rows.Cast<DataRow>().Any(r => Convert.ToInt32(r["UacUsuId"]) == 1 && Convert.ToInt32(r["UacAccId"]) == accId))
+            {
+                almacen.Agrega("UsuariosAccesos", "UacId", WsStandIn.Almacen.SiguienteId(t, "UacId"), "UacUsuId", 1, "UacAccId", accId);
+            }
+            global::DatosCompartidos.Caches.getPrivilegiosUsuario(true);
+        }
+    }
+}
