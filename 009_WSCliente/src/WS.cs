@@ -35,11 +35,6 @@ namespace WSCliente
         private DataTable dtParams;
 
         /// <summary>
-        /// Shared instance built with the parameterless constructor, so at type load it uses the
-        /// system proxy and the forced or static default servers, including the ping. Callers
-        /// reach its members as WS.Servicios.X or, with using static, as bare X.
-        /// </summary>
-        /// <summary>
         /// Origins of the follow-up search; each value is the position of its entry in the search's
         /// origin combo (Todos, Profesores, Vehiculos, Secciones, Usuarios).
         /// </summary>
@@ -51,12 +46,16 @@ namespace WSCliente
             }
         }
 
+        /// <summary>
+        /// Shared instance built with the parameterless constructor, so at type load it uses the
+        /// system proxy and the forced or static default servers, including the ping. Callers
+        /// reach its members as WS.Servicios.X or, with using static, as bare X.
+        /// </summary>
         public static class Servicios
         {
             private static readonly WS Instancia = new WS();
             public static WSCliente.WSGeneral.WSGeneral MyWSGeneral { get { return Instancia.MyWSGeneral; } }
             public static WSCliente.WSUtilidades.WSUtilidades MyWSUtilidades { get { return Instancia.MyWSUtilidades; } }
-            public static WSCliente.WSBuscadorAe.WSBuscadorAe MyWSBuscadorAe { get { return Instancia.MyWSBuscadorAe; } }
             public static WSCliente.WSAlumnos.WSAlumnos MyWSAlumnos { get { return Instancia.MyWSAlumnos; } }
             public static WSCliente.WSSecciones.WSSessiones MyWSSecciones { get { return Instancia.MyWSSecciones; } }
             public static WSCliente.WSChat.WSChat MyWSChat { get { return Instancia.MyWSChat; } }

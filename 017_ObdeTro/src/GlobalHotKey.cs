@@ -15,7 +15,7 @@ namespace ObdeTro
         private static readonly Dictionary<Keys, Action> atajos = new Dictionary<Keys, Action>();
         private static Filtro filtro;
 
-        public static Keys ParseTeclas(string teclas)
+        private static Keys ParseTeclas(string teclas)
         {
             Keys resultado = Keys.None;
             foreach (string parte in teclas.Split('+').Select(p => p.Trim()).Where(p => p != ""))

@@ -53,6 +53,7 @@ namespace ObdeTro
                 switch (MyWSComboTipo)
                 {
                     case WSComboTipo.CapTipo:
+                    case WSComboTipo.CURTICLASES:
                         MyDataTable = WSCliente.WS.Servicios.MyWSCursos.getDataSetTiposCursosCombo().Tables[0];
                         break;
 

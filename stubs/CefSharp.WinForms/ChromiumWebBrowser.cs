@@ -52,9 +52,7 @@ namespace CefSharp.WinForms
         public bool ActivateBrowserOnCreation { get; set; }
         public string Address { get; private set; } = "";
 
-        public ChromiumWebBrowser() : this("") { }
-
-        public ChromiumWebBrowser(string address)
+        public ChromiumWebBrowser()
         {
             navegador = new WebBrowser { Dock = DockStyle.Fill, ScriptErrorsSuppressed = true };
             navegador.Navigating += (s, e) => LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(true));
@@ -65,7 +63,6 @@ namespace CefSharp.WinForms
             };
             navegador.DocumentCompleted += (s, e) => LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(false));
             Controls.Add(navegador);
-            if (!string.IsNullOrEmpty(address)) LoadUrl(address);
         }
 
         public void LoadUrl(string url)
@@ -79,8 +76,6 @@ namespace CefSharp.WinForms
                 LoadError?.Invoke(this, new LoadErrorEventArgs(url, CefErrorCode.Failed, ex.Message));
             }
         }
-
-        public void Load(string url) => LoadUrl(url);
 
         public void LoadHtml(string html)
         {

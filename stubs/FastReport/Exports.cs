@@ -1,4 +1,4 @@
-// Stand-in for FastReport .NET's exports: PDF, text (for dot-matrix printers), Excel XML, RTF and HTML,
+// Stand-in for FastReport .NET's exports: PDF, text (for dot-matrix printers), Excel XML and RTF,
 // written from the prepared pages of a report.
 using System;
 using System.Collections.Generic;
@@ -88,7 +88,6 @@ namespace FastReport.Export.Text
     {
         public Encoding Encoding { get; set; } = Encoding.UTF8;
         public bool EmptyLines { get; set; }
-        public bool PageBreaks { get; set; } = true;
 
         const float AnchoCaracter = 7.5f;
         const float AltoLinea = 16f;
@@ -120,7 +119,7 @@ namespace FastReport.Export.Text
                     if (filas.TryGetValue(f, out linea)) sb.Append(linea.ToString().TrimEnd()).Append("\r\n");
                     else if (EmptyLines) sb.Append("\r\n");
                 }
-                if (PageBreaks && n < report.PreparedPages.Count - 1) sb.Append('\f');
+                if (n < report.PreparedPages.Count - 1) sb.Append('\f');
             }
             var b = Encoding.GetBytes(sb.ToString());
             salida.Write(b, 0, b.Length);
@@ -232,28 +231,6 @@ namespace FastReport.Export.RichText
             }
             sb.Append("}");
             var b = Encoding.ASCII.GetBytes(sb.ToString());
-            salida.Write(b, 0, b.Length);
-        }
-    }
-}
-
-namespace FastReport.Export.Html
-{
-    public class HTMLExport : FastReport.Export.ExportBase
-    {
-        internal override void Exporta(Report report, Stream salida)
-        {
-            var sb = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"></head><body>\n");
-            foreach (var p in report.PreparedPages)
-            {
-                sb.AppendFormat(CultureInfo.InvariantCulture, "<div style=\"position:relative;width:{0}px;height:{1}px;border:1px solid #ccc;margin:8px\">\n", (int)p.Width, (int)p.Height);
-                foreach (var o in p.Objects)
-                    sb.AppendFormat(CultureInfo.InvariantCulture, "<div style=\"position:absolute;left:{0}px;top:{1}px;width:{2}px;font:{3}{4}pt Arial;white-space:pre-wrap\">{5}</div>\n",
-                        (int)o.Bounds.X, (int)o.Bounds.Y, (int)o.Bounds.Width, o.Bold ? "bold " : "", o.FontSize, SecurityElement.Escape(o.Text));
-                sb.Append("</div>\n");
-            }
-            sb.Append("</body></html>\n");
-            var b = Encoding.UTF8.GetBytes(sb.ToString());
             salida.Write(b, 0, b.Length);
         }
     }

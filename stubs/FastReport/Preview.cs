@@ -54,10 +54,6 @@ namespace FastReport.Design
     }
 }
 
-namespace FastReport.Design.StandardDesigner
-{
-}
-
 namespace FastReport.Export.Email
 {
     public class EmailSettings

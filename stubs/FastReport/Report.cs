@@ -23,7 +23,6 @@ namespace FastReport
     {
         public bool ShowDialog { get; set; } = true;
         public string Printer { get; set; } = "";
-        public int Copies { get; set; } = 1;
     }
 
     public class ReportInfo
@@ -123,12 +122,6 @@ namespace FastReport
         public void SetParameterValue(string complexName, object value)
         {
             parametros[complexName] = value;
-        }
-
-        public object GetParameterValue(string complexName)
-        {
-            object v;
-            return parametros.TryGetValue(complexName, out v) ? v : null;
         }
 
         #region Prepare

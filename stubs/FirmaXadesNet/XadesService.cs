@@ -40,7 +40,6 @@ namespace FirmaXadesNet.Signature.Parameters
         public string InputMimeType { get; set; }
         public SignerRole SignerRole { get; set; }
         public Signer Signer { get; set; }
-        public DateTime SigningDate { get; set; } = DateTime.Now;
     }
 }
 
@@ -75,8 +74,6 @@ namespace FirmaXadesNet.Signature
         public XmlDocument Document { get; }
 
         public void Save(string fileName) => Document.Save(fileName);
-
-        public void Save(Stream output) => Document.Save(output);
     }
 }
 
@@ -137,7 +134,7 @@ namespace FirmaXadesNet
             XmlElement propiedades = Xa(doc, "SignedProperties");
             propiedades.SetAttribute("Id", idPropiedades);
             XmlElement firmaProps = Xa(doc, "SignedSignatureProperties");
-            firmaProps.AppendChild(Xa(doc, "SigningTime")).InnerText = XmlConvert.ToString(parameters.SigningDate, XmlDateTimeSerializationMode.Local);
+            firmaProps.AppendChild(Xa(doc, "SigningTime")).InnerText = XmlConvert.ToString(DateTime.Now, XmlDateTimeSerializationMode.Local);
             XmlElement certDigest = Xa(doc, "CertDigest");
             using (var sha = SHA256.Create())
                 AgregaDigesto(doc, certDigest, Convert.ToBase64String(sha.ComputeHash(cert.RawData)));

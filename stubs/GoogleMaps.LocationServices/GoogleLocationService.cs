@@ -17,18 +17,11 @@ namespace GoogleMaps.LocationServices
 
     public class GoogleLocationService
     {
-        public string ApiKey { get; }
-
-        public GoogleLocationService() { }
-
-        public GoogleLocationService(string apiKey) { ApiKey = apiKey; }
-
         public MapPoint GetLatLongFromAddress(string address)
         {
             string url = ConfigurationManager.AppSettings["GeocodingUrl"];
             if (string.IsNullOrEmpty(url)) return null;
             url += (url.Contains("?") ? "&" : "?") + "address=" + Uri.EscapeDataString(address ?? "");
-            if (!string.IsNullOrEmpty(ApiKey)) url += "&key=" + Uri.EscapeDataString(ApiKey);
             var doc = new XmlDocument();
             using (var web = new WebClient())
                 doc.LoadXml(web.DownloadString(url));

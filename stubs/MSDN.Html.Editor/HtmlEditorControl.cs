@@ -40,8 +40,5 @@ namespace MSDN.Html.Editor
             get => editor.Text;
             set => editor.Text = value ?? "";
         }
-
-        /// <summary>The text with the tags taken out.</summary>
-        public string InnerText => System.Text.RegularExpressions.Regex.Replace(editor.Text, "<[^>]*>", "");
     }
 }

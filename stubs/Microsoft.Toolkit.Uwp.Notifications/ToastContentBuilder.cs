@@ -8,8 +8,8 @@ namespace Microsoft.Toolkit.Uwp.Notifications
 {
     public class ToastContentBuilder
     {
-        public List<string> Textos { get; } = new List<string>();
-        public int Segundos { get; set; } = 6;
+        private List<string> Textos { get; } = new List<string>();
+        private int Segundos { get; } = 6;
 
         public ToastContentBuilder AddText(string text)
         {

@@ -43,11 +43,3 @@ namespace Microsoft.Web.Services3.Security
         }
     }
 }
-
-namespace Microsoft.Web.Services3.Security.Utility
-{
-}
-
-namespace Microsoft.Web.Services3.Messaging
-{
-}

@@ -246,5 +246,37 @@ namespace Tests.ValdaRio
                 Assert.Equal(4, f.AgeId);
             }
         }
+        [Fact]
+        public void ElAccesoDeUnAlumnoSaleEnSuHistorialYNoEnElDeOtro()
+        {
+            global::WSCliente.WS.Servicios.MyWSAlumnos.setAlumnosAcceso(5);
+            global::WSCliente.WS.Servicios.MyWSAlumnos.setAlumnosAcceso(6);
+
+            using (var f = new global::ValdaRio.Utilidades.VerAlumnosAcceso())
+            {
+                f.Show();
+                f.DatosSoloUnAlumno(5);
+                var filas = Busca<DataGridView>(f).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToList();
+                Assert.Single(filas);
+                Assert.Equal(5, Convert.ToInt32(filas[0]["AAcAluId"]));
+            }
+        }
+        [Fact]
+        public void UnGrupoDeExamenNuevoQuedaEnSuTipoDeExamen()
+        {
+            using (var f = new global::ValdaRio.Maestras.Examenes.GruposExamen(false))
+            {
+                f.Id = 0;
+                f.TMC = 2;
+                f.CargarDatos();
+                f.Show();
+                Texto(f, "Nombre").Text = "Circulación mañana";
+                Pulsa<RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar>(f);
+            }
+
+            DataRow grupo = global::WSCliente.WS.Servicios.MyWSExamenes.GetDataSetBusquedaGruposExamen(2).Tables[0].Rows.Cast<DataRow>()
+                .Single(r => r["EGrNombre"].ToString() == "Circulación mañana");
+            Assert.True((bool)grupo["EGrActivo"]);
+        }
     }
 }

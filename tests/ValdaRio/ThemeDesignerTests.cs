@@ -17,8 +17,9 @@ namespace Tests.ValdaRio
         {
             var anterior = Theme.Tema;
             Type otro = Theme.GetAllThemes().First(t => t != anterior.GetType());
-            RalriRia.Temas.Tema avisado = null;
-            EventHandler<RalriRia.Temas.Tema> aviso = (s, t) => avisado = t;
+            // Notified themes, not Theme.Tema itself: other test classes may switch the (static) theme meanwhile.
+            var avisados = new System.Collections.Concurrent.ConcurrentQueue<RalriRia.Temas.Tema>();
+            EventHandler<RalriRia.Temas.Tema> aviso = (s, t) => avisados.Enqueue(t);
             Theme.ThemeChanged += aviso;
             try
             {
@@ -28,8 +29,7 @@ namespace Tests.ValdaRio
                     MaestrasTests.Busca<ComboBox>(f).SelectedItem = otro;
                     MaestrasTests.Busca<Button>(f, b => b.Text == "Aplicar").PerformClick();
                 }
-                Assert.IsType(otro, Theme.Tema);
-                Assert.Same(Theme.Tema, avisado);
+                Assert.Contains(avisados, t => t.GetType() == otro);
             }
             finally
             {

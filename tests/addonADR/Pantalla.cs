@@ -21,7 +21,11 @@ namespace Tests.addonADR
                 catch (Exception ex) { fallo = ex; }
                 form.BeginInvoke((Action)(() => { if (form.Visible) form.Close(); }));
             }));
-            form.ShowDialog();
+            using (Vigilante vigilante = new Vigilante())
+            {
+                form.ShowDialog();
+                if (vigilante.Abiertos != null) throw new TimeoutException("Formularios abiertos sin respuesta: " + vigilante.Abiertos);
+            }
             if (fallo != null) throw new Exception("Fallo dentro de " + form.Name, fallo);
         }
 
@@ -29,11 +33,12 @@ namespace Tests.addonADR
         public static T AlAbrirse<T>(Action lanzar) where T : Form
         {
             T visto = null;
+            using (Vigilante vigilante = new Vigilante())
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                    T f = Application.OpenForms.OfType<T>().FirstOrDefault();
                     if (f == null) return;
                     timer.Stop();
                     visto = f;
@@ -41,8 +46,33 @@ namespace Tests.addonADR
                 };
                 timer.Start();
                 lanzar();
+                if (vigilante.Abiertos != null) throw new TimeoutException("Formularios abiertos sin respuesta: " + vigilante.Abiertos);
             }
             return visto;
+        }
+
+        /// <summary>Si la prueba sigue pasados 20 s (un diálogo que nadie contesta), cierra todos los formularios abiertos.</summary>
+        private sealed class Vigilante : IDisposable
+        {
+            public string Abiertos;
+            private readonly Timer _timer = new Timer { Interval = 20000 };
+
+            public Vigilante()
+            {
+                _timer.Tick += (s, e) =>
+                {
+                    _timer.Stop();
+                    Form[] abiertos = Application.OpenForms.Cast<Form>().ToArray();
+                    Abiertos = string.Join(", ", abiertos.Select(f => f.GetType().Name + " '" + f.Text + "'"));
+                    foreach (Form f in Enumerable.Reverse(abiertos)) f.Close();
+                };
+                _timer.Start();
+            }
+
+            public void Dispose()
+            {
+                _timer.Dispose();
+            }
         }
 
         public static void Pulsa(Form form, string boton)

@@ -534,7 +534,6 @@ namespace DatosCompartidos.Modelos
             AceptadaConErrores = 2,
             ErrorEnGeneracion = 4,
             ConAvisoConexion = 5,
-            SinCorrelacion = 6,
             ErrorConexion = 7,
             ErrorParcial = 8,
             // Grafías de las pantallas (TicketBAI y Verifactu)
@@ -550,7 +549,7 @@ namespace DatosCompartidos.Modelos
             EnvioIncorrecto = Rechazada,
             Error = ErrorEnGeneracion,
             ErrorInterno = ErrorEnGeneracion,
-            Sin_correlacion = SinCorrelacion
+            Sin_correlacion = 6
         }
 
         public enum ModoFacturaEnum

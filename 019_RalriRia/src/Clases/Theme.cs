@@ -45,8 +45,6 @@ namespace RalriRia.Clases
         public static Font Fuente => GetWindowFont();
 
         public static Font GetWindowFont() => GetFuente(TamanoLetra.Normal);
-        public static Font GetWindowFontH1() => GetFuente(TamanoLetra.H1);
-        public static Font GetWindowFontH2() => GetFuente(TamanoLetra.H2);
         public static Font GetWindowFontH3() => GetFuente(TamanoLetra.H3);
         public static Font GetWindowFontH4() => GetFuente(TamanoLetra.H4);
 

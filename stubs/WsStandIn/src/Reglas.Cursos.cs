@@ -121,19 +121,19 @@ namespace WsStandIn
             return fila;
         }
 
-        /// <summary>Filters of the course lists: estado ("Todos" or the state), dates on CurFechaInicio, activo ("Todos", "Activos", else the inactive).</summary>
+        /// <summary>
+        /// Filters of the course lists: estado ("Todos" or the state) and activo ("Todos", "Activos", else the inactive).
+        /// The date range is not applied: clients send it as text, some in their own culture and some as dd/MM/yyyy.
+        /// </summary>
         private static IEnumerable<DataRow> FiltraCursos(IEnumerable<DataRow> filas, string estado, string desde, string hasta, string activo)
         {
-            DateTime? d = FechaCliente(desde), h = FechaCliente(hasta);
             if (estado != "" && estado != "Todos") filas = filas.Where(r => Respuesta.Escalar(r["CurEstado"]) == estado);
-            if (d != null) filas = filas.Where(r => r["CurFechaInicio"] == DBNull.Value || ((DateTime)r["CurFechaInicio"]).Date >= d.Value.Date);
-            if (h != null) filas = filas.Where(r => r["CurFechaInicio"] == DBNull.Value || ((DateTime)r["CurFechaInicio"]).Date <= h.Value.Date);
             if (activo.StartsWith("Activo")) filas = filas.Where(r => r["CurActivo"] is bool && (bool)r["CurActivo"]);
             else if (activo != "" && activo != "Todos") filas = filas.Where(r => !(r["CurActivo"] is bool && (bool)r["CurActivo"]));
             return filas.OrderBy(r => r["CurFechaInicio"] == DBNull.Value ? DateTime.MinValue : (DateTime)r["CurFechaInicio"]).ToList();
         }
 
-        /// <summary>A date the client sends as text, in its own culture or as yyyy-MM-dd.</summary>
+        /// <summary>A date the client sends as text (SetCursosA): in its own culture, else Spanish or invariant.</summary>
         private static DateTime? FechaCliente(string texto)
         {
             DateTime fecha;

@@ -75,6 +75,7 @@ namespace WsStandIn
                 case "especial": return Especial(p);
                 case "addons": return Addons(p);
                 case "cursos": return Cursos(p);
+                case "renvotec": return RenvoTec(p);
                 case "wsdal": return Almacen.GuardaDataSet(p.DataSet(0), p.Texto(1), p.Texto(2), p.Entero(3), p.Logico(4), p.Logico(5), p.Entero(7));
                 case "wsdalzip": return Almacen.GuardaDataSet(p.DataSetZip(0), p.Texto(1), p.Texto(2), p.Entero(3), p.Logico(4), p.Logico(5), p.Entero(7));
                 case "id":
@@ -83,6 +84,12 @@ namespace WsStandIn
                 // lista Tabla Columna [n]: the rows whose Columna equals parameter n (default the first).
                 case "lista": return Almacen.Resultado(t, Almacen.Filas(t, regla[2], p.Texto(regla.Length > 3 ? int.Parse(regla[3]) : 0)));
                 case "todos": return Almacen.Resultado(t, t.Rows.Cast<DataRow>());
+                // objetos Tabla Columna n Elemento: those rows as an array of the client's Elemento objects (a field per column).
+                case "objetos":
+                    return new System.Xml.Linq.XElement("r", Almacen.Filas(t, regla[2], p.Texto(int.Parse(regla[3]))).Select(r =>
+                        new System.Xml.Linq.XElement(System.Xml.Linq.XName.Get(regla[4], "http://tempuri.org/"),
+                            t.Columns.Cast<DataColumn>().Where(c => r[c] != DBNull.Value).Select(c =>
+                                new System.Xml.Linq.XElement(System.Xml.Linq.XName.Get(c.ColumnName, "http://tempuri.org/"), Respuesta.Escalar(r[c]))))));
                 case "busqueda": return Almacen.Resultado(t, Busca(p, t, regla));
                 case "combo": return Combo(t, Busca(p, t, regla));
                 case "desactiva": return Cambia(t, Almacen.PorClave(t, p.Texto(0)), Almacen.Prefijo(t) + "Activo", false);
@@ -283,6 +290,23 @@ namespace WsStandIn
                     if (p.Entero(0) > 0) return Almacen.Resultado(lineas, Almacen.Filas(lineas, "TaLTarId", p.Texto(0)));
                     if (p.Entero(1) == 0) return Almacen.Plantilla(lineas);
                     return Almacen.Resultado(lineas, Almacen.PorClave(lineas, p.Texto(1)));
+                case "setAlumnosAcceso":
+                    // (AluId): the student's visit now, seen by the header's user in the header's section.
+                    DataRow quien = Usuario(p);
+                    Almacen.Agrega("AlumnosAcceso", "AAcId", Almacen.Tabla("AlumnosAcceso").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["AAcId"])).DefaultIfEmpty(0).Max() + 1,
+                        "AAcAluId", p.Entero(0), "AAcFecha", DateTime.Now, "AAcSecId", Convert.ToInt32(p.Cab("Seccion")), "AAcUsuId", quien == null ? 0 : Convert.ToInt32(quien["UsuId"]));
+                    Almacen.Guarda();
+                    return null;
+                case "GetDataSetAlumnosAcceso":
+                    // (Desde, Hasta, SecId, UsuId, AluId), 0 = any: the visits between the two dates.
+                    DateTime desde = DateTime.Parse(p.Texto(0), System.Globalization.CultureInfo.InvariantCulture);
+                    DateTime hasta = DateTime.Parse(p.Texto(1), System.Globalization.CultureInfo.InvariantCulture);
+                    DataTable visitas = Almacen.Tabla("AlumnosAcceso");
+                    return Almacen.Resultado(visitas, visitas.Rows.Cast<DataRow>().Where(r =>
+                        (DateTime)r["AAcFecha"] >= desde && (DateTime)r["AAcFecha"] <= hasta
+                        && (p.Entero(2) == 0 || Convert.ToInt32(r["AAcSecId"]) == p.Entero(2))
+                        && (p.Entero(3) == 0 || Convert.ToInt32(r["AAcUsuId"]) == p.Entero(3))
+                        && (p.Entero(4) == 0 || Convert.ToInt32(r["AAcAluId"]) == p.Entero(4))).ToList());
                 case "SetGruposAlumnos":
                     // (id, nombre, activo): id 0 = a new student group, else that group renamed / (de)activated.
                     DataRow grupo = p.Entero(0) == 0

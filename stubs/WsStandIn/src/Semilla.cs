@@ -18,8 +18,9 @@ namespace WsStandIn
 
         /// <summary>
         /// Privileges (Accesos) the client names as ObdeTro.Privilegios.Permisos members, ids in this
-        /// order from 1; ConfigurarTPV is the 146 of ePrivilegios.
+        /// order from PrimerAccId (clear of the numbers the client passes itself); ConfigurarTPV is the 146 of ePrivilegios.
         /// </summary>
+        public const int PrimerAccId = 301;
         public static readonly string[] Accesos =
         {
             "ArqueosCaja", "BuscarCalendarioExamenes", "BuscarProfesores", "BuscarSeguimientos", "BuscarVehiculos",
@@ -53,11 +54,11 @@ namespace WsStandIn
             a.Agrega("UsuariosSecciones", "USeId", 1, "USeUsuId", 1, "USeSecId", SecId);
             for (int n = 0; n < Accesos.Length; n++)
             {
-                a.Agrega("Accesos", "AccId", n + 1, "AccNombre", Accesos[n], "AccActivo", true);
+                a.Agrega("Accesos", "AccId", PrimerAccId + n, "AccNombre", Accesos[n], "AccActivo", true);
                 // SoloPublico and the No* entries hide menus, so the user is not granted them.
                 if (Accesos[n] != "SoloPublico" && !(Accesos[n].StartsWith("No") && char.IsUpper(Accesos[n][2])))
                 {
-                    a.Agrega("UsuariosAccesos", "UacId", n + 1, "UacUsuId", 1, "UacAccId", n + 1);
+                    a.Agrega("UsuariosAccesos", "UacId", PrimerAccId + n, "UacUsuId", 1, "UacAccId", PrimerAccId + n);
                 }
             }
             a.Agrega("Accesos", "AccId", 146, "AccNombre", "ConfigurarTPV", "AccActivo", true);

@@ -184,6 +184,11 @@ namespace WsStandIn
                     ds.WriteXml(w, XmlWriteMode.DiffGram);
                 }
             }
+            else if (valor is XElement)
+            {
+                // An object of the client's model: its fields (child elements) inside mResult.
+                foreach (XNode n in ((XElement)valor).Nodes()) n.WriteTo(w);
+            }
             else if (valor is byte[])
             {
                 w.WriteString(Convert.ToBase64String((byte[])valor));

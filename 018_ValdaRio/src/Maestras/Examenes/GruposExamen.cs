@@ -44,17 +44,11 @@ namespace ValdaRio.Maestras.Examenes
         public void CargarDatos()
         {
             DataTable tmcs = MyWSGeneral.getComboTMC().Tables[0];
-            DataSet ds = null;
-            if (TMC > 0)
-                ds = MyWSExamenes.GetDataSetBusquedaGruposExamen(TMC);
-            else
+            for (int i = 1; TMC == 0 && i <= tmcs.Rows.Count; i++)
             {
-                for (int i = 1; i <= tmcs.Rows.Count && TMC == 0; i++)
-                {
-                    ds = MyWSExamenes.GetDataSetBusquedaGruposExamen(i);
-                    if (ds.Tables[0].Select("EGrId = " + Id).Length > 0) TMC = i;
-                }
+                if (MyWSExamenes.GetDataSetBusquedaGruposExamen(i).Tables[0].Select("EGrId = " + Id).Length > 0) TMC = i;
             }
+            DataSet ds = MyWSExamenes.GetDataSetBusquedaGruposExamen(TMC);
             DataTable t = ds.Tables[0];
             foreach (DataRow r in t.Select(Id == 0 ? "" : "EGrId <> " + Id)) t.Rows.Remove(r);
             if (Id == 0)

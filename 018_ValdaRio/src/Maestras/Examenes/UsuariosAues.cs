@@ -2,7 +2,6 @@ using ObdeTro.Clases;
 using ObdeTro.Controles.Formularios;
 using WSCliente;
 using FastReport;
-using FastReport.Export.Html;
 using FastReport.Export.Pdf;
 using System;
 using System.Collections.Generic;
