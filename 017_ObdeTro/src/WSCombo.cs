@@ -62,6 +62,7 @@ namespace ObdeTro
                         break;
 
                     case WSComboTipo.TipoAlumnos:
+                    case WSComboTipo.TipoEntidadAsiento:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboTipoAlumnos(Activo, Defecto, Tarifa).Tables[0];
                         break;
 
@@ -70,6 +71,10 @@ namespace ObdeTro
                         break;
 
                     case WSComboTipo.Secciones:
+                    case WSComboTipo.WSC_SeccionesNoSQL:
+                    case WSComboTipo.OrganizadoreSeccionWO:
+                    case WSComboTipo.TasTipo:
+                    case WSComboTipo.SeccionesPago:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboSecciones(Activo).Tables[0];
                         break;
 
@@ -107,10 +112,12 @@ namespace ObdeTro
                     // GrpConceptos and GrpContables call the same service method, but they are
                     // cached under different keys.
                     case WSComboTipo.GrpConceptos:
+                    case WSComboTipo.FacturasGrConceptosListado:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboGrpContables(Activo).Tables[0];
                         break;
 
                     case WSComboTipo.Conceptos:
+                    case WSComboTipo.FacturasConceptosListado:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboConceptos(false, false, false, Activo).Tables[0];
                         break;
 
@@ -119,10 +126,13 @@ namespace ObdeTro
                         break;
 
                     case WSComboTipo.Usuarios:
+                    case WSComboTipo.WSC_UsuariosCerrados:
+                    case WSComboTipo.ConsultasUsuario:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboUsuarios(Activo).Tables[0];
                         break;
 
                     case WSComboTipo.Profesores:
+                    case WSComboTipo.ProfesoresAUES:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboProfesores(0, Activo).Tables[0];
                         break;
 
@@ -163,10 +173,12 @@ namespace ObdeTro
                         break;
 
                     case WSComboTipo.Tiempo:
+                    case WSComboTipo.TiempoViario:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboTiempo().Tables[0];
                         break;
 
                     case WSComboTipo.Idiomas:
+                    case WSComboTipo.Idiomas2l:
                         MyDataTable = WSCliente.WS.Servicios.MyWSGeneral.getComboIdiomas().Tables[0];
                         break;
 

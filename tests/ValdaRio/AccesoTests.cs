@@ -108,7 +108,7 @@ namespace Tests.ValdaRio
             }
 
             // NoAlumnos (32 in the stand-in's Accesos) takes the students' menu away.
-            Servidor.Almacen.Agrega("UsuariosAccesos", "UacId", 1000, "UacUsuId", 1, "UacAccId", (int)ObdeTro.Privilegios.Permisos.NoAlumnos);
+            Servidor.Almacen.Agrega("UsuariosAccesos", "UacId", 1000, "UacUsuId", 1, "UacAccId", (int)global::ObdeTro.Privilegios.Permisos.NoAlumnos);
             Caches.getPrivilegiosUsuario(true);
             using (var main = new global::ValdaRio.Main())
             {

@@ -152,7 +152,7 @@ namespace Tests.ValdaRio
         [Fact]
         public void UnGrupoDeAlumnosNuevoSaleEnBusquedaGruposAlumnos()
         {
-            var modelo = new DatosCompartidos.Modelos.GrupoAlumno { Activo = true };
+            var modelo = new global::DatosCompartidos.Modelos.GrupoAlumno { Activo = true };
             using (var f = new global::ValdaRio.Maestras.Alumnos.GruposAlumnos(modelo))
             {
                 f.Show();
@@ -194,7 +194,7 @@ namespace Tests.ValdaRio
         {
             Servidor.Almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Intensivo", "TarActivo", true, "TarDefecto", false);
             Servidor.Almacen.Agrega("TarifasOpciones", "TaOId", 2, "TaONombre", "Con tasas", "TaOActivo", true, "TaOOrden", 2);
-            var general = DatosCompartidos.Modelos.Tarifa.GetTarifa(1);
+            var general = global::DatosCompartidos.Modelos.Tarifa.GetTarifa(1);
 
             using (var f = new global::ValdaRio.Alumnos.AltaOpciones(general, "B", 0, 0))
             {

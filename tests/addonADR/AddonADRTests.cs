@@ -11,7 +11,7 @@ namespace Tests.addonADR
     [Collection("WsStandIn")]
     public class AddonADRTests
     {
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), (int)global::ObdeTro.PrivilegiosAplAutoescuela.GestionActivsComplementarias);
@@ -32,7 +32,7 @@ namespace Tests.addonADR
             Assert.Empty(((IAddon)new Addon()).GetMainMenuItems());
         }
 
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void UnCursoGuardadoEnSuFichaSaleEnLaLista()
         {
             Tests.ObdeTro.Sesion.Inicia();

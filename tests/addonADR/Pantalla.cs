@@ -51,20 +51,27 @@ namespace Tests.addonADR
             return visto;
         }
 
-        /// <summary>Si la prueba sigue pasados 20 s (un diálogo que nadie contesta), cierra todos los formularios abiertos.</summary>
+        /// <summary>
+        /// Mientras vive, la cultura es es-ES, la del programa: bajo Mono cerrar un diálogo valida sus controles, y un
+        /// GnDateTimePicker lee su texto dd/MM/yyyy con la cultura actual (con la invariante, un día > 12 no valida y el
+        /// cierre se cancela). Si la prueba sigue pasados 20 s (un diálogo que nadie contesta), cierra todos los
+        /// formularios abiertos (y libera el que no se deja cerrar).
+        /// </summary>
         private sealed class Vigilante : IDisposable
         {
             public string Abiertos;
             private readonly Timer _timer = new Timer { Interval = 20000 };
+            private readonly System.Globalization.CultureInfo _cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 
             public Vigilante()
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
                 _timer.Tick += (s, e) =>
                 {
                     _timer.Stop();
                     Form[] abiertos = Application.OpenForms.Cast<Form>().ToArray();
                     Abiertos = string.Join(", ", abiertos.Select(f => f.GetType().Name + " '" + f.Text + "'"));
-                    foreach (Form f in Enumerable.Reverse(abiertos)) f.Close();
+                    foreach (Form f in Enumerable.Reverse(abiertos)) { f.Close(); if (f.Visible) f.Dispose(); }
                 };
                 _timer.Start();
             }
@@ -72,6 +79,7 @@ namespace Tests.addonADR
             public void Dispose()
             {
                 _timer.Dispose();
+                System.Threading.Thread.CurrentThread.CurrentCulture = _cultura;
             }
         }
 

@@ -12,7 +12,7 @@ namespace Tests.addonCursosA
     [Collection("WsStandIn")]
     public class AddonCursosATests
     {
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), 163);
@@ -21,7 +21,7 @@ namespace Tests.addonCursosA
             Assert.NotNull(Pantalla.AlAbrirse<MecanicaCursos>(item.PerformClick));
         }
 
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void UnCursoGuardadoEnSuFichaSaleEnLaLista()
         {
             Tests.ObdeTro.Sesion.Inicia();

@@ -33,7 +33,7 @@ namespace Tests.addonCursosB
             return almacen;
         }
 
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), 166);
@@ -42,7 +42,7 @@ namespace Tests.addonCursosB
             Assert.NotNull(Pantalla.AlAbrirse<MecanicaCursos>(item.PerformClick));
         }
 
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void UnCursoDadoDeAltaSaleEnLaLista()
         {
             Tests.ObdeTro.Sesion.Inicia();

@@ -11,7 +11,7 @@ namespace Tests.addonCursosRenvoTec
     [Collection("WsStandIn")]
     public class AddonCursosRenvoTecTests
     {
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), 166);
@@ -20,7 +20,7 @@ namespace Tests.addonCursosRenvoTec
             Assert.NotNull(Pantalla.AlAbrirse<CursosRenvoTec>(item.PerformClick));
         }
 
-        [Fact(Skip = "Cuelga bajo Mono: la lista de cursos (MecanicaCursos/CursosRenvoTec) no llega a mostrarse ni a cerrarse; pendiente")]
+        [Fact]
         public void UnCursoDadoDeAltaSaleEnLaLista()
         {
             Tests.ObdeTro.Sesion.Inicia();

@@ -344,6 +344,18 @@ namespace RalriRia.Grid
             setDefaultProperties();
         }
 
+        /// <summary>
+        /// Mono's DataGridView binds its columns to the data's properties only when DataSource, DataMember or the
+        /// BindingContext change, not when the bound list is reset (a BindingSource given its data later), so the cells
+        /// read nothing. Under Mono it binds again on each reset.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (Type.GetType("Mono.Runtime") != null && DataSource is IBindingList lista)
+                lista.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.Reset) typeof(DataGridView).GetMethod("ReBind", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.Invoke(this, null); };
+        }
+
         public void fillDummyData()
         {
             // With no columns no rows are added. All five rows share one value array, and Rows[3]
