@@ -14,7 +14,7 @@ namespace Tests.ValdaRio
     /// <summary>
     /// Screens of the main window (issue 9) against the server stand-in with a signed-in user: the
     /// notes/coins calculator, cash movements, the vehicle search, the invoice list and the mass
-    /// invoicing rules.
+    /// invoicing rules, and the students filtered for letters and lists.
     /// </summary>
     [Collection("WsStandIn")]
     public class PantallasTests : IDisposable
@@ -156,10 +156,14 @@ namespace Tests.ValdaRio
         {
             _almacen.Agrega("Alumnos", "AluId", 1, "AluSecID", 1, "AluNombre", "Ana", "AluActivo", true);
             _almacen.Agrega("Alumnos", "AluId", 2, "AluSecID", 2, "AluNombre", "Otra sección", "AluActivo", true);
+            global::DatosCompartidos.Aplicacion.UsuId = AuthHeader.UserId;  // as Acceso does on login
+            global::DatosCompartidos.Caches.getSeccionesUsuario(true);
             using (var f = new global::ValdaRio.CartasYListados())
             {
                 Muestra(f);
-                Campo<global::ObdeTro.Controles.Combos.CboSecciones>(f, "comboSeccion").IdSeccion = 1;
+                var seccion = Campo<global::ObdeTro.Controles.Combos.CboSecciones>(f, "comboSeccion");
+                for (int i = 0; i < 200 && seccion.Items.Count < 2; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                seccion.IdSeccion = 1;
                 Llama(f, "toolStripBuscar_Click");
                 Assert.Equal(1, Campo<DataGridView>(f, "dataGridAlumnos").Rows.Count);
                 var cartas = global::Tests.addonADR.Pantalla.AlAbrirse<global::ObdeTro.Envios.CartasListado>(() => Llama(f, "toolStripCartas_Click"));
