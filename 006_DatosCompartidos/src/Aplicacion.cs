@@ -13,7 +13,7 @@ namespace DatosCompartidos
         /// CodeBase is a file URI; stripping "file:\" after GetDirectoryName turns it into a plain
         /// local directory path.
         /// </summary>
-        public static string AppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\", "");
+        public static string AppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\", "").Replace("file:", "");
         public static string UserConfigPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + @"\Sellebex\GestionNet";
         public static string ConfigPath = Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\Sellebex\GestionNet";
         /// <summary>

@@ -1,7 +1,7 @@
+using System;
 using System.CodeDom.Compiler;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using DatosCompartidos;
 using Microsoft.CSharp;
 using Xunit;
@@ -45,12 +45,11 @@ namespace addonPrueba
             Assert.False(manager.HayAddon("addonprueba"));
         }
 
-        // El gestor se crea al inicializar su clase, que Mono puede adelantar al compilar el método
-        // que la nombra: se nombra aquí aparte para que lea ya la carpeta del programa.
-        [MethodImpl(MethodImplOptions.NoInlining)]
+        // Un gestor nuevo, como el que el programa crea al usar la clase: el compartido puede haberlo creado
+        // ya otra prueba, con otra carpeta.
         private static AddonManager Manager()
         {
-            return AddonManager.Manager;
+            return (AddonManager)Activator.CreateInstance(typeof(AddonManager), true);
         }
     }
 }

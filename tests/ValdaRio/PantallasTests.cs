@@ -17,7 +17,7 @@ namespace Tests.ValdaRio
     /// invoicing rules, and the students filtered for letters and lists.
     /// </summary>
     [Collection("WsStandIn")]
-    public class PantallasTests : IDisposable
+    public partial class PantallasTests : IDisposable
     {
         private static readonly int _puerto = PuertoLibre();
         private readonly string _datos = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

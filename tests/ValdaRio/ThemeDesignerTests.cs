@@ -9,7 +9,9 @@ namespace Tests.ValdaRio
     /// <summary>
     /// The theme designer (ValdaRio.ThemeDesigner, Alt+Shift+S with -diseño): the theme picked and applied
     /// becomes the application's theme.
+    /// Runs in the screens' collection: a theme change reaches every open control, also other tests' windows.
     /// </summary>
+    [Collection("WsStandIn")]
     public class ThemeDesignerTests
     {
         [Fact]

@@ -124,7 +124,7 @@ public class BusquedaProfesores : GnFormBase
 	private void toolStripImprimir_Click(object sender, EventArgs e)
 	{
 		// This passes the combo's index (0 to 2), not the TipoActivo value that Filtros sends.
-		new ClsReportes(sender).Profesores((string)comboSeccion.SelectedValue, ((ListControl)comboActivo).SelectedIndex);
+		new ClsReportes(sender).Profesores(comboSeccion.SelectedValue.ToString(), ((ListControl)comboActivo).SelectedIndex);
 	}
 
 	private void SeguimientostoolStripButton_Click(object sender, EventArgs e)
@@ -284,7 +284,7 @@ public class BusquedaProfesores : GnFormBase
 	private void Buscar(DatosCompartidos.Modelos.Enums.TipoActivo tipoActivo, string like)
 	{
 		painted = false;
-		DataSet busquedaProfesoresV = WSCliente.WS.Servicios.MyWSDiario.getDataSetBusquedaProfesoresV2((string)comboSeccion.SelectedValue, (int)tipoActivo, like);
+		DataSet busquedaProfesoresV = WSCliente.WS.Servicios.MyWSDiario.getDataSetBusquedaProfesoresV2(comboSeccion.SelectedValue.ToString(), (int)tipoActivo, like);
 		// PrfTelefonos is built on the client because the Telefono column binds to it. For
 		// example, "600111222" and "" give "600111222 ".
 		DataColumn dataColumn = new DataColumn("PrfTelefonos");

@@ -180,7 +180,7 @@ namespace ValdaRio.Alumnos
                 this.dateTimeDesde.Value,
                 this.dateTimeHasta.Value,
                 (int)comboUsuario.SelectedValue,
-                (string)comboSeccion.SelectedValue,
+                comboSeccion.SelectedValue.ToString(),
                 this.comboImp.SelectedIndex,
                 this.comboFiltro.SelectedIndex,
                 (int)comboTarifa.SelectedValue,

@@ -315,7 +315,7 @@ namespace ValdaRio.Caja
 
         private void CargarDatos(bool IrAlFinal)
         {
-            DataSet ds = MyWSConta.getDataSetBusquedaArqueoV2((string)comboSeccion.SelectedValue, ((ItemComboStr)comboTipo.SelectedItem).Value, dateTimeDesde.Value, dateTimeHasta.Value, comboRevisado.SelectedIndex, (int)comboUsuario.SelectedValue, (int)comboPago.SelectedValue, comboCuadre.SelectedIndex);
+            DataSet ds = MyWSConta.getDataSetBusquedaArqueoV2(comboSeccion.SelectedValue.ToString(), ((ItemComboStr)comboTipo.SelectedItem).Value, dateTimeDesde.Value, dateTimeHasta.Value, comboRevisado.SelectedIndex, (int)comboUsuario.SelectedValue, (int)comboPago.SelectedValue, comboCuadre.SelectedIndex);
             // The method column is hidden only under "Agrupado", where the service returns a
             // single row per count.
             this.dataGridDetalles.Columns["FPago"].Visible = comboPago.SelectedIndex > 0;

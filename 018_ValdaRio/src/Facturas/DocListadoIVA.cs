@@ -28,7 +28,7 @@ namespace ValdaRio.Facturas
             // it relies on that culture reading day first.
             this.dateTimeHasta.Value = Convert.ToDateTime(Ahora.Today.Day.ToString()+"/" + Ahora.Today.Month.ToString() + "/" + Ahora.Today.Year.ToString());
 
-            ObdeTro.Comun.CambioTamFuente(80, this.dataGridDetalles.Columns["Iva"]);
+            ObdeTro.Comun.CambioTamFuente(80, this.dataGridDetalles.Columns["IVA"]);
             ObdeTro.Comun.CambioTamFuente(75, this.dataGridDetalles.Columns["BaseRep"]);
             ObdeTro.Comun.CambioTamFuente(55, this.dataGridDetalles.Columns["CuotaIvaRep"]);
             ObdeTro.Comun.CambioTamFuente(60, this.dataGridDetalles.Columns["BaseSop"]);

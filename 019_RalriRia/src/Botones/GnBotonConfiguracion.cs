@@ -229,7 +229,7 @@ namespace RalriRia.Botones
                 x = _imageRect.Right + _margenImagenTexto;
             }            
 
-            var size = TextRenderer.MeasureText("A", _fuenteTitulo, this.Size);
+            var size = TextRenderer.MeasureText("A", _fuenteTitulo ?? Font, this.Size);
 
             _tituloRect = new RectangleF(x, _padding.Top, this.Width - x - _padding.Right, size.Height);
             _descripcionRect = new RectangleF(x, _tituloRect.Bottom + _margenTituloDescripcion, _tituloRect.Width, this.Height - _tituloRect.Bottom - _margenTituloDescripcion - _padding.Bottom);

@@ -717,6 +717,16 @@ namespace RalriRia.Combos {
 
         public new object SelectedValue {
             set {
+                // Mono's ListControl finds the value with Equals, where .NET's DataView search converts
+                // it to the column's type: a value given as text ("1") is matched here by its text.
+                if (value is string texto && DataManager != null)
+                {
+                    for (int i = 0; i < DataManager.Count; i++)
+                    {
+                        object valor = FilterItemOnProperty(DataManager.List[i], ValueMember);
+                        if (valor != null && !(valor is string) && valor.ToString() == texto) { value = valor; break; }
+                    }
+                }
                 base.SelectedValue = value;
             }
 

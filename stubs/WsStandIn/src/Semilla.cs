@@ -38,7 +38,7 @@ namespace WsStandIn
         public static readonly string[] Configuracion =
         {
             "GRU", "EPJ", "TBL", "VaC", "EPP", "EPN", "DFA", "CAP", "Tas", "AUD", "DWT", "DWP", "ETN", "TBX",
-            "MoA", "FaS", "TBU", "UMT", "UDP", "UDA", "CP8", "AUU", "AUA", "AUE", "NIF", "Esp", "ETJ", "AIn",
+            "MoA", "FaS", "TBU", "UMT", "UDP", "UDA", "CP8", "AUU", "AUA", "AUE", "NIF", "Esp", "ETJ", "AIn", "OrT", "OrM", "OrC",
         };
 
         public static void Siembra(Almacen a)
@@ -77,15 +77,18 @@ namespace WsStandIn
             a.Agrega("Idiomas", "IdiId", 1, "IdiNombre", "Español", "IdiNombreDGT", "Castellano", "IdiActivo", true, "IdiActivoDGT", "1", "IdiOrden", 1);
             a.Agrega("Provincias", "ProId", 28, "ProNombre", "Madrid", "ProActivo", true);
             a.Agrega("Paises", "PaiCodigo", "724", "PaiNombre", "España", "PaiAlpha2", "ES", "PaiAlpha3", "ESP", "PaiOrden", 1);
-            a.Agrega("Zonas", "ZonId", 1, "ZonNombre", "Centro", "ZonActivo", true);
+            a.Agrega("Zonas", "ZonId", 1, "ZonNombre", "Centro", "ZonActivo", true, "ZonDefecto", true);
             a.Agrega("Jefaturas", "JptId", 1, "JptNombre", "Madrid", "JptActivo", true);
             a.Agrega("Pagos", "PagId", 1, "PagNombre", "Efectivo", "PagActivo", true, "PagDefecto", true);
             a.Agrega("Pagos", "PagId", 2, "PagNombre", "Tarjeta", "PagActivo", true, "PagDefecto", false);
-            a.Agrega("TipoIva", "IvaId", 1, "IvaNombre", "General", "IvaValor", 21m, "IvaActivo", true, "IvaDefecto", true);
-            a.Agrega("TipoIva", "IvaId", 2, "IvaNombre", "Exento", "IvaValor", 0m, "IvaActivo", true, "IvaDefecto", false);
+            a.Agrega("TipoIva", "IvaId", 1, "IvaNombre", "General", "IvaValor", 21m, "IvaOrden", "1", "IvaActivo", true, "IvaDefecto", true);
+            a.Agrega("TipoIva", "IvaId", 2, "IvaNombre", "Exento", "IvaValor", 0m, "IvaOrden", "2", "IvaActivo", true, "IvaDefecto", false);
             a.Agrega("Conceptos", "ConId", 1, "ConNombre", "Clase práctica", "ConActivo", true, "ConDefecto", true, "ConIvaId", 1, "ConOrden", 1);
             a.Agrega("Conceptos", "ConId", 2, "ConNombre", "Matrícula", "ConActivo", true, "ConDefecto", false, "ConIvaId", 1, "ConOrden", 2);
-            a.Agrega("DocSeries", "DoSId", 1, "DoSNombre", "Serie A", "DoSActivo", true, "DoSNombreFiscal", Autoescuela, "DoSCifFiscal", "B00000000");
+            // Lesson states (Clases.ClaEstado), as the diary's state menu names them.
+            string[] estados = { "Falta vale", "Recibida", "No asistida", "Justificada", "Sin revisar" };
+            for (int n = 0; n < estados.Length; n++) a.Agrega("EstadosClases", "EClId", n, "EClNombre", estados[n]);
+            a.Agrega("DocSeries", "DoSId", 1, "DoSNombre", "Serie A", "DoSTipo", "1", "DoSActivo", true, "DoSNombreFiscal", Autoescuela, "DoSCifFiscal", "B00000000");
             a.Agrega("Numeraciones", "NumId", 1, "NumNombre", "General", "NumActivo", true, "NumDefecto", true);
             a.Agrega("ExamenTipo", "ETiId", 1, "ETiNombre", "Teórico", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 1);
             a.Agrega("ExamenGrupo", "EGrId", 1, "EGrNombre", "General", "EGrActivo", true, "EGrDefecto", true, "EGrTMCId", 1);
@@ -93,6 +96,9 @@ namespace WsStandIn
             a.Agrega("TiposCursos", "TicId", 1, "TiCClaseCurso", "Cualificación inicial", "TiCCualificacion", "Ordinaria", "TiCSeccion", "Mercancías", "TiCTipo", "CAP", "TiCActivo", true);
             a.Agrega("TiposCursos", "TicId", 2, "TiCClaseCurso", "Formación continua", "TiCCualificacion", "", "TiCSeccion", "Viajeros", "TiCTipo", "CAP", "TiCActivo", true);
             a.Agrega("TiposCursos", "TicId", 3, "TiCClaseCurso", "Curso B", "TiCCualificacion", "", "TiCSeccion", "", "TiCTipo", "B", "TiCActivo", true);
+            // DGT fee types (Tasa.TasVersion): 2.1 exam applications (the default), 4.1 file transfers.
+            a.Agrega("TasasTipos", "TaTId", "2.1", "TaTNombre", "2.1 Examen", "TaTDefecto", true);
+            a.Agrega("TasasTipos", "TaTId", "4.1", "TaTNombre", "4.1 Traslado de expediente", "TaTDefecto", false);
             a.Datos.AcceptChanges();
         }
     }

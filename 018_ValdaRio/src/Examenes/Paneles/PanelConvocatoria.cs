@@ -339,7 +339,8 @@ namespace ValdaRio.Examenes.Paneles
 
         private void dataGridExamenes_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (IsDesignMode) { return; }
+            // Mono also enters row 0 of an empty list.
+            if (IsDesignMode || e.RowIndex >= ((DataSet)bSExamenes.DataSource).Tables[0].Rows.Count) { return; }
 
             // A null exam type becomes 0 for the candidates control.
             if (((DataSet)bSExamenes.DataSource).Tables[0].Rows[e.RowIndex]["ExaETiId"] == DBNull.Value)

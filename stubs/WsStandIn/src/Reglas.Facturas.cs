@@ -1,0 +1,128 @@
+// Stand-in for the program's remote server: the invoices of WSConta (guardaFactura, getJsonFacturaById,
+// borraFactura), the invoice series and the last invoice of a series, answered from the store
+// (Docs with their lines in DocLineas, DocSeries). An invoice travels as the JSON of the client's
+// Factura: its Doc* fields and "lineas", a list of DoL* objects.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Web.Script.Serialization;
+using System.Xml.Linq;
+
+namespace WsStandIn
+{
+    public partial class Reglas
+    {
+        private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
+
+        private object Facturas(Peticion p)
+        {
+            DataTable docs = Almacen.Tabla("Docs");
+            DataTable lineas = Almacen.Tabla("DocLineas");
+            switch (p.Metodo)
+            {
+                case "guardaFactura":
+                    return FacturaJson(GuardaFactura(docs, lineas, LeeJson(p.Texto(0))));
+                case "getJsonFacturaById":
+                    DataRow doc = Almacen.PorClave(docs, p.Texto(0)).FirstOrDefault();
+                    return doc == null ? "" : FacturaJson(doc);
+                case "borraFactura":
+                    // (factura): the invoice and its lines go, so its number is free again.
+                    string id = Respuesta.Escalar(LeeJson(p.Texto(0))["DocId"]);
+                    foreach (DataRow fila in Almacen.PorClave(docs, id).Concat(Almacen.Filas(lineas, "DoLDocId", id)).ToList()) fila.Table.Rows.Remove(fila);
+                    Almacen.Guarda();
+                    return null;
+                case "getObjectsMaxDocCab":
+                    // (DoSId): {date of the series' last invoice, or nil when it has none; its number; the next number}.
+                    DataRow ultima = Almacen.Filas(docs, "DocDosId", p.Texto(0)).OrderByDescending(NumeroFactura).FirstOrDefault();
+                    int numero = ultima == null ? 0 : NumeroFactura(ultima);
+                    return new XElement("r",
+                        ultima == null || ultima["DocFecha"] == DBNull.Value ? new XElement(Tempuri + "anyType", new XAttribute(Xsi + "nil", "true")) : Objeto("dateTime", ultima["DocFecha"]),
+                        Objeto("int", numero), Objeto("int", numero + 1));
+                case "getSeriesFacturas":
+                    // The series as the client's SerieFactura objects (DoSTipo 1 sales, 2 purchases).
+                    DataTable series = Almacen.Tabla("DocSeries");
+                    return new XElement("r", series.Rows.Cast<DataRow>().Select(r => new XElement(Tempuri + "SerieFactura",
+                        series.Columns.Cast<DataColumn>().Where(c => r[c] != DBNull.Value).Select(c => new XElement(Tempuri + c.ColumnName, Respuesta.Escalar(r[c]))))));
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// The header's Doc* fields into Docs, its lines into DocLineas (replacing the invoice's old lines). A new
+        /// invoice gets its id, and without a number ([AUTO]) the next one of its series. DocTotal = units x amount.
+        /// </summary>
+        private DataRow GuardaFactura(DataTable docs, DataTable lineas, Dictionary<string, object> factura)
+        {
+            DataRow doc = Almacen.PorClave(docs, Respuesta.Escalar(factura["DocId"])).FirstOrDefault() ?? docs.NewRow();
+            foreach (KeyValuePair<string, object> campo in factura.Where(c => c.Key.StartsWith("Doc") && c.Key != "DocId"))
+            {
+                Almacen.Asigna(doc, campo.Key, campo.Value, campo.Value == null ? typeof(string) : campo.Value.GetType());
+            }
+            if (doc.RowState == DataRowState.Detached)
+            {
+                doc["DocId"] = Almacen.SiguienteId(docs, "DocId");
+                docs.Rows.Add(doc);
+            }
+            if (Respuesta.Escalar(doc["DocNum"]) == "")
+            {
+                int siguiente = Almacen.Filas(docs, "DocDosId", Respuesta.Escalar(doc["DocDosId"])).Select(NumeroFactura).DefaultIfEmpty(0).Max() + 1;
+                Almacen.Asigna(doc, "DocNum", siguiente, typeof(int));
+            }
+            string docId = Respuesta.Escalar(doc["DocId"]);
+            foreach (DataRow vieja in Almacen.Filas(lineas, "DoLDocId", docId).ToList()) lineas.Rows.Remove(vieja);
+            decimal total = 0;
+            object detalle;
+            factura.TryGetValue("lineas", out detalle);
+            foreach (Dictionary<string, object> campos in (detalle as IEnumerable ?? new object[0]).Cast<Dictionary<string, object>>())
+            {
+                DataRow linea = lineas.NewRow();
+                foreach (KeyValuePair<string, object> campo in campos.Where(c => c.Key.StartsWith("DoL")))
+                {
+                    Almacen.Asigna(linea, campo.Key, campo.Value, campo.Value == null ? typeof(string) : campo.Value.GetType());
+                }
+                linea["DoLId"] = Almacen.SiguienteId(lineas, "DoLId");
+                linea["DoLDocId"] = doc["DocId"];
+                lineas.Rows.Add(linea);
+                total += Convert.ToDecimal(linea["DoLUnidades"], CultureInfo.InvariantCulture) * Convert.ToDecimal(linea["DoLImporte"], CultureInfo.InvariantCulture);
+            }
+            Almacen.Asigna(doc, "DocTotal", total, typeof(decimal));
+            Almacen.Guarda();
+            return doc;
+        }
+
+        private string FacturaJson(DataRow doc)
+        {
+            Dictionary<string, object> factura = CamposFila(doc);
+            factura["lineas"] = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(doc["DocId"])).Select(CamposFila).ToList();
+            return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Serialize(factura);
+        }
+
+        private static Dictionary<string, object> CamposFila(DataRow fila)
+        {
+            return fila.Table.Columns.Cast<DataColumn>().Where(c => fila[c] != DBNull.Value)
+                .ToDictionary(c => c.ColumnName, c => fila[c] is DateTime ? Respuesta.Escalar(fila[c]) : fila[c]);
+        }
+
+        private static Dictionary<string, object> LeeJson(string json)
+        {
+            return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(json);
+        }
+
+        private static int NumeroFactura(DataRow doc)
+        {
+            int numero;
+            return int.TryParse(Respuesta.Escalar(doc["DocNum"]), out numero) ? numero : 0;
+        }
+
+        /// <summary>An item of an object[] result: &lt;anyType xsi:type="xsd:tipo"&gt;.</summary>
+        private static XElement Objeto(string tipo, object valor)
+        {
+            return new XElement(Tempuri + "anyType", new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
+                new XAttribute(Xsi + "type", "xsd:" + tipo), Respuesta.Escalar(valor));
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>
+    /// Exam screens (issue 9): free fees of a type, the expiry check, the list of exam applications
+    /// and the course schedules of an exam's candidates.
+    /// </summary>
+    public partial class PantallasTests
+    {
+        /// <summary>Runs it under es-ES, the program's culture: the date pickers read their dd/MM/yyyy text with the current one.</summary>
+        private static void ConCulturaDelPrograma(Action accion)
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            try { accion(); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+        }
+
+        [Fact]
+        public void LasTasasLibresSonLasDelTipoElegido()
+        {
+            _almacen.Agrega("Tasas", "TasId", 1001, "TasVersion", "2.1", "TasImporte", 94.05m, "TasFecha", DateTime.Today);
+            _almacen.Agrega("Tasas", "TasId", 1002, "TasVersion", "4.1", "TasImporte", 8.67m, "TasFecha", DateTime.Today);
+            // The combo's worker reports back to this thread's context (another test may have left one of its own thread).
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (var f = new global::ValdaRio.Examenes.Tasas())
+            {
+                Muestra(f);
+                var tipo = Campo<global::ObdeTro.Controles.Combos.CboTasas>(f, "comboTipo");
+                for (int i = 0; i < 800 && tipo.Items.Count < 2; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                tipo.SelectedIndex = tipo.Items.Cast<global::ObdeTro.ItemComboStr>().ToList().FindIndex(t => t.Value == "4.1");
+                Llama(f, "toolStripBuscar_Click");
+                var grid = Campo<DataGridView>(f, "dataGridTasas");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(1002L, ((global::WSCliente.WSExamenes.Tasa)grid.Rows[0].DataBoundItem).TasId);
+            }
+        }
+
+        [Fact]
+        public void LaCaducidadMuestraLoQueCaducaEntreLasFechas()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluSecID", 1, "AluNombre", "Ana", "AluActivo", true);
+            _almacen.Agrega("Caducidades", "CadId", 1, "CadAluId", 1, "CadFecha", DateTime.Today.AddDays(10), "CadNombre", "Examen teórico");
+            _almacen.Agrega("Caducidades", "CadId", 2, "CadAluId", 1, "CadFecha", DateTime.Today.AddMonths(3), "CadNombre", "Reconocimiento médico");
+            // Program sets the folder it scans for add-ons before anything asks for one; here a folder with none.
+            if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            ConCulturaDelPrograma(() =>
+            {
+                using (var f = new global::ValdaRio.Examenes.Caducidad())
+                {
+                    Muestra(f);
+                    var grid = Campo<DataGridView>(f, "dataGridCaducidades");
+                    Assert.Equal(1, grid.Rows.Count);
+                    Assert.Equal("Ana", grid.Rows[0].Cells["AlumnoNombre"].Value);
+                    Assert.Equal("Examen teórico", grid.Rows[0].Cells["CaducidadNombre"].Value);
+                }
+            });
+        }
+
+        [Fact]
+        public void ElListadoDeSolicitudesEsElDeLaFechaYLaJefatura()
+        {
+            DateTime presentacion = DateTime.Today.AddDays(7);
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluSecID", 1, "AluNombre", "Ana", "AluActivo", true);
+            _almacen.Agrega("Alumnos", "AluId", 2, "AluSecID", 1, "AluNombre", "Luis", "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaJptId", 1, "ExaFPresentacion", presentacion);
+            _almacen.Agrega("Examenes", "ExaId", 2, "ExaJptId", 1, "ExaFPresentacion", presentacion.AddDays(1));
+            _almacen.Agrega("ExamenAlumnos", "ExAAluId", 1, "ExAExaId", 1, "ExASecId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAAluId", 2, "ExAExaId", 2, "ExASecId", 1);
+            var jefatura = new RalriRia.Combos.GnComboBox { BindingContext = new BindingContext() };
+            global::ObdeTro.Comun.CargaCombo(jefatura, global::ObdeTro.WSCombo.getDataTabla(global::ObdeTro.WSComboTipo.Jefaturas), false);
+            jefatura.SelectedValue = 1;
+            ConCulturaDelPrograma(() =>
+            {
+                using (var f = new global::ValdaRio.Examenes.ListadoSolicitudes(presentacion, jefatura))
+                {
+                    Muestra(f);
+                    var grid = Campo<DataGridView>(f, "dataGridSolicitudes");
+                    Assert.Equal(1, grid.Rows.Count);
+                    Assert.Equal("Ana", ((DataRowView)grid.Rows[0].DataBoundItem)["AluNombre"]);
+                }
+            });
+        }
+
+        [Fact]
+        public void LosCursosProgramadosSonLosDeLosConvocadosDelExamen()
+        {
+            DateTime examen = DateTime.Today.AddDays(20);
+            _almacen.Agrega("ExamenAlumnos", "ExAAluId", 1, "ExAExaId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAAluId", 2, "ExAExaId", 2);
+            _almacen.Agrega("ProgramacionCursos", "PrCId", 1, "PrCAluId", 1, "PrCCurso", "B", "PrCFTeorica", examen.AddDays(-5));
+            _almacen.Agrega("ProgramacionCursos", "PrCId", 2, "PrCAluId", 2, "PrCCurso", "B", "PrCFTeorica", examen.AddDays(-5));
+            _almacen.Agrega("ProgramacionCursos", "PrCId", 3, "PrCAluId", 1, "PrCCurso", "B", "PrCFTeorica", examen.AddMonths(-3));
+            var examenes = new DataSet();
+            examenes.Tables.Add("Table");
+            examenes.Tables[0].Columns.Add("ExaId", typeof(int));
+            examenes.Tables[0].Columns.Add("PrfId", typeof(int));
+            examenes.Tables[0].Columns.Add("ExaFecha", typeof(DateTime));
+            examenes.Tables[0].Rows.Add(1, 0, examen);
+            var bS = new GBindingSource { DataSource = examenes, DataMember = "Table" };
+            ConCulturaDelPrograma(() =>
+            {
+                using (var f = new global::ValdaRio.Alumnos.InformesCursosProgramados(bS, 1, new DataSet()))
+                {
+                    Muestra(f);
+                    var grid = Campo<DataGridView>(f, "dataGridCursos");
+                    Assert.Equal(1, grid.Rows.Count);
+                    Assert.Equal(1, ((DataRowView)grid.Rows[0].DataBoundItem)["PrCId"]);
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using WSCliente;
+using WsStandIn;
+using Xunit;
+using Pantalla = Tests.addonADR.Pantalla;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>The invoice screens: the mass deletion of the invoice list.</summary>
+    public partial class PantallasTests
+    {
+        [Fact]
+        public void ElBorradoMasivoBorraSoloLasFacturasMarcadas()
+        {
+            for (int n = 1; n <= 3; n++)
+            {
+                _almacen.Agrega("Docs", "DocId", n, "DocTipo", "1", "DocDosId", 1, "DocNum", n.ToString(), "DocFecha", DateTime.Today, "DocUsuId", 1);
+                _almacen.Agrega("DocLineas", "DoLId", n, "DoLDocId", n, "DoLConId", 1, "DoLNombre", "Clase", "DoLUnidades", "1", "DoLImporte", 30m, "DoLIva", "1", "DoLPrecio", 30m);
+            }
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+            using (var listado = new global::ValdaRio.Facturas.DocListado())
+            {
+                // As Main.BorradoMasivoVentatoolStripMenuItem_Click opens it.
+                listado.DocTipo = global::ValdaRio.Facturas.DocListado.TipoListado.Venta;
+                listado.BorradoMasivo();
+                Pantalla.Abre(listado, f =>
+                {
+                    var grid = Campo<DataGridView>(f, "dataGridDocs");
+                    grid.Rows[0].Cells["Borrar"].Value = true;
+                    grid.Rows[2].Cells["Borrar"].Value = true;
+                    Llama(f, "toolStripBorrar_Click");
+                    Assert.Equal(new[] { "2" }, Pantalla.Columna(grid, "DocNum"));
+                });
+                Assert.StartsWith("Facturas borradas: 2", avisos.Textos.Last());
+            }
+            Assert.Equal(new[] { 2 }, _almacen.Tabla("Docs").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DocId"])));
+            Assert.Equal(new[] { 2 }, _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DoLDocId"])));
+        }
+    }
+}
