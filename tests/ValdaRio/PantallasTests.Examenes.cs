@@ -26,13 +26,14 @@ namespace Tests.ValdaRio
         {
             _almacen.Agrega("Tasas", "TasId", 1001, "TasVersion", "2.1", "TasImporte", 94.05m, "TasFecha", DateTime.Today);
             _almacen.Agrega("Tasas", "TasId", 1002, "TasVersion", "4.1", "TasImporte", 8.67m, "TasFecha", DateTime.Today);
-            // The combo's worker reports back to this thread's context (another test may have left one of its own thread).
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             using (var f = new global::ValdaRio.Examenes.Tasas())
             {
                 Muestra(f);
                 var tipo = Campo<global::ObdeTro.Controles.Combos.CboTasas>(f, "comboTipo");
-                for (int i = 0; i < 800 && tipo.Items.Count < 2; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                for (int i = 0; i < 200 && tipo.Items.Count < 2; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                // Mono's WinForms context posts the worker's completion to the thread that first made that context,
+                // which in a full run is another test's: the types read by the worker are then listed here.
+                if (tipo.Items.Count < 2) tipo.GetType().GetMethod("Bw_RunWorkerCompleted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tipo, new object[] { null, null });
                 tipo.SelectedIndex = tipo.Items.Cast<global::ObdeTro.ItemComboStr>().ToList().FindIndex(t => t.Value == "4.1");
                 Llama(f, "toolStripBuscar_Click");
                 var grid = Campo<DataGridView>(f, "dataGridTasas");

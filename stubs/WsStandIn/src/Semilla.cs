@@ -78,7 +78,7 @@ namespace WsStandIn
             a.Agrega("Provincias", "ProId", 28, "ProNombre", "Madrid", "ProActivo", true);
             a.Agrega("Paises", "PaiCodigo", "724", "PaiNombre", "España", "PaiAlpha2", "ES", "PaiAlpha3", "ESP", "PaiOrden", 1);
             a.Agrega("Zonas", "ZonId", 1, "ZonNombre", "Centro", "ZonActivo", true, "ZonDefecto", true);
-            a.Agrega("Jefaturas", "JptId", 1, "JptNombre", "Madrid", "JptActivo", true);
+            a.Agrega("Jefaturas", "JptId", 1, "JptNombre", "Madrid", "JptActivo", true, "JptDefecto", true);
             a.Agrega("Pagos", "PagId", 1, "PagNombre", "Efectivo", "PagActivo", true, "PagDefecto", true);
             a.Agrega("Pagos", "PagId", 2, "PagNombre", "Tarjeta", "PagActivo", true, "PagDefecto", false);
             a.Agrega("TipoIva", "IvaId", 1, "IvaNombre", "General", "IvaValor", 21m, "IvaOrden", "1", "IvaActivo", true, "IvaDefecto", true);
