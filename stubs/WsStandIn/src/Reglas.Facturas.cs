@@ -17,6 +17,45 @@ namespace WsStandIn
     {
         private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
+        /// <summary>
+        /// (sale series, purchase series, from, to, ...): the VAT book of the invoices between the two dates. "Doc": one row
+        /// per invoice and VAT rate, sales as output VAT (Rep) and purchases as input VAT (Sop); "Iva": the totals per
+        /// rate, then a total row; "Resumen": the total row alone.
+        /// </summary>
+        private DataSet LibroIva(Peticion p, DataTable docs, DataTable lineas)
+        {
+            DateTime desde = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture).Date;
+            DateTime hasta = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture).Date;
+            DataSet ds = new DataSet();
+            foreach (string nombre in new[] { "Doc", "Iva", "Resumen" })
+            {
+                DataTable t = ds.Tables.Add(nombre);
+                if (nombre == "Doc") { t.Columns.Add("DocId", typeof(int)); t.Columns.Add("DocNum", typeof(string)); t.Columns.Add("DocFecha", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified; t.Columns.Add("DocTipoFac", typeof(string)); }
+                t.Columns.Add("IVA", typeof(string));
+                foreach (string importe in new[] { "BaseRep", "CuotaRep", "BaseSop", "CuotaSop" }) t.Columns.Add(importe, typeof(decimal));
+            }
+            foreach (DataRow doc in docs.Rows.Cast<DataRow>().Where(d => d["DocFecha"] is DateTime && ((DateTime)d["DocFecha"]).Date >= desde && ((DateTime)d["DocFecha"]).Date <= hasta))
+            {
+                bool venta = doc["DocTipo"].ToString() != "2";
+                foreach (var tipo in Almacen.Filas(lineas, "DoLDocId", Respuesta.Escalar(doc["DocId"])).GroupBy(l => l["DoLIva"].ToString()))
+                {
+                    DataRow iva = Almacen.PorClave(Almacen.Tabla("TipoIva"), tipo.Key).FirstOrDefault();
+                    decimal porcentaje = iva == null || iva["IvaValor"] == DBNull.Value ? 0m : Convert.ToDecimal(iva["IvaValor"]);
+                    decimal baseImponible = tipo.Sum(l => l["DoLImporte"] == DBNull.Value ? 0m : Convert.ToDecimal(l["DoLImporte"]));
+                    decimal cuota = Math.Round(baseImponible * porcentaje / 100m, 2);
+                    ds.Tables["Doc"].Rows.Add(doc["DocId"], doc["DocNum"], doc["DocFecha"], doc["DocTipoFac"], porcentaje.ToString(CultureInfo.InvariantCulture),
+                        venta ? baseImponible : 0m, venta ? cuota : 0m, venta ? 0m : baseImponible, venta ? 0m : cuota);
+                }
+            }
+            Func<IEnumerable<DataRow>, string, object[]> suma = (filas, iva) => new object[] { iva,
+                filas.Sum(r => (decimal)r["BaseRep"]), filas.Sum(r => (decimal)r["CuotaRep"]), filas.Sum(r => (decimal)r["BaseSop"]), filas.Sum(r => (decimal)r["CuotaSop"]) };
+            foreach (var tipo in ds.Tables["Doc"].Rows.Cast<DataRow>().GroupBy(r => r["IVA"].ToString()).OrderBy(g => g.Key))
+                ds.Tables["Iva"].Rows.Add(suma(tipo, tipo.Key));
+            ds.Tables["Iva"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
+            ds.Tables["Resumen"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
+            return ds;
+        }
+
         private object Facturas(Peticion p)
         {
             DataTable docs = Almacen.Tabla("Docs");
@@ -25,6 +64,8 @@ namespace WsStandIn
             {
                 case "guardaFactura":
                     return FacturaJson(GuardaFactura(docs, lineas, LeeJson(p.Texto(0))));
+                case "getDataSetDocsSeriesIVA":
+                    return LibroIva(p, docs, lineas);
                 case "getJsonFacturaById":
                     DataRow doc = Almacen.PorClave(docs, p.Texto(0)).FirstOrDefault();
                     return doc == null ? "" : FacturaJson(doc);
