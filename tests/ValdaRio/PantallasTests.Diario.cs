@@ -7,8 +7,8 @@ using Xunit;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Diary history against the server stand-in: an instructor's lessons between two dates with
-    /// their state names. (Online bookings,
+    /// Diary history and quotes against the server stand-in: an instructor's lessons between two dates with
+    /// their state names, and a quote that shows its rate's lines. (Online bookings,
     /// Diario/ResOnline, is the portal page and has no own logic before that call.)
     /// </summary>
     public partial class PantallasTests
@@ -39,6 +39,20 @@ namespace Tests.ValdaRio
                 }
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+        }
+
+        [Fact]
+        public void ElPresupuestoMuestraLasLineasDeSuTarifa()
+        {
+            _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLNombre", "Matrícula", "TaLImporte", 100m);
+            _almacen.Agrega("TarifasLineas", "TaLId", 2, "TaLTarId", 2, "TaLNombre", "Otra tarifa", "TaLImporte", 5m);
+            using (var f = new global::ValdaRio.Alumnos.Presupuestos())
+            {
+                Muestra(f);
+                Campo<global::ObdeTro.Controles.Combos.CboTarifas>(f, "comboTarifa").IdTarifa = 1;
+                Llama(f, "toolStripBuscar_Click");
+                Assert.Equal(new[] { "Matrícula" }, global::Tests.addonADR.Pantalla.Columna(Campo<DataGridView>(f, "dataGridLineas"), "TaLNombre"));
+            }
         }
     }
 }

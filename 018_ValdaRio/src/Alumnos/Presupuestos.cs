@@ -156,20 +156,20 @@ namespace ValdaRio.Alumnos
             // 
             // textNombre
             // 
-            this.textNombre.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.textNombre.Dock = DockStyle.Fill;
             this.textNombre.Label = "Nombre y apellidos";
             this.textNombre.Name = "textNombre";
             this.textNombre.Requerido = true;
             // 
             // textTelefono
             // 
-            this.textTelefono.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.textTelefono.Dock = DockStyle.Fill;
             this.textTelefono.Label = "Teléfono";
             this.textTelefono.Name = "textTelefono";
             // 
             // textEmail
             // 
-            this.textEmail.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.textEmail.Dock = DockStyle.Fill;
             this.textEmail.Label = "Email";
             this.textEmail.Name = "textEmail";
             // 
@@ -188,7 +188,7 @@ namespace ValdaRio.Alumnos
             // 
             // textObs
             // 
-            this.textObs.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.textObs.Dock = DockStyle.Fill;
             this.textObs.Label = "Observaciones";
             this.textObs.Name = "textObs";
             // 
