@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Pabo.Calendar;
 using RalriRia.Formularios;
+using solmeVia;
 
 namespace addonCursosB
 {

@@ -22,9 +22,7 @@ namespace Tests.ValdaRio
             _almacen.Agrega("Clases", "ClaId", 1, "ClaPrfId", 7, "ClaFecha", new DateTime(2026, 3, 10), "ClaHora", "08:00", "ClaAluId", 5, "ClaEstado", "1");
             _almacen.Agrega("Clases", "ClaId", 2, "ClaPrfId", 7, "ClaFecha", new DateTime(2026, 3, 11), "ClaHora", "09:00", "ClaAluId", 5, "ClaEstado", "2");
             _almacen.Agrega("Clases", "ClaId", 3, "ClaPrfId", 7, "ClaFecha", new DateTime(2026, 3, 12), "ClaHora", "08:00", "ClaAluId", 5, "ClaEstado", "1");
-            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");  // the date pickers read dd/MM/yyyy
-            try
+            ConCulturaDelPrograma(() =>
             {
                 using (var f = new global::ValdaRio.Diario.HisDiario())
                 {
@@ -37,8 +35,7 @@ namespace Tests.ValdaRio
                         clases.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Fecha"]).ToString("dd/MM") + " " + r["ClaHora"] + " " + r["Estado"]));
                     Assert.Equal(2, Campo<DataTable>(f, "dtResumen").Rows.Count);
                 }
-            }
-            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+            });
         }
 
         [Fact]

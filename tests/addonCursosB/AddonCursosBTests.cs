@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using cursosB::addonCursosB;
+using ComunicacionInicialNuevo = solmeVia.ComunicacionInicialNuevo;
 using DatosCompartidos;
 using Tests.addonAccesoManual;
 using Tests.addonADR;

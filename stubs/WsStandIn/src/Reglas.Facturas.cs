@@ -41,7 +41,7 @@ namespace WsStandIn
                 {
                     DataRow iva = Almacen.PorClave(Almacen.Tabla("TipoIva"), tipo.Key).FirstOrDefault();
                     decimal porcentaje = iva == null || iva["IvaValor"] == DBNull.Value ? 0m : Convert.ToDecimal(iva["IvaValor"]);
-                    decimal baseImponible = tipo.Sum(l => l["DoLImporte"] == DBNull.Value ? 0m : Convert.ToDecimal(l["DoLImporte"]));
+                    decimal baseImponible = tipo.Sum(l => Convert.ToDecimal(l["DoLUnidades"], CultureInfo.InvariantCulture) * Convert.ToDecimal(l["DoLImporte"], CultureInfo.InvariantCulture));
                     decimal cuota = Math.Round(baseImponible * porcentaje / 100m, 2);
                     ds.Tables["Doc"].Rows.Add(doc["DocId"], doc["DocNum"], doc["DocFecha"], doc["DocTipoFac"], porcentaje.ToString(CultureInfo.InvariantCulture),
                         venta ? baseImponible : 0m, venta ? cuota : 0m, venta ? 0m : baseImponible, venta ? 0m : cuota);
