@@ -45,12 +45,13 @@ namespace WsStandIn
                 {
                     if (linea.StartsWith("#") || linea.Trim() == "") continue;
                     string[] partes = linea.Split('\t');
-                    DataTable t = ds.Tables.Add(partes[0]);
+                    // A table named again (an area's own columns) adds the columns it lacks.
+                    DataTable t = ds.Tables.Contains(partes[0]) ? ds.Tables[partes[0]] : ds.Tables.Add(partes[0]);
                     t.ExtendedProperties["Prefijo"] = partes[1];
                     foreach (string columna in partes[2].Split(' '))
                     {
                         string[] nt = columna.Split(':');
-                        t.Columns.Add(nt[0], Tipo(nt[1]));
+                        if (!t.Columns.Contains(nt[0])) t.Columns.Add(nt[0], Tipo(nt[1]));
                     }
                 }
             }

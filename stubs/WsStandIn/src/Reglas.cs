@@ -77,6 +77,13 @@ namespace WsStandIn
                 case "cursos": return Cursos(p);
                 case "renvotec": return RenvoTec(p);
                 case "facturas": return Facturas(p);
+                case "alumnos": return Alumnos(p);
+                case "examenes": return Examenes(p);
+                case "diario": return DiarioReglas(p);
+                case "maestras": return Maestras(p);
+                case "reportes": return Reportes(p);
+                case "utilidades": return Utilidades(p);
+                case "caja": return Caja(p);
                 case "wsdal": return Almacen.GuardaDataSet(p.DataSet(0), p.Texto(1), p.Texto(2), p.Entero(3), p.Logico(4), p.Logico(5), p.Entero(7));
                 case "wsdalzip": return Almacen.GuardaDataSet(p.DataSetZip(0), p.Texto(1), p.Texto(2), p.Entero(3), p.Logico(4), p.Logico(5), p.Entero(7));
                 case "id":

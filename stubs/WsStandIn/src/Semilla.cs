@@ -7,7 +7,7 @@ using Dal.Encryption;
 
 namespace WsStandIn
 {
-    public static class Semilla
+    public static partial class Semilla
     {
         public const string Autoescuela = "Autoescuela Prueba";
         public const string AutPassword = "prueba";
@@ -40,6 +40,14 @@ namespace WsStandIn
             "GRU", "EPJ", "TBL", "VaC", "EPP", "EPN", "DFA", "CAP", "Tas", "AUD", "DWT", "DWP", "ETN", "TBX",
             "MoA", "FaS", "TBU", "UMT", "UDP", "UDA", "CP8", "AUU", "AUA", "AUE", "NIF", "Esp", "ETJ", "AIn", "OrT", "OrM", "OrC",
         };
+
+        static partial void SiembraAlumnos(Almacen a);
+        static partial void SiembraExamenesDiario(Almacen a);
+        static partial void SiembraMaestras(Almacen a);
+        static partial void SiembraReportes(Almacen a);
+        static partial void SiembraAddons(Almacen a);
+        static partial void SiembraUtilidades(Almacen a);
+        static partial void SiembraCaja(Almacen a);
 
         public static void Siembra(Almacen a)
         {
@@ -99,6 +107,14 @@ namespace WsStandIn
             // DGT fee types (Tasa.TasVersion): 2.1 exam applications (the default), 4.1 file transfers.
             a.Agrega("TasasTipos", "TaTId", "2.1", "TaTNombre", "2.1 Examen", "TaTDefecto", true);
             a.Agrega("TasasTipos", "TaTId", "4.1", "TaTNombre", "4.1 Traslado de expediente", "TaTDefecto", false);
+            // Each area's own rows (Semilla.<Area>.cs).
+            SiembraAlumnos(a);
+            SiembraExamenesDiario(a);
+            SiembraMaestras(a);
+            SiembraReportes(a);
+            SiembraAddons(a);
+            SiembraUtilidades(a);
+            SiembraCaja(a);
             a.Datos.AcceptChanges();
         }
     }
