@@ -89,13 +89,18 @@ namespace ValdaRio.Facturas
             bS.DataSource = ds;
             bS.DataMember = ds.Tables[0].TableName;
 
-            // Keys stay in the data but are not shown.
+            // Only the listing's columns are shown; keys and the customer's data for ContaPlus stay in the data.
+            string[] columnas = { "DoSNombre", "Serie", "DocNum", "Número", "DocSuNum", "Su número", "DocFecha", "Fecha",
+                "DocCliNombre", _docTipo == TipoListado.Venta ? "Cliente" : "Proveedor", "DocCliDni", "NIF", "Base", "Base", "Cuota", "IVA", "TotalPagar", "Total" };
             foreach (DataGridViewColumn c in dataGridDocs.Columns)
             {
-                if (c.DataPropertyName.EndsWith("Id"))
-                    c.Visible = false;
-                if (c != Borrar)
-                    c.ReadOnly = true;
+                if (c == Borrar)
+                    continue;
+                int i = Array.IndexOf(columnas, c.DataPropertyName);
+                c.Visible = i >= 0 && i % 2 == 0 && (c.DataPropertyName != "DocSuNum" || _docTipo == TipoListado.Compra);
+                if (c.Visible)
+                    c.HeaderText = columnas[i + 1];
+                c.ReadOnly = true;
             }
             labelTotales.Text = "Facturas: " + ds.Tables[0].Rows.Count;
         }

@@ -1,6 +1,8 @@
 // Stand-in for the program's remote server: the cash desk's, invoices' and rates' web methods, answered from the store.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace WsStandIn
@@ -9,8 +11,520 @@ namespace WsStandIn
     {
         private object Caja(Peticion p)
         {
+            DataTable arqueos = Almacen.Tabla("Arqueos");
+            DataTable cajas = Almacen.Tabla("Caja");
             switch (p.Metodo)
             {
+                case "getDataSetBusquedaArqueoV2":
+                    return BuscaArqueos(p);
+                case "getArqueoUltFecha":
+                    // (section, type, date, assigned user 0 = any): the date of the last count of that type up to the date;
+                    // none gives the earliest date, so "no count yet" compares as older than any day.
+                    DateTime hasta = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture);
+                    return Arqueos(p.Texto(0), p.Entero(3)).Where(a => a["ArqTipo"].ToString() == p.Texto(1) && (DateTime)a["ArqFecha"] <= hasta)
+                        .Select(a => (DateTime)a["ArqFecha"]).DefaultIfEmpty(DateTime.MinValue).Max();
+                case "getDataSetArqueo":
+                    return Arqueo(p.Entero(0), p.Texto(1), p.Entero(2));
+                case "getDataSetArqueoLineas":
+                    // (count, section, pending, ...): the cash movements a count closed, or with count 0 the section's
+                    // movements no Z count has closed yet.
+                    return Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
+                        : Almacen.Filas(cajas, "CajSecId", p.Texto(1)).Where(c => c["CajArqId"] == DBNull.Value));
+                case "insertArqueoCajas":
+                    // (type, count, section): a Z count closes the section's pending movements.
+                    if (p.Texto(0) == "Z")
+                    {
+                        foreach (DataRow c in Almacen.Filas(cajas, "CajSecId", p.Texto(2)).Where(c => c["CajArqId"] == DBNull.Value)) c["CajArqId"] = p.Entero(1);
+                        Almacen.Guarda();
+                    }
+                    return null;
+                case "setArqueoRevisado":
+                    return Cambia(arqueos, Almacen.PorClave(arqueos, p.Texto(0)), "ArqRevisado", p.Texto(1));
+                default: return FacturasCaja(p);
+            }
+        }
+
+        private static decimal Importe(object v)
+        {
+            return v == DBNull.Value || v.ToString() == "" ? 0m : Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+        }
+
+        private IEnumerable<DataRow> Arqueos(string seccion, int usuario)
+        {
+            return Almacen.Filas(Almacen.Tabla("Arqueos"), "ArqSecId", seccion)
+                .Where(a => a["ArqFecha"] != DBNull.Value && (usuario == 0 || Respuesta.Escalar(a["ArqAsigUsuId"]) == usuario.ToString()));
+        }
+
+        private static DataTable TablaArqueo(string nombre, params string[] columnas)
+        {
+            DataTable r = new DataTable(nombre);
+            foreach (string c in columnas)
+            {
+                string[] nt = c.Split(':');
+                r.Columns.Add(nt[0], nt[1] == "int" ? typeof(int) : nt[1] == "date" ? typeof(DateTime) : nt[1] == "dec" ? typeof(decimal) : typeof(string));
+            }
+            return r;
+        }
+
+        private static readonly string[] ColumnasLinea = { "ArLArqId:int", "ArLPagId:int", "PagNombre:str", "ArLReal:dec", "ArLFondoAnterior:dec", "ArLIncrementoFondo:dec",
+            "ArLSalidaAdelantada:dec", "ArLDeclarado:dec", "ArLFondo:dec", "Descuadre:dec", "Salida:dec" };
+
+        /// <summary>
+        /// (count, section, assigned user): "Table" one row per payment method, "Table1" their totals. A saved count gives its
+        /// lines; a new one (0) what the drawer should hold since the last Z: the float it left, the section's pending takings,
+        /// the increases (+) and early withdrawals (-) made since.
+        /// </summary>
+        private DataSet Arqueo(int id, string seccion, int usuario)
+        {
+            DataTable r = TablaArqueo("Table", ColumnasLinea);
+            DataTable lineas = Almacen.Tabla("ArqueoLineas");
+            Func<DataRow, string> pago = l => Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(l["ArLPagId"])).Select(f => f["PagNombre"].ToString()).FirstOrDefault() ?? "";
+            if (id != 0)
+            {
+                foreach (DataRow l in Almacen.Filas(lineas, "ArLArqId", id.ToString()))
+                {
+                    r.Rows.Add(id, l["ArLPagId"], pago(l), Importe(l["ArLReal"]), Importe(l["ArLFondoAnterior"]), Importe(l["ArLIncrementoFondo"]),
+                        Importe(l["ArLSalidaAdelantada"]), Importe(l["ArLDeclarado"]), Importe(l["ArLFondo"]), 0m, 0m);
+                }
+            }
+            else
+            {
+                DataRow ultimaZ = Arqueos(seccion, usuario).Where(a => a["ArqTipo"].ToString() == "Z").OrderBy(a => (DateTime)a["ArqFecha"]).LastOrDefault();
+                DateTime desde = ultimaZ == null ? DateTime.MinValue : (DateTime)ultimaZ["ArqFecha"];
+                List<DataRow> despues = Arqueos(seccion, usuario).Where(a => (DateTime)a["ArqFecha"] > desde).ToList();
+                Func<string, string, decimal> fondos = (tipo, pag) => despues.Where(a => a["ArqTipo"].ToString() == tipo)
+                    .SelectMany(a => Almacen.Filas(lineas, "ArLArqId", Respuesta.Escalar(a["ArqId"]))).Where(l => Respuesta.Escalar(l["ArLPagId"]) == pag).Sum(l => Importe(l["ArLFondo"]));
+                List<DataRow> pendientes = Almacen.Filas(Almacen.Tabla("Caja"), "CajSecId", seccion).Where(c => c["CajArqId"] == DBNull.Value).ToList();
+                foreach (DataRow pag in Almacen.Tabla("Pagos").Rows.Cast<DataRow>().Where(f => !(f["PagActivo"] is bool) || (bool)f["PagActivo"])
+                    .Where(f => f["PagArqueable"].ToString() != "0" && f["PagArqueable"].ToString() != "False"))
+                {
+                    string pagId = Respuesta.Escalar(pag["PagId"]);
+                    decimal anterior = ultimaZ == null ? 0m : Almacen.Filas(lineas, "ArLArqId", Respuesta.Escalar(ultimaZ["ArqId"])).Where(l => Respuesta.Escalar(l["ArLPagId"]) == pagId).Sum(l => Importe(l["ArLFondo"]));
+                    r.Rows.Add(DBNull.Value, pag["PagId"], pag["PagNombre"], pendientes.Where(c => Respuesta.Escalar(c["CajPagId"]) == pagId).Sum(c => Importe(c["CajPago"])),
+                        anterior, fondos("+", pagId), fondos("-", pagId), 0m, 0m, 0m, 0m);
+                }
+            }
+            foreach (DataRow l in r.Rows)
+            {
+                l["Descuadre"] = (decimal)l["ArLDeclarado"] - (decimal)l["ArLFondoAnterior"] - (decimal)l["ArLReal"] - (decimal)l["ArLIncrementoFondo"] + (decimal)l["ArLSalidaAdelantada"];
+                l["Salida"] = (decimal)l["ArLDeclarado"] - (decimal)l["ArLFondo"];
+            }
+            DataTable total = TablaArqueo("Table1", ColumnasLinea.Skip(2).ToArray());
+            total.Rows.Add(total.Columns.Cast<DataColumn>().Select(c => c.ColumnName == "PagNombre" ? (object)"Total" : r.Rows.Cast<DataRow>().Sum(l => (decimal)l[c.ColumnName])).ToArray());
+            DataSet ds = Almacen.Empaqueta(r);
+            ds.Tables.Add(total);
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        /// <summary>
+        /// (sections "0" = all or "1,2", type "" = all or Z X + - "+-", from, to, reviewed 0 all 1 no 2 yes, user, payment 0 = all,
+        /// -1 = grouped (one row per count), balance 0 all 1 balanced 2 not): one row per line of each count, with its names; the
+        /// mismatch as the client's Arqueo.calculoDescuadre, the cash-out declared - float, a withdrawal's (-) its amount.
+        /// </summary>
+        private DataSet BuscaArqueos(Peticion p)
+        {
+            DataTable r = TablaArqueo("Table", "ArqId:int", "ArqFecha:date", "ArqTipo:str", "ArqObs:str", "ArqRevisado:str", "ArqSecId:int", "ArqUsuId:int", "ArqAsigUsuId:int",
+                "ArqPendiZ:str", "UltFecha:date", "UsuNombre:str", "SecNombre:str", "PagNombre:str", "ArLReal:dec", "ArLDeclarado:dec", "ArLFondo:dec", "ArLFondoAnterior:dec", "Descuadre:dec", "Salida:dec");
+            Func<string, string, object, string> nombre = (tabla, columna, id) =>
+                Almacen.PorClave(Almacen.Tabla(tabla), Respuesta.Escalar(id)).Select(f => f[columna].ToString()).FirstOrDefault() ?? "";
+            string[] secciones = p.Texto(0).Split(',');
+            DateTime desde = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture).Date;
+            DateTime hasta = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture).Date;
+            foreach (DataRow a in Almacen.Tabla("Arqueos").Rows.Cast<DataRow>().Where(a => a["ArqFecha"] != DBNull.Value).OrderBy(a => (DateTime)a["ArqFecha"]))
+            {
+                string tipo = a["ArqTipo"].ToString();
+                DateTime fecha = ((DateTime)a["ArqFecha"]).Date;
+                bool revisado = a["ArqRevisado"].ToString() == "True" || a["ArqRevisado"].ToString() == "1";
+                if ((p.Texto(0) != "0" && !secciones.Contains(Respuesta.Escalar(a["ArqSecId"]))) || fecha < desde || fecha > hasta
+                    || (p.Texto(1) != "" && (p.Texto(1) == "+-" ? tipo != "+" && tipo != "-" : tipo != p.Texto(1)))
+                    || (p.Entero(4) == 1 && revisado) || (p.Entero(4) == 2 && !revisado)
+                    || (p.Entero(5) != 0 && Respuesta.Escalar(a["ArqUsuId"]) != p.Texto(5))) continue;
+                IEnumerable<DataRow> lineas = Arqueo(Convert.ToInt32(a["ArqId"]), "", 0).Tables[p.Entero(6) == -1 ? 1 : 0].Rows.Cast<DataRow>()
+                    .Where(l => p.Entero(6) <= 0 || Respuesta.Escalar(l["ArLPagId"]) == p.Texto(6));
+                foreach (DataRow l in lineas)
+                {
+                    decimal descuadre = (decimal)l["Descuadre"];
+                    if ((p.Entero(7) == 1 && descuadre != 0) || (p.Entero(7) == 2 && descuadre == 0)) continue;
+                    r.Rows.Add(a["ArqId"], a["ArqFecha"], tipo, a["ArqObs"], a["ArqRevisado"], a["ArqSecId"], a["ArqUsuId"], a["ArqAsigUsuId"], a["ArqPendiZ"], DBNull.Value,
+                        nombre("Usuarios", "UsuNombre", a["ArqUsuId"]), nombre("Secciones", "SecNombre", a["ArqSecId"]), p.Entero(6) == -1 ? "" : l["PagNombre"],
+                        l["ArLReal"], l["ArLDeclarado"], l["ArLFondo"], l["ArLFondoAnterior"], descuadre, tipo == "-" ? l["ArLFondo"] : l["Salida"]);
+                }
+            }
+            return Almacen.Empaqueta(r);
+        }
+
+        // ---- Invoices: listings, the movements a customer has to invoice, printing, cancelling ----
+
+        private object FacturasCaja(Peticion p)
+        {
+            DataTable docs = Almacen.Tabla("Docs");
+            DataTable cajas = Almacen.Tabla("Caja");
+            switch (p.Metodo)
+            {
+                case "getDataSetDocs":
+                    return ListaDocs(p);
+                case "FraMasivaV3Facturar":
+                    return FacturacionMasiva(p);
+                case "GetEstadoFraMasivaV3Facturar":
+                    // (process): the state FraMasivaV3Facturar left; the process runs whole within that call.
+                    KeyValuePair<string, object>[] estado;
+                    return _procesos.TryGetValue(p.Texto(0), out estado) ? estado : new[] { new KeyValuePair<string, object>("Finalizado", true),
+                        new KeyValuePair<string, object>("Error", true), new KeyValuePair<string, object>("Mensaje", "No existe el proceso " + p.Texto(0)) };
+                case "getDataSetDocsAlumnos":
+                    return MovimientosAFacturar(p.Entero(0), p.Entero(1), p.Logico(3));
+                case "getDataSetDoc":
+                    return Documento(p.Texto(0));
+                case "ValidarNumeroFra":
+                    // (series, number, invoice): 0 = [AUTO] gives the series' next number; a number another invoice of the
+                    // series has gives 0 (taken); a free one comes back as it is.
+                    if (p.Entero(1) == 0) return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Select(NumeroFactura).DefaultIfEmpty(0).Max() + 1;
+                    return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Any(d => NumeroFactura(d) == p.Entero(1) && Respuesta.Escalar(d["DocId"]) != p.Texto(2)) ? 0 : p.Entero(1);
+                case "anulaFactura":
+                    return AnulaFactura(docs, LeeJson(p.Texto(0)));
+                case "RectificaFactura":
+                    return RectificaFactura(docs, p.Texto(0), LeeJson(p.Texto(1)));
+                case "esRectificada":
+                    // (invoice): the kind of its rectifying invoices and the total they rectified; none gives nothing.
+                    List<DataRow> rectificativas = Almacen.Filas(docs, "DocDocIdRect", p.Texto(0)).ToList();
+                    if (rectificativas.Count == 0) return null;
+                    return new[] { new KeyValuePair<string, object>("tipo", rectificativas.Last()["DocTipoFac"].ToString()),
+                        new KeyValuePair<string, object>("totalRectificado", rectificativas.Sum(d => Math.Abs(TotalesDoc(d)[2]))) };
+                case "facturaValesConsumidos":
+                    // (invoice): whether a class already took a voucher of the movements it invoiced.
+                    HashSet<string> movimientos = new HashSet<string>(Almacen.Filas(cajas, "CajDocId", p.Texto(0)).Select(c => Respuesta.Escalar(c["CajId"])));
+                    return Almacen.Tabla("Clases").Rows.Cast<DataRow>().Any(c => movimientos.Contains(Respuesta.Escalar(c["ClaCajId"])));
+                case "getIntDatosFacturacion":
+                    // (student): the contact the student's invoices go to (setDatosFacturacion), else 0.
+                    DataRow datos = Almacen.Filas(Almacen.Tabla("DatosFacturacion"), "DaFAluId", p.Texto(0)).FirstOrDefault();
+                    return datos == null ? 0 : Convert.ToInt32(datos["DaFAgeId"]);
+                case "getComboDocSeriesTipoFactura":
+                    // (active only, kind 1 sales 2 purchases, invoice type e.g. "AN"): those series.
+                    DataTable series = Almacen.Tabla("DocSeries");
+                    return Combo(series, Busca(p, series, new[] { "", "", "activo=0" }).Where(r => r["DoSTipo"].ToString() == p.Texto(1) && r["DoSTipoFactura"].ToString() == p.Texto(2)));
+                case "setCajaCargoFechaModel":
+                case "setCajaPagoFechaModel":
+                    // (apunte): a new movement with the model's fields; answers its id.
+                    DataRow apunte = cajas.NewRow();
+                    foreach (System.Xml.Linq.XElement campo in p.Parametros[0].Elements().Where(c => c.Name.LocalName.StartsWith("Caj") && c.Name.LocalName != "CajId"))
+                        Almacen.Asigna(apunte, campo.Name.LocalName, campo.Value, cajas.Columns.Contains(campo.Name.LocalName) ? cajas.Columns[campo.Name.LocalName].DataType : typeof(string));
+                    apunte["CajId"] = Almacen.SiguienteId(cajas, "CajId");
+                    cajas.Rows.Add(apunte);
+                    Almacen.Guarda();
+                    return apunte["CajId"];
+                case "getCajaRel":
+                    DataTable relaciones = Almacen.Tabla("CajasRel");
+                    DataRow relacion = Almacen.Filas(relaciones, "CaRCajId", p.Texto(0)).FirstOrDefault();
+                    return relacion == null ? null : relaciones.Columns.Cast<DataColumn>().Where(c => relacion[c] != DBNull.Value)
+                        .Select(c => new KeyValuePair<string, object>(c.ColumnName, relacion[c])).ToArray();
+                case "getPagosRelacionados":
+                    // (movement): the payments tied to it in CajasRel, as the client's ApunteCaja objects.
+                    DataTable rel = Almacen.Tabla("CajasRel");
+                    HashSet<string> grupos = new HashSet<string>(Almacen.Filas(rel, "CaRCajId", p.Texto(0)).Select(r => Respuesta.Escalar(r["CaRId"])));
+                    return new System.Xml.Linq.XElement("r", rel.Rows.Cast<DataRow>().Where(r => grupos.Contains(Respuesta.Escalar(r["CaRId"])) && Respuesta.Escalar(r["CaRCajId"]) != p.Texto(0))
+                        .SelectMany(r => Almacen.PorClave(cajas, Respuesta.Escalar(r["CaRCajId"]))).Where(c => c["CajPago"] != DBNull.Value)
+                        .Select(c => new System.Xml.Linq.XElement(Tempuri + "ApunteCaja", cajas.Columns.Cast<DataColumn>().Where(k => c[k] != DBNull.Value)
+                            .Select(k => new System.Xml.Linq.XElement(Tempuri + k.ColumnName, Respuesta.Escalar(c[k]))))));
+                default: return TarifasCaja(p);
+            }
+        }
+
+        /// <summary>
+        /// (Sustitucion | Diferencia, the edited invoice with DocDocIdRect = the original): the original is marked rectified and
+        /// Sustitucion makes an AR invoice cancelling it and a CR one with the edited lines (answers both); Diferencia makes one
+        /// RP invoice with what changed per line: the units added, else the price added (answers it). Series: the first active
+        /// one of that type and the original's kind.
+        /// </summary>
+        private string RectificaFactura(DataTable docs, string tipo, Dictionary<string, object> factura)
+        {
+            DataRow original = Almacen.PorClave(docs, Respuesta.Escalar(factura["DocDocIdRect"])).First();
+            List<DataRow> lineasOriginal = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(original["DocId"])).ToList();
+            Func<string, List<object>, string> nueva = (tipoFac, lineas) =>
+            {
+                DataRow serie = Almacen.Tabla("DocSeries").Rows.Cast<DataRow>().FirstOrDefault(s => s["DoSTipoFactura"].ToString() == tipoFac
+                    && s["DoSTipo"].ToString() == original["DocTipo"].ToString() && !(s["DoSActivo"] is bool && !(bool)s["DoSActivo"]));
+                if (serie == null) throw new Exception("No hay serie de tipo " + tipoFac);
+                Dictionary<string, object> doc = new Dictionary<string, object>(factura);
+                doc["DocId"] = 0;
+                doc["DocNum"] = null;
+                doc["DocDosId"] = serie["DoSId"];
+                doc["DocFecha"] = Respuesta.Escalar(DateTime.Now);
+                doc["DocTipoFac"] = tipoFac;
+                doc["DocRectificada"] = false;
+                doc["lineas"] = lineas;
+                return FacturaJson(GuardaFactura(docs, Almacen.Tabla("DocLineas"), doc));
+            };
+            Func<DataRow, decimal, decimal, object> linea = (l, unidades, importe) =>
+            {
+                Dictionary<string, object> campos = CamposFila(l);
+                campos.Remove("DoLId");
+                campos["DoLUnidades"] = (int)unidades;
+                campos["DoLImporte"] = importe;
+                return campos;
+            };
+            Almacen.Asigna(original, "DocRectificada", true, typeof(bool));
+            List<Dictionary<string, object>> editadas = ((factura["lineas"] as IEnumerable<object>) ?? new object[0]).Cast<Dictionary<string, object>>().ToList();
+            if (tipo == "Sustitucion")
+            {
+                return "[" + nueva("AR", lineasOriginal.Select(l => linea(l, Importe(l["DoLUnidades"]), -Importe(l["DoLImporte"]))).ToList()) + ","
+                    + nueva("CR", editadas.Cast<object>().ToList()) + "]";
+            }
+            List<object> diferencias = new List<object>();
+            foreach (Dictionary<string, object> e in editadas)
+            {
+                object id;
+                e.TryGetValue("DoLId", out id);
+                DataRow o = lineasOriginal.FirstOrDefault(l => Respuesta.Escalar(l["DoLId"]) == Respuesta.Escalar(id) && Respuesta.Escalar(id) != "0");
+                decimal unidades = Importe(Respuesta.Escalar(e["DoLUnidades"])), importe = Importe(Respuesta.Escalar(e["DoLImporte"]));
+                if (o == null) diferencias.Add(e);
+                else if (unidades != Importe(o["DoLUnidades"])) diferencias.Add(linea(o, unidades - Importe(o["DoLUnidades"]), importe));
+                else if (importe != Importe(o["DoLImporte"])) diferencias.Add(linea(o, unidades, importe - Importe(o["DoLImporte"])));
+            }
+            foreach (DataRow o in lineasOriginal.Where(o => !editadas.Any(e => e.ContainsKey("DoLId") && Respuesta.Escalar(e["DoLId"]) == Respuesta.Escalar(o["DoLId"]))))
+                diferencias.Add(linea(o, -Importe(o["DoLUnidades"]), Importe(o["DoLImporte"])));
+            return nueva("RP", diferencias);
+        }
+
+        private readonly Dictionary<string, KeyValuePair<string, object>[]> _procesos = new Dictionary<string, KeyValuePair<string, object>[]>();
+
+        /// <summary>
+        /// (invoice date, FacturacionMasivaRequest JSON): each student's charges of the period no invoice took (of the request's
+        /// section when it gives one) that a rule of the series (FraExperto: lists of 'ids', empty = all) takes, become one invoice
+        /// of the series per student, a line per charge, when they reach the rule's minimum. Answers the process name.
+        /// </summary>
+        private string FacturacionMasiva(Peticion p)
+        {
+            Dictionary<string, object> peticion = LeeJson(p.Texto(1));
+            Func<string, DateTime> fecha = c => DateTime.Parse(Respuesta.Escalar(peticion[c]), CultureInfo.InvariantCulture).Date;
+            string serie = Respuesta.Escalar(peticion["DoSId"]), seccion = Respuesta.Escalar(peticion["SecId"]);
+            List<DataRow> reglas = Almacen.Filas(Almacen.Tabla("FraExperto"), "FExDoSId", serie)
+                .Where(r => r["FExSecId"] == DBNull.Value || seccion == "0" || Respuesta.Escalar(r["FExSecId"]) == seccion).ToList();
+            Func<DataRow, string, object, bool> en = (regla, lista, valor) => regla[lista].ToString() == "" || regla[lista].ToString().Split(',').Contains("'" + Respuesta.Escalar(valor) + "'");
+            List<string> facturas = new List<string>();
+            foreach (var cargos in Almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(c => c["CajCargo"].ToString() != "" && c["CajDocId"] == DBNull.Value && c["CajAluId"] != DBNull.Value
+                && c["CajFAlta"] != DBNull.Value && ((DateTime)c["CajFAlta"]).Date >= fecha("Desde") && ((DateTime)c["CajFAlta"]).Date <= fecha("Hasta")
+                && (seccion == "0" || Respuesta.Escalar(c["CajSecId"]) == seccion)).GroupBy(c => Respuesta.Escalar(c["CajAluId"])))
+            {
+                DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), cargos.Key).FirstOrDefault();
+                if (alumno == null) continue;
+                DataRow regla = reglas.FirstOrDefault(r => en(r, "FExTarId", alumno["AluTarId"]) && en(r, "FExTipId", alumno["AluTipId"]) && en(r, "FExPerId", alumno["AluPermiso"]) && en(r, "FExGruId", alumno["AluGruId"]));
+                List<DataRow> lista = regla == null ? new List<DataRow>() : cargos.Where(c => en(regla, "FExConId", c["CajConId"])).ToList();
+                if (lista.Count == 0 || lista.Sum(c => Importe(c["CajCargo"])) < Importe(regla["FExImporteMin"])) continue;
+                Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 },
+                    { "DocFecha", Respuesta.Escalar(DateTime.Parse(p.Texto(0), CultureInfo.InvariantCulture).Date) }, { "DocAluId", alumno["AluId"] }, { "DocAnulada", false },
+                    { "DocCliNombre", string.Join(" ", new[] { "AluNombre", "AluApellido1", "AluApellido2" }.Select(c => alumno[c].ToString()).Where(t => t != "")) },
+                    { "DocCliDni", alumno["AluDNI"].ToString() }, { "DocUsuId", Usuario(p) == null ? 0 : Usuario(p)["UsuId"] } };
+                factura["lineas"] = lista.Select(c =>
+                {
+                    DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(c["CajConId"])).FirstOrDefault();
+                    return (object)new Dictionary<string, object> { { "DoLConId", c["CajConId"] == DBNull.Value ? 0 : c["CajConId"] }, { "DoLNombre", c["CajNombre"].ToString() },
+                        { "DoLUnidades", c["CajNumero"].ToString() == "" ? 1 : (int)Importe(c["CajNumero"]) }, { "DoLImporte", Importe(c["CajCargo"]) },
+                        { "DoLIva", c["CajIvaId"] != DBNull.Value ? c["CajIvaId"] : concepto == null ? 0 : concepto["ConIvaId"] }, { "DoLCajId", c["CajId"] }, { "IdsCaja", new[] { c["CajId"] } } };
+                }).ToList();
+                facturas.Add(FacturaJson(GuardaFactura(Almacen.Tabla("Docs"), Almacen.Tabla("DocLineas"), factura)));
+            }
+            string proceso = "FraMasiva" + (_procesos.Count + 1);
+            _procesos[proceso] = new[] { new KeyValuePair<string, object>("Porcentaje", 100), new KeyValuePair<string, object>("Mensaje", "Facturación finalizada"),
+                new KeyValuePair<string, object>("FacturasGeneradas", facturas.Count), new KeyValuePair<string, object>("Finalizado", true), new KeyValuePair<string, object>("Error", false),
+                new KeyValuePair<string, object>("Cancelar", false), new KeyValuePair<string, object>("JsonFacturas", "[" + string.Join(",", facturas) + "]") };
+            return proceso;
+        }
+
+        private decimal PorcentajeIva(object ivaId)
+        {
+            DataRow iva = Almacen.PorClave(Almacen.Tabla("TipoIva"), Respuesta.Escalar(ivaId)).FirstOrDefault();
+            return iva == null ? 0m : Importe(iva["IvaValor"]);
+        }
+
+        /// <summary>A line's {base, VAT, total}: prices include VAT, as the client's LineaFactura takes them.</summary>
+        private decimal[] TotalesLinea(DataRow l)
+        {
+            decimal total = Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]);
+            decimal baseImponible = Math.Round(total / (1 + PorcentajeIva(l["DoLIva"]) / 100m), 2);
+            return new[] { baseImponible, total - baseImponible, total };
+        }
+
+        private decimal[] TotalesDoc(DataRow doc)
+        {
+            List<decimal[]> lineas = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(doc["DocId"])).Select(TotalesLinea).ToList();
+            return new[] { lineas.Sum(t => t[0]), lineas.Sum(t => t[1]), lineas.Sum(t => t[2]) };
+        }
+
+        private static readonly string[] ColumnasDocs = { "DocId:int", "DocDosId:int", "DocAluId:int", "DocAgeId:int", "DocTipo:int", "DoSNombre:str", "DocNum:int", "DocSuNum:str", "DocFecha:date",
+            "DocCliNombre:str", "DocCliDni:str", "DocTipoFac:str", "DocAnulada:str", "Base:dec", "Cuota:dec", "TotalPagar:dec", "SubCta:str", "AgeNombre:str", "AgeDni:str",
+            "AgeDomicilio:str", "AgeNDomicilio:str", "AgeLocalidad:str", "AgeCodPos:str", "ProNombre:str" };
+
+        /// <summary>
+        /// (series 0 = all, kind 1 sales 2 purchases, from, to, number from, number to (0 = open), student type (0 all, -1 none),
+        /// number or name, series name, type name, ...): the invoices, with their totals; "Total", "Iva" (per rate) and "Cabecera"
+        /// (the filter) for the listing's report.
+        /// </summary>
+        private DataSet ListaDocs(Peticion p)
+        {
+            DateTime desde = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture).Date;
+            DateTime hasta = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture).Date;
+            string texto = p.Texto(7).Trim();
+            DataTable r = TablaArqueo("Table", ColumnasDocs);
+            DataTable iva = TablaArqueo("Iva", "IVA:str", "Base:dec", "Cuota:dec", "Total:dec");
+            foreach (DataRow d in Almacen.Tabla("Docs").Rows.Cast<DataRow>().Where(d => d["DocFecha"] != DBNull.Value).OrderBy(d => (DateTime)d["DocFecha"]).ThenBy(NumeroFactura))
+            {
+                DateTime fecha = ((DateTime)d["DocFecha"]).Date;
+                int numero = NumeroFactura(d);
+                DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(d["DocAluId"])).FirstOrDefault();
+                if ((p.Entero(0) != 0 && Respuesta.Escalar(d["DocDosId"]) != p.Texto(0)) || d["DocTipo"].ToString() != p.Texto(1) || fecha < desde || fecha > hasta
+                    || (p.Entero(4) != 0 && numero < p.Entero(4)) || (p.Entero(5) != 0 && numero > p.Entero(5))
+                    || (p.Entero(6) == -1 && alumno != null) || (p.Entero(6) > 0 && (alumno == null || Respuesta.Escalar(alumno["AluTipId"]) != p.Texto(6)))
+                    || (texto != "" && numero.ToString() != texto && d["DocSuNum"].ToString() != texto && d["DocCliNombre"].ToString().IndexOf(texto, StringComparison.OrdinalIgnoreCase) < 0)) continue;
+                DataRow agenda = Almacen.PorClave(Almacen.Tabla("Agenda"), Respuesta.Escalar(d["DocAgeId"])).FirstOrDefault();
+                Func<string, object> age = c => agenda == null || !agenda.Table.Columns.Contains(c) ? (object)DBNull.Value : agenda[c];
+                decimal[] t = TotalesDoc(d);
+                r.Rows.Add(d["DocId"], d["DocDosId"], d["DocAluId"], d["DocAgeId"], Importe(d["DocTipo"]), Almacen.PorClave(Almacen.Tabla("DocSeries"), Respuesta.Escalar(d["DocDosId"])).Select(s => s["DoSNombre"]).FirstOrDefault() ?? DBNull.Value,
+                    numero, d["DocSuNum"], d["DocFecha"], d["DocCliNombre"], d["DocCliDni"], d["DocTipoFac"], d["DocAnulada"], t[0], t[1], t[2], age("AgeConta"), age("AgeNombre") == DBNull.Value ? d["DocCliNombre"] : age("AgeNombre"),
+                    age("AgeDni") == DBNull.Value ? d["DocCliDni"] : age("AgeDni"), age("AgeDomicilio"), age("AgeNDomicilio"), age("AgeLocalidad"), age("AgeCodPos"),
+                    Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(age("AgeProId"))).Select(f => f["ProNombre"]).FirstOrDefault() ?? DBNull.Value);
+                foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(d["DocId"])).GroupBy(l => PorcentajeIva(l["DoLIva"])))
+                {
+                    decimal[] lt = { tipo.Sum(l => TotalesLinea(l)[0]), tipo.Sum(l => TotalesLinea(l)[1]), tipo.Sum(l => TotalesLinea(l)[2]) };
+                    DataRow fila = iva.Rows.Cast<DataRow>().FirstOrDefault(f => (string)f["IVA"] == tipo.Key.ToString(CultureInfo.InvariantCulture)) ?? iva.Rows.Add(tipo.Key.ToString(CultureInfo.InvariantCulture), 0m, 0m, 0m);
+                    for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
+                }
+            }
+            DataTable total = TablaArqueo("Total", "Base:dec", "Cuota:dec", "Total:dec");
+            total.Rows.Add(r.Rows.Cast<DataRow>().Sum(f => (decimal)f["Base"]), r.Rows.Cast<DataRow>().Sum(f => (decimal)f["Cuota"]), r.Rows.Cast<DataRow>().Sum(f => (decimal)f["TotalPagar"]));
+            DataTable cabecera = TablaArqueo("Cabecera", "Desde:date", "Hasta:date", "Serie:str", "Tipo:str");
+            cabecera.Rows.Add(desde, hasta, p.Texto(8), p.Texto(9));
+            DataSet ds = Almacen.Empaqueta(r);
+            foreach (DataTable t in new[] { total, iva, cabecera }) ds.Tables.Add(t);
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        /// <summary>
+        /// (student, contact, kind, by payments): the student's (or contact's) charges, or payments, each with the invoice
+        /// that took it (CajDocId, set when an invoice is saved with the movement among its lines' IdsCaja).
+        /// </summary>
+        private DataSet MovimientosAFacturar(int alumno, int agenda, bool porPagos)
+        {
+            DataTable r = TablaArqueo("Table", "CajId:int", "CajAluId:int", "CajAgeId:int", "CajSecId:int", "CajConId:int", "CajIvaId:int", "CajFAlta:date", "Seccion:str", "CajNumero:int",
+                "ConNombre:str", "CajNombre:str", "CajCargo:dec", "CajImporte:dec", "CajDto:dec", "Cargo:dec", "PagNombre:str", "DocId:int", "DocNum:int", "DocFecha:date", "DoSNombre:str",
+                "DocAnulada:bool", "DocErrores:str", "DocEstadoTBAI:int");
+            r.Columns.Add("TieneIva", typeof(bool));
+            DataTable cajas = Almacen.Tabla("Caja");
+            IEnumerable<DataRow> filas = alumno > 0 ? Almacen.Filas(cajas, "CajAluId", alumno.ToString()) : Almacen.Filas(cajas, "CajAgeId", agenda.ToString());
+            foreach (DataRow c in filas.Where(c => (porPagos ? c["CajPago"] : c["CajCargo"]).ToString() != "" && c["CajACtivo"].ToString() != "False" && c["CajACtivo"].ToString() != "0"))
+            {
+                DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(c["CajConId"])).FirstOrDefault();
+                object ivaId = c["CajIvaId"] != DBNull.Value ? c["CajIvaId"] : concepto == null ? DBNull.Value : concepto["ConIvaId"];
+                DataRow doc = Almacen.PorClave(Almacen.Tabla("Docs"), Respuesta.Escalar(c["CajDocId"])).FirstOrDefault();
+                decimal importe = Importe(porPagos ? c["CajPago"] : c["CajCargo"]);
+                Func<string, object> campo = n => doc == null ? DBNull.Value : doc[n];
+                r.Rows.Add(c["CajId"], c["CajAluId"], c.Table.Columns.Contains("CajAgeId") ? c["CajAgeId"] : DBNull.Value, c["CajSecId"], c["CajConId"] == DBNull.Value ? 0 : c["CajConId"], ivaId, c["CajFAlta"],
+                    Almacen.PorClave(Almacen.Tabla("Secciones"), Respuesta.Escalar(c["CajSecId"])).Select(s => s["SecNombre"]).FirstOrDefault() ?? DBNull.Value,
+                    c["CajNumero"].ToString() == "" ? 1 : (int)Importe(c["CajNumero"]), concepto == null ? DBNull.Value : concepto["ConNombre"], c["CajNombre"].ToString(), importe,
+                    c["CajImporte"], c["CajDto"].ToString() == "" ? DBNull.Value : (object)Importe(c["CajDto"]), importe,
+                    Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(c["CajPagId"])).Select(f => f["PagNombre"]).FirstOrDefault() ?? DBNull.Value,
+                    doc == null ? DBNull.Value : doc["DocId"], doc == null ? DBNull.Value : (object)NumeroFactura(doc), campo("DocFecha"),
+                    doc == null ? DBNull.Value : Almacen.PorClave(Almacen.Tabla("DocSeries"), Respuesta.Escalar(doc["DocDosId"])).Select(s => s["DoSNombre"]).FirstOrDefault() ?? DBNull.Value,
+                    doc == null ? DBNull.Value : (object)(doc["DocAnulada"].ToString() == "True" || doc["DocAnulada"].ToString() == "true"), campo("DocErrores"),
+                    campo("DocEstadoTBAI").ToString() == "" ? DBNull.Value : (object)(int)Importe(campo("DocEstadoTBAI")), ivaId != DBNull.Value && PorcentajeIva(ivaId) > 0);
+            }
+            return Almacen.Empaqueta(r);
+        }
+
+        /// <summary>(invoice): "Doc" its header with totals, "DoL" its lines with theirs, "Iva" per rate, "Age" the customer.</summary>
+        private DataSet Documento(string id)
+        {
+            DataRow d = Almacen.PorClave(Almacen.Tabla("Docs"), id).FirstOrDefault();
+            if (d == null) return null;
+            DataSet ds = Almacen.Resultado(Almacen.Tabla("Docs"), new[] { d });
+            DataTable doc = ds.Tables[0];
+            doc.TableName = "Doc";
+            doc.Columns.Remove("DocTipo");
+            doc.Columns.Add("DocTipo", typeof(int));
+            decimal[] t = TotalesDoc(d);
+            foreach (string c in new[] { "Base", "Cuota", "Total", "TotalPagar" }) doc.Columns.Add(c, typeof(decimal));
+            doc.Rows[0]["DocTipo"] = (int)Importe(d["DocTipo"]);
+            doc.Rows[0]["Base"] = t[0];
+            doc.Rows[0]["Cuota"] = t[1];
+            doc.Rows[0]["Total"] = doc.Rows[0]["TotalPagar"] = t[2];
+            DataTable lineas = Almacen.Resultado(Almacen.Tabla("DocLineas"), Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", id)).Tables[0].Copy();
+            lineas.TableName = "DoL";
+            foreach (string c in new[] { "Base", "Cuota", "Total", "IvaValor" }) lineas.Columns.Add(c, typeof(decimal));
+            DataTable iva = TablaArqueo("Iva", "IVA:dec", "Base:dec", "Cuota:dec", "Total:dec");
+            foreach (DataRow l in lineas.Rows)
+            {
+                decimal[] lt = TotalesLinea(l);
+                l["Base"] = lt[0];
+                l["Cuota"] = lt[1];
+                l["Total"] = lt[2];
+                l["IvaValor"] = PorcentajeIva(l["DoLIva"]);
+                DataRow fila = iva.Rows.Cast<DataRow>().FirstOrDefault(f => (decimal)f["IVA"] == (decimal)l["IvaValor"]) ?? iva.Rows.Add(l["IvaValor"], 0m, 0m, 0m);
+                for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
+            }
+            DataTable age = Almacen.Resultado(Almacen.Tabla("Agenda"), Almacen.PorClave(Almacen.Tabla("Agenda"), Respuesta.Escalar(d["DocAgeId"]))).Tables[0].Copy();
+            age.TableName = "Age";
+            foreach (DataTable tabla in new[] { lineas, iva, age }) ds.Tables.Add(tabla);
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        /// <summary>
+        /// (factura): the invoice is marked cancelled and a cancelling one (type AN, negative amounts, rectifying it) is made in
+        /// the first active AN series of its kind; answers that one's JSON.
+        /// </summary>
+        private string AnulaFactura(DataTable docs, Dictionary<string, object> factura)
+        {
+            DataRow original = Almacen.PorClave(docs, Respuesta.Escalar(factura["DocId"])).First();
+            DataRow serie = Almacen.Tabla("DocSeries").Rows.Cast<DataRow>().FirstOrDefault(s => s["DoSTipoFactura"].ToString() == "AN" && s["DoSTipo"].ToString() == original["DocTipo"].ToString()
+                && !(s["DoSActivo"] is bool && !(bool)s["DoSActivo"]));
+            if (serie == null) throw new Exception("No hay serie de anulaciones");
+            Almacen.Asigna(original, "DocAnulada", true, typeof(bool));
+            Dictionary<string, object> anulacion = new Dictionary<string, object>(factura);
+            anulacion["DocId"] = 0;
+            anulacion["DocNum"] = null;
+            anulacion["DocDosId"] = serie["DoSId"];
+            anulacion["DocFecha"] = Respuesta.Escalar(DateTime.Now);
+            anulacion["DocTipoFac"] = "AN";
+            anulacion["DocDocIdRect"] = original["DocId"];
+            anulacion["DocAnulada"] = false;
+            anulacion["lineas"] = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(original["DocId"])).Select(l =>
+            {
+                Dictionary<string, object> campos = CamposFila(l);
+                campos["DoLImporte"] = -Importe(l["DoLImporte"]);
+                return (object)campos;
+            }).ToList();
+            return FacturaJson(GuardaFactura(docs, Almacen.Tabla("DocLineas"), anulacion));
+        }
+
+        // ---- Rates: propagation to the sections, and the central ElneRen service's line prices ----
+
+        private object TarifasCaja(Peticion p)
+        {
+            DataTable precios = Almacen.Tabla("TarifasPrecios");
+            switch (p.Metodo)
+            {
+                case "UpdateTarifasPropagacion":
+                    // (rate, propagated now): the rate's propagation to the sections switches.
+                    DataTable tarifas = Almacen.Tabla("Tarifas");
+                    return Cambia(tarifas, Almacen.PorClave(tarifas, p.Texto(0)), "TarPropagar", (!p.Logico(1)).ToString());
+                case "getTarifaPrecio":
+                    // ElneRen (BBDD, TaLId): that school's price of the central line, as the client's TarifaPrecio.
+                    DataRow precio = Almacen.Filas(precios, "TPrAutBBDD", p.Texto(0)).FirstOrDefault(r => Respuesta.Escalar(r["TPrTLiId"]) == p.Texto(1));
+                    return precio == null ? null : new System.Xml.Linq.XElement("r", precios.Columns.Cast<DataColumn>().Where(c => precio[c] != DBNull.Value)
+                        .Select(c => new System.Xml.Linq.XElement(Tempuri + c.ColumnName, Respuesta.Escalar(precio[c]))));
+                case "setTarifaPrecio":
+                    // ElneRen (BBDD, tarPrecio): the price saved (TPrID 0 = new); answers its id.
+                    Dictionary<string, string> campos = p.Parametros[1].Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
+                    DataRow fila = Almacen.PorClave(precios, campos.ContainsKey("TPrID") ? campos["TPrID"] : "").FirstOrDefault();
+                    if (fila == null)
+                    {
+                        fila = precios.Rows.Add(Almacen.SiguienteId(precios, "TPrID"));
+                    }
+                    foreach (KeyValuePair<string, string> campo in campos.Where(c => c.Key != "TPrID" && precios.Columns.Contains(c.Key)))
+                        Almacen.Asigna(fila, campo.Key, campo.Value, precios.Columns[campo.Key].DataType);
+                    fila["TPrAutBBDD"] = p.Texto(0);
+                    Almacen.Guarda();
+                    return fila["TPrID"];
                 default: return null;
             }
         }

@@ -19,40 +19,47 @@ namespace WsStandIn
 
         /// <summary>
         /// (sale series, purchase series, from, to, ...): the VAT book of the invoices between the two dates. "Doc": one row
-        /// per invoice and VAT rate, sales as output VAT (Rep) and purchases as input VAT (Sop); "Iva": the totals per
-        /// rate, then a total row; "Resumen": the total row alone.
+        /// per invoice and VAT rate (prices include VAT), sales as output VAT (Rep) and purchases as input VAT (Sop); "Resumen":
+        /// the total row alone; "Iva": the total row, then the totals per rate; "Cabecera": the dates.
         /// </summary>
         private DataSet LibroIva(Peticion p, DataTable docs, DataTable lineas)
         {
             DateTime desde = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture).Date;
             DateTime hasta = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture).Date;
             DataSet ds = new DataSet();
-            foreach (string nombre in new[] { "Doc", "Iva", "Resumen" })
+            foreach (string nombre in new[] { "Doc", "Resumen", "Iva" })
             {
                 DataTable t = ds.Tables.Add(nombre);
                 if (nombre == "Doc") { t.Columns.Add("DocId", typeof(int)); t.Columns.Add("DocNum", typeof(string)); t.Columns.Add("DocFecha", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified; t.Columns.Add("DocTipoFac", typeof(string)); }
                 t.Columns.Add("IVA", typeof(string));
                 foreach (string importe in new[] { "BaseRep", "CuotaRep", "BaseSop", "CuotaSop" }) t.Columns.Add(importe, typeof(decimal));
             }
-            foreach (DataRow doc in docs.Rows.Cast<DataRow>().Where(d => d["DocFecha"] is DateTime && ((DateTime)d["DocFecha"]).Date >= desde && ((DateTime)d["DocFecha"]).Date <= hasta))
+            // The series checked of each kind; "0" (Todos) or none is all.
+            Func<int, string, bool> enSeries = (n, serie) => { List<string> s = p.Parametros[n].Elements().Select(e => e.Value).ToList(); return s.Count == 0 || s.Contains("0") || s.Contains(serie); };
+            foreach (DataRow doc in docs.Rows.Cast<DataRow>().Where(d => d["DocFecha"] is DateTime && ((DateTime)d["DocFecha"]).Date >= desde && ((DateTime)d["DocFecha"]).Date <= hasta
+                && enSeries(d["DocTipo"].ToString() != "2" ? 0 : 1, Respuesta.Escalar(d["DocDosId"]))))
             {
                 bool venta = doc["DocTipo"].ToString() != "2";
                 foreach (var tipo in Almacen.Filas(lineas, "DoLDocId", Respuesta.Escalar(doc["DocId"])).GroupBy(l => l["DoLIva"].ToString()))
                 {
                     DataRow iva = Almacen.PorClave(Almacen.Tabla("TipoIva"), tipo.Key).FirstOrDefault();
                     decimal porcentaje = iva == null || iva["IvaValor"] == DBNull.Value ? 0m : Convert.ToDecimal(iva["IvaValor"]);
-                    decimal baseImponible = tipo.Sum(l => Convert.ToDecimal(l["DoLUnidades"], CultureInfo.InvariantCulture) * Convert.ToDecimal(l["DoLImporte"], CultureInfo.InvariantCulture));
-                    decimal cuota = Math.Round(baseImponible * porcentaje / 100m, 2);
+                    decimal baseImponible = tipo.Sum(l => TotalesLinea(l)[0]);
+                    decimal cuota = tipo.Sum(l => TotalesLinea(l)[1]);
                     ds.Tables["Doc"].Rows.Add(doc["DocId"], doc["DocNum"], doc["DocFecha"], doc["DocTipoFac"], porcentaje.ToString(CultureInfo.InvariantCulture),
                         venta ? baseImponible : 0m, venta ? cuota : 0m, venta ? 0m : baseImponible, venta ? 0m : cuota);
                 }
             }
             Func<IEnumerable<DataRow>, string, object[]> suma = (filas, iva) => new object[] { iva,
                 filas.Sum(r => (decimal)r["BaseRep"]), filas.Sum(r => (decimal)r["CuotaRep"]), filas.Sum(r => (decimal)r["BaseSop"]), filas.Sum(r => (decimal)r["CuotaSop"]) };
+            ds.Tables["Iva"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
             foreach (var tipo in ds.Tables["Doc"].Rows.Cast<DataRow>().GroupBy(r => r["IVA"].ToString()).OrderBy(g => g.Key))
                 ds.Tables["Iva"].Rows.Add(suma(tipo, tipo.Key));
-            ds.Tables["Iva"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
             ds.Tables["Resumen"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
+            DataTable cabecera = ds.Tables.Add("Cabecera");
+            cabecera.Columns.Add("Desde", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified;
+            cabecera.Columns.Add("Hasta", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified;
+            cabecera.Rows.Add(desde, hasta);
             return ds;
         }
 
@@ -73,6 +80,7 @@ namespace WsStandIn
                     // (factura): the invoice and its lines go, so its number is free again.
                     string id = Respuesta.Escalar(LeeJson(p.Texto(0))["DocId"]);
                     foreach (DataRow fila in Almacen.PorClave(docs, id).Concat(Almacen.Filas(lineas, "DoLDocId", id)).ToList()) fila.Table.Rows.Remove(fila);
+                    foreach (DataRow mov in Almacen.Filas(Almacen.Tabla("Caja"), "CajDocId", id)) mov["CajDocId"] = DBNull.Value;
                     Almacen.Guarda();
                     return null;
                 case "getObjectsMaxDocCab":
@@ -95,6 +103,7 @@ namespace WsStandIn
         /// <summary>
         /// The header's Doc* fields into Docs, its lines into DocLineas (replacing the invoice's old lines). A new
         /// invoice gets its id, and without a number ([AUTO]) the next one of its series. DocTotal = units x amount.
+        /// The movements its lines invoice (IdsCaja) get CajDocId.
         /// </summary>
         private DataRow GuardaFactura(DataTable docs, DataTable lineas, Dictionary<string, object> factura)
         {
@@ -128,6 +137,11 @@ namespace WsStandIn
                 linea["DoLId"] = Almacen.SiguienteId(lineas, "DoLId");
                 linea["DoLDocId"] = doc["DocId"];
                 lineas.Rows.Add(linea);
+                // The movements the line invoices (IdsCaja, else DoLCajId) are taken by the invoice.
+                object movimientos;
+                campos.TryGetValue("IdsCaja", out movimientos);
+                foreach (object caja in (movimientos as IEnumerable ?? new object[0]).Cast<object>().DefaultIfEmpty(linea["DoLCajId"]))
+                    foreach (DataRow mov in Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(caja))) Almacen.Asigna(mov, "CajDocId", doc["DocId"], typeof(int));
                 total += Convert.ToDecimal(linea["DoLUnidades"], CultureInfo.InvariantCulture) * Convert.ToDecimal(linea["DoLImporte"], CultureInfo.InvariantCulture);
             }
             Almacen.Asigna(doc, "DocTotal", total, typeof(decimal));
