@@ -485,14 +485,15 @@ namespace ValdaRio.Alumnos
                 EnumerableRowCollection<DataRow> dsPendientes = dtBase.AsEnumerable().Where(dr => dr["DocId"] == DBNull.Value);
                 EnumerableRowCollection<DataRow> dsFacturado = dtBase.AsEnumerable().Where(dr => dr.Field<int?>("DocNum") != null);
 
-                DataView dv = dsPendientes.AsDataView();
+                // Mono has no AsDataView over a row query: a view with the same filter.
+                DataView dv = new DataView(dtBase, "DocId IS NULL", "", DataViewRowState.CurrentRows);
                 DataTable dtPendientes = new DataTable();
                 // ToTable is called only when the source has rows; otherwise an empty table with
                 // no columns is kept.
                 if (dv.Table.Rows.Count > 0)
                     dtPendientes = dv.ToTable();
 
-                DataView dvFacturado = dsFacturado.AsDataView();
+                DataView dvFacturado = new DataView(dtBase, "DocNum IS NOT NULL", "", DataViewRowState.CurrentRows);
                 DataTable dtFacturado = new DataTable();
                 if (dvFacturado.Table.Rows.Count > 0)
                     dtFacturado = dvFacturado.ToTable();

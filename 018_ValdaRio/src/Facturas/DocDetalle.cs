@@ -472,6 +472,8 @@ namespace ValdaRio.Facturas
 
             // The binding is removed so that [AUTO] is not overwritten by the empty Numero of the
             // new invoice.
+            // Under Mono a binding taken off the control still writes it when its source changes, unless it stops updating first.
+            textNum.DataBindings["Text"].ControlUpdateMode = ControlUpdateMode.Never;
             textNum.DataBindings.Clear();
             textNum.Text = "[AUTO]";
             _factura.Modo = DocTipo;

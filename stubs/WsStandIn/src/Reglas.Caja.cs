@@ -61,7 +61,7 @@ namespace WsStandIn
             foreach (string c in columnas)
             {
                 string[] nt = c.Split(':');
-                r.Columns.Add(nt[0], nt[1] == "int" ? typeof(int) : nt[1] == "date" ? typeof(DateTime) : nt[1] == "dec" ? typeof(decimal) : typeof(string));
+                r.Columns.Add(nt[0], nt[1] == "int" ? typeof(int) : nt[1] == "date" ? typeof(DateTime) : nt[1] == "dec" ? typeof(decimal) : nt[1] == "bool" ? typeof(bool) : typeof(string));
             }
             return r;
         }
