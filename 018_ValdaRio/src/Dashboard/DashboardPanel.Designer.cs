@@ -64,24 +64,12 @@ namespace ValdaRio.Dashboard
             // 
             gridWidgets.AllowDrop = true;
             gridWidgets.ColumnCount = 25;
-            for (int i = 0; i < 50; i++)
-                gridWidgets.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 4F));
-            for (int i = 0; i < 10; i++)
-                gridWidgets.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 10F));
-            for (int i = 0; i < 75; i++)
-                gridWidgets.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 2F));
             gridWidgets.Dock = DockStyle.Fill;
             gridWidgets.Location = new Point(0, 0);
             gridWidgets.Margin = new Padding(4);
             gridWidgets.Name = "gridWidgets";
             gridWidgets.Padding = new Padding(20, 1, 1, 1);
             gridWidgets.RowCount = 25;
-            for (int i = 0; i < 50; i++)
-                gridWidgets.RowStyles.Add(new RowStyle(SizeType.Percent, 4F));
-            for (int i = 0; i < 10; i++)
-                gridWidgets.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
-            for (int i = 0; i < 75; i++)
-                gridWidgets.RowStyles.Add(new RowStyle(SizeType.Percent, 2F));
             gridWidgets.Size = new Size(914, 599);
             gridWidgets.TabIndex = 0;
             gridWidgets.DragDrop += gridWidgets_DragDrop;

@@ -525,6 +525,15 @@ namespace RalriRia.Combos {
 		/// Resize events with an unchanged size are ignored. Without this guard, setting Height
 		/// inside AdjustControls would keep re-entering layout.
 		/// </summary>
+		/// <summary>
+		/// The height a container asks for becomes the content height, so the two don't fight
+		/// over it (endlessly under Mono).
+		/// </summary>
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) {
+			if (_altoContenido > 0) height = _altoContenido;
+			base.SetBoundsCore(x, y, width, height, specified);
+		}
+
 		protected override void OnResize(EventArgs e) {
 			if (_antSize == Size) {
 				return;
@@ -571,6 +580,7 @@ namespace RalriRia.Combos {
         }
 
 		private int _altoLabel;
+		private int _altoContenido;
 		private string _label;
 		private Font _fontLabel;
 		private Font _fontLabelFocused;
@@ -957,7 +967,8 @@ namespace RalriRia.Combos {
 			_textBox.Top = _rectLabel.Bottom + 2;
 			_textBox.Left = 3;
 
-			Height = Padding.Top + _rectLabel.Height + 2 + _textBox.Height + Padding.Bottom + 2;
+			_altoContenido = Padding.Top + _rectLabel.Height + 2 + _textBox.Height + Padding.Bottom + 2;
+			Height = _altoContenido;
 
             rectBtn = new Rectangle(ClientRectangle.Width - 18, Height / 2 - Font.Height / 2, 18, Font.Height);
             _textBox.Width = rectBtn.Left - 1 - _textBox.Left;

@@ -153,6 +153,7 @@ namespace RalriRia.DateTimePickers
       /// <summary>
       /// Top of the text box: the top padding, plus the caption height when a label is set.
       /// </summary>
+      private int _altoContenido;
       private int _altoLabel; // Ajuste del top del TextBox y la del calendario, debido a que se le añade el label
       private Font _fontLabel = null;
       private Font _fontLabelFocused = null;
@@ -462,8 +463,7 @@ namespace RalriRia.DateTimePickers
          // The width taken off equals the control height, which leaves a square area on the right
          // for the calendar button.
          maskedTextBox.Width = Width - (_padding.Left + _padding.Right)- altoBase;
-         // Setting Size while adjusting raises OnResize again; the _size check there ends the
-         // cycle once the size stops changing.
+         _altoContenido = altoBase;
          Size = new Size(Width, altoBase);
 
 
@@ -557,6 +557,16 @@ namespace RalriRia.DateTimePickers
       {
          setTheme();
          }
+
+      /// <summary>
+      /// The height a container asks for becomes the content height, so the two don't fight over
+      /// it (endlessly under Mono).
+      /// </summary>
+      protected override void SetBoundsCore( int x, int y, int width, int height, BoundsSpecified specified )
+      {
+         if ( _altoContenido > 0 ) height = _altoContenido;
+         base.SetBoundsCore( x, y, width, height, specified );
+      }
 
       protected override void OnResize( EventArgs e )
       {

@@ -243,6 +243,15 @@ namespace RalriRia.TextBoxes
         {
             AjustaControles();
         }
+        /// <summary>
+        /// Single-line: the height a container asks for becomes the content height, so the two
+        /// don't fight over it (endlessly under Mono).
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!Multiline && _size.Height > 0) height = _size.Height;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -353,8 +362,6 @@ namespace RalriRia.TextBoxes
             else
             {
                 // Single-line height follows the content: inner box bottom plus the underline.
-                // Setting Size triggers OnResize again, but the second pass computes the same
-                // height and stops there.
                 _size = new Size(Width, textBox1.Bottom + _underlineWidth);
                 Size = _size;
             }

@@ -51,6 +51,7 @@ namespace RalriRia.TextBoxes
         public new event EventHandler TextChanged;
         private string _label;
         private int _altoLabel;
+        private int _altoContenido;
         private Font _fontLabel;
         private Font _fontLabelFocused;
         private Brush _brushLabel;
@@ -257,6 +258,17 @@ namespace RalriRia.TextBoxes
             AjustaControles();
         }
 
+        /// <summary>
+        /// Una línea: el alto que pida el contenedor se cambia por el del contenido, así no
+        /// pelean por él (bajo Mono, sin fin).
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            bool altoDelContenedor = Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right;
+            if (_altoContenido > 0 && !textBox1.Multiline && !altoDelContenedor) height = _altoContenido;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             if (_placeHolderText != null && textBox1.Text == _placeHolderText)
@@ -374,6 +386,7 @@ namespace RalriRia.TextBoxes
                 textBox1.Height = Font.Height;
                 int alto = textBox1.Bottom + _padding.Bottom + _underlineWidth;
                 bool altoDelContenedor = Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right;
+                _altoContenido = alto;
                 if (Height != alto && !altoDelContenedor) Height = alto;
             }
             Invalidate();
