@@ -68,6 +68,8 @@ namespace Tests.RalriRiaControles
             Assert.Equal(0, CambiosAlFinal(() => new GnTextBox { Label = "Nombre" }));
             Assert.Equal(0, CambiosAlFinal(() => new GnComboBox { Label = "Permiso" }));
             Assert.Equal(0, CambiosAlFinal(() => new GnDateTimePicker { Label = "Fecha" }));
+            Assert.Equal(0, CambiosAlFinal(() => new GnDateTimePickerNullable { Label = "Fecha" }));
+            Assert.Equal(0, CambiosAlFinal(() => new GnTextBoxNumerico { Label = "Precio" }));
         }
     }
 }

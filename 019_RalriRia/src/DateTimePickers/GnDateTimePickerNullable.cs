@@ -127,6 +127,7 @@ namespace RalriRia.DateTimePickers
         /// </summary>
         public bool EsValido => _value != null && _value != DBNull.Value;
         private string _label;
+        private int _altoContenido;
         private int _altoLabel;
         private Font _fontLabel;
         private Font _fontLabelFocused;
@@ -262,8 +263,7 @@ namespace RalriRia.DateTimePickers
             // Example: Width 200, padding 3, text box bottom 26 gives height 31 and text box width
             // 200 - 3 - 3 - 31 = 163.
             maskedTextBox.Width = Width - _padding.Left - _padding.Right - controlsHeight;
-            // Setting Size here re-enters AdjustControls through the Size setter and OnResize; the
-            // equality checks there stop the recursion once the height settles.
+            _altoContenido = controlsHeight;
             Size = new Size(Width, controlsHeight);
             // The button is a square of the inner height at the right edge; the icon is inset 6 px
             // on each side within it.
@@ -363,6 +363,16 @@ namespace RalriRia.DateTimePickers
         private void Theme_ThemeChanged(object sender, Tema e)
         {
             setTheme();
+        }
+
+        /// <summary>
+        /// The height a container asks for becomes the content height, so the two don't fight over
+        /// it (endlessly under Mono).
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (_altoContenido > 0) height = _altoContenido;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnResize(EventArgs e)

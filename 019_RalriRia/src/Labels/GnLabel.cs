@@ -97,8 +97,17 @@ namespace RalriRia.Labels {
             // Setting Height here raises the resize again, but the value is the same the second
             // time, so it settles. base.OnResize is not called, so Resize subscribers are not
             // notified.
-            this.Height = ((int)Theme.GetWindowFont().GetHeight(Extensiones.ControlExtensions.GetDeviceDpi(this)) + Padding.Bottom + Padding.Top);
+            _alto = (int)Theme.GetWindowFont().GetHeight(Extensiones.ControlExtensions.GetDeviceDpi(this)) + Padding.Bottom + Padding.Top;
+            this.Height = _alto;
             Invalidate();
+        }
+
+        private int _alto;
+
+        /// <summary>The height a container asks for becomes the label's, so the two don't fight over it (endlessly under Mono).</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) {
+            if (_alto > 0) height = _alto;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void Dispose(bool disposing) {

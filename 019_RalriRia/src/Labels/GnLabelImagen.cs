@@ -86,7 +86,8 @@ namespace RalriRia.Labels
         {
             // Height is at least 24 plus vertical padding, so the icon square never drops below 24
             // px. Example: a 15.2 px font rounds to 16, max gives 24, plus 3+3 gives 30.
-            Height = Math.Max(24, (int)Math.Round(Font.GetHeight()+0.5, 0)) + _padding.Top + _padding.Bottom;
+            _alto = Math.Max(24, (int)Math.Round(Font.GetHeight()+0.5, 0)) + _padding.Top + _padding.Bottom;
+            Height = _alto;
             // b is the inner height; the icon is drawn as a b-by-b square that fills it.
             int b = Height - _padding.Top - _padding.Bottom;
             if (_svg != null)
@@ -105,6 +106,15 @@ namespace RalriRia.Labels
             _rectTexto = new RectangleF(_rectImage.Right + _separacionImagenTexto, Height / 2 - tamanoTexto.Height / 2, tamanoTexto.Width, tamanoTexto.Height);
             Invalidate();
 
+        }
+
+        private int _alto;
+
+        /// <summary>The height a container asks for becomes the label's, so the two don't fight over it (endlessly under Mono).</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (_alto > 0) height = _alto;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnResize(EventArgs e)

@@ -507,6 +507,15 @@ namespace RalriRia.TextBoxes
         {
             AjustaControles();
         }
+        /// <summary>
+        /// The height a container asks for becomes the content height, so the two don't fight over
+        /// it (endlessly under Mono).
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (_size.Height > 0) height = _size.Height;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
