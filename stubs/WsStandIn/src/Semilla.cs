@@ -3,6 +3,7 @@
 // reads at start-up and a few rows of each lookup table. The school's contracted applications,
 // certificates and report files start empty.
 using System;
+using System.Collections.Generic;
 using Dal.Encryption;
 
 namespace WsStandIn
@@ -32,6 +33,45 @@ namespace WsStandIn
             "NoClases", "NoConta", "NoExamenes", "NoIntegraciones", "NoSecciones", "NoUtilidades",
             "PortalTransparenciaA", "PortalTransparenciaB", "Preferencias", "ResOnline", "SoloPublico", "Tasas",
             "VerAlumnosAcceso", "VerConexiones", "VerPresupuestos",
+        };
+
+        /// <summary>
+        /// Privileges the client checks by number (GetPrivilegios/ShowPrivilegios/CheckPrivilegio, the ids of
+        /// IdsPrivilegios.cs and ObdeTro's enums), with the name getAcceso shows in a refusal.
+        /// </summary>
+        public static readonly Dictionary<int, string> AccesosNumerados = new Dictionary<int, string>
+        {
+            { 3, "Vales: cambiar importe" }, { 4, "Vales: cambiar tarifa" }, { 5, "Vales: historial de impresiones" },
+            { 9, "Alumnos: cambiar tarifa y descuento" }, { 10, "Alumnos: cambiar sección (nuevo)" }, { 11, "Alumnos: cambiar tipo" },
+            { 12, "Exámenes: borrar de la lista a otro usuario" }, { 13, "Exámenes: borrar prueba anterior" },
+            { 14, "Alumnos: acceso a clases" }, { 15, "Alumnos: disponibilidad" }, { 16, "Alumnos: ficha económica" },
+            { 18, "Alumnos: facturas" }, { 19, "Alumnos: cartas / informes" }, { 20, "Alumnos: exámenes" },
+            { 21, "Exámenes: ver examen" }, { 22, "Exámenes: convocar" }, { 24, "Exámenes: dar de baja convocatoria" },
+            { 25, "Exámenes: cambiar resultado" }, { 32, "Accesos de profesores / bajas" }, { 37, "Profesores: altas y bajas" },
+            { 38, "Clases: modificar" }, { 39, "Vehículos: guardar" }, { 46, "Pedir concesión de privilegios" },
+            { 48, "Exámenes: borrar de la lista de otra sección" }, { 49, "Vales: configurar impresión" },
+            { 50, "Cartas: modificar formatos" }, { 52, "Envíos: SMS" }, { 55, "Alumnos: conceptos" },
+            { 56, "Seguimientos" }, { 61, "Arqueos: otra sección" }, { 62, "Arqueos: ver importes" },
+            { 63, "Arqueos: no ciego" }, { 64, "Arqueos: modificar" }, { 67, "Alumnos: historial de accesos" },
+            { 93, "Vales: privilegio de clase" }, { 99, "Alumnos: cambiar número" }, { 100, "Alumnos: cambiar sección" },
+            { 103, "Cargos: fecha del cargo" }, { 104, "Cargos: fecha del pago" }, { 109, "Arqueos: revisado" },
+            { 110, "Alumnos: descuento" }, { 111, "Alumnos: conceptos del registro" }, { 118, "Copia de seguridad" },
+            { 119, "Alumnos: cambiar permiso" }, { 123, "Exámenes: elegir jefatura" }, { 124, "Diario: elegir zona" },
+            { 125, "Espera: elegir zona" }, { 126, "Clases: cambiar estado revisado" }, { 137, "Vales: número de vale" },
+            { 143, "Alumnos: opción de tarifa" }, { 147, "Caja: fecha del movimiento" }, { 148, "Caja: fecha del pago" },
+            { 152, "Tablas maestras" }, { 163, "Cursos A" }, { 166, "Cursos RenvoTec / B" }, { 170, "Empresa" },
+            { 171, "Configuración Zenvomex" }, { 172, "Cursos CAP" }, { 173, "Cursos de homologación" },
+            { 174, "Actividades complementarias" },
+            { 201, "Arqueo de caja" }, { 202, "Arqueo de entrada" }, { 203, "Arqueo de salida" },
+            { 204, "Arqueo: cambiar caja" }, { 205, "Arqueo: ver datos" }, { 206, "Arqueo: otra vez en el día" },
+            { 211, "Solicitud de teórico con deuda" }, { 212, "DGT: información de exámenes" }, { 213, "Exámenes: seleccionar jefatura" },
+            { 221, "Alumnos de otra sección" }, { 222, "Convocar: interrupción" }, { 223, "Convocar: grabar nuevo" },
+            { 224, "Convocar: motivo de modificación" }, { 231, "Cartas: propagar" }, { 232, "Cartas: modificar formatos de letras" },
+            { 241, "Ingresos: movimiento de factura" }, { 242, "Gastos: movimiento de factura" },
+            { 251, "Facturas de venta" }, { 252, "Facturas de compra" }, { 253, "Facturas: número de venta" },
+            { 254, "Facturas: número de compra" }, { 255, "Facturas: fecha futura" }, { 256, "Facturas: fechas anteriores" },
+            { 261, "Parámetros de configuración" }, { 262, "Secciones" }, { 263, "Copia de seguridad (autoescuela)" },
+            { 264, "Usuarios" }, { 265, "Profesores" }, { 266, "Vehículos" }, { 267, "Formas de pago" },
         };
 
         /// <summary>Configuration keys (GCfId) that the client reads at start-up; a missing key throws there.</summary>
@@ -71,6 +111,12 @@ namespace WsStandIn
             }
             a.Agrega("Accesos", "AccId", 146, "AccNombre", "ConfigurarTPV", "AccActivo", true);
             a.Agrega("UsuariosAccesos", "UacId", 146, "UacUsuId", 1, "UacAccId", 146);
+            // The school's administrator holds every privilege the client checks by number.
+            foreach (var acc in AccesosNumerados)
+            {
+                a.Agrega("Accesos", "AccId", acc.Key, "AccNombre", acc.Value, "AccActivo", true);
+                a.Agrega("UsuariosAccesos", "UacId", acc.Key, "UacUsuId", 1, "UacAccId", acc.Key);
+            }
             foreach (string clave in Configuracion)
             {
                 a.Agrega("Configuracion", "GCfId", clave, "GCfNombre", clave, "CnfValor", 0, "CnfValorStr", "");
