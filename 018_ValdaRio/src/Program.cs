@@ -450,7 +450,9 @@ namespace ValdaRio
                                     Fichero = response.Data.Fichero,
                                     Changelog = response.Data.Changelog
                                 };
-                                Application.Run(new Principal.Changelog(localModel));
+                                // Checked from a running window (Acerca) a second message loop is not valid: the changelog opens as a dialog.
+                                if (Application.MessageLoop) new Principal.Changelog(localModel).ShowDialog();
+                                else Application.Run(new Principal.Changelog(localModel));
                             }
                             else if (!silent)
                             {

@@ -133,10 +133,11 @@ namespace ObdeTro.Envios
             Controls.Add(textCuerpo);
             Controls.Add(listAdjuntos);
             Controls.Add(panelBotones);
-            Controls.Add(new Label { Text = "Asunto", Dock = DockStyle.Top, Height = 18 });
+            // Docked from the last added: each label above its box.
             Controls.Add(textAsunto);
-            Controls.Add(new Label { Text = "Para", Dock = DockStyle.Top, Height = 18 });
+            Controls.Add(new Label { Text = "Asunto", Dock = DockStyle.Top, Height = 18 });
             Controls.Add(textPara);
+            Controls.Add(new Label { Text = "Para", Dock = DockStyle.Top, Height = 18 });
             Text = "Enviar correo";
             ClientSize = new System.Drawing.Size(560, 420);
         }

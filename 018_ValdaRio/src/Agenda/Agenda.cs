@@ -76,6 +76,7 @@ namespace ValdaRio.Agenda
             gnToolStripButtonImprimir1.AsignaProcedimientoImpresion(toolStripImprimir_Click);
 
             Comun.anulados = ParametrosConfig.getBoolConfig("MoA");
+            controlAgenda1.Enter += (s, e) => entroEnDatos = true;
         }
 
         private void toolStripImprimir_Click(object sender, EventArgs e)

@@ -117,7 +117,16 @@ namespace ValdaRio.Utilidades
             proceso.StartInfo.CreateNoWindow = true;
             proceso.StartInfo.Arguments = "/report " + Path.GetTempPath() +"msinfo32.txt";
             proceso.StartInfo.WorkingDirectory = Path.GetTempPath();
-            proceso.Start();
+            try
+            {
+                proceso.Start();
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Without msinfo32 (outside Windows) there is no report; the program goes on.
+                ShowWarning.Show("No se ha podido generar el reporte de sistema");
+                return;
+            }
             proceso.WaitForExit();
             proceso.Close();
             ShowWarning.Show("Reporte de sistema finalizado");

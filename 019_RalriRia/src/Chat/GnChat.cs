@@ -199,7 +199,7 @@ namespace RalriRia.Chat
             }
         }
 
-        private void EnviaMensaje()
+        public void EnviaMensaje()
         {
             if (_usuario == null || string.IsNullOrWhiteSpace(_texto.Text)) return;
             var mensaje = new Mensaje

@@ -373,15 +373,22 @@ namespace WsStandIn
                 case "getDataSetBusquedaArqueoV2":
                     return BusquedaArqueo(p);
                 case "getDataSetSeguimientosCombos":
-                    // (value column, display column, origin): the distinct pairs of those columns among the follow-ups of that origin.
+                    // (value column, display column, origin "" = all): the distinct pairs of those columns among the follow-ups of that origin;
+                    // the owner's and the name's display are the user's and the origin's names; a text column (the concept) is numbered 1, 2... in order.
                     DataTable seguimientos = Almacen.Tabla("Seguimientos");
                     DataTable pares = new DataTable("Table");
                     pares.Columns.Add("Value", typeof(int));
                     pares.Columns.Add("Display", typeof(string));
-                    if (seguimientos.Columns.Contains(p.Texto(0)) && seguimientos.Columns.Contains(p.Texto(1)))
+                    if (p.Texto(0) == "SegConcepto")
                     {
-                        foreach (var par in seguimientos.Rows.Cast<DataRow>().Where(r => r["SegPrefijo"].ToString() == p.Texto(2) && r[p.Texto(0)] != DBNull.Value)
-                            .Select(r => new { Valor = Convert.ToInt32(r[p.Texto(0)]), Nombre = r[p.Texto(1)].ToString() }).Distinct())
+                        List<string> conceptos = UConceptosSeguimiento(p.Texto(2));
+                        for (int n = 0; n < conceptos.Count; n++) pares.Rows.Add(n + 1, conceptos[n]);
+                    }
+                    else if (seguimientos.Columns.Contains(p.Texto(0)))
+                    {
+                        foreach (var par in seguimientos.Rows.Cast<DataRow>().Where(r => (p.Texto(2) == "" || UOrigenSeguimiento(r) == p.Texto(2)) && r[p.Texto(0)] != DBNull.Value)
+                            .Select(r => new { Valor = Convert.ToInt32(r[p.Texto(0)]), Nombre = p.Texto(1) == "SegPropietario" ? UNombreUsuario(r["SegPropietarioId"])
+                                : p.Texto(1) == "SegNombre" ? UNombreOrigen(UOrigenSeguimiento(r), r) : r[p.Texto(1)].ToString() }).Distinct())
                             pares.Rows.Add(par.Valor, par.Nombre);
                     }
                     return Almacen.Empaqueta(pares);
@@ -404,9 +411,6 @@ namespace WsStandIn
                     return Privilegios(p).Cast<object>().ToArray();
                 case "getPrivilegios":
                     return Privilegios(p).Contains(p.Entero(0));
-                case "setConcesionPrivilegio":
-                    // {another request pending, granted}: nobody else grants here, so the request waits.
-                    return new object[] { false, false };
                 case "getAcceso":
                     DataRow acceso = Almacen.PorClave(Almacen.Tabla("Accesos"), p.Texto(0)).FirstOrDefault();
                     return acceso == null ? "" : Respuesta.Escalar(acceso["AccNombre"]);

@@ -392,6 +392,14 @@ namespace ObdeTro.Controles.Chat
         }
 
 
+        /// <summary>
+        /// Sends what is typed in the chat's box to the chosen conversation (ctlChat1_Enviar).
+        /// </summary>
+        public void Envia()
+        {
+            ctlChat1.EnviaMensaje();
+        }
+
         private void ctlChat1_Enviar(object sender, Mensaje e)
         {
             if (ctlChat1.Usuario == null)

@@ -31,6 +31,7 @@ namespace ValdaRio.Dashboard.Widgets
 
         public void Send()
         {
+            ctlChat1.Envia();
         }
 
         private Task _taskActualizaChat;
