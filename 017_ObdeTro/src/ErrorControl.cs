@@ -1,5 +1,6 @@
 using System.Threading;
 using log4net;
+using RalriRia.ShowControl;
 
 namespace ObdeTro
 {
@@ -13,7 +14,8 @@ namespace ObdeTro
         public static void Excepcion(object sender, ThreadExceptionEventArgs e)
         {
             log.Error("Error no controlado", e.Exception);
-            Comun.ShowError(e.Exception.Message);
+            using (var f = new ShowError(new ShowErrorInfo { MyMessage = e.Exception.Message, MyStackTrace = e.Exception.StackTrace }))
+                f.ShowDialog();
         }
     }
 }

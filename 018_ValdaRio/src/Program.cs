@@ -123,6 +123,8 @@ namespace ValdaRio
                 if (Aplicacion.IsSesionIniciada)
                 {
                     Application.ApplicationExit += new EventHandler(OnApplicationExit);
+                    // .NET keeps only the last handler; Mono runs every one attached, so the start-up one goes.
+                    Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(Excepcion);
                     Application.ThreadException +=
                         new System.Threading.ThreadExceptionEventHandler(ErrorControl.Excepcion);
                     Application.Run(new Main());

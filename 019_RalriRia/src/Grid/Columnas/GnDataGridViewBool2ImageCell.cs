@@ -119,7 +119,8 @@ namespace RalriRia.Grid.Columnas
 
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+            // Mono's base paints the formatted value as text (throwing on null); .NET's paints nothing: the image is the content.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
             // The cell can only be painted inside a GnDataGridViewBool2ImageColumn; the cast
             // throws under any other column.
             GnDataGridViewBool2ImageColumn ownerCasted = (GnDataGridViewBool2ImageColumn)OwningColumn;
@@ -172,6 +173,12 @@ namespace RalriRia.Grid.Columnas
                 graphics.DrawImage(cellValue, imageValueBounds);
             }
             PaintBorder(graphics, clipBounds, cellBounds, cellStyle, advancedBorderStyle);
+        }
+
+        // .NET formats an empty value as the style's NullValue; Mono converts DBNull to bool and throws.
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            return value == DBNull.Value ? null : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
         }
 
         public override string ToString()

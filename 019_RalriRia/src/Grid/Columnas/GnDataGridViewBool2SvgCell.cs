@@ -119,7 +119,8 @@ namespace RalriRia.Grid.Columnas
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
             
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+            // Mono's base paints the formatted value as text (throwing on null); .NET's paints nothing: the image is the content.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
             // Paint requires the owning column to be a GnDataGridViewBool2SvgColumn; any other
             // column fails this cast.
             GnDataGridViewBool2SvgColumn column = (GnDataGridViewBool2SvgColumn)OwningColumn;

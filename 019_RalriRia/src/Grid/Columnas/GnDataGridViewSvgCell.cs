@@ -127,7 +127,8 @@ namespace RalriRia.Grid.Columnas
         {
             // The base paint runs first; the fill below then paints over it with the normal or
             // selected back color.
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+            // Mono's base paints the formatted value as text (throwing on null); .NET's paints nothing: the image is the content.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
             GnDataGridViewSvgColumn column = (GnDataGridViewSvgColumn)OwningColumn;
             Rectangle cRect = cellBounds;
             Color backColor = cellStyle.BackColor;
