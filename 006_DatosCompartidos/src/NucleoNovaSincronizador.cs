@@ -99,7 +99,8 @@ namespace DatosCompartidos
         {
             get 
             {
-                return ServiceController.GetServices().FirstOrDefault(s => s.ServiceName == NombreServicio) != null;
+                // Windows services exist only on Windows (Mono doesn't implement GetServices).
+                return Environment.OSVersion.Platform == PlatformID.Win32NT && ServiceController.GetServices().FirstOrDefault(s => s.ServiceName == NombreServicio) != null;
             } 
         }
 

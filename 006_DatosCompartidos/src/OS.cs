@@ -46,7 +46,8 @@ namespace DatosCompartidos
         /// </summary>
         public static bool CheckVersion(System.Version versionMinima)
         {
-            if (Version() < versionMinima)
+            // Only Windows has a Windows version to check (RtlGetVersion is in its ntdll).
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Version() < versionMinima)
             {
                 ShowWarning.Show("Tu versión de Windows no es compatible con esta funcionalidad. Por favor, considera actualizar tu sistema operativo para seguir usando esta función", false);
 

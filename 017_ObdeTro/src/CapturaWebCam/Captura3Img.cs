@@ -52,13 +52,19 @@ namespace CapturaWebCam
             webCam = new AforgeWebCam();
             webCam.InitializeVideoDevices();
             webCam.imagenCapturada += webCam_imagenCapturada;
+        }
+
+        // The camera starts once the window has a handle: its frames are handed to the window with BeginInvoke.
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             webCam.Start();
         }
 
         private void webCam_imagenCapturada(object sender, EventArgs e)
         {
             Image imagen = webCam.image;
-            if (IsDisposed || imagen == null) return;
+            if (IsDisposed || !IsHandleCreated || imagen == null) return;
             BeginInvoke(new Action(() =>
             {
                 if (IsDisposed) return;

@@ -312,9 +312,9 @@ namespace ObdeTro.FastReportNet
                 if (!ask || Txt.ShowDialog())
                 {
                     report.Prepare();
-                    // The save name needs a backslash. Without one, position is -1 and Substring
-                    // throws.
-                    int position = SaveReport.FileName.LastIndexOf('\\');
+                    // The save name needs a folder (a backslash, or a slash on Linux). Without one,
+                    // position is -1 and Substring throws.
+                    int position = SaveReport.FileName.LastIndexOfAny(new[] { '\\', '/' });
                     if (!Directory.Exists(SaveReport.FileName.Substring(0, position)))
                     {
                         Directory.CreateDirectory(SaveReport.FileName.Substring(0, position));

@@ -35,6 +35,12 @@ namespace RalriRia.Formularios
         [DefaultValue(false)]
         public bool DeshabilitarEnterAceptar { get; set; }
 
+        static GnFormBase()
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                TypeDescriptor.AddAttributes(typeof(DBNull), new TypeConverterAttribute(typeof(ValorNuloConverter)));
+        }
+
         public GnFormBase()
         {
             KeyPreview = true;

@@ -42,8 +42,8 @@ namespace ObdeTro.Controles.Certificados
                 Comun.certificado.Certificado = null;
 
                 // Looked up again by serial number in the CurrentUser store, regardless of the
-                // location in the combo.
-                X509Store store = new X509Store(StoreLocation.CurrentUser);
+                // location in the combo. Named "My" as the list reads it (Mono's stores are case-sensitive; alone it opens "MY").
+                X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
                 store.Open(OpenFlags.ReadOnly);
 
                 X509Certificate2Collection CS = store.Certificates.Find(X509FindType.FindBySerialNumber, Comun.certificado.SerialNumber, false);

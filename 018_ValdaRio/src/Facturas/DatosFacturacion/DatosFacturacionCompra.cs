@@ -235,8 +235,8 @@ namespace ValdaRio.Facturas.DatosFacturacion
         }
         /// <summary>
         /// Rebuilds the single total row from the visible history rows. Blank cells are skipped.
-        /// For example, charges of 100 and 40 with one payment of 30 give 140, 30 and a balance of
-        /// 110.
+        /// For example, charges of 100 and 40 with one payment of 30 give 140 and 30 (the grid has no
+        /// balance column: .NET drops a value past the last column, Mono throws).
         /// </summary>
         private void CargarTotal()
         {
@@ -252,7 +252,7 @@ namespace ValdaRio.Facturas.DatosFacturacion
                     pago += (decimal)fila.Cells["Pago"].Value;
             }
 
-            dataGridTotal.Rows.Add("Total", cargo, pago, cargo - pago);
+            dataGridTotal.Rows.Add("Total", cargo, pago);
         }
 
         /// <summary>

@@ -70,6 +70,17 @@ namespace System.Windows.Forms {
             public const int Ultimo = int.MaxValue;
         }
 
+        /// <summary>
+        /// Mono's CurrencyManager keeps its old position when the list is replaced by a shorter one, and a grid bound to it
+        /// then moves to a row the new list lacks and throws; .NET moves to the last row.
+        /// </summary>
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Count > 0 && CurrencyManager.Position >= Count)
+                typeof(CurrencyManager).GetField("listposition", Reflection.BindingFlags.Instance | Reflection.BindingFlags.NonPublic).SetValue(CurrencyManager, Count - 1);
+            base.OnListChanged(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

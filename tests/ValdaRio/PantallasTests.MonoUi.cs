@@ -1,0 +1,52 @@
+using System.Reflection;
+using System.Windows.Forms;
+using RalriRia.Botones;
+using Xunit;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row.</summary>
+    public partial class PantallasTests
+    {
+        [Fact]
+        public void UnaFormaDePagoNuevaSeAbreConSusValoresVacios()
+        {
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.Pagos())
+            {
+                f.CargarDatos();
+                Muestra(f);
+                Assert.False(Campo<GnToggleButtonLabel>(f, "checkTPV").Checked);
+                Assert.True(Campo<GnToggleButtonLabel>(f, "checkActivo").Checked);
+            }
+        }
+
+        [Fact]
+        public void LaBusquedaDeTarifasSeRehaceMasCortaQueLaFilaActual()
+        {
+            _almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Verano", "TarActivo", true);
+            _almacen.Agrega("Tarifas", "TarId", 3, "TarNombre", "Invierno", "TarActivo", true);
+            using (var f = new global::ValdaRio.Tarifas.BusquedaTarifas())
+            {
+                Muestra(f);
+                var grid = Campo<DataGridView>(f, "dataGridView1");
+                grid.CurrentCell = grid.Rows[2].Cells[grid.CurrentCell.ColumnIndex];
+                Campo<Control>(f, "gnTextBoxNombre").Text = "Verano";
+                Llama(f, "toolStripBuscar_Click");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+            }
+        }
+
+        [Fact]
+        public void LosDatosDeUnProveedorMuestranSuFilaDeTotales()
+        {
+            using (var f = new global::ValdaRio.Facturas.DatosFacturacion.DatosFacturacion(global::ValdaRio.Facturas.DatosFacturacion.TipoDatosFacturacion.DatosFacturacionCompra))
+            {
+                Muestra(f);
+                f.GetType().GetMethod("CargarTotal", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                var total = Campo<DataGridView>(f, "dataGridTotal");
+                Assert.Equal("Total", total.Rows[0].Cells[0].Value);
+            }
+        }
+    }
+}
