@@ -181,6 +181,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (cien) maximo = 100;
             if (!double.IsNaN(area.AxisY.Maximum)) maximo = area.AxisY.Maximum;
             if (maximo <= minimo) maximo = minimo + 1;
+            // Five or so grid steps of 1, 2 or 5 times a power of ten; the top rounded up to a step unless fixed.
+            double bruto = (maximo - minimo) / 5, magnitud = Math.Pow(10, Math.Floor(Math.Log10(bruto))), norma = bruto / magnitud;
+            double intervalo = (norma <= 1 ? 1 : norma <= 2 ? 2 : norma <= 5 ? 5 : 10) * magnitud;
+            if (double.IsNaN(area.AxisY.Maximum) && !cien) maximo = Math.Ceiling(maximo / intervalo) * intervalo;
 
             int altoX = etiquetas.Count == 0 ? 10 : (int)(etiquetas.Max(t => g.MeasureString(t, fx).Width) * (area.AxisX.LabelStyle.Angle != 0 ? 0.75 : 0) + fx.GetHeight(g)) + 8;
             int anchoY = (int)g.MeasureString(maximo.ToString("N0"), fy).Width + 8;
@@ -190,12 +194,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             Func<double, float> aY = v => (float)(p.Bottom - (v - minimo) / (maximo - minimo) * p.Height);
             using (var rejilla = new Pen(Color.LightGray) { DashStyle = DashStyle.Dot })
-                for (int k = 0; k <= 5; k++)
+                for (double v = minimo; v <= maximo + intervalo / 1000; v += intervalo)
                 {
-                    double v = minimo + (maximo - minimo) * k / 5;
                     float y = aY(v);
                     g.DrawLine(rejilla, p.Left, y, p.Right, y);
-                    string t = v.ToString(maximo - minimo >= 5 ? "N0" : "N2");
+                    string t = v.ToString(intervalo >= 1 ? "N0" : "N2");
                     g.DrawString(t, fy, Brushes.Black, p.Left - g.MeasureString(t, fy).Width - 2, y - fy.GetHeight(g) / 2);
                 }
             g.DrawLine(Pens.Black, p.Left, p.Top, p.Left, p.Bottom);

@@ -81,6 +81,20 @@ namespace System.Windows.Forms {
             base.OnListChanged(e);
         }
 
+        private int _posicionAvisada = -1;
+
+        /// <summary>
+        /// Mono raises PositionChanged on every reset, also while an empty list stays at -1; .NET only when the position
+        /// moves, so handlers that read what the first row shows don't run on an empty list.
+        /// </summary>
+        protected override void OnPositionChanged(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Count == 0 && _posicionAvisada == -1)
+                return;
+            _posicionAvisada = Count == 0 ? -1 : Position;
+            base.OnPositionChanged(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
