@@ -70,6 +70,31 @@ namespace System.Windows.Forms {
             public const int Ultimo = int.MaxValue;
         }
 
+        /// <summary>
+        /// Mono's CurrencyManager keeps its old position when the list is replaced by a shorter one, and a grid bound to it
+        /// then moves to a row the new list lacks and throws; .NET moves to the last row.
+        /// </summary>
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Count > 0 && CurrencyManager.Position >= Count)
+                typeof(CurrencyManager).GetField("listposition", Reflection.BindingFlags.Instance | Reflection.BindingFlags.NonPublic).SetValue(CurrencyManager, Count - 1);
+            base.OnListChanged(e);
+        }
+
+        private int _posicionAvisada = -1;
+
+        /// <summary>
+        /// Mono raises PositionChanged on every reset, also while an empty list stays at -1; .NET only when the position
+        /// moves, so handlers that read what the first row shows don't run on an empty list.
+        /// </summary>
+        protected override void OnPositionChanged(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Count == 0 && _posicionAvisada == -1)
+                return;
+            _posicionAvisada = Count == 0 ? -1 : Position;
+            base.OnPositionChanged(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
