@@ -14,6 +14,9 @@ trap 'kill $SERVIDOR' EXIT
 CONFIG=/usr/share/Sellebex/GestionNet
 mkdir -p "$CONFIG"
 [ -f "$CONFIG/Preferencias.config" ] || cp 018_ValdaRio/bin/Debug/Preferencias.config "$CONFIG/"
+# The report templates go to Aplicacion.FilesPath\Frx (the same folder); a template already there is kept.
+mkdir -p "$CONFIG/Frx"
+cp -n 018_ValdaRio/bin/Debug/Frx/*.frx "$CONFIG/Frx/"
 # The program reads GestionNet.ver from the current folder.
 cd 018_ValdaRio/bin/Debug
 # The program's dates are day-first (dd/MM/yyyy), as on the Spanish Windows it is written for.

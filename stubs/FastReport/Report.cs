@@ -197,14 +197,17 @@ namespace FastReport
             {
                 DataTable tabla = BuscaTabla((string)banda.Attribute("DataSource"));
                 if (tabla == null) return;
+                // A DataHeaderBand / DataFooterBand inside the data band prints once, before / after its rows.
+                foreach (var cabecera in banda.Elements("DataHeaderBand")) Emite(cabecera, ctx);
                 foreach (DataRow fila in tabla.Rows)
                 {
                     if (fila.RowState == DataRowState.Deleted) continue;
                     ctx.Filas[tabla.TableName] = fila;
                     Emite(banda, ctx);
-                    foreach (var hija in banda.Elements()) ProcesaBanda(hija, ctx);
+                    foreach (var hija in banda.Elements().Where(h => h.Name != "DataHeaderBand" && h.Name != "DataFooterBand")) ProcesaBanda(hija, ctx);
                 }
                 ctx.Filas.Remove(tabla.TableName);
+                foreach (var pie in banda.Elements("DataFooterBand")) Emite(pie, ctx);
                 return;
             }
             Emite(banda, ctx);

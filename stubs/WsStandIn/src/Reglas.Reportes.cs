@@ -7,12 +7,47 @@ namespace WsStandIn
 {
     public partial class Reglas
     {
+        /// <summary>
+        /// Custom templates (ReportesPersonal): the list of a report id, or one of them, without the file; the file
+        /// and its CRC-32 (the client compares it with its cached copy); a new one, a new name, shared or not.
+        /// </summary>
         private object Reportes(Peticion p)
         {
+            DataTable t = Almacen.Tabla("ReportesPersonal");
+            DataRow fila = Almacen.PorClave(t, p.Texto(0)).FirstOrDefault();
             switch (p.Metodo)
             {
+                case "getDataSetReportesPersonal":
+                case "getDataSetReportesPersonalFr":
+                case "getDataSetReportesPersonalS":
+                    DataSet ds = Almacen.Resultado(t, Almacen.Filas(t, "RPeRepId", p.Texto(1)).Where(r => p.Entero(0) == 0 || r == fila));
+                    ds.Tables[0].Columns.Remove("RPeFichero");
+                    return ds;
+                case "getFicheroReportesPersonal":
+                case "getFicheroReportesPersonalS":
+                    return fila == null || fila["RPeFichero"] == DBNull.Value ? null : fila["RPeFichero"];
+                case "setFicheroReportesPersonal":
+                    if (fila == null) return null;
+                    fila["RPeFichero"] = p.Bytes(1);
+                    fila["RPeCrc"] = Crc32(p.Bytes(1)).ToString();
+                    break;
+                case "insertReportesPersonal":
+                    int id = Almacen.SiguienteId(t, "RPeId");
+                    Almacen.Agrega("ReportesPersonal", "RPeId", id, "RPeRepId", p.Texto(0), "RPeNombre", p.Texto(1), "RPeCrc", "0", "RPePropagar", false);
+                    Almacen.Guarda();
+                    return id;
+                case "renameReportesPersonal":
+                    if (fila == null) return null;
+                    fila["RPeNombre"] = p.Texto(1);
+                    break;
+                case "UpdateReportesPersonalizadosPropagacion":
+                    if (fila == null) return false;
+                    fila["RPePropagar"] = p.Logico(1);
+                    break;
                 default: return null;
             }
+            Almacen.Guarda();
+            return true;
         }
     }
 }
