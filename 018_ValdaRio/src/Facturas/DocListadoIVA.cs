@@ -105,6 +105,8 @@ namespace ValdaRio.Facturas
                     }
                 }
                 this.dataGridDetalles.Sort(this.dataGridDetalles.Columns[0], System.ComponentModel.ListSortDirection.Descending);
+                // Under Mono the sort takes the row being painted out of the grid; the sorted grid paints again.
+                e.Handled = true;
                 if (ds.Tables[0].Rows[e.RowIndex]["MalNum"] != System.DBNull.Value && (bool)ds.Tables[0].Rows[e.RowIndex]["MalNum"] == true)
                 {
                     dataGridDetalles.Rows[e.RowIndex].Cells["Num"].Style.ForeColor = System.Drawing.Color.Red;

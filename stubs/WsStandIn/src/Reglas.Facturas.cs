@@ -20,14 +20,15 @@ namespace WsStandIn
         /// <summary>
         /// (sale series, purchase series, from, to, ...): the VAT book of the invoices between the two dates. "Doc": one row
         /// per invoice and VAT rate, sales as output VAT (Rep) and purchases as input VAT (Sop); "Iva": the totals per
-        /// rate, then a total row; "Resumen": the total row alone.
+        /// rate, then a total row; "Resumen": the total row alone; "Cabecera": the dates. The printed book
+        /// (ClsReportes.Ivas) takes the rates as the third table and the heading as the fourth.
         /// </summary>
         private DataSet LibroIva(Peticion p, DataTable docs, DataTable lineas)
         {
             DateTime desde = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture).Date;
             DateTime hasta = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture).Date;
             DataSet ds = new DataSet();
-            foreach (string nombre in new[] { "Doc", "Iva", "Resumen" })
+            foreach (string nombre in new[] { "Doc", "Resumen", "Iva" })
             {
                 DataTable t = ds.Tables.Add(nombre);
                 if (nombre == "Doc") { t.Columns.Add("DocId", typeof(int)); t.Columns.Add("DocNum", typeof(string)); t.Columns.Add("DocFecha", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified; t.Columns.Add("DocTipoFac", typeof(string)); }
@@ -53,6 +54,9 @@ namespace WsStandIn
                 ds.Tables["Iva"].Rows.Add(suma(tipo, tipo.Key));
             ds.Tables["Iva"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
             ds.Tables["Resumen"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
+            DataTable cabecera = ds.Tables.Add("Cabecera");
+            foreach (string fecha in new[] { "Desde", "Hasta" }) cabecera.Columns.Add(fecha, typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified;
+            cabecera.Rows.Add(desde, hasta);
             return ds;
         }
 

@@ -44,10 +44,39 @@ namespace WsStandIn
                     if (fila == null) return false;
                     fila["RPePropagar"] = p.Logico(1);
                     break;
+                case "getDataSetDocsDetalle":
+                    return DetalleLibroIva(p.DataSet(0));
                 default: return null;
             }
             Almacen.Guarda();
             return true;
+        }
+
+        /// <summary>
+        /// (the VAT book the screen holds, ...): the printed book's detail, "Detalle": the lines of the book's invoices
+        /// (its "Doc" table); "Total": their amount (units x price, as the invoice total).
+        /// </summary>
+        private DataSet DetalleLibroIva(DataSet libro)
+        {
+            DataTable detalle = new DataTable("Detalle");
+            foreach (string c in new[] { "DocNum", "DocFecha", "DoLNombre", "DoLUnidades", "DoLPrecio", "DoLImporte", "DoLIva" })
+                detalle.Columns.Add(c, c == "DocFecha" ? typeof(DateTime) : c == "DoLPrecio" || c == "DoLImporte" ? typeof(decimal) : typeof(string));
+            detalle.Columns["DocFecha"].DateTimeMode = DataSetDateTime.Unspecified;
+            var ids = libro.Tables.Contains("Doc") ? libro.Tables["Doc"].Rows.Cast<DataRow>().Select(r => Respuesta.Escalar(r["DocId"])).Distinct() : new string[0];
+            foreach (string id in ids)
+            {
+                DataRow doc = Almacen.PorClave(Almacen.Tabla("Docs"), id).FirstOrDefault();
+                if (doc == null) continue;
+                foreach (DataRow l in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", id))
+                    detalle.Rows.Add(doc["DocNum"], doc["DocFecha"], l["DoLNombre"], l["DoLUnidades"], l["DoLPrecio"], l["DoLImporte"], l["DoLIva"]);
+            }
+            DataTable total = new DataTable("Total");
+            total.Columns.Add("Importe", typeof(decimal));
+            total.Rows.Add(detalle.Rows.Cast<DataRow>().Where(r => r["DoLUnidades"] != DBNull.Value && r["DoLImporte"] != DBNull.Value)
+                .Sum(r => Convert.ToDecimal(r["DoLUnidades"], System.Globalization.CultureInfo.InvariantCulture) * (decimal)r["DoLImporte"]));
+            DataSet ds = Almacen.Empaqueta(detalle);
+            ds.Tables.Add(total);
+            return ds;
         }
     }
 }
