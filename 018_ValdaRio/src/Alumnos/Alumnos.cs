@@ -223,7 +223,7 @@ namespace ValdaRio.Alumnos
         {
             gnColumnaOpcionBusqueda.Selected = true;
             MostrarPanel(PaginaAlumnos.Busqueda);
-            panelBusqueda1.Buscar(filtro1.FiltroAlumnos);
+            panelBusqueda1.Buscar(filtro1.FiltroAlumnos, true);
         }
 
         public void MostrarPanel(PaginaAlumnos PaginaAlumnos)
@@ -521,7 +521,7 @@ namespace ValdaRio.Alumnos
             };
 
             filtro1.FiltroAlumnos = filtroAlu;
-            panelBusqueda1.Buscar(filtro1.FiltroAlumnos);
+            panelBusqueda1.Buscar(filtro1.FiltroAlumnos, true);
             _alumnoSeleccionado = alumno;
             TextoAlumno();
             MostrarPanel(TabActivo);
@@ -663,7 +663,7 @@ namespace ValdaRio.Alumnos
                 MostrarPanel(PaginaAlumnos.Busqueda);
 
                 //Volvemos a actualizar la lista de alumnos filtrados
-                panelBusqueda1.Buscar(filtro1.FiltroAlumnos);
+                panelBusqueda1.Buscar(filtro1.FiltroAlumnos, true);
             }
         }
 
