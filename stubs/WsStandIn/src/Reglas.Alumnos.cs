@@ -202,8 +202,301 @@ namespace WsStandIn
                     if (unico == null) return null;
                     Dictionary<string, string> nombres = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { { "AluNDomicilio", "AluNdomicilio" }, { "AluEMail", "AluEmail" }, { "AluDNI", "AluDni" }, { "AluFDNI", "AluFDni" }, { "AluSecID", "AluSecId" } };
                     return AluObjeto(alumnos.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "AluNovaId").ToDictionary(c => nombres.ContainsKey(c.ColumnName) ? nombres[c.ColumnName] : c.ColumnName, c => unico[c]));
+                case "getDataSetCajaResumen":
+                    return AluCajaResumen(p.Texto(0));
+                case "getDataSetCajaDetalleV2":
+                    // (AluId, AgeId, expense, from, to, "1" with the cancelled): the movements, newest first, charges and payments as amounts.
+                    DataTable caja = Almacen.Tabla("Caja");
+                    DataTable detalle = AluMovimientos(caja.Rows.Cast<DataRow>().Where(r => p.Entero(0) > 0 ? Respuesta.Escalar(r["CajAluId"]) == p.Texto(0) : Respuesta.Escalar(r["CajAgeId"]) == p.Texto(1))
+                        .Where(r => (p.Texto(3) == "" || (r["CajFAlta"] is DateTime && (DateTime)r["CajFAlta"] >= (DateTime)AluFecha(p.Texto(3))))
+                            && (p.Texto(4) == "" || (r["CajFAlta"] is DateTime && ((DateTime)r["CajFAlta"]).Date <= (DateTime)AluFecha(p.Texto(4))))
+                            && (p.Texto(5) == "1" || Respuesta.Escalar(r["CajACtivo"]) != "false"))
+                        .OrderByDescending(r => r["CajFAlta"] is DateTime ? (DateTime)r["CajFAlta"] : DateTime.MinValue));
+                    return Almacen.Empaqueta(detalle);
+                case "setCajaPago":
+                    // (AluId, ConId, PagId, amount, text, CaRId): the payment entered now; its id.
+                    return AluApunte(p, p.Entero(0), 0, p.Entero(1), p.Entero(2), null, AluImporte(p.Texto(3)), 1, p.Texto(4), p.Entero(5), DateTime.Now)["CajId"];
+                case "setCajaPagoFecha":
+                    // (time, AluId, AgeId, ConId, PagId, amount, text, expense, ...)
+                    AluApunte(p, p.Entero(1), p.Entero(2), p.Entero(3), p.Entero(4), null, AluImporte(p.Texto(5)), 1, p.Texto(6), 0, (DateTime)AluFecha(p.Texto(0)));
+                    return null;
+                case "setCajaCargoFecha":
+                    // (time, AluId, AgeId, ConId, PagId, amount, units, text, expense, ...)
+                    AluApunte(p, p.Entero(1), p.Entero(2), p.Entero(3), p.Entero(4), AluImporte(p.Texto(5)), null, p.Entero(6), p.Texto(7), 0, (DateTime)AluFecha(p.Texto(0)));
+                    return null;
+                case "SetCajasRel":
+                    // (AluId, CajId of a charge, CaRId 0 = new): the charge joins a payment relation; its id.
+                    DataTable cajas = Almacen.Tabla("Caja");
+                    int relacion = p.Entero(2) > 0 ? p.Entero(2) : Almacen.SiguienteId(cajas, "CajCaRId");
+                    foreach (DataRow r in Almacen.PorClave(cajas, p.Texto(1))) r["CajCaRId"] = relacion;
+                    Almacen.Guarda();
+                    return relacion;
+                case "getStringRecibosCajId":
+                    // (CajId): the entries the receipt of that payment covers: the payment and the charges of its relation.
+                    DataRow pago = Almacen.PorClave(Almacen.Tabla("Caja"), p.Texto(0)).FirstOrDefault();
+                    if (pago == null) return "";
+                    return string.Join(",", new[] { p.Texto(0) }.Concat(pago["CajCaRId"] == DBNull.Value ? new string[0]
+                        : Almacen.Filas(Almacen.Tabla("Caja"), "CajCaRId", Respuesta.Escalar(pago["CajCaRId"])).Select(r => Respuesta.Escalar(r["CajId"])).Where(id => id != p.Texto(0))));
+                case "getApunteCaja":
+                    DataRow apunte = Almacen.PorClave(Almacen.Tabla("Caja"), p.Texto(0)).FirstOrDefault();
+                    if (apunte == null) return null;
+                    return AluObjeto(apunte.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("Caj") && c.ColumnName != "CajACtivo").ToDictionary(c => c.ColumnName,
+                        c => c.ColumnName == "CajCargo" || c.ColumnName == "CajPago" ? (apunte[c] == DBNull.Value || Respuesta.Escalar(apunte[c]) == "" ? null : (object)AluImporte(apunte[c])) : apunte[c]));
+                case "getImporteAbono":
+                    // (AluId, CajId): what has been refunded of that entry.
+                    return Almacen.Filas(Almacen.Tabla("Caja"), "CajCajIdAbono", p.Texto(1)).Sum(r => Math.Abs(AluImporte(r["CajCargo"]) + AluImporte(r["CajPago"])));
+                case "setAbonoV2":
+                    // (entry, units, amount, text, by units): the refund of that charge or payment, as a negative entry linked to it.
+                    Func<string, string> campo = n => p.Parametros[0].Elements().Where(e => e.Name.LocalName == n).Select(e => e.Value).FirstOrDefault() ?? "";
+                    DataRow original = Almacen.PorClave(Almacen.Tabla("Caja"), campo("CajId")).FirstOrDefault();
+                    if (original == null) return "No existe el movimiento";
+                    bool esCargo = Respuesta.Escalar(original["CajCargo"]) != "";
+                    DataRow abono = AluApunte(p, original["CajAluId"] is int ? (int)original["CajAluId"] : 0, original["CajAgeId"] is int ? (int)original["CajAgeId"] : 0, original["CajConId"] is int ? (int)original["CajConId"] : 0,
+                        original["CajPagId"] is int ? (int)original["CajPagId"] : 0, esCargo ? -AluImporte(p.Texto(2)) : (decimal?)null, esCargo ? (decimal?)null : -AluImporte(p.Texto(2)), -p.Entero(1), p.Texto(3), 0,
+                        campo("CajFAlta") == "" ? DateTime.Now : (DateTime)AluFecha(campo("CajFAlta")));
+                    abono["CajCajIdAbono"] = original["CajId"];
+                    Almacen.Guarda();
+                    return "";
+                case "getConceptosAlumno":
+                    return AluObjetos("Concepto", AluConceptos(p.Texto(0)).Select(c => c.Table.Columns.Cast<DataColumn>().ToDictionary(k => k.ColumnName, k => c[k])));
+                case "getComboConceptosPagosTarifa":
+                case "getComboConceptosCargosTarifa":
+                    return Combo(Almacen.Tabla("Conceptos"), AluConceptos(p.Texto(0)));
+                case "getDataSetValesAdquirir":
+                    // (AluId, TarId -1 = the student's): the rate's lines for the student's licence, with the price after the student's discount.
+                    DataRow comprador = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    if (comprador == null) return null;
+                    DataTable adquirir = new DataTable("Table");
+                    foreach (string c in new[] { "TaLId:int", "TarId:int", "ConId:int", "TaLNombre:str", "TalImporte:dec", "DesImporte:dec", "TaLUnidades:int" })
+                        adquirir.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("dec") ? typeof(decimal) : typeof(string));
+                    string tarId = p.Entero(1) > 0 ? p.Texto(1) : Respuesta.Escalar(comprador["AluTarId"]);
+                    foreach (DataRow l in Almacen.Filas(Almacen.Tabla("TarifasLineas"), "TaLTarId", tarId).Where(l => Respuesta.Escalar(l["TaLPerId"]) == "" || Respuesta.Escalar(l["TaLPerId"]) == Respuesta.Escalar(comprador["AluPermiso"])))
+                        adquirir.Rows.Add(l["TaLId"], l["TaLTarId"], l["TaLConId"], l["TaLNombre"], AluImporte(l["TaLImporte"]), AluImporte(l["TaLImporte"]) * (100 - AluImporte(comprador["AluDto"])) / 100, Math.Max(1, (int)AluImporte(l["TaLUnidades"])));
+                    return Almacen.Empaqueta(adquirir);
+                case "setVales":
+                    // (AluId, quantity, amount, ConId, TarId, TaLId, concept): the vouchers bought, charged to the student, one numbered line each; the voucher's id.
+                    DataTable vales = Almacen.Tabla("Vales"), lineasVale = Almacen.Tabla("ValesLineas");
+                    DataRow cargoVales = AluApunte(p, p.Entero(0), 0, p.Entero(3), 0, AluImporte(p.Texto(2)), null, p.Entero(1), p.Texto(6), 0, DateTime.Now);
+                    DataRow vale = Almacen.Agrega("Vales", "ValId", Almacen.SiguienteId(vales, "ValId"), "ValAluId", p.Entero(0), "ValCajId", cargoVales["CajId"], "ValConId", p.Entero(3),
+                        "ValTarId", p.Entero(4), "ValTaLId", p.Entero(5), "ValCantidad", p.Entero(1), "ValImporte", AluImporte(p.Texto(2)), "ValNombre", p.Texto(6), "ValReImp", "0");
+                    for (int n = 0; n < p.Entero(1); n++)
+                        Almacen.Agrega("ValesLineas", "VLiId", Almacen.SiguienteId(lineasVale, "VLiId"), "VLiValId", vale["ValId"], "VLiAluId", p.Entero(0), "VLiConId", p.Entero(3), "VLiNumero", Almacen.SiguienteId(lineasVale, "VLiNumero"));
+                    Almacen.Guarda();
+                    return vale["ValId"];
+                case "setValesImpresion":
+                    // (ValId): one more printing of the voucher.
+                    foreach (DataRow r in Almacen.PorClave(Almacen.Tabla("Vales"), p.Texto(0))) r["ValReImp"] = Respuesta.Escalar((int)AluImporte(r["ValReImp"]) + 1);
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetVales":
+                    // (ValId): the voucher with its charge's date, section and the student; its numbered lines.
+                    DataRow impreso = Almacen.PorClave(Almacen.Tabla("Vales"), p.Texto(0)).FirstOrDefault();
+                    DataSet dsVales = Almacen.Resultado(Almacen.Tabla("Vales"), impreso == null ? new DataRow[0] : new[] { impreso });
+                    DataTable cabecera = dsVales.Tables[0];
+                    foreach (string c in new[] { "CajSecId:int", "CajFAlta:date", "AluNombre:str", "AluNAlumno:str", "ConNombre:str" })
+                        cabecera.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+                    if (impreso != null)
+                    {
+                        DataRow cargoImpreso = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(impreso["ValCajId"])).FirstOrDefault();
+                        DataRow alumnoVale = Almacen.PorClave(alumnos, Respuesta.Escalar(impreso["ValAluId"])).FirstOrDefault();
+                        cabecera.Rows[0]["CajSecId"] = cargoImpreso == null ? 1 : cargoImpreso["CajSecId"];
+                        cabecera.Rows[0]["CajFAlta"] = cargoImpreso == null ? DBNull.Value : cargoImpreso["CajFAlta"];
+                        cabecera.Rows[0]["AluNombre"] = alumnoVale == null ? "" : AluNombreCompleto(alumnoVale);
+                        cabecera.Rows[0]["AluNAlumno"] = alumnoVale == null ? "" : alumnoVale["AluNAlumno"];
+                        cabecera.Rows[0]["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", impreso["ValConId"]);
+                    }
+                    DataTable lineasImpresas = Almacen.Resultado(Almacen.Tabla("ValesLineas"), Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiValId", p.Texto(0))).Tables[0];
+                    lineasImpresas.DataSet.Tables.Remove(lineasImpresas);
+                    lineasImpresas.TableName = "Table1";
+                    dsVales.Tables.Add(lineasImpresas);
+                    dsVales.AcceptChanges();
+                    return dsVales;
+                case "getDataSetValesAdquiridos":
+                    // (AluId): the vouchers bought: when, where, by whom, rate, concept, how many and how many used.
+                    DataTable adquiridos = new DataTable("Table");
+                    foreach (string c in new[] { "ValId:int", "ValReImp:str", "CajFAlta:date", "Seccion:str", "UsuNombre:str", "TarNombre:str", "ConNombre:str", "Numero:int", "Impartidas:int" })
+                        adquiridos.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+                    foreach (DataRow v in Almacen.Filas(Almacen.Tabla("Vales"), "ValAluId", p.Texto(0)))
+                    {
+                        DataRow cargoVale = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(v["ValCajId"])).FirstOrDefault();
+                        List<DataRow> usadas = Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiValId", Respuesta.Escalar(v["ValId"])).ToList();
+                        adquiridos.Rows.Add(v["ValId"], v["ValReImp"], cargoVale == null ? DBNull.Value : cargoVale["CajFAlta"], cargoVale == null ? "" : AluNombreDe("Secciones", "SecNombre", cargoVale["CajSecId"]),
+                            cargoVale == null ? "" : AluNombreDe("Usuarios", "UsuNombre", cargoVale["CajUsuId"]), AluNombreDe("Tarifas", "TarNombre", v["ValTarId"]), AluNombreDe("Conceptos", "ConNombre", v["ValConId"]),
+                            usadas.Count, usadas.Count(l => Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).Any()));
+                    }
+                    return Almacen.Empaqueta(adquiridos);
+                case "getDataSetValesResumen":
+                case "getDataSetValesResumenTotal":
+                    return AluValesResumen(p.Texto(0), p.Metodo == "getDataSetValesResumenTotal");
+                case "getDataSetValesClases":
+                    // (AluId): the student's classes with their concept, instructor, state and voucher number.
+                    DataTable clases = Almacen.Tabla("Clases");
+                    DataTable lista = clases.Clone();
+                    lista.TableName = "Table";
+                    lista.ExtendedProperties.Clear();
+                    foreach (string c in new[] { "ConNombre", "PrfNombre", "EstNombre", "NVale", "Firma" }) lista.Columns.Add(c, typeof(string));
+                    foreach (DataRow c in Almacen.Filas(clases, "ClaAluId", p.Texto(0)).OrderBy(c => c["ClaFecha"] is DateTime ? (DateTime)c["ClaFecha"] : DateTime.MinValue))
+                    {
+                        DataRow n = lista.Rows.Add(c.ItemArray);
+                        n["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", c["ClaConID"]);
+                        n["PrfNombre"] = (AluNombreDe("Profesores", "PrfNombre", c["ClaPrfId"]) + " " + AluNombreDe("Profesores", "PrfApellido1", c["ClaPrfId"])).Trim();
+                        n["EstNombre"] = AluNombreDe("EstadosClases", "EClNombre", c["ClaEstado"]);
+                        n["NVale"] = AluNombreDe("ValesLineas", "VLiNumero", c["ClaVLIId"]);
+                        n["Firma"] = Respuesta.Escalar(c["ClaFirma"]) == "" ? "" : "Sí";
+                    }
+                    return Almacen.Empaqueta(lista);
+                case "getValesAlumnos":
+                    // (AluId, ConId): whether the student has a free voucher of that concept.
+                    return AluValeLibre(p.Texto(0), p.Texto(1)) != null;
+                case "getValeLinea":
+                    // (AluId, ConId): the student's next free voucher of that concept.
+                    DataRow libre = AluValeLibre(p.Texto(0), p.Texto(1));
+                    DataTable linea = Almacen.Tabla("ValesLineas");
+                    DataTable r0 = Almacen.Resultado(linea, libre == null ? new DataRow[0] : new[] { libre }).Tables[0];
+                    return r0.DataSet;
+                case "setDataSetClaseNVale":
+                    // (ClaId, state, VLiId 0 = none, notes, ...): the class takes that state and voucher.
+                    foreach (DataRow c in Almacen.PorClave(Almacen.Tabla("Clases"), p.Texto(0)))
+                    {
+                        c["ClaEstado"] = p.Texto(1);
+                        c["ClaVLIId"] = p.Entero(2) > 0 ? (object)p.Entero(2) : DBNull.Value;
+                        if (p.Texto(3) != "") c["ClaObs"] = p.Texto(3);
+                    }
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetTarifasConceptosAlumno":
+                    // (AluId): the concepts of the student's rate lines and how each is charged (TaLCarId).
+                    DataRow deTarifa = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    DataTable conceptosTarifa = new DataTable("Table");
+                    conceptosTarifa.Columns.Add("TalConId", typeof(int));
+                    conceptosTarifa.Columns.Add("CarId", typeof(string));
+                    if (deTarifa != null)
+                        foreach (DataRow l in Almacen.Filas(Almacen.Tabla("TarifasLineas"), "TaLTarId", Respuesta.Escalar(deTarifa["AluTarId"])))
+                            conceptosTarifa.Rows.Add(l["TaLConId"], Respuesta.Escalar(l["TaLCarId"]));
+                    return Almacen.Empaqueta(conceptosTarifa);
                 default: return null;
             }
+        }
+
+        /// <summary>The student's first voucher line of that concept that no class uses yet.</summary>
+        private DataRow AluValeLibre(string aluId, string conId)
+        {
+            return Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiAluId", aluId).Where(l => Respuesta.Escalar(l["VLiConId"]) == conId)
+                .OrderBy(l => (int)AluImporte(l["VLiNumero"])).FirstOrDefault(l => !Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).Any());
+        }
+
+        /// <summary>Per concept (or in total): vouchers bought, classes by state (Recibida, Falta vale, No asistida, Justificada, Sin revisar) and vouchers left.</summary>
+        private DataSet AluValesResumen(string aluId, bool total)
+        {
+            DataTable t = new DataTable("Table");
+            t.Columns.Add("ConNombre", typeof(string));
+            foreach (string c in new[] { "Adquiridas", "Recibidas", "FaltaVale", "NoAsistencias", "Justificadas", "SinRevisar", "Pendientes" }) t.Columns.Add(c, typeof(int));
+            List<DataRow> vales = Almacen.Filas(Almacen.Tabla("Vales"), "ValAluId", aluId).ToList();
+            List<DataRow> clases = Almacen.Filas(Almacen.Tabla("Clases"), "ClaAluId", aluId).ToList();
+            foreach (var g in vales.Select(v => Respuesta.Escalar(v["ValConId"])).Concat(clases.Select(c => Respuesta.Escalar(c["ClaConID"]))).Distinct().GroupBy(c => total ? "" : c))
+            {
+                List<string> ids = g.ToList();
+                Func<string, int> estado = nombre => clases.Count(c => ids.Contains(Respuesta.Escalar(c["ClaConID"])) && AluNombreDe("EstadosClases", "EClNombre", c["ClaEstado"]) == nombre);
+                int adquiridas = vales.Where(v => ids.Contains(Respuesta.Escalar(v["ValConId"]))).Sum(v => (int)AluImporte(v["ValCantidad"]));
+                t.Rows.Add(total ? "Total" : AluNombreDe("Conceptos", "ConNombre", g.Key), adquiridas, estado("Recibida"), estado("Falta vale"), estado("No asistida"), estado("Justificada"), estado("Sin revisar"),
+                    adquiridas - estado("Recibida") - estado("No asistida"));
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        private static decimal AluImporte(object valor)
+        {
+            decimal d;
+            return decimal.TryParse(Respuesta.Escalar(valor), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0m;
+        }
+
+        /// <summary>The concepts of the lines of the student's rate; a rate with no lines, all the active ones.</summary>
+        private IEnumerable<DataRow> AluConceptos(string aluId)
+        {
+            DataTable conceptos = Almacen.Tabla("Conceptos");
+            DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), aluId).FirstOrDefault();
+            List<string> ids = alumno == null ? new List<string>() : Almacen.Filas(Almacen.Tabla("TarifasLineas"), "TaLTarId", Respuesta.Escalar(alumno["AluTarId"])).Select(l => Respuesta.Escalar(l["TaLConId"])).ToList();
+            return conceptos.Rows.Cast<DataRow>().Where(c => ids.Count == 0 ? Respuesta.Escalar(c["ConActivo"]) != "false" : ids.Contains(Respuesta.Escalar(c["ConId"]))).ToList();
+        }
+
+        /// <summary>A cash entry (Caja) of a student or contact: a charge (CajCargo, CajNumero units) or a payment (CajPago, CajPagId), by the header's user in the header's section.</summary>
+        private DataRow AluApunte(Peticion p, int aluId, int ageId, int conId, int pagId, decimal? cargo, decimal? importe, int unidades, string texto, int relacion, DateTime fecha)
+        {
+            DataTable caja = Almacen.Tabla("Caja");
+            DataRow quien = Usuario(p);
+            DataRow r = Almacen.Agrega("Caja", "CajId", Almacen.SiguienteId(caja, "CajId"), "CajAluId", aluId == 0 ? null : (object)aluId, "CajAgeId", ageId == 0 ? null : (object)ageId,
+                "CajConId", conId, "CajPagId", pagId == 0 ? null : (object)pagId, "CajCargo", cargo.HasValue ? Respuesta.Escalar(cargo.Value) : null, "CajPago", importe.HasValue ? Respuesta.Escalar(importe.Value) : null,
+                "CajNumero", Respuesta.Escalar(unidades), "CajNombre", texto, "CajFAlta", fecha, "CajSecId", Convert.ToInt32(p.Cab("Seccion") == "" ? "1" : p.Cab("Seccion")),
+                "CajUsuId", quien == null ? 0 : Convert.ToInt32(quien["UsuId"]), "CajACtivo", "true", "CajCaRId", relacion == 0 ? null : (object)relacion);
+            Almacen.Guarda();
+            return r;
+        }
+
+        /// <summary>Cash entries with their amounts as Cargo / Pago (null where none), units as CajNumero and the concept's name.</summary>
+        private DataTable AluMovimientos(IEnumerable<DataRow> filas)
+        {
+            DataTable t = new DataTable("Table");
+            foreach (string c in new[] { "CajId:int", "CajAluId:int", "CajAgeId:int", "CajConId:int", "CajPagId:int", "CajFAlta:date", "CajNombre:str", "Cargo:dec", "Pago:dec", "CajNumero:int", "CarId:int", "Rel:str", "ConNombre:str", "CajCajIdAbono:int" })
+            {
+                string[] nt = c.Split(':');
+                t.Columns.Add(nt[0], nt[1] == "int" ? typeof(int) : nt[1] == "date" ? typeof(DateTime) : nt[1] == "dec" ? typeof(decimal) : typeof(string));
+            }
+            foreach (DataRow r in filas)
+            {
+                DataRow n = t.NewRow();
+                foreach (string c in new[] { "CajId", "CajAluId", "CajAgeId", "CajConId", "CajPagId", "CajFAlta", "CajNombre", "CajCajIdAbono" })
+                    if (r.Table.Columns.Contains(c) && r[c] != DBNull.Value && Respuesta.Escalar(r[c]) != "" && Almacen.Convierte(r[c], t.Columns[c].DataType, out object v)) n[c] = v;
+                if (Respuesta.Escalar(r["CajCargo"]) != "") n["Cargo"] = AluImporte(r["CajCargo"]);
+                if (Respuesta.Escalar(r["CajPago"]) != "") n["Pago"] = AluImporte(r["CajPago"]);
+                n["CajNumero"] = (int)AluImporte(r["CajNumero"]);
+                if (r["CajCaRId"] != DBNull.Value) { n["CarId"] = r["CajCaRId"]; n["Rel"] = "R" + r["CajCaRId"]; }
+                n["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", r["CajConId"]);
+                t.Rows.Add(n);
+            }
+            return t;
+        }
+
+        /// <summary>
+        /// The student's economic file: per concept the units, charges, payments and balance (payments - charges); the totals; the charges not
+        /// yet settled (no relation, or a relation whose payments fall short); the payments on account (in no relation).
+        /// </summary>
+        private DataSet AluCajaResumen(string aluId)
+        {
+            DataTable movimientos = AluMovimientos(Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", aluId).Where(r => Respuesta.Escalar(r["CajACtivo"]) != "false").OrderBy(r => r["CajFAlta"] is DateTime ? (DateTime)r["CajFAlta"] : DateTime.MinValue));
+            Func<DataRow, decimal> cargo = r => r["Cargo"] == DBNull.Value ? 0m : (decimal)r["Cargo"], pagado = r => r["Pago"] == DBNull.Value ? 0m : (decimal)r["Pago"];
+            DataSet ds = new DataSet();
+            DataTable resumen = ds.Tables.Add("Table");
+            resumen.Columns.Add("ConId", typeof(int));
+            resumen.Columns.Add("Concepto", typeof(string));
+            foreach (string c in new[] { "Unidades", "Cargo", "Pago", "Saldo" }) resumen.Columns.Add(c, typeof(decimal));
+            foreach (var g in movimientos.Rows.Cast<DataRow>().GroupBy(r => r["CajConId"] == DBNull.Value ? 0 : (int)r["CajConId"]))
+                resumen.Rows.Add(g.Key, AluNombreDe("Conceptos", "ConNombre", g.Key), g.Where(r => r["Cargo"] != DBNull.Value).Sum(r => (int)r["CajNumero"]), g.Sum(cargo), g.Sum(pagado), g.Sum(pagado) - g.Sum(cargo));
+            DataTable total = ds.Tables.Add("Table1");
+            total.Columns.Add("Concepto", typeof(string));
+            foreach (string c in new[] { "Cargo", "Pago", "Saldo" }) total.Columns.Add(c, typeof(decimal));
+            total.Rows.Add("Total", movimientos.Rows.Cast<DataRow>().Sum(cargo), movimientos.Rows.Cast<DataRow>().Sum(pagado), movimientos.Rows.Cast<DataRow>().Sum(pagado) - movimientos.Rows.Cast<DataRow>().Sum(cargo));
+            DataTable pendientes = movimientos.Clone();
+            pendientes.TableName = "Table2";
+            foreach (DataRow r in movimientos.Rows.Cast<DataRow>().Where(r => cargo(r) > 0))
+            {
+                List<DataRow> relacion = r["CarId"] == DBNull.Value ? new List<DataRow>() : movimientos.Rows.Cast<DataRow>().Where(o => o["CarId"] != DBNull.Value && (int)o["CarId"] == (int)r["CarId"]).ToList();
+                if (relacion.Sum(pagado) >= relacion.Sum(cargo) && relacion.Count > 0) continue;
+                pendientes.Rows.Add(r.ItemArray);
+            }
+            ds.Tables.Add(pendientes);
+            DataTable cuenta = new DataTable("Table3");
+            cuenta.Columns.Add("CajId", typeof(int));
+            cuenta.Columns.Add("CajFAlta", typeof(DateTime));
+            cuenta.Columns.Add("CajNombre", typeof(string));
+            cuenta.Columns.Add("CajPago", typeof(decimal));
+            foreach (DataRow r in movimientos.Rows.Cast<DataRow>().Where(r => r["Pago"] != DBNull.Value && r["CarId"] == DBNull.Value))
+                cuenta.Rows.Add(r["CajId"], r["CajFAlta"], r["CajNombre"], r["Pago"]);
+            ds.Tables.Add(cuenta);
+            foreach (DataTable t in ds.Tables)
+                foreach (DataColumn c in t.Columns)
+                    if (c.DataType == typeof(DateTime)) c.DateTimeMode = DataSetDateTime.Unspecified;
+            ds.AcceptChanges();
+            return ds;
         }
 
         private static object AluFecha(string texto)
