@@ -374,8 +374,240 @@ namespace WsStandIn
                         foreach (DataRow l in Almacen.Filas(Almacen.Tabla("TarifasLineas"), "TaLTarId", Respuesta.Escalar(deTarifa["AluTarId"])))
                             conceptosTarifa.Rows.Add(l["TaLConId"], Respuesta.Escalar(l["TaLCarId"]));
                     return Almacen.Empaqueta(conceptosTarifa);
+                case "getDataSetNovaAlumno":
+                    // (AluId): the student's Nova / portal file, keyed by AluId for its WSDal save.
+                    DataTable nova = new DataTable("Table");
+                    nova.Columns.Add("AluId", typeof(int));
+                    foreach (DataColumn c in alumnos.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("AluNova") && c.ColumnName != "AluNovaId")) nova.Columns.Add(c.ColumnName, c.DataType);
+                    foreach (DataRow r in Almacen.PorClave(alumnos, p.Texto(0)))
+                    {
+                        DataRow n = nova.NewRow();
+                        foreach (DataColumn c in nova.Columns) n[c.ColumnName] = r[c.ColumnName];
+                        nova.Rows.Add(n);
+                    }
+                    return Almacen.Empaqueta(nova);
+                case "getDataSetAlumnosCompleto":
+                    // (AluId): the student with the names of its type, section and rate; its cash movements.
+                    DataSet completo = Almacen.Empaqueta(AluConNombres(alumnos, Almacen.PorClave(alumnos, p.Texto(0))));
+                    DataTable movEco = AluMovimientos(Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", p.Texto(0)));
+                    movEco.TableName = "Table1";
+                    completo.Tables.Add(movEco);
+                    completo.AcceptChanges();
+                    return completo;
+                case "getDataSetDocsAlumnos":
+                    // (AluId, AgeId, expense, by payments): the student's charges (or payments) with the invoice each is on, if any.
+                    DataTable docs = AluMovimientos(Almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(r => (p.Entero(0) > 0 ? Respuesta.Escalar(r["CajAluId"]) == p.Texto(0) : Respuesta.Escalar(r["CajAgeId"]) == p.Texto(1))
+                        && Respuesta.Escalar(r[p.Logico(3) ? "CajPago" : "CajCargo"]) != "" && Respuesta.Escalar(r["CajACtivo"]) != "false"));
+                    foreach (string c in new[] { "DocId:int", "DocNum:int", "DocFecha:date", "DoSNombre:str", "Seccion:str", "PagNombre:str" })
+                        docs.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+                    foreach (DataRow r in docs.Rows)
+                    {
+                        if (p.Logico(3)) r["Cargo"] = r["Pago"];
+                        DataRow apunteOriginal = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(r["CajId"])).First();
+                        r["Seccion"] = AluNombreDe("Secciones", "SecNombre", apunteOriginal["CajSecId"]);
+                        r["PagNombre"] = AluNombreDe("Pagos", "PagNombre", apunteOriginal["CajPagId"]);
+                        DataRow lineaDoc = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLCajId", Respuesta.Escalar(r["CajId"])).FirstOrDefault();
+                        DataRow doc = lineaDoc == null ? null : Almacen.PorClave(Almacen.Tabla("Docs"), Respuesta.Escalar(lineaDoc["DoLDocId"])).FirstOrDefault();
+                        if (doc == null) continue;
+                        r["DocId"] = doc["DocId"];
+                        int numDoc;
+                        if (int.TryParse(Respuesta.Escalar(doc["DocNum"]), out numDoc)) r["DocNum"] = numDoc;
+                        r["DocFecha"] = doc["DocFecha"];
+                        r["DoSNombre"] = AluNombreDe("DocSeries", "DoSNombre", doc["DocDosId"]);
+                    }
+                    return Almacen.Empaqueta(docs);
+                case "getDataSetDatosFacturacion":
+                    // (AluId): the student's billing contact, or the student's own data when none.
+                    DataRow facturado = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    p.Parametros.Clear();
+                    p.Parametros.Add(new XElement("AgeId", facturado == null ? "0" : Respuesta.Escalar(facturado["AluDatosFactura"]) == "" ? "0" : Respuesta.Escalar(facturado["AluDatosFactura"])));
+                    p.Parametros.Add(new XElement("AluId", facturado == null ? "0" : Respuesta.Escalar(facturado["AluId"])));
+                    return AluAgenda(p, alumnos);
+                case "getDataSetReportesPersonal":
+                case "getDataSetReportesPersonalFr":
+                    // (RPeId 0 = all, RepId): the custom reports made from that report.
+                    DataTable personales = Almacen.Tabla("ReportesPersonal");
+                    return Almacen.Resultado(personales, Almacen.Filas(personales, "RPeRepId", p.Texto(1)).Where(r => p.Entero(0) == 0 || Respuesta.Escalar(r["RPeId"]) == p.Texto(0)));
+                case "insertReportesPersonal":
+                    // (RepId, name): a new custom report; its id.
+                    DataTable nuevos = Almacen.Tabla("ReportesPersonal");
+                    DataRow personal = Almacen.Agrega("ReportesPersonal", "RPeId", Almacen.SiguienteId(nuevos, "RPeId"), "RPeRepId", p.Texto(0), "RPeNombre", p.Texto(1), "RPePropagar", false);
+                    Almacen.Guarda();
+                    return personal["RPeId"];
+                case "renameReportesPersonal":
+                case "UpdateReportesPersonalizadosPropagacion":
+                case "DeleteReportePersonal":
+                    List<DataRow> reportes = Almacen.PorClave(Almacen.Tabla("ReportesPersonal"), p.Texto(0)).ToList();
+                    foreach (DataRow r in reportes)
+                    {
+                        if (p.Metodo == "DeleteReportePersonal") r.Table.Rows.Remove(r);
+                        else if (p.Metodo == "renameReportesPersonal") r["RPeNombre"] = p.Texto(1);
+                        else r["RPePropagar"] = p.Logico(1);
+                    }
+                    Almacen.Guarda();
+                    return reportes.Count > 0;
+                case "getDataSetExamenAlumnosFicha":
+                    return AluExamenes(p.Texto(0));
+                case "getDataSetPruebasPermiso":
+                    // (AluId, ...): the tests the student's licence has.
+                    DataRow conPermiso = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    DataRow permiso = conPermiso == null ? null : Almacen.PorClave(Almacen.Tabla("Permisos"), Respuesta.Escalar(conPermiso["AluPermiso"])).FirstOrDefault();
+                    DataTable pruebas = new DataTable("Table");
+                    pruebas.Columns.Add("PerId", typeof(string));
+                    foreach (string c in new[] { "PerComun", "PerEspecifico", "PerManiobra", "PerCirculacion" }) pruebas.Columns.Add(c, typeof(bool));
+                    if (permiso != null)
+                        pruebas.Rows.Add(permiso["PerId"], AluSi(permiso["PerComun"]), AluSi(permiso["PerEspecifico"]), AluSi(permiso["PerManiobra"]), AluSi(permiso["PerCirculacion"]));
+                    return Almacen.Empaqueta(pruebas);
+                case "GetDataSetExamenRestriConvocatoria":
+                    // (TMC, sitting): the waiting days and compulsory classes before that sitting of that kind of exam.
+                    DataTable restricciones = Almacen.Tabla("ExamenRestricciones");
+                    return Almacen.Resultado(restricciones, Almacen.Filas(restricciones, "ExRTMCId", p.Texto(0)).Where(r => (int)AluImporte(r["ExRConvocatoria"]) <= p.Entero(1))
+                        .OrderByDescending(r => (int)AluImporte(r["ExRConvocatoria"])).Take(1));
+                case "getDataSetExamenesConvocatoria":
+                    // (TMC, from, ..., AluId, JptId 0 = any): the exam sessions of that kind from that day, with their candidates.
+                    DataTable examenes = Almacen.Tabla("Examenes");
+                    DataTable sesiones = examenes.Clone();
+                    sesiones.TableName = "Table";
+                    sesiones.ExtendedProperties.Clear();
+                    foreach (string c in new[] { "ETiNombre", "EGrNombre", "PrfNombre" }) sesiones.Columns.Add(c, typeof(string));
+                    sesiones.Columns.Add("Convocados", typeof(int));
+                    DateTime desdeExamen = (DateTime)AluFecha(p.Texto(1));
+                    foreach (DataRow e in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0) && e["ExaFecha"] is DateTime && ((DateTime)e["ExaFecha"]).Date >= desdeExamen.Date
+                        && (p.Entero(5) == 0 || Respuesta.Escalar(e["ExaJptId"]) == p.Texto(5))).OrderBy(e => e["ExaFecha"]))
+                    {
+                        DataRow n = sesiones.Rows.Add(e.ItemArray);
+                        n["ETiNombre"] = AluNombreDe("ExamenTipo", "ETiNombre", e["ExaETiId"]);
+                        n["EGrNombre"] = AluNombreDe("ExamenGrupo", "EGrNombre", e["ExaEGrId"]);
+                        n["PrfNombre"] = AluNombreDe("Profesores", "PrfNombre", e["ExaPrfId"]);
+                        n["Convocados"] = Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAExaId", Respuesta.Escalar(e["ExaId"])).Count();
+                    }
+                    return Almacen.Empaqueta(sesiones);
+                case "getDataSetExamenOtraAutoexcuela":
+                    DataTable otras = Almacen.Tabla("ExamenOtraAutoexcuela");
+                    return Almacen.Resultado(otras, Almacen.Filas(otras, "ExOAluId", p.Texto(0)));
+                case "SetExamenAlumnosEstado":
+                    // (ExaId, AluId, PrfId, state, "2" = the specific test's): the candidate's result; the rows changed.
+                    List<DataRow> candidatos = AluCandidato(p.Texto(0), p.Texto(1));
+                    foreach (DataRow c in candidatos) c[p.Texto(4) == "2" ? "ExAEstado2" : "ExAEstado"] = p.Texto(3);
+                    Almacen.Guarda();
+                    return candidatos.Count;
+                case "DeleteExamenAlumnosConvocatoria":
+                    foreach (DataRow c in AluCandidato(p.Texto(0), p.Texto(1))) c.Table.Rows.Remove(c);
+                    Almacen.Guarda();
+                    return null;
+                case "DeleteExamenCargos":
+                    // (ExaId, AluId, PrfId): the student's charges for that exam.
+                    foreach (DataRow r in Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", p.Texto(1)).Where(r => Respuesta.Escalar(r["CajExaId"]) == p.Texto(0)).ToList()) r.Table.Rows.Remove(r);
+                    Almacen.Guarda();
+                    return null;
+                case "UltimoExamenConvocado":
+                    // (ExaId, AluId): whether that is the student's latest exam.
+                    DataTable todosExamenes = Almacen.Tabla("Examenes");
+                    Func<string, DateTime> cuando = id => Almacen.PorClave(todosExamenes, id).Select(e => e["ExaFecha"] is DateTime ? (DateTime)e["ExaFecha"] : DateTime.MinValue).FirstOrDefault();
+                    return !Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAAluId", p.Texto(1)).Any(c => cuando(Respuesta.Escalar(c["ExAExaId"])) > cuando(p.Texto(0)));
+                case "agregaListaConvocados":
+                    // (AluId, TMC, test 0 common 1 specific 2 both): the student waits to be summoned to that kind of exam.
+                    DataTable convocados = Almacen.Tabla("ListaConvocados");
+                    if (Almacen.Filas(convocados, "LCoAluId", p.Texto(0)).Any(r => Respuesta.Escalar(r["LCoTMCId"]) == p.Texto(1))) return false;
+                    Almacen.Agrega("ListaConvocados", "LCoId", Almacen.SiguienteId(convocados, "LCoId"), "LCoAluId", p.Entero(0), "LCoTMCId", p.Entero(1), "LCoPrueba", p.Entero(2), "LCoFecha", DateTime.Now);
+                    Almacen.Guarda();
+                    return true;
+                case "getJefaturaAlumno":
+                    // (AluId): the traffic office of the student's section.
+                    DataRow deJefatura = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    return deJefatura == null ? 0 : (int)AluImporte(AluNombreDe("Secciones", "SecJefatura", deJefatura["AluSecID"]));
+                case "GetDataSetExAResultado":
+                    // (ExaId, PrfId, AluId): the candidate's row.
+                    DataTable candidatura = Almacen.Tabla("ExamenAlumnos");
+                    return Almacen.Resultado(candidatura, AluCandidato(p.Texto(0), p.Texto(2)));
+                case "AlumnosObtencion":
+                    // (AluId, ExaId, reason, undo): the licence obtained on that exam's day (the student deregistered with the reason, if any), or undone.
+                    DataRow obtiene = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    if (obtiene == null) return null;
+                    DataRow examenObtenido = Almacen.PorClave(Almacen.Tabla("Examenes"), p.Texto(1)).FirstOrDefault();
+                    obtiene["AluFObtencion"] = p.Logico(3) ? DBNull.Value : examenObtenido != null && examenObtenido["ExaFecha"] is DateTime ? examenObtenido["ExaFecha"] : DateTime.Now;
+                    if (p.Texto(2) != "" || p.Logico(3))
+                    {
+                        obtiene["AluActivo"] = p.Logico(3);
+                        obtiene["AluFBaja"] = p.Logico(3) ? DBNull.Value : obtiene["AluFObtencion"];
+                        obtiene["AluMotBaja"] = p.Texto(2);
+                    }
+                    Almacen.Guarda();
+                    return null;
+                case "getBBDDAutoescuela":
+                    return AluNombreDe("AutoEscuelas", "AutBBDD", p.Texto(0));
+                case "GetExamenesAlumnos":
+                    // (ExaIds "1,2"): those exams' candidates with the student's data.
+                    string[] ids = p.Texto(0).Split(',').Select(x => x.Trim()).ToArray();
+                    DataTable delExamen = Almacen.Tabla("ExamenAlumnos");
+                    DataTable conAlumno = AluConNombres(alumnos, new DataRow[0]);
+                    foreach (DataColumn c in delExamen.Columns) conAlumno.Columns.Add(c.ColumnName, c.DataType);
+                    foreach (DataRow c in delExamen.Rows.Cast<DataRow>().Where(c => ids.Contains(Respuesta.Escalar(c["ExAExaId"]))))
+                    {
+                        DataRow a = AluConNombres(alumnos, Almacen.PorClave(alumnos, Respuesta.Escalar(c["ExAAluId"]))).Rows.Cast<DataRow>().FirstOrDefault();
+                        DataRow n = conAlumno.NewRow();
+                        if (a != null) foreach (DataColumn k in a.Table.Columns) n[k.ColumnName] = a[k];
+                        foreach (DataColumn k in delExamen.Columns) n[k.ColumnName] = c[k];
+                        conAlumno.Rows.Add(n);
+                    }
+                    return Almacen.Empaqueta(conAlumno);
                 default: return null;
             }
+        }
+
+        private static bool AluSi(object valor)
+        {
+            string v = Respuesta.Escalar(valor);
+            return v == "1" || v.Equals("true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private List<DataRow> AluCandidato(string exaId, string aluId)
+        {
+            return Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAExaId", exaId).Where(c => Respuesta.Escalar(c["ExAAluId"]) == aluId).ToList();
+        }
+
+        /// <summary>
+        /// The student's exams, oldest first: the candidate's row with its session's kind (ExaTMCId), date and office, vehicle, instructor and
+        /// user, and the sitting of each test (Comun / Especifico for theory, Maniobra, Circulacion).
+        /// </summary>
+        private DataSet AluExamenes(string aluId)
+        {
+            DataTable candidatos = Almacen.Tabla("ExamenAlumnos"), examenes = Almacen.Tabla("Examenes");
+            DataTable t = candidatos.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (string c in new[] { "ExaTMCId:int", "ExaFecha:date", "ExaJptId:int", "ExaFPresentacion:date", "VehMatricula:str", "PrfNombre:str", "UsuNombre:str", "Comun:int", "Especifico:int", "Maniobra:int", "Circulacion:int" })
+                t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+            foreach (DataRow c in Almacen.Filas(candidatos, "ExAAluId", aluId))
+            {
+                DataRow e = Almacen.PorClave(examenes, Respuesta.Escalar(c["ExAExaId"])).FirstOrDefault();
+                if (e == null) continue;
+                DataRow n = t.Rows.Add(c.ItemArray);
+                n["ExaTMCId"] = (int)AluImporte(e["ExaTMCId"]);
+                n["ExaFecha"] = e["ExaFecha"];
+                n["ExaJptId"] = e["ExaJptId"];
+                n["ExaFPresentacion"] = e["ExaFPresentacion"];
+                if (n["ExAFecha"] == DBNull.Value) n["ExAFecha"] = e["ExaFecha"];
+                n["ExAEstado"] = Respuesta.Escalar(c["ExAEstado"]);
+                n["ExAEstado2"] = Respuesta.Escalar(c["ExAEstado2"]);
+                n["VehMatricula"] = AluNombreDe("Vehiculos", "VehMatricula", c["ExAVehId"]);
+                n["PrfNombre"] = AluNombreDe("Profesores", "PrfNombre", c["ExAPrfId"]);
+                n["UsuNombre"] = AluNombreDe("Usuarios", "UsuNombre", c["ExAUsuId"]);
+                int sitting = Math.Max(1, (int)AluImporte(c["ExANCExa"]));
+                switch ((int)n["ExaTMCId"])
+                {
+                    case 1:
+                        if (Respuesta.Escalar(c["ExANCExa"]) != "") n["Comun"] = sitting;
+                        if (Respuesta.Escalar(c["ExANCExa2"]) != "") n["Especifico"] = Math.Max(1, (int)AluImporte(c["ExANCExa2"]));
+                        if (n["Comun"] == DBNull.Value && n["Especifico"] == DBNull.Value) n["Comun"] = sitting;
+                        break;
+                    case 2: n["Maniobra"] = sitting; break;
+                    default: n["Circulacion"] = sitting; break;
+                }
+            }
+            DataView orden = t.DefaultView;
+            orden.Sort = "ExaFecha";
+            return Almacen.Empaqueta(orden.ToTable("Table"));
         }
 
         /// <summary>The student's first voucher line of that concept that no class uses yet.</summary>

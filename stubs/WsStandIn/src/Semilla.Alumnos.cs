@@ -1,4 +1,4 @@
-// Stand-in for the program's remote server: the students' seed rows (road types; the student type's default rate).
+// Stand-in for the program's remote server: the students' seed rows (road types, the student type's default rate, the exam sittings' waits).
 using System.Data;
 using System.Linq;
 
@@ -12,6 +12,12 @@ namespace WsStandIn
             foreach (DataRow tipo in a.Tabla("TipoAlumnos").Rows.Cast<DataRow>()) tipo["TipTarId"] = 1;
             a.Agrega("TipoVia", "TViId", "CL", "TViNombre", "Calle", "TViIne", "CL", "TViActivo", true, "TViDefecto", true);
             a.Agrega("TipoVia", "TViId", "AV", "TViNombre", "Avenida", "TViIne", "AV", "TViActivo", true, "TViDefecto", false);
+            // Before each sitting of each kind of exam (1 theory, 2 manoeuvres, 3 traffic): days to wait and compulsory classes.
+            for (int tmc = 1; tmc <= 3; tmc++)
+            {
+                a.Agrega("ExamenRestricciones", "ExRId", 2 * tmc - 1, "ExRTMCId", tmc, "ExRConvocatoria", 0, "ExRDias", 0, "ExRClases", 0);
+                a.Agrega("ExamenRestricciones", "ExRId", 2 * tmc, "ExRTMCId", tmc, "ExRConvocatoria", 2, "ExRDias", 10, "ExRClases", 0);
+            }
             a.Agrega("TipoVia", "TViId", "PZ", "TViNombre", "Plaza", "TViIne", "PZ", "TViActivo", true, "TViDefecto", false);
         }
     }
