@@ -309,7 +309,8 @@ namespace ValdaRio.Examenes
 
         private void panelBusquedaExamenes1_CellClick(object sender, EventArgs e)
         {
-            if (bS.DataSource != null)
+            // With no dates there is no current row (PositionSource -1).
+            if (bS.DataSource != null && bS.PositionSource >= 0)
             {
                 // The values come from the DataSet row at PositionSource, not from the grid row,
                 // so they match the selection only while the grid keeps the rows in table order.

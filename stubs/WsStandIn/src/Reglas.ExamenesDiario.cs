@@ -1,6 +1,8 @@
 // Stand-in for the program's remote server: the exams' and the class diary's web methods, answered from the store.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace WsStandIn
@@ -9,18 +11,405 @@ namespace WsStandIn
     {
         private object Examenes(Peticion p)
         {
+            DataTable examenes = Almacen.Tabla("Examenes"), convocados = Almacen.Tabla("ExamenAlumnos"), tasas = Almacen.Tabla("Tasas");
             switch (p.Metodo)
             {
+                case "getDataSetExamenFechasV2":
+                    // (TMC, JptId, desde, hasta): the days with exams of that test at that office; none gives no data set, as the client expects.
+                    DateTime min = Dia(p, 2), max = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture);
+                    DataTable fechas = new DataTable("Table");
+                    fechas.Columns.Add("ExaFecha", typeof(DateTime));
+                    foreach (DateTime f in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0) && Respuesta.Escalar(e["ExaJptId"]) == p.Texto(1)
+                        && Entre(e["ExaFecha"], min, max)).Select(e => ((DateTime)e["ExaFecha"]).Date).Distinct().OrderBy(f => f)) fechas.Rows.Add(f);
+                    return fechas.Rows.Count == 0 ? null : Almacen.Empaqueta(fechas);
+                case "getDataSetExamenFechas":
+                    // (TMC 0 = all, JptId 0 = all): the exams by filing day.
+                    return Almacen.Resultado(examenes, examenes.Rows.Cast<DataRow>().Where(e => (p.Entero(0) == 0 || Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0))
+                        && (p.Entero(1) == 0 || Respuesta.Escalar(e["ExaJptId"]) == p.Texto(1)) && e["ExaFPresentacion"] is DateTime).OrderBy(e => e["ExaFPresentacion"]));
+                case "GetDataSetBusquedaExamenes":
+                    // (TMC, tipo 0 = all, grupo 0 = all, desde, hasta, JptId): the exam dates, with how many AUES calls hang on each.
+                    DateTime desde = Dia(p, 3), hasta = Dia(p, 4);
+                    DataSet busqueda = Almacen.Resultado(examenes, examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0)
+                        && (p.Entero(1) == 0 || Respuesta.Escalar(e["ExaETiId"]) == p.Texto(1)) && (p.Entero(2) == 0 || Respuesta.Escalar(e["ExaEGrId"]) == p.Texto(2))
+                        && Entre(e["ExaFecha"], desde, hasta) && Respuesta.Escalar(e["ExaJptId"]) == p.Texto(5)).OrderBy(e => e["ExaFecha"]));
+                    busqueda.Tables[0].Columns.Add("convocatoriasAues", typeof(int));
+                    foreach (DataRow e in busqueda.Tables[0].Rows)
+                        e["convocatoriasAues"] = Almacen.Filas(Almacen.Tabla("ConvocatoriasAues"), "CAuExaId", Respuesta.Escalar(e["ExaId"])).Count();
+                    busqueda.AcceptChanges();
+                    return busqueda;
+                case "DeleteExamenes":
+                    // (ExaId): a date with candidates is kept, as the database's foreign key refuses it.
+                    if (Almacen.Filas(convocados, "ExAExaId", p.Texto(0)).Any()) throw new Exception("The DELETE statement conflicted with the REFERENCE constraint \"ExamenAlumnos_fk\".");
+                    foreach (DataRow e in Almacen.PorClave(examenes, p.Texto(0)).ToList()) examenes.Rows.Remove(e);
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetExamenProfesores":
+                    // (ExaId): the instructors of the exam, their id first.
+                    DataTable prfs = new DataTable("Table");
+                    prfs.Columns.Add("PrfId", typeof(int));
+                    foreach (DataRow ep in Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", p.Texto(0))) prfs.Rows.Add(ep["EPrPrfId"]);
+                    return Almacen.Empaqueta(prfs);
+                case "SetDataSetExamenProfesores":
+                    // (ExaId, PrfId[]): the exam's instructors become these.
+                    DataTable eps = Almacen.Tabla("ExamenProfesores");
+                    foreach (DataRow ep in Almacen.Filas(eps, "EPrExaId", p.Texto(0)).ToList()) eps.Rows.Remove(ep);
+                    foreach (string prf in Ids(p, 1)) Almacen.Agrega("ExamenProfesores", "EPrId", Almacen.SiguienteId(eps, "EPrId"), "EPrExaId", p.Entero(0), "EPrPrfId", int.Parse(prf));
+                    Almacen.Guarda();
+                    return null;
+                case "GetTipoExamenDefecto":
+                case "GetGruposExamenDefecto":
+                    // (TMC): the default exam type / group of that test, else its first.
+                    DataTable tabla = Almacen.Tabla(p.Metodo == "GetTipoExamenDefecto" ? "ExamenTipo" : "ExamenGrupo");
+                    string pre = Almacen.Prefijo(tabla);
+                    DataRow defecto = Almacen.Filas(tabla, pre + "TMCId", p.Texto(0)).OrderByDescending(r => r[pre + "Defecto"] is bool && (bool)r[pre + "Defecto"]).FirstOrDefault();
+                    return defecto == null ? 0 : defecto[0];
+                case "setDataSetExamenObs":
+                    Cambia(examenes, Almacen.PorClave(examenes, p.Texto(0)), "ExaObs", p.Texto(1));
+                    return null;
+                case "setOrdenAlumnosConvocatoria":
+                    // (ExaId, PrfId, miAluId, otroAluId, otroOrden, miOrden): the two candidates swap places.
+                    Func<string, IEnumerable<DataRow>> convocado = alu => Almacen.Filas(convocados, "ExAExaId", p.Texto(0))
+                        .Where(c => Respuesta.Escalar(c["ExAAluId"]) == alu && (p.Entero(1) == 0 || Respuesta.Escalar(c["ExAPrfId"]) == p.Texto(1))).ToList();
+                    Cambia(convocados, convocado(p.Texto(2)), "ExAOrden", p.Entero(4));
+                    Cambia(convocados, convocado(p.Texto(3)), "ExAOrden", p.Entero(5));
+                    return null;
+                case "InsertExamenAlumnosConvocatoria":
+                    return Convoca(p.DataSet(0).Tables[0].Rows[0], p.Logico(1));
+                case "getDataSetExamenAlumnosConvocar":
+                    return Convocatoria(p.Entero(0), p.Entero(1), p.Entero(2));
+                case "getDataSetExamenAlumnosConvocarNuevo":
+                    return UltimaConvocatoria(p.Texto(0), p.Texto(1));
+                case "getDataSetProfesorVehiculosAsigandos":
+                    return Almacen.Resultado(Almacen.Tabla("ProfesorVehiculos"), Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)).Where(r => Respuesta.Escalar(r["PrVPerId"]) == p.Texto(1)));
+                case "GetMinutosCapa":
+                    // The licences with the minutes their road test takes.
+                    return Almacen.Resultado(Almacen.Tabla("Permisos"), Almacen.Tabla("Permisos").Rows.Cast<DataRow>());
+                case "GetDataSetResumenCitacion":
+                    return ResumenCitacion(Dia(p, 0), p.Texto(1));
+                case "getDataSetTasas":
+                    return TarifaTasas();
+                case "getNTasasExamen":
+                    // (FechaPresentacion): the fees that day's new files need, one for each candidate opening a file (N).
+                    DateTime dia = Dia(p, 0);
+                    var ese = examenes.Rows.Cast<DataRow>().Where(e => Entre(e["ExaFPresentacion"], dia, dia)).Select(e => Respuesta.Escalar(e["ExaId"])).ToList();
+                    return convocados.Rows.Cast<DataRow>().Count(c => ese.Contains(Respuesta.Escalar(c["ExAExaId"])) && Respuesta.Escalar(c["ExATExp"]) == "N");
+                case "ValidarTasas":
+                    // (Tasa[]): those already stored.
+                    return ObjetosTasa(LeeTasas(p, 0).Where(t => Almacen.PorClave(tasas, t.Item1).Any()).Select(t => Almacen.PorClave(tasas, t.Item1).First()));
+                case "AddTasas":
+                    // (Tasa[], Obs, SecId[]): the fees of an imported file, for the first section chosen; the count stored.
+                    int n = 0;
+                    foreach (var t in LeeTasas(p, 0).Where(t => !Almacen.PorClave(tasas, t.Item1).Any()))
+                    {
+                        Almacen.Agrega("Tasas", "TasId", long.Parse(t.Item1), "TasImporte", t.Item2, "TasFecha", t.Item3, "TasVersion", t.Item4, "TasObs", p.Texto(1),
+                            "TasSecId", Ids(p, 2).Select(int.Parse).FirstOrDefault());
+                        n++;
+                    }
+                    Almacen.Guarda();
+                    return n;
+                case "getListaTasasLibres":
+                    // (SecId 0 = all, version): the fees of that kind not yet given to a charge.
+                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value
+                        && (p.Entero(0) == 0 || t["TasSecId"] == DBNull.Value || Respuesta.Escalar(t["TasSecId"]) == p.Texto(0))));
+                case "GetDataSetTasasLibres":
+                    // (AluId, version): the student's charges that no fee has been given to yet.
+                    DataTable cargos = new DataTable("Table");
+                    foreach (string c in new[] { "CajId", "CajFAlta", "CajSecId", "CajNumero", "ConNombre", "CajNombre", "CajCargo" })
+                        cargos.Columns.Add(c, c == "CajFAlta" ? typeof(DateTime) : c.EndsWith("Id") ? typeof(int) : typeof(string));
+                    foreach (DataRow c in Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", p.Texto(0)).Where(c => Respuesta.Escalar(c["CajCargo"]) != "" && !Almacen.Filas(tasas, "TasCajId", Respuesta.Escalar(c["CajId"])).Any()))
+                        cargos.Rows.Add(c["CajId"], c["CajFAlta"], c["CajSecId"], c["CajNumero"], Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(c["CajConId"])).Select(k => k["ConNombre"]).FirstOrDefault(), c["CajNombre"], c["CajCargo"]);
+                    return Almacen.Empaqueta(cargos);
+                case "AsignarTasaACaja":
+                    // (TasId, CajId): the fee is given to that charge.
+                    return Cambia(tasas, Almacen.PorClave(tasas, p.Texto(0)), "TasCajId", p.Entero(1));
+                case "getDataSetProfesoresPermiso":
+                    // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
+                    DataTable lista = new DataTable("Table");
+                    lista.Columns.Add("Value", typeof(int));
+                    lista.Columns.Add("Display", typeof(string));
+                    lista.Columns.Add("Activo", typeof(bool));
+                    foreach (DataRow r in Almacen.Tabla("Profesores").Rows.Cast<DataRow>().Where(r => (!p.Logico(2) || (r["PrfActivo"] is bool && (bool)r["PrfActivo"]))
+                        && (p.Entero(1) == 0 || r["PrfZonId"] == DBNull.Value || Respuesta.Escalar(r["PrfZonId"]) == p.Texto(1))
+                        && (p.Texto(0) == "" || Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", Respuesta.Escalar(r["PrfId"])).Any(v => Respuesta.Escalar(v["PrVPerId"]) == p.Texto(0)))))
+                        lista.Rows.Add(r["PrfId"], (Respuesta.Escalar(r["PrfNombre"]) + " " + Respuesta.Escalar(r["PrfApellido1"]) + " " + Respuesta.Escalar(r["PrfApellido2"])).Trim(), r["PrfActivo"]);
+                    return Almacen.Empaqueta(lista);
                 default: return null;
             }
+        }
+
+        /// <summary>The Tasa elements of an array parameter: (TasId, TasImporte, TasFecha, TasVersion).</summary>
+        private static List<Tuple<string, decimal, DateTime, string>> LeeTasas(Peticion p, int n)
+        {
+            Func<System.Xml.Linq.XElement, string, string> campo = (t, c) => t.Elements().Where(e => e.Name.LocalName == c).Select(e => e.Value).FirstOrDefault() ?? "";
+            return p.Parametros[n].Elements().Select(t => Tuple.Create(campo(t, "TasId"), decimal.Parse(campo(t, "TasImporte"), CultureInfo.InvariantCulture),
+                DateTime.Parse(campo(t, "TasFecha"), CultureInfo.InvariantCulture), campo(t, "TasVersion"))).ToList();
+        }
+
+        private static System.Xml.Linq.XElement ObjetosTasa(IEnumerable<DataRow> filas)
+        {
+            System.Xml.Linq.XNamespace ns = "http://tempuri.org/";
+            return new System.Xml.Linq.XElement("r", filas.Select(r => new System.Xml.Linq.XElement(ns + "Tasa",
+                new[] { "TasId", "TasFecha", "TasImporte", "TasObs", "TasVersion" }.Where(c => r[c] != DBNull.Value).Select(c => new System.Xml.Linq.XElement(ns + c, Respuesta.Escalar(r[c]))))));
+        }
+
+        /// <summary>The DGT fee list of the self-assessment: each group's heading (no price) and then its fees, units and amount at 0.</summary>
+        private DataSet TarifaTasas()
+        {
+            DataTable t = new DataTable("Table");
+            t.Columns.Add("TasGrupo", typeof(int));
+            t.Columns.Add("TasId", typeof(string));
+            t.Columns.Add("TasNombre", typeof(string));
+            t.Columns.Add("TasPrecio", typeof(decimal));
+            t.Columns.Add("TasUnidades", typeof(int));
+            t.Columns.Add("TasImporte", typeof(decimal));
+            foreach (DataRow r in Almacen.Tabla("TasasPrecios").Rows.Cast<DataRow>().OrderBy(r => (int)r["TPrGrupo"]).ThenBy(r => r["TPrPrecio"] != DBNull.Value).ThenBy(r => Respuesta.Escalar(r["TPrId"])))
+            {
+                bool cabecera = r["TPrPrecio"] == DBNull.Value;
+                t.Rows.Add(r["TPrGrupo"], r["TPrId"], r["TPrNombre"], r["TPrPrecio"], cabecera ? (object)DBNull.Value : 0, cabecera ? (object)DBNull.Value : 0m);
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>(FechaPresentacion, JptId): the candidates filed that day at the office, by test and licence, and the reserves.</summary>
+        private DataSet ResumenCitacion(DateTime dia, string jpt)
+        {
+            string[] columnas = { "TeoComun", "TeoEspecifico", "ManCiclomotores", "ManMotos", "ManRigidos", "ManArticulados", "CirCoches", "CirPesados", "CirMotos", "Reservas" };
+            DataTable t = new DataTable("Table");
+            foreach (string c in columnas) t.Columns.Add(c, typeof(int));
+            DataRow fila = t.Rows.Add(columnas.Select(c => (object)0).ToArray());
+            Action<string> suma = c => fila[c] = (int)fila[c] + 1;
+            foreach (DataRow e in Almacen.Tabla("Examenes").Rows.Cast<DataRow>().Where(e => Entre(e["ExaFPresentacion"], dia, dia) && Respuesta.Escalar(e["ExaJptId"]) == jpt))
+                foreach (DataRow c in Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAExaId", Respuesta.Escalar(e["ExaId"])))
+                {
+                    string permiso = Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(c["ExAAluId"])).Select(a => Respuesta.Escalar(a["AluPermiso"])).FirstOrDefault() ?? "";
+                    bool moto = permiso.StartsWith("A"), pesado = permiso.StartsWith("C") || permiso.StartsWith("D");
+                    if (Respuesta.Escalar(c["ExAReserva"]) == "true") suma("Reservas");
+                    switch (Respuesta.Escalar(e["ExaTMCId"]))
+                    {
+                        case "1":
+                            if (!new[] { "", "0" }.Contains(Respuesta.Escalar(c["ExAEstado"]))) suma("TeoComun");
+                            if (!new[] { "", "0" }.Contains(Respuesta.Escalar(c["ExAEstado2"]))) suma("TeoEspecifico");
+                            break;
+                        case "2": suma(permiso == "AM" ? "ManCiclomotores" : moto ? "ManMotos" : permiso.EndsWith("E") ? "ManArticulados" : "ManRigidos"); break;
+                        case "3": suma(moto ? "CirMotos" : pesado ? "CirPesados" : "CirCoches"); break;
+                    }
+                }
+            return Almacen.Empaqueta(t);
+        }
+
+        private static readonly string[] EnterosConvocatoria = { "ExACExp", "ExANExp", "ExANCExa", "ExANCExa2", "ExANClases", "ExAOrden" };
+
+        /// <summary>The call's file counters as the numbers the client compares.</summary>
+        private static void Enteros(DataTable t)
+        {
+            foreach (string c in EnterosConvocatoria.Where(c => t.Columns.Contains(c) && t.Columns[c].DataType != typeof(int)))
+            {
+                DataColumn nueva = t.Columns.Add(c + "__", typeof(int));
+                foreach (DataRow r in t.Rows) { int v; if (int.TryParse(Respuesta.Escalar(r[c]), out v)) r[nueva] = v; }
+                int orden = t.Columns[c].Ordinal;
+                t.Columns.Remove(c);
+                nueva.ColumnName = c;
+                nueva.SetOrdinal(orden);
+            }
+        }
+
+        /// <summary>(ExaId, AluId, PrfId): the student's call to that exam (a new one when none), with the student's, exam's and instructor's data the form shows.</summary>
+        private DataSet Convocatoria(int exaId, int aluId, int prfId)
+        {
+            DataTable convocados = Almacen.Tabla("ExamenAlumnos"), alumnos = Almacen.Tabla("Alumnos");
+            DataTable t = convocados.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
+            foreach (string c in new[] { "XTMCId:int", "XFPresentacion:date", "XFecha:date", "XPermiso:str", "PrfNombre:str" })
+                t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+            DataRow fila = t.NewRow();
+            DataRow actual = Almacen.Filas(convocados, "ExAExaId", exaId.ToString()).FirstOrDefault(c => Respuesta.Escalar(c["ExAAluId"]) == aluId.ToString() && (prfId == 0 || Respuesta.Escalar(c["ExAPrfId"]) == prfId.ToString()));
+            if (actual != null) foreach (DataColumn c in convocados.Columns) fila[c.ColumnName] = actual[c];
+            DataRow alumno = Almacen.PorClave(alumnos, aluId.ToString()).FirstOrDefault();
+            if (alumno != null) foreach (DataColumn c in alumnos.Columns) fila[c.ColumnName] = alumno[c];
+            DataRow examen = Almacen.PorClave(Almacen.Tabla("Examenes"), exaId.ToString()).FirstOrDefault();
+            if (examen != null)
+            {
+                fila["XTMCId"] = examen["ExaTMCId"];
+                fila["XFPresentacion"] = examen["ExaFPresentacion"];
+                fila["XFecha"] = examen["ExaFecha"];
+            }
+            fila["XPermiso"] = alumno == null ? DBNull.Value : alumno["AluPermiso"];
+            DataRow profesor = Almacen.PorClave(Almacen.Tabla("Profesores"), prfId.ToString()).FirstOrDefault();
+            if (profesor != null) fila["PrfNombre"] = (Respuesta.Escalar(profesor["PrfNombre"]) + " " + Respuesta.Escalar(profesor["PrfApellido1"])).Trim();
+            t.Rows.Add(fila);
+            Enteros(t);
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>(TMC, AluId): the student's last call of that test (its file and call counters, ExaEstado its result); none gives counters at 0.</summary>
+        private DataSet UltimaConvocatoria(string tmc, string aluId)
+        {
+            DataTable convocados = Almacen.Tabla("ExamenAlumnos");
+            DataTable t = convocados.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            t.Columns.Add("ExaTMCId", typeof(int));
+            t.Columns.Add("ExaFecha", typeof(DateTime));
+            var previas = Almacen.Filas(convocados, "ExAAluId", aluId).Select(c => new { c, e = Almacen.PorClave(Almacen.Tabla("Examenes"), Respuesta.Escalar(c["ExAExaId"])).FirstOrDefault() })
+                .Where(x => x.e != null).OrderBy(x => x.e["ExaFecha"] is DateTime ? (DateTime)x.e["ExaFecha"] : DateTime.MinValue).ToList();
+            var ultima = previas.LastOrDefault(x => Respuesta.Escalar(x.e["ExaTMCId"]) == tmc) ?? previas.LastOrDefault();
+            DataRow fila = t.NewRow();
+            if (ultima != null)
+            {
+                foreach (DataColumn c in convocados.Columns) fila[c.ColumnName] = ultima.c[c];
+                fila["ExaTMCId"] = ultima.e["ExaTMCId"];
+                fila["ExaFecha"] = ultima.e["ExaFecha"];
+            }
+            t.Rows.Add(fila);
+            Enteros(t);
+            foreach (string c in new[] { "ExACExp", "ExANExp", "ExANCExa", "ExANCExa2" }) if (fila[c] == DBNull.Value) fila[c] = 0;
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>(DataSet of the call, nuevo): a new call joins the end of the exam's list; otherwise the call is updated.</summary>
+        private object Convoca(DataRow datos, bool nuevo)
+        {
+            DataTable convocados = Almacen.Tabla("ExamenAlumnos");
+            string exa = Respuesta.Escalar(datos["ExAExaId"]), alu = Respuesta.Escalar(datos["ExAAluId"]), prf = Respuesta.Escalar(datos["ExAPrfId"]);
+            DataRow fila = Almacen.Filas(convocados, "ExAExaId", exa).FirstOrDefault(c => Respuesta.Escalar(c["ExAAluId"]) == alu && Respuesta.Escalar(c["ExAPrfId"]) == prf);
+            if (fila == null)
+            {
+                fila = convocados.NewRow();
+                convocados.Rows.Add(fila);
+                nuevo = true;
+            }
+            foreach (DataColumn c in datos.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("ExA", StringComparison.Ordinal)))
+                Almacen.Asigna(fila, c.ColumnName, datos[c], c.DataType);
+            if (nuevo)
+            {
+                Almacen.Asigna(fila, "ExAOrden", Almacen.Filas(convocados, "ExAExaId", exa).Select(c => { int o; return int.TryParse(Respuesta.Escalar(c["ExAOrden"]), out o) ? o : 0; }).DefaultIfEmpty(0).Max() + 1, typeof(int));
+                Almacen.Asigna(fila, "ExAFecha", DateTime.Now, typeof(DateTime));
+            }
+            Almacen.Guarda();
+            return null;
         }
 
         private object DiarioReglas(Peticion p)
         {
             switch (p.Metodo)
             {
+                case "getDataSetBusquedaProfesoresV2":
+                    return BusquedaProfesores(p);
+                case "getDataSetHorarios":
+                    // (PrfId): the timetable in the column order the client adds rows in; none gives the one blank row it drops.
+                    return EnOrden(Almacen.Tabla("Horarios"), Almacen.Filas(Almacen.Tabla("Horarios"), "HorPrfId", p.Texto(0))
+                        .OrderBy(h => h["HorOrden"] == DBNull.Value ? int.MaxValue : (int)h["HorOrden"]), true, "HorId", "HorHora", "HorPrfId", "HorActivo");
+                case "getDataSetProfesorVehiculos":
+                    return EnOrden(Almacen.Tabla("ProfesorVehiculos"), Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)), false, "PrVId", "PrVPrfId", "PrVVehId", "PrVPerId");
+                case "DeleteHorarios":
+                    return Borra("Horarios", Ids(p, 0));
+                case "DeleteProfesorVehiculos":
+                    return Borra("ProfesorVehiculos", Ids(p, 0));
+                case "getCountHorId":
+                    // (HorId): the lessons booked at that hour of that instructor.
+                    DataRow hora = Almacen.PorClave(Almacen.Tabla("Horarios"), p.Texto(0)).FirstOrDefault();
+                    return hora == null ? 0 : Almacen.Filas(Almacen.Tabla("Clases"), "ClaPrfId", Respuesta.Escalar(hora["HorPrfId"]))
+                        .Count(c => Respuesta.Escalar(c["ClaHora"]) == Respuesta.Escalar(hora["HorHora"]));
+                case "getDataSetProfesorVehiculosPermisos":
+                    // (PrfId, permiso): the instructor's vehicles for that licence, named as the diary shows them.
+                    DataTable vehiculos = new DataTable("Table");
+                    vehiculos.Columns.Add("VehId", typeof(int));
+                    vehiculos.Columns.Add("Vehiculo", typeof(string));
+                    foreach (DataRow pv in Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)).Where(r => Respuesta.Escalar(r["PrVPerId"]) == p.Texto(1)))
+                    {
+                        DataRow v = Almacen.PorClave(Almacen.Tabla("Vehiculos"), Respuesta.Escalar(pv["PrVVehId"])).FirstOrDefault();
+                        if (v != null && !vehiculos.Rows.Cast<DataRow>().Any(r => r["VehId"].Equals(v["VehId"])))
+                            vehiculos.Rows.Add(v["VehId"], (Respuesta.Escalar(v["VehMarca"]) + " " + Respuesta.Escalar(v["VehMatricula"])).Trim());
+                    }
+                    return Almacen.Empaqueta(vehiculos);
+                case "getDiarioFirma":
+                    // (ClaId): the signature stored with the lesson.
+                    return Almacen.PorClave(Almacen.Tabla("Clases"), p.Texto(0)).Select(c => Respuesta.Escalar(c["ClaFirma"])).FirstOrDefault() ?? "";
+                case "CopiaHorariosProfesor":
+                    // (PrfId): a new instructor starts with the timetable of the first other instructor that has one.
+                    DataTable horarios = Almacen.Tabla("Horarios");
+                    if (Almacen.Filas(horarios, "HorPrfId", p.Texto(0)).Any()) return null;
+                    var modelo = horarios.Rows.Cast<DataRow>().Where(h => Respuesta.Escalar(h["HorPrfId"]) != p.Texto(0))
+                        .GroupBy(h => (int)h["HorPrfId"]).OrderBy(g => g.Key).FirstOrDefault();
+                    if (modelo == null) return null;
+                    foreach (DataRow h in modelo.ToList())
+                        Almacen.Agrega("Horarios", "HorId", Almacen.SiguienteId(horarios, "HorId"), "HorHora", h["HorHora"], "HorPrfId", p.Entero(0), "HorActivo", h["HorActivo"], "HorOrden", h["HorOrden"]);
+                    Almacen.Guarda();
+                    return null;
+                case "SincronizaProfesorConUsuario":
+                    // (PrfId, UsuId): the instructor's user takes the instructor's active state.
+                    DataRow prf = Almacen.PorClave(Almacen.Tabla("Profesores"), p.Texto(0)).FirstOrDefault();
+                    if (prf != null) Cambia(Almacen.Tabla("Usuarios"), Almacen.PorClave(Almacen.Tabla("Usuarios"), p.Texto(1)), "UsuActivo", prf["PrfActivo"] is bool && (bool)prf["PrfActivo"]);
+                    return null;
+                case "getDataSetEspecialidades":
+                    return Almacen.Resultado(Almacen.Tabla("Especialidades"), Almacen.Tabla("Especialidades").Rows.Cast<DataRow>());
+                case "getDataSetProfesorEspecialidades":
+                    // (PrfId): the instructor's specialities, by EspId.
+                    DataTable especialidades = new DataTable("Table");
+                    especialidades.Columns.Add("EspId", typeof(int));
+                    foreach (DataRow pe in Almacen.Filas(Almacen.Tabla("ProfesoresEspecialidades"), "PEsPrfId", p.Texto(0))) especialidades.Rows.Add(pe["PEsEspId"]);
+                    return Almacen.Empaqueta(especialidades);
+                case "setDataSetProfesoresEspecialidadesV1":
+                    // (PrfId, EspId[]): the instructor's specialities become these.
+                    DataTable pes = Almacen.Tabla("ProfesoresEspecialidades");
+                    foreach (DataRow pe in Almacen.Filas(pes, "PEsPrfId", p.Texto(0)).ToList()) pes.Rows.Remove(pe);
+                    foreach (string esp in Ids(p, 1)) Almacen.Agrega("ProfesoresEspecialidades", "PEsId", Almacen.SiguienteId(pes, "PEsId"), "PEsPrfId", p.Entero(0), "PEsEspId", int.Parse(esp));
+                    Almacen.Guarda();
+                    return null;
                 default: return null;
             }
+        }
+
+        /// <summary>(sección "0"/"" = all, activo 0 all 1 active 2 inactive, like): the instructors with their user's and section's names.</summary>
+        private DataSet BusquedaProfesores(Peticion p)
+        {
+            DataTable profesores = Almacen.Tabla("Profesores");
+            DataTable t = profesores.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            t.Columns.Add("UsuNombre", typeof(string));
+            t.Columns.Add("Seccion", typeof(string));
+            string like = p.Texto(2).Trim('%');
+            foreach (DataRow r in profesores.Rows.Cast<DataRow>().OrderBy(r => r["PrfOrden"] == DBNull.Value ? int.MaxValue : (int)r["PrfOrden"]))
+            {
+                bool activo = r["PrfActivo"] is bool && (bool)r["PrfActivo"];
+                if ((p.Entero(1) == 1 && !activo) || (p.Entero(1) == 2 && activo)) continue;
+                if (p.Texto(0) != "" && p.Texto(0) != "0" && Respuesta.Escalar(r["PrfSeccion"]) != p.Texto(0)) continue;
+                string nombre = Respuesta.Escalar(r["PrfNombre"]) + " " + Respuesta.Escalar(r["PrfApellido1"]) + " " + Respuesta.Escalar(r["PrfApellido2"]);
+                if (like != "" && nombre.IndexOf(like, StringComparison.OrdinalIgnoreCase) < 0) continue;
+                DataRow fila = t.Rows.Add(r.ItemArray);
+                fila["UsuNombre"] = Almacen.PorClave(Almacen.Tabla("Usuarios"), Respuesta.Escalar(r["PrfUsuId"])).Select(u => u["UsuNombre"]).FirstOrDefault() ?? DBNull.Value;
+                fila["Seccion"] = Almacen.PorClave(Almacen.Tabla("Secciones"), Respuesta.Escalar(r["PrfSeccion"])).Select(s => s["SecNombre"]).FirstOrDefault() ?? DBNull.Value;
+            }
+            // The client joins the phones into PrfTelefonos itself.
+            t.Columns.Remove("PrfTelefonos");
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>The rows with these columns first, in this order, as the client adds its new rows by position; vacia: a blank row when there are none.</summary>
+        private static DataSet EnOrden(DataTable origen, IEnumerable<DataRow> filas, bool vacia, params string[] primeras)
+        {
+            DataSet ds = Almacen.Resultado(origen, filas);
+            for (int n = 0; n < primeras.Length; n++) ds.Tables[0].Columns[primeras[n]].SetOrdinal(n);
+            if (vacia && ds.Tables[0].Rows.Count == 0) ds.Tables[0].Rows.Add(ds.Tables[0].NewRow());
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        /// <summary>An int[] parameter's values.</summary>
+        private static List<string> Ids(Peticion p, int n)
+        {
+            return p.Hay(n) ? p.Parametros[n].Elements().Select(e => e.Value).ToList() : new List<string>();
+        }
+
+        private object Borra(string tabla, List<string> ids)
+        {
+            DataTable t = Almacen.Tabla(tabla);
+            foreach (DataRow fila in t.Rows.Cast<DataRow>().Where(r => ids.Contains(Respuesta.Escalar(r[0]))).ToList()) t.Rows.Remove(fila);
+            Almacen.Guarda();
+            return null;
         }
     }
 }

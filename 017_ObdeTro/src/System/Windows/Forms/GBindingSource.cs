@@ -63,6 +63,18 @@ namespace System.Windows.Forms {
         }
 
         /// <summary>
+        /// Reads the bound controls into the current row before ending its edit, as .NET's
+        /// CurrencyManager.EndCurrentEdit does; Mono's does not, and the text box typed in last
+        /// (still focused when a toolbar button is clicked) would keep its value to itself.
+        /// </summary>
+        public new void EndEdit()
+        {
+            foreach (Binding b in CurrencyManager.Bindings)
+                b.WriteValue();
+            base.EndEdit();
+        }
+
+        /// <summary>
         /// Posiciones con nombre para PositionSource; Position se ajusta al último elemento.
         /// </summary>
         public static class PosicionCampo

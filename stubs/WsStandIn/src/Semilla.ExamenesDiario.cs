@@ -1,0 +1,27 @@
+// Stand-in for the program's remote server: the exams' and the diary's seed rows.
+using System.Linq;
+
+namespace WsStandIn
+{
+    public static partial class Semilla
+    {
+        static partial void SiembraExamenesDiario(Almacen a)
+        {
+            // The section's official centre number (letters, digits) and its number within the centre, as the DGT's AUES files name it.
+            var seccion = Almacen.PorClave(a.Tabla("Secciones"), SecId.ToString()).First();
+            seccion["SecNAuto"] = "M-0012";
+            seccion["Seccion"] = 1;
+            // The three tests (ExaTMCId) and the kinds of a candidate's file (ExATExp).
+            string[] pruebas = { "Teórico", "Maniobra", "Circulación" };
+            for (int n = 0; n < pruebas.Length; n++) a.Agrega("ExamenTMC", "TMCId", n + 1, "TMCNombre", pruebas[n], "TMCActivo", true);
+            a.Agrega("TipoExpedientes", "TExId", "N", "TExNombre", "Nuevo expediente", "TExActivo", true);
+            a.Agrega("TipoExpedientes", "TExId", "R", "TExNombre", "Repetición", "TExActivo", true);
+            a.Agrega("TipoExpedientes", "TExId", "P", "TExNombre", "Pendiente", "TExActivo", true);
+            // The DGT's fee list for the self-assessment: a heading (no price) per group, then its fees.
+            a.Agrega("TasasPrecios", "TPrId", "2", "TPrGrupo", 2, "TPrNombre", "Grupo II. Permisos de conducción");
+            a.Agrega("TasasPrecios", "TPrId", "2.1", "TPrGrupo", 2, "TPrNombre", "Pruebas de aptitud para la obtención del permiso", "TPrPrecio", 94.05m);
+            a.Agrega("TasasPrecios", "TPrId", "4", "TPrGrupo", 4, "TPrNombre", "Grupo IV. Otras tarifas");
+            a.Agrega("TasasPrecios", "TPrId", "4.1", "TPrGrupo", 4, "TPrNombre", "Traslado de expediente", "TPrPrecio", 8.67m);
+        }
+    }
+}
