@@ -264,7 +264,9 @@ namespace ValdaRio.Diario
 
         private void bS_PositionChanged(object sender, EventArgs e)
         {
-            onCambioClase?.Invoke(this, EventArgs.Empty);
+            // Mono also raises it for a day with no hours (Position -1); the diary reads the row it moved to.
+            if (rowSeleccionada != null)
+                onCambioClase?.Invoke(this, EventArgs.Empty);
         }
 
         private void dataGridClases_DataError(object sender, DataGridViewDataErrorEventArgs e)

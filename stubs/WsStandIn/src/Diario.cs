@@ -1,6 +1,7 @@
 // Stand-in for the server's day of an instructor (Diario.getDataSetDiario): one row per active hour of
 // the instructor's timetable (Horarios), with the lesson booked at that hour that day (Clases) and the
-// student's and vehicle's names beside it; an hour with no lesson has an empty ClaId.
+// student's and vehicle's names beside it; an hour with no lesson has an empty ClaId. ConteptoCambiable:
+// whether the lesson's concept may still change (no voucher or charge behind it).
 using System;
 using System.Data;
 using System.Globalization;
@@ -24,6 +25,7 @@ namespace WsStandIn
             dia.Columns.Add("Vehiculo", typeof(string));
             dia.Columns.Add("NVale", typeof(string));
             dia.Columns.Add("creado", typeof(string));
+            dia.Columns.Add("ConteptoCambiable", typeof(bool));
 
             var horas = Almacen.Filas(Almacen.Tabla("Horarios"), "HorPrfId", prfId.ToString())
                 .Where(h => h["HorActivo"] is bool && (bool)h["HorActivo"])
@@ -35,11 +37,14 @@ namespace WsStandIn
                 fila["ClaHora"] = hh;
                 fila["ClaFecha"] = fecha;
                 fila["ClaPrfId"] = prfId;
+                fila["ConteptoCambiable"] = true;
                 DataRow clase = Almacen.Filas(Almacen.Tabla("Clases"), "ClaPrfId", prfId.ToString())
                     .FirstOrDefault(c => c["ClaFecha"] is DateTime && ((DateTime)c["ClaFecha"]).Date == fecha && Respuesta.Escalar(c["ClaHora"]) == hh);
                 if (clase != null)
                 {
                     foreach (DataColumn c in clase.Table.Columns) fila[c.ColumnName] = clase[c];
+                    // A lesson paid by a voucher or a charge keeps its concept.
+                    fila["ConteptoCambiable"] = clase["ClaVLIId"] == DBNull.Value && clase["ClaCajId"] == DBNull.Value;
                     DataRow alumno = clase["ClaAluId"] == DBNull.Value ? null : Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(clase["ClaAluId"])).FirstOrDefault();
                     if (alumno != null)
                     {
