@@ -1,7 +1,11 @@
 // Stand-in for the program's remote server: the master tables' and report screens' web methods, answered from the store.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 
 namespace WsStandIn
 {
@@ -11,8 +15,368 @@ namespace WsStandIn
         {
             switch (p.Metodo)
             {
-                default: return null;
+                case "getDataSetConfigGrupos":
+                    // (grupos, id): the configuration keys of those groups, in their order.
+                    List<string> grupos = Lista(p, 0);
+                    DataTable config = Almacen.Tabla("Configuracion");
+                    return Almacen.Resultado(config, config.Rows.Cast<DataRow>().Where(r => grupos.Contains(Convert.ToString(r["GCfGrupo"])))
+                        .OrderBy(r => r["GCfOrden"] == DBNull.Value ? int.MaxValue : (int)r["GCfOrden"]).ToList());
+                case "setDataSetConfig":
+                case "setDataSetConfigLANRIZO":
+                    // The rows sent (GCfId and its values) written over the stored keys.
+                    DataTable claves = Almacen.Tabla("Configuracion");
+                    foreach (DataRow fila in p.DataSet(0).Tables[0].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    {
+                        foreach (DataRow destino in Almacen.PorClave(claves, Convert.ToString(fila["GCfId"])))
+                        {
+                            foreach (DataColumn c in fila.Table.Columns) Almacen.Asigna(destino, c.ColumnName, fila[c], c.DataType);
+                        }
+                    }
+                    Almacen.Guarda();
+                    return null;
+                case "GetAulas":
+                    DataTable aulas = Almacen.Tabla("Aulas");
+                    return new XElement("r", aulas.Rows.Cast<DataRow>().Select(r => Objeto("Aula",
+                        "Id", r["AulId"], "Nombre", r["AulNombre"], "Plazas", r["AulPlazas"], "Activo", r["AulActivo"], "SecId", r["AulSecId"])));
+                case "SetAula":
+                    // (Aula): Id 0 a new classroom, else that one changed.
+                    DataTable tAulas = Almacen.Tabla("Aulas");
+                    DataRow aula = Campo(p, 0, "Id") == "0" || Campo(p, 0, "Id") == ""
+                        ? Almacen.Agrega("Aulas", "AulId", Almacen.SiguienteId(tAulas, "AulId"))
+                        : Almacen.PorClave(tAulas, Campo(p, 0, "Id")).First();
+                    aula["AulNombre"] = Campo(p, 0, "Nombre");
+                    aula["AulPlazas"] = int.Parse("0" + Campo(p, 0, "Plazas"));
+                    aula["AulActivo"] = Campo(p, 0, "Activo") == "true";
+                    aula["AulSecId"] = int.Parse("0" + Campo(p, 0, "SecId"));
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetPermiso":
+                    // "|" asks for a new licence type.
+                    DataTable permisos = Almacen.Tabla("Permisos");
+                    if (p.Texto(0) == "|" || p.Texto(0) == "") return Almacen.Plantilla(permisos);
+                    return Almacen.Resultado(permisos, Almacen.PorClave(permisos, p.Texto(0)));
+                case "getDataSetDocSeries":
+                    // (tipo, DoSId): with a type, its series; else the series DoSId, 0 a new one.
+                    DataTable series = Almacen.Tabla("DocSeries");
+                    if (p.Entero(0) > 0) return Almacen.Resultado(series, Almacen.Filas(series, "DoSTipo", p.Texto(0)));
+                    if (p.Entero(1) == 0) return Almacen.Plantilla(series);
+                    return Almacen.Resultado(series, Almacen.PorClave(series, p.Texto(1)));
+                case "CompruebaDocNum":
+                    // (DoSId, número): whether an invoice of that series already has that number.
+                    return Almacen.Filas(Almacen.Tabla("Docs"), "DocDosId", p.Texto(0)).Any(r => Convert.ToString(r["DocNum"]) == p.Texto(1));
+                case "getDataSetNumeraciones":
+                    DataTable numeraciones = Almacen.Tabla("Numeraciones");
+                    if (p.Entero(0) == 0 || p.Entero(0) == int.MaxValue) return Almacen.Plantilla(numeraciones);
+                    return Almacen.Resultado(numeraciones, Almacen.PorClave(numeraciones, p.Texto(0)));
+                case "getDataSetNumSecciones":
+                    // (NumId): a row per section with its number in that numbering.
+                    DataTable numSecciones = new DataTable("Table");
+                    numSecciones.Columns.Add("NSeNumId", typeof(int));
+                    numSecciones.Columns.Add("NSeSecId", typeof(int));
+                    numSecciones.Columns.Add("NSeNumeracion", typeof(string));
+                    numSecciones.Columns.Add("Seccion", typeof(string));
+                    foreach (DataRow s in Almacen.Tabla("Secciones").Rows)
+                    {
+                        DataRow n = Almacen.Filas(Almacen.Tabla("NumSecciones"), "NSeNumId", p.Texto(0))
+                            .FirstOrDefault(r => Respuesta.Escalar(r["NSeSecId"]) == Respuesta.Escalar(s["SecId"]));
+                        numSecciones.Rows.Add(p.Entero(0), s["SecId"], n == null ? null : n["NSeNumeracion"], s["SecNombre"]);
+                    }
+                    return Almacen.Empaqueta(numSecciones);
+                case "GetDataSetExamenRestri":
+                    // (TMC): the waiting days and lessons for each summons number of that test.
+                    DataTable restri = Almacen.Tabla("ExamenRestri");
+                    return Almacen.Resultado(restri, Almacen.Filas(restri, "ExRTMCId", p.Texto(0)).OrderBy(r => r["ExRConvocatoria"] == DBNull.Value ? 0 : (int)r["ExRConvocatoria"]));
+                case "SetDataSetExamenRestri":
+                    // (TMC, ds): the rows sent replace those of that test.
+                    DataTable tRestri = Almacen.Tabla("ExamenRestri");
+                    foreach (DataRow r in Almacen.Filas(tRestri, "ExRTMCId", p.Texto(0))) tRestri.Rows.Remove(r);
+                    foreach (DataRow r in p.DataSet(1).Tables[0].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    {
+                        Almacen.Agrega("ExamenRestri", "ExRId", Almacen.SiguienteId(tRestri, "ExRId"), "ExRTMCId", p.Entero(0),
+                            "ExRConvocatoria", r["ExRConvocatoria"], "ExRDias", r["ExRDias"], "ExRClases", r["ExRClases"]);
+                    }
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetNovaWebProhiColecciones":
+                    DataTable prohibidas = Colecciones(Guid.Empty);
+                    prohibidas.Columns.Add("Prohi", typeof(bool));
+                    foreach (DataRow r in prohibidas.Rows)
+                        r["Prohi"] = Almacen.PorClave(Almacen.Tabla("NovaColecciones"), r["idColeccion"].ToString()).Any(c => Respuesta.Escalar(c["NCoProhibida"]) == "true");
+                    return Almacen.Empaqueta(prohibidas);
+                case "setDataSetNovaWebProhiColecciones":
+                    List<string> vetadas = Lista(p, 0);
+                    foreach (DataRow c in Almacen.Tabla("NovaColecciones").Rows) c["NCoProhibida"] = vetadas.Contains(Convert.ToString(c["NCoId"]));
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetNovaColecciones":
+                    return Almacen.Empaqueta(Colecciones(new Guid(p.Texto(0))));
+                case "setDataSetNovaColecciones":
+                    // (alumno, colecciones, familias): the ones left unchecked for that student (Guid.Empty: the school's).
+                    DataTable desactivadas = Almacen.Tabla("NovaDesactivadas");
+                    foreach (DataRow r in Almacen.Filas(desactivadas, "NDeAluId", p.Texto(0))) desactivadas.Rows.Remove(r);
+                    foreach (string id in Lista(p, 1)) Almacen.Agrega("NovaDesactivadas", "NDeId", Almacen.SiguienteId(desactivadas, "NDeId"), "NDeAluId", p.Texto(0), "NDeRefId", id);
+                    foreach (string id in Lista(p, 2)) Almacen.Agrega("NovaDesactivadas", "NDeId", Almacen.SiguienteId(desactivadas, "NDeId"), "NDeAluId", p.Texto(0), "NDeRefId", id);
+                    Almacen.Guarda();
+                    return null;
+                case "getGoogleDriveClientAuth":
+                    // The Drive client of the school's configuration (the Drive stand-in takes any).
+                    DataRow drive = Almacen.Tabla("GoogleDriveAuth").Rows.Cast<DataRow>().FirstOrDefault();
+                    return drive == null ? null : new object[] { Convert.ToString(drive["GDaClientId"]), Convert.ToString(drive["GDaClientSecret"]) };
+                case "GetSchemaTableStats":
+                    // The store's tables that hold rows, each with its row count.
+                    return new XElement("r", Almacen.Datos.Tables.Cast<DataTable>().Where(t => t.Rows.Count > 0).Select(t =>
+                        Objeto("TablaBackup", "Esquema", "dbo", "NombreTabla", t.TableName, "NumeroRegistros", t.Rows.Count)));
+                case "GetDataBackup":
+                    // (tabla, offset): the next page of that table's rows.
+                    DataTable copia = Almacen.Tabla(Campo(p, 0, "NombreTabla"));
+                    return Almacen.Resultado(copia, copia.Rows.Cast<DataRow>().Skip(p.Entero(1)).Take(500));
+                case "getDataSetBusquedaUsuarios":
+                    // (SecId, activo): the users, without their password.
+                    DataTable usuarios = Almacen.Tabla("Usuarios");
+                    DataSet lista = Almacen.Resultado(usuarios, Busca(p, usuarios, new[] { "busqueda", "Usuarios", "activo=1" }));
+                    lista.Tables[0].Columns.Remove("UsuPassword");
+                    return lista;
+                case "setDataSetUsuariosAccesos":
+                    // (UsuId, AccIds): the user's privileges become those.
+                    DataTable concedidos = Almacen.Tabla("UsuariosAccesos");
+                    foreach (DataRow r in Almacen.Filas(concedidos, "UacUsuId", p.Texto(0))) concedidos.Rows.Remove(r);
+                    foreach (string acceso in Lista(p, 1))
+                        Almacen.Agrega("UsuariosAccesos", "UacId", Almacen.SiguienteId(concedidos, "UacId"), "UacUsuId", p.Entero(0), "UacAccId", int.Parse(acceso));
+                    Almacen.Guarda();
+                    return null;
+                case "getComboJefaturas":
+                    // Combo of the offices with their Orden.
+                    DataTable jefaturas = Almacen.Tabla("Jefaturas");
+                    DataSet combo = Combo(jefaturas, Busca(p, jefaturas, new[] { "combo", "Jefaturas", "activo=0" }));
+                    combo.Tables[0].Columns.Add("Orden", typeof(int));
+                    foreach (DataRow r in combo.Tables[0].Rows) r["Orden"] = r["JptOrden"] == DBNull.Value ? 0 : r["JptOrden"];
+                    return combo;
+                case "UpdateTiposAlumnoPropagacion":
+                    return Cambia(Almacen.Tabla("TipoAlumnos"), Almacen.PorClave(Almacen.Tabla("TipoAlumnos"), p.Texto(0)), "TipPropagar", p.Logico(1));
+                case "getDataSetSecciones":
+                    // The section with its province's name.
+                    DataTable secciones = Almacen.Tabla("Secciones");
+                    DataSet seccion = Almacen.Resultado(secciones, Almacen.PorClave(secciones, p.Texto(0)));
+                    if (!seccion.Tables[0].Columns.Contains("ProNombre")) seccion.Tables[0].Columns.Add("ProNombre", typeof(string));
+                    foreach (DataRow r in seccion.Tables[0].Rows)
+                        r["ProNombre"] = Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(r["SecProId"])).Select(x => x["ProNombre"]).FirstOrDefault() ?? DBNull.Value;
+                    seccion.AcceptChanges();
+                    return seccion;
+                case "CheckSeccionesMail":
+                    // Whether the header's section has its e-mail and mail server set.
+                    return Almacen.PorClave(Almacen.Tabla("Secciones"), p.Cab("Seccion"))
+                        .Any(s => Convert.ToString(s["SecEmail"]) != "" && Convert.ToString(s["SecSMTP"]) != "");
+                default:
+                    return Informes(p);
             }
+        }
+
+        /// <summary>Scheduled reports (I1) and statistics (I2, I3).</summary>
+        private object Informes(Peticion p)
+        {
+            DataTable generales = Almacen.Tabla("InformesGenerales");
+            DataTable programados = Almacen.Tabla("InformesProgramados");
+            switch (p.Metodo)
+            {
+                case "getDataSetInformes":
+                    // Each report with its schedule, if it has one.
+                    DataTable informes = new DataTable("Table");
+                    foreach (string c in new[] { "InId:int", "InNombre:", "InOrigen:", "IGeEditar:bool", "IPrId:int", "IPrFrecuencia:", "IPrCorreo:", "IPrEnviar:bool", "IprIPeId:int" })
+                        informes.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("bool") ? typeof(bool) : typeof(string));
+                    foreach (DataRow g in generales.Rows.Cast<DataRow>().OrderBy(r => r["IGeOrden"]))
+                    {
+                        DataRow pr = Almacen.Filas(programados, "IPrRPeId", Respuesta.Escalar(g["IGeId"])).FirstOrDefault();
+                        informes.Rows.Add(g["IGeId"], g["IGeNombre"], "1", g["IGeEditar"], pr?["IPrId"], pr?["IPrFrecuencia"], pr?["IPrCorreo"], pr == null ? false : pr["IPrEnviar"], pr?["IPrIPeId"]);
+                    }
+                    return Almacen.Empaqueta(informes);
+                case "getDataSetInformesv2":
+                    return Almacen.Resultado(generales, Almacen.PorClave(generales, p.Texto(0)));
+                case "getDataSetInformesPersonal":
+                    DataTable personales = Almacen.Tabla("InformesPersonal");
+                    return Almacen.Resultado(personales, Almacen.PorClave(personales, p.Texto(0)));
+                case "getDataSetInformesQuery":
+                    // Only the key the client asks the server for: IDENT_CURRENT('tabla'), its last id.
+                    Match ident = Regex.Match(p.Texto(0), @"IDENT_CURRENT\s*\(\s*'(\w+)'\s*\)", RegexOptions.IgnoreCase);
+                    DataTable valor = new DataTable("Table");
+                    valor.Columns.Add("Column1", typeof(int));
+                    DataTable tabla = ident.Success ? Almacen.Tabla(ident.Groups[1].Value) : null;
+                    if (tabla != null) valor.Rows.Add(Almacen.SiguienteId(tabla, tabla.Columns[0].ColumnName) - 1);
+                    return Almacen.Empaqueta(valor);
+                case "insertInformesProgramados":
+                    // (OriId, RPeId, Nombre, frecuencia, hora, correo, enviar, orden, IPrIPeId): the new schedule's id.
+                    int id = Almacen.SiguienteId(programados, "IPrId");
+                    Almacen.Agrega("InformesProgramados", "IPrId", id, "IPrOriId", p.Texto(0), "IPrRPeId", p.Entero(1), "IPrNombre", p.Texto(2),
+                        "IPrFrecuencia", p.Texto(3), "IPrHora", p.Texto(4), "IPrCorreo", p.Texto(5), "IPrEnviar", p.Logico(6), "IPrOrden", p.Texto(7), "IPrIPeId", p.Entero(8));
+                    Anota(id, p.Texto(2), "Programado " + p.Texto(3) + " a " + p.Texto(5));
+                    Almacen.Guarda();
+                    return id;
+                case "updateInformesProgramados":
+                    // (InfId, RPeId, Nombre, frecuencia, hora, correo, enviar, fechaenvio): the schedules of that report changed.
+                    List<DataRow> cambiados = Almacen.Filas(programados, "IPrRPeId", p.Texto(0)).ToList();
+                    foreach (DataRow r in cambiados)
+                    {
+                        r["IPrNombre"] = p.Texto(2);
+                        r["IPrFrecuencia"] = p.Texto(3);
+                        r["IPrHora"] = p.Texto(4);
+                        r["IPrCorreo"] = p.Texto(5);
+                        r["IPrEnviar"] = p.Logico(6);
+                        Anota((int)r["IPrId"], p.Texto(2), (p.Logico(6) ? "Programado " : "Sin envío ") + p.Texto(3) + " a " + p.Texto(5));
+                    }
+                    Almacen.Guarda();
+                    return cambiados.Count;
+                case "getDataSetInformesLogs":
+                    DataTable logs = Almacen.Tabla("InformesLogs");
+                    return Almacen.Resultado(logs, logs.Rows.Cast<DataRow>().OrderByDescending(r => r["ILoFecha"]).ToList());
+                case "UpdateAutoescuelasInformes":
+                    // The school is marked as one with scheduled reports.
+                    DataTable escuelas = Almacen.Tabla("AutoEscuelas");
+                    return Cambia(escuelas, Almacen.Filas(escuelas, "AutBBDD", p.Cab("BBDD")), "AutInformes", programados.Rows.Cast<DataRow>().Any(r => Respuesta.Escalar(r["IPrEnviar"]) == "true"));
+                case "getDataSetEstadisticas":
+                    DataTable estadisticas = Almacen.Tabla("Estadisticas");
+                    return Almacen.Resultado(estadisticas, Almacen.Filas(estadisticas, "EtdTipo", p.Texto(0)));
+                case "getDataSetResultEstadisticaV2Gzip":
+                    return Estadistica(p);
+                case "getDataSetRanking":
+                    return Ranking(p);
+                case "getComboProvinciasEstadisticaAptos":
+                case "getComboPermisosEstadisticaAptos":
+                    // The provinces or licences of the DGT's published results.
+                    DataTable valores = new DataTable("Table");
+                    valores.Columns.Add("Value", typeof(string));
+                    valores.Columns.Add("Display", typeof(string));
+                    string columna = p.Metodo.Contains("Provincias") ? "EApProvincia" : "EApPermiso";
+                    foreach (string v in Almacen.Tabla("EstadisticaAptos").Rows.Cast<DataRow>().Select(r => r[columna].ToString()).Distinct().OrderBy(v => v)) valores.Rows.Add(v, v);
+                    return Almacen.Empaqueta(valores);
+                default:
+                    return null;
+            }
+        }
+
+        private void Anota(int programado, string nombre, string texto)
+        {
+            DataTable logs = Almacen.Tabla("InformesLogs");
+            Almacen.Agrega("InformesLogs", "ILoId", Almacen.SiguienteId(logs, "ILoId"), "ILoIPrId", programado, "ILoFecha", DateTime.Now, "ILoNombre", nombre, "ILoTexto", texto);
+        }
+
+        /// <summary>
+        /// (filtros, orden, tipo, sección, permiso, tarifa, activo, GruId, EtdId, desde, hasta, ...): the rows of the
+        /// statistic's table (EtdTabla) dated (EtdCampoFecha) between the two dates, by month, one column per value of
+        /// EtdCampoSerie (its name from EtdTablaSerie), counting them or adding up EtdCampoSuma.
+        /// </summary>
+        private object Estadistica(Peticion p)
+        {
+            DataRow etd = Almacen.PorClave(Almacen.Tabla("Estadisticas"), p.Texto(8)).FirstOrDefault();
+            DataTable r = new DataTable("Table");
+            r.Columns.Add("Mes", typeof(string));
+            if (etd == null) return Almacen.Empaqueta(r);
+            DateTime desde = DateTime.Parse(p.Texto(9), CultureInfo.InvariantCulture);
+            DateTime hasta = DateTime.Parse(p.Texto(10), CultureInfo.InvariantCulture).Date.AddDays(1);
+            DataTable t = Almacen.Tabla(etd["EtdTabla"].ToString());
+            string fecha = etd["EtdCampoFecha"].ToString(), serie = etd["EtdCampoSerie"].ToString(), suma = etd["EtdCampoSuma"].ToString();
+            DataTable nombres = etd["EtdTablaSerie"].ToString() == "" ? null : Almacen.Tabla(etd["EtdTablaSerie"].ToString());
+            var filas = t.Rows.Cast<DataRow>().Where(f => f[fecha] is DateTime && (DateTime)f[fecha] >= desde && (DateTime)f[fecha] < hasta).Select(f => new
+            {
+                Mes = ((DateTime)f[fecha]).ToString("yyyy-MM"),
+                Serie = serie == "" || f[serie] == DBNull.Value ? "Total" : nombres == null ? Respuesta.Escalar(f[serie])
+                    : Almacen.PorClave(nombres, Respuesta.Escalar(f[serie])).Select(n => Convert.ToString(n[Almacen.Prefijo(nombres) + "Nombre"])).FirstOrDefault() ?? Respuesta.Escalar(f[serie]),
+                Valor = suma == "" ? 1m : Convert.ToDecimal(f[suma] == DBNull.Value ? 0 : f[suma], CultureInfo.InvariantCulture),
+            }).ToList();
+            foreach (string s in filas.Select(f => f.Serie).Distinct().OrderBy(s => s)) r.Columns.Add(s, typeof(decimal));
+            foreach (var mes in filas.GroupBy(f => f.Mes).OrderBy(g => g.Key))
+            {
+                DataRow fila = r.Rows.Add(mes.Key);
+                foreach (DataColumn c in r.Columns.Cast<DataColumn>().Skip(1)) fila[c] = mes.Where(f => f.Serie == c.ColumnName).Sum(f => f.Valor);
+            }
+            return Almacen.Empaqueta(r);
+        }
+
+        /// <summary>
+        /// (desde, hasta, provincia, permiso, tipo de prueba, ranking): the schools of the DGT's published results
+        /// (EstadisticaAptos) in that province, by pass rate (ranking 0, with a minimum of candidates) or by
+        /// candidates (1); tables Datos, Media and Variables.
+        /// </summary>
+        private object Ranking(Peticion p)
+        {
+            const int minimo = 10;
+            DateTime desde = DateTime.Parse(p.Texto(0), CultureInfo.InvariantCulture).Date;
+            DateTime hasta = DateTime.Parse(p.Texto(1), CultureInfo.InvariantCulture).Date;
+            var filas = Almacen.Tabla("EstadisticaAptos").Rows.Cast<DataRow>().Where(r =>
+                (DateTime)r["EApFecha"] >= new DateTime(desde.Year, desde.Month, 1) && (DateTime)r["EApFecha"] <= hasta
+                && (p.Texto(2) == "" || string.Equals(r["EApProvincia"].ToString(), p.Texto(2), StringComparison.OrdinalIgnoreCase))
+                && (p.Texto(3) == "" || r["EApPermiso"].ToString() == p.Texto(3)) && (int)r["EApTipo"] == p.Entero(4)).ToList();
+            var escuelas = filas.GroupBy(r => r["EApCodigo"].ToString()).Select(g => new
+            {
+                Codigo = g.Key, Nombre = g.First()["EApNombre"].ToString(),
+                Convocados = g.Sum(r => (int)r["EApPresentados"]), Aptos = g.Sum(r => (int)r["EApAptos"]),
+            }).Where(e => p.Entero(5) != 0 || e.Convocados >= minimo).ToList();
+            DataSet ds = new DataSet();
+            DataTable datos = ds.Tables.Add("Datos");
+            datos.Columns.Add("Puesto", typeof(int));
+            datos.Columns.Add("Codigo", typeof(string));
+            datos.Columns.Add("Autoescuela", typeof(string));
+            datos.Columns.Add("Media_Aptos", typeof(decimal));
+            datos.Columns.Add("Convocados", typeof(int));
+            datos.Columns.Add("Aptos", typeof(int));
+            foreach (var e in (p.Entero(5) == 0 ? escuelas.OrderByDescending(e => (decimal)e.Aptos / e.Convocados) : escuelas.OrderByDescending(e => e.Convocados)).ToList())
+                datos.Rows.Add(datos.Rows.Count + 1, e.Codigo, e.Nombre, Math.Round(100m * e.Aptos / Math.Max(1, e.Convocados), 2), e.Convocados, e.Aptos);
+            DataTable media = ds.Tables.Add("Media");
+            media.Columns.Add("Media_Aptos", typeof(decimal));
+            media.Columns.Add("Convocados", typeof(int));
+            media.Columns.Add("Aptos", typeof(int));
+            int convocados = filas.Sum(r => (int)r["EApPresentados"]), aptos = filas.Sum(r => (int)r["EApAptos"]);
+            media.Rows.Add(convocados == 0 ? (object)DBNull.Value : Math.Round(100m * aptos / convocados, 2), convocados, aptos);
+            DataTable variables = ds.Tables.Add("Variables");
+            variables.Columns.Add("MinConvocados", typeof(int));
+            variables.Rows.Add(minimo);
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        /// <summary>Nova's test collections as the trees read them, with what that student (Guid.Empty: the school) has unchecked.</summary>
+        private DataTable Colecciones(Guid alumno)
+        {
+            HashSet<string> fuera = new HashSet<string>(Almacen.Filas(Almacen.Tabla("NovaDesactivadas"), "NDeAluId", alumno.ToString()).Select(r => r["NDeRefId"].ToString()));
+            DataTable t = new DataTable("Table");
+            t.Columns.Add("Prueba", typeof(string));
+            t.Columns.Add("idFamilia", typeof(Guid));
+            t.Columns.Add("Familia", typeof(string));
+            t.Columns.Add("AEFamilias", typeof(bool));
+            t.Columns.Add("Idioma", typeof(string));
+            t.Columns.Add("idColeccion", typeof(Guid));
+            t.Columns.Add("Coleccion", typeof(string));
+            t.Columns.Add("AEColecciones", typeof(bool));
+            foreach (DataRow c in Almacen.Tabla("NovaColecciones").Rows.Cast<DataRow>()
+                .OrderBy(r => r["NCoPrueba"]).ThenBy(r => r["NCoFamilia"]).ThenBy(r => r["NCoIdioma"]).ThenBy(r => r["NCoNombre"]))
+            {
+                t.Rows.Add(c["NCoPrueba"], new Guid(c["NCoFamiliaId"].ToString()), c["NCoFamilia"], !fuera.Contains(c["NCoFamiliaId"].ToString()),
+                    c["NCoIdioma"], new Guid(c["NCoId"].ToString()), c["NCoNombre"], !fuera.Contains(c["NCoId"].ToString()));
+            }
+            return t;
+        }
+
+        /// <summary>The items of an array parameter.</summary>
+        private static List<string> Lista(Peticion p, int n)
+        {
+            return p.Hay(n) ? p.Parametros[n].Elements().Select(e => e.Value).ToList() : new List<string>();
+        }
+
+        /// <summary>A field of an object parameter.</summary>
+        private static string Campo(Peticion p, int n, string campo)
+        {
+            XElement e = p.Hay(n) ? p.Parametros[n].Elements().FirstOrDefault(x => x.Name.LocalName == campo) : null;
+            return e == null ? "" : e.Value;
+        }
+
+        /// <summary>An element of the client's type: field, value, field, value...</summary>
+        private static XElement Objeto(string tipo, params object[] campos)
+        {
+            XNamespace ns = "http://tempuri.org/";
+            XElement e = new XElement(ns + tipo);
+            for (int n = 0; n + 1 < campos.Length; n += 2)
+            {
+                if (campos[n + 1] != null && campos[n + 1] != DBNull.Value) e.Add(new XElement(ns + (string)campos[n], Respuesta.Escalar(campos[n + 1])));
+            }
+            return e;
         }
     }
 }
