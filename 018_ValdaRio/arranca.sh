@@ -5,6 +5,8 @@ set -e
 cd "$(dirname "$0")/.."
 dotnet build stubs/WsStandIn/WsStandIn.csproj -v q -nologo
 dotnet build 018_ValdaRio/ValdaRio.csproj -v q -nologo
+# The program's dates are day-first (dd/MM/yyyy), as on the Spanish Windows it is written for.
+export LANG=es_ES.UTF-8
 PORT=${WSSTANDIN_PORT:-8085}
 mono stubs/WsStandIn/bin/Debug/WsStandIn.exe --port "$PORT" &
 SERVIDOR=$!
@@ -16,8 +18,6 @@ mkdir -p "$CONFIG"
 [ -f "$CONFIG/Preferencias.config" ] || cp 018_ValdaRio/bin/Debug/Preferencias.config "$CONFIG/"
 # The program reads GestionNet.ver from the current folder.
 cd 018_ValdaRio/bin/Debug
-# The program's dates are day-first (dd/MM/yyyy), as on the Spanish Windows it is written for.
-export LANG=es_ES.UTF-8
 if [ -z "$DISPLAY" ]; then
     MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono GestionNet.exe -s "http://127.0.0.1:$PORT/pro" "$@"
 else

@@ -6,7 +6,8 @@ namespace addonReportes
 {
     /// <summary>
     /// Export MEF del addon de reportes: el programa lo busca por nombre (HayAddon("addonReportes")) para
-    /// mostrar los reportes personalizados del examen y abrir ReportesPersonalizados; no añade menús.
+    /// mostrar los reportes personalizados del examen y abrir ReportesPersonalizados; no añade menús. Sus reportes
+    /// son los listados de examen de Tráfico (DGT): solo con la aplicación Trafico contratada.
     /// </summary>
     [Export(typeof(IAddon))]
     public class Addon : IAddon
@@ -17,6 +18,6 @@ namespace addonReportes
 
         public Dictionary<MainMenuItem, object> GetMainMenuItems() => new Dictionary<MainMenuItem, object>();
 
-        public bool IsAuthorized() => true;
+        public bool IsAuthorized() => AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.Trafico);
     }
 }

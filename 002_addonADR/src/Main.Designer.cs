@@ -166,6 +166,7 @@ namespace addonADR
             // 
             // bSCurso
             // 
+            this.bSCurso.DataMember = "Table";
             this.bSCurso.PositionSource = -1;
             // 
             // txtNombre

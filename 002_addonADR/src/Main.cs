@@ -207,8 +207,9 @@ namespace addonADR
         {
             // EndEdit pushes any pending edits from the bound controls into the DataSet before it
             // is read. GuardarDatos always appends a new row with CurId 0 and sends the whole
-            // DataSet; the service's return value becomes the course id, and zero or less is
-            // treated as a failed save.
+            // DataSet; the service's return value becomes the course id (also of the sent row, so
+            // a later save of the same DataSet updates that course), and zero or less is treated
+            // as a failed save.
             this.bSCurso.EndEdit();
             var ds = (DataSet)this.bSCurso.DataSource;
 
@@ -223,6 +224,7 @@ namespace addonADR
             ds.Tables[0].Rows.Add(row);
 
             this.curid = WSCliente.WS.Servicios.MyWSCursos.SetCursosADR(ds);
+            row["CurId"] = this.curid;
 
             if (this.curid <= 0)
             {

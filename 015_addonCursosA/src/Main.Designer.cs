@@ -197,6 +197,7 @@ namespace addonCursosA
             // 
             // bSCurso
             // 
+            this.bSCurso.DataMember = "Table";
             this.bSCurso.PositionSource = -1;
             // 
             // dtpAbiertoFechaInicio

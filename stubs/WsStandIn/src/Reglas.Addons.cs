@@ -1,6 +1,6 @@
 // Stand-in for the program's remote server: the web methods of the add-ons (course attendance and
-// fingerprints of 003/011, franchise tokens and associations of 020, the DGT exports of 001), answered
-// from the store.
+// fingerprints of 003/011, franchise tokens and associations of 020, the DGT exports of 001, the school's
+// record for entering the student portal), answered from the store.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -36,6 +36,9 @@ namespace WsStandIn
                     huella["HuuFmd"] = p.Bytes(1);
                     Almacen.Guarda();
                     return null;
+                case "GetFingerPrintBitmap":
+                    DataTable delAlumno = Almacen.Tabla("HuellasAlumnos");
+                    return Almacen.Resultado(delAlumno, Almacen.Filas(delAlumno, "HuuAluId", p.Texto(0)));
                 case "GetAllFingerPrintCurId":
                     DataTable todas = Almacen.Tabla("HuellasAlumnos");
                     List<string> alumnos = AlumnosClase(p.Entero(0)).Select(r => Respuesta.Escalar(r["CuaAluId"])).ToList();
@@ -96,6 +99,16 @@ namespace WsStandIn
                     reportes.Columns.Add("fichero", typeof(string));
                     foreach (DataRow r in Almacen.Filas(Almacen.Tabla("ReportesProvincias"), "RprProId", p.Texto(0))) reportes.Rows.Add(r["RprId"], r["RprNombre"], r["RprFichero"]);
                     return Almacen.Empaqueta(reportes);
+                case "getDataSetAlumnoNova":
+                    // The school's own record for entering the student portal / Nova (its permit and rate options), made on first ask.
+                    DataTable fichas = Almacen.Tabla("Alumnos");
+                    DataRow nova = Almacen.Filas(fichas, "AluTipo", "Nova").FirstOrDefault();
+                    if (nova == null)
+                    {
+                        nova = Almacen.Agrega("Alumnos", "AluId", Almacen.SiguienteId(fichas, "AluId"), "AluTipo", "Nova", "AluNombre", "Nova", "AluActivo", false);
+                        Almacen.Guarda();
+                    }
+                    return Almacen.Resultado(fichas, new[] { nova });
                 case "getDataSetExamenAlumnosConvocatoria":
                     return Convocados(p.Entero(0), p.Entero(1), p.Entero(3));
                 default:

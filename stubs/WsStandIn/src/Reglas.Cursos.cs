@@ -60,6 +60,7 @@ namespace WsStandIn
                     Borra("CursosAlumnos", "CuaCurId", p.Entero(0), "CuaAluId", p.Entero(1));
                     return null;
                 case "DelCursosProfesores":
+                case "DelCursoCapProfesores":
                     Borra("CursosProfesores", "CupCurId", p.Entero(0), "CupPrfId", p.Entero(1));
                     return null;
                 case "GetCursosAlumnos":
@@ -99,6 +100,24 @@ namespace WsStandIn
                     imagenes.Rows.Add(Almacen.SiguienteId(imagenes, "IalId"), p.Entero(1), p.Entero(3), p.Bytes(0));
                     Almacen.Guarda();
                     return true;
+                case "getDataSetCursoAlumnos":
+                case "getDataSetCursoAlumnosXML":
+                    return AlumnosConFicha(p.Entero(0));
+                case "UpdateCursoAlumnos":
+                    DataRow nota = AlumnosCurso(p.Entero(0)).FirstOrDefault(r => Convert.ToInt32(r["CuaAluId"]) == p.Entero(1));
+                    if (nota == null) return 0;
+                    for (int n = 1; n <= 5; n++) nota["CuaP" + n] = p.Entero(n + 1);
+                    nota["CuaObservaciones"] = p.Texto(7);
+                    Almacen.Guarda();
+                    return 1;
+                case "getDataSetCursoReporte":
+                    return Almacen.Resultado(cursos, Almacen.PorClave(cursos, p.Texto(0)));
+                case "GetAccesoUsuariosCursoReporte":
+                    return AccesosReporte(new[] { p.Entero(0) }, p.Entero(2));
+                case "GetAccesoUsuariosCursoReporteDia":
+                    DateTime? diaReporte = FechaCliente(p.Texto(1));
+                    return AccesosReporte(Almacen.Filas(Almacen.Tabla("CursosClases"), "CucCurId", p.Texto(0))
+                        .Where(r => r["CucDia"] is DateTime && ((DateTime)r["CucDia"]).Date == diaReporte).Select(r => Convert.ToInt32(r["CucId"])), 0);
                 case "GetImgAlu":
                     DataTable img = Almacen.Tabla("ImagenesAlumnos");
                     return Almacen.Resultado(img, Almacen.Filas(img, "IalAluId", p.Texto(0)));
@@ -133,11 +152,11 @@ namespace WsStandIn
             return filas.OrderBy(r => r["CurFechaInicio"] == DBNull.Value ? DateTime.MinValue : (DateTime)r["CurFechaInicio"]).ToList();
         }
 
-        /// <summary>A date the client sends as text (SetCursosA): in its own culture, else Spanish or invariant.</summary>
+        /// <summary>A date the client sends as text (SetCursosA, report days): in the client's culture (es-ES, day first), else invariant.</summary>
         private static DateTime? FechaCliente(string texto)
         {
             DateTime fecha;
-            foreach (CultureInfo c in new[] { CultureInfo.CurrentCulture, new CultureInfo("es-ES"), CultureInfo.InvariantCulture })
+            foreach (CultureInfo c in new[] { new CultureInfo("es-ES"), CultureInfo.InvariantCulture })
             {
                 if (DateTime.TryParse(texto, c, DateTimeStyles.None, out fecha)) return fecha;
             }
@@ -197,6 +216,58 @@ namespace WsStandIn
                 {
                     foreach (DataColumn c in t.Columns) if (c.ColumnName.StartsWith("Alu") && alumnos.Columns.Contains(c.ColumnName)) fila[c] = alu[c.ColumnName];
                 }
+                t.Rows.Add(fila);
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>
+        /// The course's students (CursosAlumnos: results P1-P5, remarks) with all their own columns, the province's name
+        /// (ProNombre) and AluApellidos made of the two surnames when it is empty, for the course's student grids and exports.
+        /// </summary>
+        private DataSet AlumnosConFicha(int curId)
+        {
+            DataTable alumnos = Almacen.Tabla("Alumnos");
+            DataTable t = Almacen.Tabla("CursosAlumnos").Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
+            t.Columns.Add("ProNombre", typeof(string));
+            foreach (DataRow cua in AlumnosCurso(curId))
+            {
+                DataRow fila = t.NewRow();
+                foreach (DataColumn c in cua.Table.Columns) fila[c.ColumnName] = cua[c];
+                DataRow alu = Almacen.PorClave(alumnos, Respuesta.Escalar(cua["CuaAluId"])).FirstOrDefault();
+                if (alu == null) continue;
+                foreach (DataColumn c in alumnos.Columns) fila[c.ColumnName] = alu[c];
+                if (Respuesta.Escalar(fila["AluApellidos"]) == "") fila["AluApellidos"] = (alu["AluApellido1"] + " " + alu["AluApellido2"]).Trim();
+                DataRow pro = Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(alu["AluProId"])).FirstOrDefault();
+                if (pro != null) fila["ProNombre"] = pro["ProNombre"];
+                t.Rows.Add(fila);
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>
+        /// Every access (AccesosCursos) recorded in those class hours, oldest first, with the student's name and DNI;
+        /// aluId other than 0 keeps that student's only.
+        /// </summary>
+        private DataSet AccesosReporte(IEnumerable<int> cucIds, int aluId)
+        {
+            DataTable alumnos = Almacen.Tabla("Alumnos");
+            DataTable t = Almacen.Tabla("AccesosCursos").Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (string c in new[] { "CuaAluId", "AluNombre", "AluApellido1", "AluApellido2", "AluDni" }) t.Columns.Add(c, c == "CuaAluId" ? typeof(int) : typeof(string));
+            List<int> clases = cucIds.ToList();
+            foreach (DataRow acu in Almacen.Tabla("AccesosCursos").Rows.Cast<DataRow>().Where(r => clases.Contains(Convert.ToInt32(r["AcuCucId"]))).OrderBy(r => r["AcuFecha"]))
+            {
+                if (aluId != 0 && Convert.ToInt32(acu["AcuAluId"]) != aluId) continue;
+                DataRow fila = t.NewRow();
+                foreach (DataColumn c in acu.Table.Columns) fila[c.ColumnName] = acu[c];
+                fila["CuaAluId"] = acu["AcuAluId"];
+                DataRow alu = Almacen.PorClave(alumnos, Respuesta.Escalar(acu["AcuAluId"])).FirstOrDefault();
+                if (alu != null) foreach (string c in new[] { "AluNombre", "AluApellido1", "AluApellido2", "AluDni" }) fila[c] = alu[c];
                 t.Rows.Add(fila);
             }
             return Almacen.Empaqueta(t);

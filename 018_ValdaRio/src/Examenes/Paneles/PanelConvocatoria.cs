@@ -118,7 +118,7 @@ namespace ValdaRio.Examenes.Paneles
         [
         DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
         ]
-        public int PrfId { get => Convert.ToInt32(_examenSeleccionado["PrfId"]); }
+        public int PrfId { get => (_examenSeleccionado != null) && (_examenSeleccionado["PrfId"] != DBNull.Value) ? Convert.ToInt32(_examenSeleccionado["PrfId"]) : 0; }
 
         [
         DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
