@@ -223,7 +223,8 @@ namespace WsStandIn
 
         /// <summary>
         /// The course's students (CursosAlumnos: results P1-P5, remarks) with all their own columns, the province's name
-        /// (ProNombre) and AluApellidos made of the two surnames when it is empty, for the course's student grids and exports.
+        /// (ProNombre), AluApellidos made of the two surnames when it is empty and the course's number of periods
+        /// (CurPeriodos; one, P1, when the course has none set), for the course's student grids and exports.
         /// </summary>
         private DataSet AlumnosConFicha(int curId)
         {
@@ -233,6 +234,8 @@ namespace WsStandIn
             t.ExtendedProperties.Clear();
             foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
             t.Columns.Add("ProNombre", typeof(string));
+            t.Columns.Add("CurPeriodos", typeof(string));
+            DataRow curso = Almacen.PorClave(Almacen.Tabla("Cursos"), curId.ToString()).FirstOrDefault();
             foreach (DataRow cua in AlumnosCurso(curId))
             {
                 DataRow fila = t.NewRow();
@@ -243,6 +246,7 @@ namespace WsStandIn
                 if (Respuesta.Escalar(fila["AluApellidos"]) == "") fila["AluApellidos"] = (alu["AluApellido1"] + " " + alu["AluApellido2"]).Trim();
                 DataRow pro = Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(alu["AluProId"])).FirstOrDefault();
                 if (pro != null) fila["ProNombre"] = pro["ProNombre"];
+                fila["CurPeriodos"] = curso == null || Respuesta.Escalar(curso["CurPeriodos"]) == "" ? "1" : curso["CurPeriodos"];
                 t.Rows.Add(fila);
             }
             return Almacen.Empaqueta(t);

@@ -126,7 +126,9 @@ namespace RalriRia.Grid.Columnas
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
             // The base paint runs first; the fill below then paints over it with the normal or
-            // selected back color.
+            // selected back color. Mono's base paint reads the cell's own style, which exists only
+            // once asked for.
+            _ = Style;
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
             GnDataGridViewSvgColumn column = (GnDataGridViewSvgColumn)OwningColumn;
             Rectangle cRect = cellBounds;

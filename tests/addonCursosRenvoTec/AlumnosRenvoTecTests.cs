@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using addonCursosRenvoTec;
+using Tests.addonAccesoManual;
+using Tests.addonADR;
+using WSCliente.WSCursosRenvoTec;
+using Xunit;
+
+namespace Tests.addonCursosRenvoTec
+{
+    [Collection("WsStandIn")]
+    public class AlumnosRenvoTecTests
+    {
+        [Fact]
+        public void LosAlumnosInscritosYSuEstadoSeVenAlVolverAlCurso()
+        {
+            WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
+            almacen.Agrega("Cursos", "CurId", 1301, "CurTipo", "RenvoTec", "CurEstado", "Preparando", "CurActivo", true, "CurNumPlazas", 5, "CurTipoCurso", 1,
+                "CurFechaInicio", DateTime.Today, "CurFechaFin", DateTime.Today.AddDays(7));
+            almacen.Agrega("Alumnos", "AluId", 1301, "AluNombre", "Rosa", "AluApellido1", "Prieto", "AluActivo", true);
+            almacen.Agrega("Alumnos", "AluId", 1302, "AluNombre", "Juan", "AluApellido1", "Olmo", "AluActivo", true);
+            CursoRenvoTec curso = new CursoRenvoTec { Id = 1301, CurId = 1301, Estado = "Preparando" };
+            CursoAlumno[] alumnos = null;
+            using (var avisos = new Avisos())
+            {
+                using (new AlumnosCursoADRTests.Elegidos(1301, 1302))
+                {
+                    Pantalla.Abre(new ComunicacionInicial(curso), f =>
+                    {
+                        Pantalla.Llama(f, "btnAlumnos_Click");
+                        Pantalla.Llama(f, "btnAlumnos_Click");
+                        Pantalla.Control<DataGridView>(f, "dataGridViewAlumnos").Rows[0].Selected = true;
+                        using (Timer dialogo = new Timer { Interval = 50 })
+                        {
+                            dialogo.Tick += (s, e) =>
+                            {
+                                SetEstadoAlumno estado = Application.OpenForms.OfType<SetEstadoAlumno>().FirstOrDefault();
+                                if (estado == null) return;
+                                dialogo.Stop();
+                                Pantalla.Control<ComboBox>(estado, "cmbEstado").SelectedIndex = 1;
+                                Pantalla.Llama(estado, "btnAceptar_Click");
+                            };
+                            dialogo.Start();
+                            Pantalla.Llama(f, "toolStripDropDownButton1_Click");
+                        }
+                    });
+                }
+                Pantalla.Abre(new ComunicacionInicial(curso), f => alumnos = ((ComunicacionInicial)f).Curso.Alumnos);
+                Assert.Equal(new string[0], avisos.Textos);
+            }
+
+            Assert.Equal(new[] { "1301 Rosa 1", "1302 Juan 0" }, alumnos.Select(a => a.AluId + " " + a.AluNombre + " " + a.Estado));
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using solmeVia;
+using Tests.addonAccesoManual;
+using Tests.addonADR;
+using Xunit;
+
+namespace Tests.addonSolmeVia
+{
+    [Collection("WsStandIn")]
+    public class FinalizacionCursosTests
+    {
+        [Fact]
+        public void FinalizarGuardaLaNotaDeCadaAlumnoYCierraElCurso()
+        {
+            WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
+            almacen.Agrega("Cursos", "CurId", 1211, "CurNombre", "CAP viajeros", "CurTicId", 2, "CurActivo", true, "CurEstado", "Iniciado");
+            foreach (int aluId in new[] { 1211, 1212 })
+            {
+                almacen.Agrega("Alumnos", "AluId", aluId, "AluNombre", "Alumno " + aluId, "AluApellido1", "Vega", "AluActivo", true);
+                almacen.Agrega("CursosAlumnos", "CuaId", aluId, "CuaCurId", 1211, "CuaAluId", aluId);
+            }
+            string[] alumnos = null;
+            using (new Avisos())
+            {
+                Pantalla.Abre(new FinalizacionCursos { curid = 1211 }, f =>
+                {
+                    DataGridView grid = Pantalla.Control<DataGridView>(f, "dgvAlumnos");
+                    alumnos = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["AluNombre"].Value.ToString()).ToArray();
+                    grid.Rows[0].Selected = true;
+                    Pantalla.Llama(f, "btnApto_Click");
+                    Pantalla.Pulsa(f, "gnToolStripButtonAceptar1");
+                });
+            }
+
+            Assert.Equal(new[] { "Alumno 1211", "Alumno 1212" }, alumnos);
+            Assert.Equal(new object[] { 1, 0 }, almacen.Tabla("CursosAlumnos").Select("CuaCurId = 1211", "CuaAluId").Select(r => r["CuaP1"]));
+            Assert.Equal("Finalizado", WsStandIn.Almacen.PorClave(almacen.Tabla("Cursos"), "1211").Single()["CurEstado"]);
+        }
+    }
+}
