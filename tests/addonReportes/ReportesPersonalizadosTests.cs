@@ -28,6 +28,8 @@ namespace Tests.addonReportes
             WsStandIn.Almacen almacen = Tests.DatosCompartidos.Servidor.Arranca();
             if (!WsStandIn.Almacen.PorClave(almacen.Tabla("Examenes"), ExaId.ToString()).Any())
             {
+                almacen.Agrega("Provincias", "ProId", ProId, "ProNombre", "Alacant", "ProActivo", true);
+                almacen.Agrega("ReportesProvincias", "RprId", 1, "RprProId", ProId, "RprNombre", "Listado teórico", "RprFichero", "ListadoTeoricoAlicante.xlsm");
                 DataRow seccion = WsStandIn.Almacen.PorClave(almacen.Tabla("Secciones"), "1").Single();
                 WsStandIn.Almacen.Asigna(seccion, "Seccion", "1", typeof(string));
                 WsStandIn.Almacen.Asigna(seccion, "SecNAuto", "A12", typeof(string));
