@@ -64,8 +64,10 @@ namespace ValdaRio.Maestras.Examenes
             }
 
 
-            bS.DataSource = ds;
+            // The table is named before the data is given: Mono gives a bound control the DataSet's own list item while
+            // DataMember is still empty, and CboTasas.Value casts what it gets to string.
             bS.DataMember = "Table";
+            bS.DataSource = ds;
             // Id 0 means a new record: it starts active and not default.
             if (Id == 0)
             {
