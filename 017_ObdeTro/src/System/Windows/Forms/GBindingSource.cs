@@ -12,10 +12,26 @@ namespace System.Windows.Forms {
     {
         public GBindingSource() {
             InitializeComponent();
+            NuloComoNet();
         }
 
         public GBindingSource(IContainer Component):base(Component) {
             InitializeComponent();
+            NuloComoNet();
+        }
+
+        /// <summary>
+        /// Mono writes an empty control value back as DBNull, which a Nullable property (a model's DateTime?) refuses;
+        /// .NET writes null there.
+        /// </summary>
+        private void NuloComoNet()
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                CurrencyManager.Bindings.CollectionChanged += (s, e) =>
+                {
+                    if (e.Action == CollectionChangeAction.Add && e.Element is Binding b)
+                        b.Parse += (o, a) => { if (a.Value == DBNull.Value && Nullable.GetUnderlyingType(a.DesiredType) != null) a.Value = null; };
+                };
         }
 
         /// <summary>
