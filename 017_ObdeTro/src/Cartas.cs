@@ -128,6 +128,8 @@ namespace ObdeTro
                 string[] sReportes = Directory.GetFiles(Aplicacion.FilesPath + "\\Frx", RepId + "*.frx");
                 for (int i = 0; i < sReportes.Length; i++)
                 {
+                    // Mono gives the file after a '/': the path is put back in the form the name is cut from.
+                    sReportes[i] = Aplicacion.FilesPath + "\\Frx\\" + Path.GetFileName(sReportes[i]);
                     // The list shows only the part between the prefix and the extension: a file
                     // "Frx\CarAviso.frx" under FilesPath appears as "Aviso", and the path is
                     // rebuilt from that text when a letter is opened.

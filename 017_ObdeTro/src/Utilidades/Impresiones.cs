@@ -35,6 +35,8 @@ namespace ObdeTro.Utilidades
 			string[] Lista = System.IO.Directory.GetFiles(DatosCompartidos.Aplicacion.FilesPath + "\\Frx", RepId + "*.frx");
 			for(int i = 0; i < Lista.Length; i++)
 			{
+				// Mono gives the file after a '/': the path is put back in the form the names below are cut from.
+				Lista[i] = DatosCompartidos.Aplicacion.FilesPath + "\\Frx\\" + System.IO.Path.GetFileName(Lista[i]);
 				// Txt drops the folder and the RepId prefix, so "<FilesPath>\Frx\R12Ancho.frx"
 				// with RepId "R12" shows "Ancho"; Valor keeps the prefix as "R12Ancho". Any ".frx"
 				// text elsewhere in the path is removed too.

@@ -427,7 +427,8 @@ namespace ValdaRio.Alumnos.CartasImpresos
                     // Turns "<files>\\Frx\\CarEjemplo.frx" into "Ejemplo": prefix and extension
                     // are removed case-insensitively, then the first letter is kept and the rest
                     // lowercased.
-                    string nombre = fil.ToUpper().Replace(Aplicacion.FilesPath.ToUpper() + "\\FRX\\" + RepId.ToUpper(), "").Replace(".FRX", "");
+                    // Mono gives the file after a '/': the path is put back in the form the name is cut from.
+                    string nombre = (Aplicacion.FilesPath + "\\Frx\\" + Path.GetFileName(fil)).ToUpper().Replace(Aplicacion.FilesPath.ToUpper() + "\\FRX\\" + RepId.ToUpper(), "").Replace(".FRX", "");
                     _reportesGenerales.Add(new Reporte
                     {
                         Nombre = nombre[0] + nombre.Substring(1).ToLower(),
