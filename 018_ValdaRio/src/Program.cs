@@ -123,6 +123,8 @@ namespace ValdaRio
                 if (Aplicacion.IsSesionIniciada)
                 {
                     Application.ApplicationExit += new EventHandler(OnApplicationExit);
+                    // .NET keeps only the last handler; Mono runs every one attached, so the start-up one goes.
+                    Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(Excepcion);
                     Application.ThreadException +=
                         new System.Threading.ThreadExceptionEventHandler(ErrorControl.Excepcion);
                     Application.Run(new Main());
@@ -450,7 +452,9 @@ namespace ValdaRio
                                     Fichero = response.Data.Fichero,
                                     Changelog = response.Data.Changelog
                                 };
-                                Application.Run(new Principal.Changelog(localModel));
+                                // Checked from a running window (Acerca) a second message loop is not valid: the changelog opens as a dialog.
+                                if (Application.MessageLoop) new Principal.Changelog(localModel).ShowDialog();
+                                else Application.Run(new Principal.Changelog(localModel));
                             }
                             else if (!silent)
                             {
