@@ -11,9 +11,40 @@ namespace WsStandIn
 {
     public partial class Reglas
     {
+        /// <summary>The parameters of the methods with text parameters, by name: the client leaves a null text out of the request.</summary>
+        private static readonly Dictionary<string, string> AluParametros = new Dictionary<string, string>
+        {
+            { "getPaginatedAlumnos", "Nombre TextApellido1 TextApellido2 TextTelefono TextDni Tipo Seccion ComboPermiso Tarifa Activo TextBoxObs Novas TextBoxNova CurrentPage PageSize" },
+            { "getPosiblesHermanos", "Id Texto Texto2" },
+            { "setCajaPago", "Id ConId Id2 Importe Texto CaRId" },
+            { "setCajaPagoFecha", "hora AluId AgeId Id Id2 importe Texto esGasto Texto2 Id3 Valor" },
+            { "setCajaCargoFecha", "hora AluId AgeId Id Id2 importe Id3 Texto esGasto Valor" },
+            { "getDataSetCajaDetalleV2", "Id Id2 Valor CajIds Texto Texto2" },
+            { "insertUpdateProgramacionCursos", "IdPr fTeorica hTeoricaDesde hTeoricaHasta fManiobra hManiobraDesde hManiobraHasta fCirculacion hCirculacionDesde hCirculacionHasta Id Permiso" },
+            { "insertUpdatePermisosAlumnos", "permiso Id fExpedicion fCaducidad fExpExtranjero observaciones" },
+            { "setVales", "Id Cantidad Importe IdConcepto IdTarifa IdTalLinea Concepto" },
+            { "delDataSetAlumnos", "codalu Texto" },
+            { "ObsDataSetEspera", "Id Observacion" },
+            { "insertReportesPersonal", "RepId sRes" },
+            { "renameReportesPersonal", "idReporte sRes" },
+            { "SetExamenAlumnosEstado", "ExAExaId aluId prfId Texto Texto2" },
+            { "AlumnosObtencion", "ExAAluId ExAExaId Texto Valor" },
+            { "getDataSetReportesPersonal", "RPeId RepId" },
+            { "getDataSetReportesPersonalFr", "Id RepId" },
+            { "getValeLinea", "ClaAluId ClaConId" },
+            { "setDataSetClaseNVale", "claId NVEstado NVValor NVObs Valor Conciliado" },
+            { "setAbonoV2", "apunte Id Importe Texto abonarUnidades" },
+        };
+
         private object Alumnos(Peticion p)
         {
             DataTable alumnos = Almacen.Tabla("Alumnos");
+            string porNombre;
+            if (AluParametros.TryGetValue(p.Metodo, out porNombre))
+            {
+                List<XElement> dados = p.Parametros.ToList();
+                p.Parametros = porNombre.Split(' ').Select(n => dados.FirstOrDefault(e => e.Name.LocalName == n) ?? new XElement(n, "")).ToList();
+            }
             switch (p.Metodo)
             {
                 case "getPaginatedAlumnos":

@@ -1,0 +1,225 @@
+using System;
+using System.Data;
+using System.Linq;
+using DatosCompartidos.Modelos;
+using Newtonsoft.Json;
+using WSCliente;
+using Xunit;
+using static WSCliente.WS.Servicios;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>
+    /// The Alumnos window's jobs (issue 20) through the client's own models and calls against the stand-in: search, registration,
+    /// edit, deregistration, representative, vouchers, availability, economic file, instructors, held licences and expiries,
+    /// course schedules, invoices, letters, exams, Nova file, rate and the student object.
+    /// </summary>
+    public partial class PantallasTests
+    {
+        /// <summary>A student registered as PanelDatosAlumno.GuardaNuevoAlumno sends it, with the number "[AUTO]".</summary>
+        private static Alumno Alta(string nombre, string apellido1, string dni)
+        {
+            var alumno = new Alumno { Nombre = nombre, Apellido1 = apellido1, Apellido2 = "Lopez", Dni = dni, Seccion = 1, IdTipoAlumno = 1, IdTarifa = 1, IdPermiso = "B" };
+            return JsonConvert.DeserializeObject<Alumno>(MyWSAlumnos.NuevoAlumno(JsonConvert.SerializeObject(alumno)));
+        }
+
+        private static global::ValdaRio.Alumnos.FiltrosAlumnos Filtro(Action<global::ValdaRio.Alumnos.FiltrosAlumnos> f)
+        {
+            var filtro = new global::ValdaRio.Alumnos.FiltrosAlumnos { Seccion = 1 };
+            f(filtro);
+            return filtro;
+        }
+
+        private static string[] Busca(global::ValdaRio.Alumnos.FiltrosAlumnos filtro)
+        {
+            global::ValdaRio.Alumnos.CargaAlumnos.BuscarAlumnos(filtro);
+            // As PanelBusqueda does with the selected row.
+            return global::ValdaRio.Alumnos.CargaAlumnos.dsBusquedaAlumnos.Tables[0].Rows.Cast<DataRow>().Select(r => new Alumno(r).Nombre).ToArray();
+        }
+
+        [Fact]
+        public void ElAltaNumeraLosAlumnosYLaBusquedaLosFiltra()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z"), luis = Alta("Luis", "Perez", "87654321X");
+            Assert.Equal(new[] { "1", "2" }, new[] { ana.Numero, luis.Numero });
+            Assert.Equal(new[] { "Luis", "Ana" }, Busca(Filtro(f => { })));
+            Assert.Equal(new[] { "Ana" }, Busca(Filtro(f => f.Nombre = "ana")));
+            Assert.Equal(new[] { "Luis" }, Busca(Filtro(f => f.TextDni = "87654321X")));
+            // The window finds a new student by its number in the first surname's box (Alumnos.CargarDatos).
+            Assert.Equal(new[] { "Luis" }, Busca(Filtro(f => f.TextApellido1 = luis.Numero)));
+            MyWSAlumnos.delDataSetAlumnos(ana.Id, "Traslado por admin");
+            Assert.Equal(new[] { "Luis" }, Busca(Filtro(f => f.Activo = 1)));
+            Assert.Equal(new[] { "Ana" }, Busca(Filtro(f => f.Activo = 2)));
+            Assert.Equal(-1, MyWSAlumnos.ValidarNumeroAlumno(ana.Id, 2, 1, 1));
+        }
+
+        [Fact]
+        public void LaFichaModificadaGuardaGrupoHermanosYRepresentante()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z"), luis = Alta("Luis", "Garcia", "87654321X");
+            ana.Apellido1 = "Garcia";
+            ana.FechaDni = new DateTime(2030, 5, 1);
+            Alumno guardada = JsonConvert.DeserializeObject<Alumno>(MyWSAlumnos.ModificaAlumno(JsonConvert.SerializeObject(ana)));
+            Assert.Equal(new DateTime(2030, 5, 1), guardada.FechaDni);
+            Assert.Equal(new[] { luis.Numero + " - Luis Garcia Lopez" }, MyWSAlumnos.getPosiblesHermanos(ana.Id, "Garcia", "Lopez"));
+            MyWSAlumnos.SetGruposAlumnos(0, "Tarde", true);
+            MyWSAlumnos.SetGrupoAlumnos(1, new[] { ana.Id.ToString() }, true);
+            Assert.Equal("Tarde", MyWSAlumnos.GetDataTableGrupoAlumnos(0, ana.Id).Rows[0]["GrANombre"]);
+            MyWSAlumnos.DeleteGrupoAlumnos(1, new[] { ana.Id.ToString() });
+            Assert.Equal(0, MyWSAlumnos.GetDataTableGrupoAlumnos(0, ana.Id).Rows.Count);
+            // With no representative the panel shows the student's own data; once set, the contact's.
+            Assert.Equal("Ana Garcia Lopez", MyWSUtilidades.getDataSetAgenda(0, ana.Id).Tables[0].Rows[0]["AgeNombre"]);
+            _almacen.Agrega("Agenda", "AgeId", 7, "AgeNombre", "Madre", "AgeActivo", true);
+            MyWSAlumnos.setRepresentante(ana.Id, 7);
+            Assert.Equal(7, JsonConvert.DeserializeObject<Alumno>(MyWSAlumnos.getAlumno(ana.Id)).IdRepresentante);
+            Assert.Equal("Ana Garcia Lopez", MyWSUtilidades.getDataSetDatosFacturacion(ana.Id).Tables[0].Rows[0]["AgeNombre"]);
+        }
+
+        [Fact]
+        public void LosValesCompradosSeCarganYLaClaseRecibidaGastaUno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 1, "TaLNombre", "Clase práctica", "TaLImporte", 30m, "TaLUnidades", "1");
+            DataRow linea = MyWSAlumnos.getDataSetValesAdquirir(ana.Id, -1).Tables[0].Rows[0];
+            int valId = MyWSAlumnos.setVales(ana.Id, 3, 90m, (int)linea["ConId"], (int)linea["TarId"], (int)linea["TaLId"], (string)linea["TaLNombre"]);
+            MyWSAlumnos.setValesImpresion(valId);
+            Assert.Equal(3, MyWSAlumnos.getDataSetVales(valId).Tables[1].Rows.Count);
+            Assert.Equal("1", MyWSAlumnos.getDataSetValesAdquiridos(ana.Id).Tables[0].Rows[0]["ValReImp"]);
+            _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", ana.Id, "ClaConID", 1, "ClaFecha", DateTime.Today, "ClaEstado", "4", "ClaPrfId", 1);
+            DataTable vale = MyWSDiario.getValeLinea(ana.Id.ToString(), "1");
+            MyWSDiario.setDataSetClaseNVale(1, "1", (int)vale.Rows[0]["VLiId"], "", false);
+            DataRow resumen = MyWSAlumnos.getDataSetValesResumen(ana.Id).Tables[0].Rows[0];
+            Assert.Equal(new object[] { "Clase práctica", 3, 1, 2 }, new[] { resumen["ConNombre"], resumen["Adquiridas"], resumen["Recibidas"], resumen["Pendientes"] });
+            Assert.Equal("Recibida", MyWSAlumnos.getDataSetValesClases(ana.Id).Tables[0].Rows[0]["EstNombre"]);
+            Assert.Equal(-90m, MyWSAlumnos.getDataSetCajaResumen(ana.Id).Tables[1].Rows[0]["Saldo"]);
+        }
+
+        [Fact]
+        public void ElPagoDeUnCargoLoSaldaYSuReciboLoIncluye()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 50m, 1, "Matrícula", false, true);
+            DataSet ficha = MyWSAlumnos.getDataSetCajaResumen(ana.Id);
+            Assert.Equal(-50m, ficha.Tables[0].Rows[0]["Saldo"]);
+            DataRow cargo = ficha.Tables[2].Rows.Cast<DataRow>().Single();
+            // As Registro.buttonImp_Click pays a selected charge with no relation yet.
+            int relacion = MyWSAlumnos.SetCajasRel(ana.Id, (int)cargo["CajId"], 0);
+            int pago = MyWSAlumnos.setCajaPago(ana.Id, (int)cargo["CajConId"], 1, 50m, "Pago Matrícula", relacion);
+            ficha = MyWSAlumnos.getDataSetCajaResumen(ana.Id);
+            Assert.Equal(0m, ficha.Tables[1].Rows[0]["Saldo"]);
+            Assert.Empty(ficha.Tables[2].Rows.Cast<DataRow>());
+            Assert.Equal(pago + "," + cargo["CajId"], MyWSAlumnos.getStringRecibosCajId(pago));
+            Assert.Equal(2, MyWSAlumnos.getDataSetCajaDetalleV2(ana.Id, 0, false, "", "", "").Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void LaDisponibilidadYLaEsperaSonLasDelAlumno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("Disponibilidad", "DisId", 1, "DisAluId", ana.Id, "DisFInicio", DateTime.Today, "DisFFinal", DateTime.Today.AddDays(30), "DisHInicio", "10:00", "DisD1", true, "DisConId", 1);
+            var dispo = MyWSAlumnos.getDataSetDisponibilidadAlumno(ana.Id).Single();
+            Assert.Equal(new object[] { "10:00", true, false, "Clase práctica" }, new object[] { dispo.HoraInicio, dispo.Lunes, dispo.Martes, dispo.ConNombre });
+            Assert.Equal("Ana Garcia Lopez", MyWSAlumnos.insertDataSetEspera(ana.Id, 1).Tables[0].Rows[0]["AluNombre"]);
+            MyWSAlumnos.ObsDataSetEspera(ana.Id, "Mañanas");
+            Assert.Equal("Mañanas", MyWSAlumnos.getDataSetEspera(1).Tables[0].Rows[0]["EspObs"]);
+            MyWSAlumnos.DeleteEspera(ana.Id);
+            Assert.Equal(0, MyWSAlumnos.getDataSetEspera(1).Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void LosProfesoresDelAlumnoSonLosSuyosOLosDeLaSeccion()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            MyWSAlumnos.setDataSetProfesoresAlumno(ana.Id, 3, 0);
+            DataRow profes = MyWSAlumnos.getDataSetProfesoresAlumno(ana.Id, 1).Tables[0].Rows[0];
+            Assert.Equal(new object[] { 3, false, true }, new[] { profes["AluTeoricaPrfId"], profes["AluTeoricaPrfIdDefecto"], profes["AluPracticasPrfIdDefecto"] });
+        }
+
+        [Fact]
+        public void LosPermisosYaObtenidosDanSusCaducidades()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            Assert.True(MyWSAlumnos.insertUpdatePermisosAlumnos("A", ana.Id, new DateTime(2020, 1, 1), new DateTime(2030, 1, 1), null, "") > 0);
+            Assert.Equal("A", MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows[0]["PeAPerId"]);
+            // As the Caducidades page asks (Alumnos.Caducidad.CargaDatos).
+            DataRow caducidad = MyWSExamenes.GetDataSetCaducidades(ana.Id, new DateTime(1900, 1, 1), new DateTime(2999, 12, 31), 0, 0, true, false, "").Tables[0].Rows[0];
+            Assert.Equal(new object[] { new DateTime(2030, 1, 1), "Permiso A" }, new[] { caducidad["Fecha"], caducidad["CnfNombre"] });
+            int peaId = (int)MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows[0]["PeAId"];
+            MyWSAlumnos.deletePermisosAlumnos(peaId, ana.Id);
+            Assert.Equal(0, MyWSExamenes.GetDataSetCaducidades(ana.Id, new DateTime(1900, 1, 1), new DateTime(2999, 12, 31), 0, 0, true, false, "").Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void LaProgramacionDeCursosEmpiezaConElPermisoDelAlumno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            DataRow nueva = MyWSAlumnos.getDataSetProgramacionCursosAlumno(ana.Id).Tables[0].Rows[0];
+            Assert.Equal("B", nueva["PrCCurso"]);
+            int id = MyWSAlumnos.insertUpdateProgramacionCursos(-1, new DateTime(2027, 3, 1), "10:00", "12:00", null, "", "", null, "", "", ana.Id, "B");
+            DataRow guardada = MyWSAlumnos.getDataSetProgramacionCursosAlumno(ana.Id).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { id, new DateTime(2027, 3, 1), "12:00" }, new[] { guardada["PrCId"], guardada["PrCFTeorica"], guardada["PrCHTeoricaHasta"] });
+        }
+
+        [Fact]
+        public void LasFacturasDelAlumnoSonLasDeSusCargos()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 50m, 1, "Matrícula", false, true);
+            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 1, 0, 30m, 1, "Clase", false, true);
+            _almacen.Agrega("Docs", "DocId", 1, "DocAluId", ana.Id, "DocNum", "12", "DocDosId", 1, "DocFecha", DateTime.Today);
+            _almacen.Agrega("DocLineas", "DoLId", 1, "DoLDocId", 1, "DoLCajId", 1);
+            var docs = MyWSConta.getDataSetDocsAlumnos(ana.Id, 0, false, false).Tables[0].Rows.Cast<DataRow>().OrderBy(r => r["CajId"]).ToList();
+            Assert.Equal(new int?[] { 12, null }, docs.Select(r => r.Field<int?>("DocNum")));
+            Assert.Equal("Serie A", docs[0]["DoSNombre"]);
+        }
+
+        [Fact]
+        public void LasCartasLeenAlAlumnoYSusReportesPersonales()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            DataSet completo = MyWSAlumnos.getDataSetAlumnosCompleto(ana.Id);
+            // ClsReportes.Carta casts these.
+            Assert.Equal(new object[] { 1, 1, ana.Id, "B", "General" }, new[] { completo.Tables[0].Rows[0]["AluTipId"], completo.Tables[0].Rows[0]["AluTarId"], completo.Tables[0].Rows[0]["AluId"], completo.Tables[0].Rows[0]["AluPermiso"], completo.Tables[0].Rows[0]["TarNombre"] });
+            int rep = MyWSUtilidades.insertReportesPersonal("Car", "Contrato copia");
+            MyWSUtilidades.renameReportesPersonal(rep, "Contrato B");
+            Assert.Equal("Contrato B", MyWSUtilidades.getDataSetReportesPersonal(0, "Car").Tables[0].Rows[0]["RPeNombre"]);
+            MyWSAlumnos.DeleteReportePersonal(rep);
+            Assert.Equal(0, MyWSUtilidades.getDataSetReportesPersonal(0, "Car").Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void LosExamenesDelAlumnoMuestranSuResultadoYSuListaDeEspera()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("Examenes", "ExaId", 5, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(7), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 5, "ExAAluId", ana.Id, "ExAEstado", "", "ExANCExa", "1");
+            Assert.Equal(1, MyWSExamenes.getDataSetExamenesConvocatoria(1, DateTime.Today, true, 0, ana.Id, 0).Tables[0].Rows[0]["Convocados"]);
+            Assert.Equal(1, MyWSExamenes.SetExamenAlumnosEstado(5, ana.Id, 0, "1", ""));
+            DataRow examen = MyWSExamenes.getDataSetExamenAlumnosFicha(ana.Id).Tables[0].Rows[0];
+            Assert.Equal(new object[] { 1, "1", 1 }, new[] { examen["ExaTMCId"], examen["ExAEstado"], examen["Comun"] });
+            Assert.True(MyWSExamenes.UltimoExamenConvocado(5, ana.Id));
+            Assert.Equal(0, MyWSExamenes.GetDataSetExamenRestriConvocatoria(1, 1).Tables[0].Rows[0]["ExRDias"]);
+            Assert.Equal(10, MyWSExamenes.GetDataSetExamenRestriConvocatoria(1, 2).Tables[0].Rows[0]["ExRDias"]);
+            Assert.True(MyWSExamenes.agregaListaConvocados(ana.Id, 2, 0));
+            Assert.False(MyWSExamenes.agregaListaConvocados(ana.Id, 2, 0));
+            MyWSAlumnos.AlumnosObtencion(ana.Id, 5, "Obtención permiso", false);
+            Assert.Equal(new[] { "Ana" }, Busca(Filtro(f => f.Activo = 2)));
+        }
+
+        [Fact]
+        public void LaFichaNovaYLaTarifaSonLasDelAlumno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            DataSet nova = MyWSAlumnos.getDataSetNovaAlumno(ana.Id);
+            nova.Tables[0].Rows[0]["AluNovaNombre"] = "ana.garcia";
+            // As FichaNova.GrabaDatos saves it.
+            new global::ObdeTro.WSDal("Alumnos").setDataSet(nova);
+            Assert.Equal("ana.garcia", MyWSAlumnos.getDataSetNovaAlumno(ana.Id).Tables[0].Rows[0]["AluNovaNombre"]);
+            _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 2, "TaLNombre", "Matrícula", "TaLImporte", 100m, "TaLPerId", "B");
+            _almacen.Agrega("TarifasLineas", "TaLId", 2, "TaLTarId", 1, "TaLConId", 2, "TaLNombre", "Matrícula A", "TaLImporte", 150m, "TaLPerId", "A");
+            Assert.Equal(new object[] { "Matrícula" }, MyWSAlumnos.getDataSetTarifasLineasDatosAlumno(ana.Id).Tables[0].Rows.Cast<DataRow>().Select(r => r["TaLNombre"]));
+            // The DGT request reads the student as an object (Cartas.TrasladoAUES, AUESWrapper).
+            Assert.Equal("12345678Z", MyWSAlumnos.getAlumnosById(ana.Id).AluDni);
+        }
+    }
+}
