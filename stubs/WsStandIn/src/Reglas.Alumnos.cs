@@ -582,6 +582,39 @@ namespace WsStandIn
                         conAlumno.Rows.Add(n);
                     }
                     return Almacen.Empaqueta(conAlumno);
+                case "getObjectSecciones":
+                    // (SecId, column): that setting of the section.
+                    DataTable secciones = Almacen.Tabla("Secciones");
+                    return secciones.Columns.Contains(p.Texto(1)) && Almacen.PorClave(secciones, p.Texto(0)).Any(r => AluSi(r[p.Texto(1)]));
+                case "getDataSetCursosAlumnos":
+                    // (AluId): the courses the student is enrolled on, with their type.
+                    DataTable cursosTodos = Almacen.Tabla("Cursos");
+                    DataTable matriculas = cursosTodos.Clone();
+                    matriculas.TableName = "Table";
+                    matriculas.ExtendedProperties.Clear();
+                    matriculas.Columns.Add("Tipo", typeof(string));
+                    matriculas.Columns.Add("Apto", typeof(string));
+                    foreach (DataRow m in Almacen.Filas(Almacen.Tabla("CursosAlumnos"), "CuaAluId", p.Texto(0)))
+                        foreach (DataRow c in Almacen.PorClave(cursosTodos, Respuesta.Escalar(m["CuaCurId"])))
+                        {
+                            DataRow n = matriculas.Rows.Add(c.ItemArray);
+                            n["Tipo"] = AluNombreDe("TiposCursos", "TiCTipo", c["CurTicId"]);
+                            n["Apto"] = m.Table.Columns.Contains("CuaApto") ? Respuesta.Escalar(m["CuaApto"]) : "";
+                        }
+                    return Almacen.Empaqueta(matriculas);
+                case "UpdateAlumnosAluComercial":
+                    // (AluId, consents): the student's consent to commercial messages, and its record (RegistroAluComercial: AluId, UsuId, consents).
+                    foreach (DataRow r in Almacen.PorClave(alumnos, p.Texto(0))) Almacen.Asigna(r, "AluComercial", p.Logico(1), typeof(bool));
+                    Almacen.Guarda();
+                    return null;
+                case "RegistroAluComercial":
+                    DataTable registro = Almacen.Tabla("RegistroComercial");
+                    Almacen.Agrega("RegistroComercial", "RCoId", Almacen.SiguienteId(registro, "RCoId"), "RCoAluId", p.Entero(0), "RCoUsuId", p.Entero(1), "RCoComercial", p.Logico(2), "RCoFecha", DateTime.Now);
+                    Almacen.Guarda();
+                    return null;
+                case "necesitaSolicitud":
+                    // (AluId): whether the student has an exam whose DGT file number is still missing.
+                    return Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAAluId", p.Texto(0)).Any(c => Respuesta.Escalar(c["ExANExp"]) == "");
                 default: return null;
             }
         }
