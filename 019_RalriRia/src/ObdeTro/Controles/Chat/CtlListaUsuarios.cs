@@ -166,10 +166,8 @@ namespace ObdeTro.Controles.Chat
 
         public void Select(Usuario usuario)
         {
-            // Relies on list index equal to control index; a user missing from the list gives -1
-            // and Controls[-1] throws.
-            var index = Usuarios.IndexOf(usuario);
-            var control = (CtlUsuario)Controls[index];
+            // The row is found by name (cambiaElemento): the rows are in date order, not in list order.
+            var control = (CtlUsuario)Controls["ctlUsuario" + usuario.Id];
             control.Seleccionado = true;
             CtlUsuario_OnSeleccionado(control, EventArgs.Empty);
         }
