@@ -20,7 +20,8 @@ namespace WsStandIn
         /// <summary>
         /// (sale series, purchase series, from, to, ...): the VAT book of the invoices between the two dates. "Doc": one row
         /// per invoice and VAT rate (prices include VAT), sales as output VAT (Rep) and purchases as input VAT (Sop); "Resumen":
-        /// the total row alone; "Iva": the total row, then the totals per rate; "Cabecera": the dates.
+        /// the total row alone; "Iva": the total row, then the totals per rate; "Cabecera": the dates. The printed book
+        /// (ClsReportes.Ivas) takes the rates as the third table and the heading as the fourth.
         /// </summary>
         private DataSet LibroIva(Peticion p, DataTable docs, DataTable lineas)
         {
@@ -57,8 +58,7 @@ namespace WsStandIn
                 ds.Tables["Iva"].Rows.Add(suma(tipo, tipo.Key));
             ds.Tables["Resumen"].Rows.Add(suma(ds.Tables["Doc"].Rows.Cast<DataRow>(), "Total"));
             DataTable cabecera = ds.Tables.Add("Cabecera");
-            cabecera.Columns.Add("Desde", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified;
-            cabecera.Columns.Add("Hasta", typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified;
+            foreach (string fecha in new[] { "Desde", "Hasta" }) cabecera.Columns.Add(fecha, typeof(DateTime)).DateTimeMode = DataSetDateTime.Unspecified;
             cabecera.Rows.Add(desde, hasta);
             return ds;
         }
