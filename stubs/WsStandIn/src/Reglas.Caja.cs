@@ -196,8 +196,7 @@ namespace WsStandIn
                     return Almacen.Tabla("Clases").Rows.Cast<DataRow>().Any(c => movimientos.Contains(Respuesta.Escalar(c["ClaCajId"])));
                 case "getIntDatosFacturacion":
                     // (student): the contact the student's invoices go to (setDatosFacturacion), else 0.
-                    DataRow datos = Almacen.Filas(Almacen.Tabla("DatosFacturacion"), "DaFAluId", p.Texto(0)).FirstOrDefault();
-                    return datos == null ? 0 : Convert.ToInt32(datos["DaFAgeId"]);
+                    return Almacen.PorClave(Almacen.Tabla("Alumnos"), p.Texto(0)).Select(a => (int)Importe(a["AluDatosFactura"])).FirstOrDefault();
                 case "getComboDocSeriesTipoFactura":
                     // (active only, kind 1 sales 2 purchases, invoice type e.g. "AN"): those series.
                     DataTable series = Almacen.Tabla("DocSeries");
@@ -213,17 +212,15 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return apunte["CajId"];
                 case "getCajaRel":
-                    DataTable relaciones = Almacen.Tabla("CajasRel");
-                    DataRow relacion = Almacen.Filas(relaciones, "CaRCajId", p.Texto(0)).FirstOrDefault();
-                    return relacion == null ? null : relaciones.Columns.Cast<DataColumn>().Where(c => relacion[c] != DBNull.Value)
-                        .Select(c => new KeyValuePair<string, object>(c.ColumnName, relacion[c])).ToArray();
+                    // (movement): its payment relation (CajCaRId, SetCajasRel), as the client's RelApunteCaja.
+                    DataRow relacionado = Almacen.PorClave(cajas, p.Texto(0)).FirstOrDefault(c => c["CajCaRId"] != DBNull.Value);
+                    return relacionado == null ? null : new[] { new KeyValuePair<string, object>("CaRCajId", relacionado["CajId"]),
+                        new KeyValuePair<string, object>("CaRId", relacionado["CajCaRId"]), new KeyValuePair<string, object>("CaRAluId", relacionado["CajAluId"]) };
                 case "getPagosRelacionados":
-                    // (movement): the payments tied to it in CajasRel, as the client's ApunteCaja objects.
-                    DataTable rel = Almacen.Tabla("CajasRel");
-                    HashSet<string> grupos = new HashSet<string>(Almacen.Filas(rel, "CaRCajId", p.Texto(0)).Select(r => Respuesta.Escalar(r["CaRId"])));
-                    return new System.Xml.Linq.XElement("r", rel.Rows.Cast<DataRow>().Where(r => grupos.Contains(Respuesta.Escalar(r["CaRId"])) && Respuesta.Escalar(r["CaRCajId"]) != p.Texto(0))
-                        .SelectMany(r => Almacen.PorClave(cajas, Respuesta.Escalar(r["CaRCajId"]))).Where(c => c["CajPago"] != DBNull.Value)
-                        .Select(c => new System.Xml.Linq.XElement(Tempuri + "ApunteCaja", cajas.Columns.Cast<DataColumn>().Where(k => c[k] != DBNull.Value)
+                    // (movement): the payments of its relation, as the client's ApunteCaja objects.
+                    string grupo = Almacen.PorClave(cajas, p.Texto(0)).Select(c => Respuesta.Escalar(c["CajCaRId"])).FirstOrDefault() ?? "";
+                    return new System.Xml.Linq.XElement("r", (grupo == "" ? new DataRow[0] : Almacen.Filas(cajas, "CajCaRId", grupo)).Where(c => c["CajPago"].ToString() != "" && Respuesta.Escalar(c["CajId"]) != p.Texto(0))
+                        .Select(c => new System.Xml.Linq.XElement(Tempuri + "ApunteCaja", cajas.Columns.Cast<DataColumn>().Where(k => c[k] != DBNull.Value && k.ColumnName != "CajACtivo")
                             .Select(k => new System.Xml.Linq.XElement(Tempuri + k.ColumnName, Respuesta.Escalar(c[k]))))));
                 default: return TarifasCaja(p);
             }
@@ -401,7 +398,7 @@ namespace WsStandIn
 
         /// <summary>
         /// (student, contact, kind, by payments): the student's (or contact's) charges, or payments, each with the invoice
-        /// that took it (CajDocId, set when an invoice is saved with the movement among its lines' IdsCaja).
+        /// that took it (CajDocId, set when an invoice is saved with the movement among its lines' IdsCaja, or a line's DoLCajId).
         /// </summary>
         private DataSet MovimientosAFacturar(int alumno, int agenda, bool porPagos)
         {
@@ -415,7 +412,8 @@ namespace WsStandIn
             {
                 DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(c["CajConId"])).FirstOrDefault();
                 object ivaId = c["CajIvaId"] != DBNull.Value ? c["CajIvaId"] : concepto == null ? DBNull.Value : concepto["ConIvaId"];
-                DataRow doc = Almacen.PorClave(Almacen.Tabla("Docs"), Respuesta.Escalar(c["CajDocId"])).FirstOrDefault();
+                DataRow doc = Almacen.PorClave(Almacen.Tabla("Docs"), Respuesta.Escalar(c["CajDocId"])).FirstOrDefault()
+                    ?? Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLCajId", Respuesta.Escalar(c["CajId"])).SelectMany(l => Almacen.PorClave(Almacen.Tabla("Docs"), Respuesta.Escalar(l["DoLDocId"]))).FirstOrDefault();
                 decimal importe = Importe(porPagos ? c["CajPago"] : c["CajCargo"]);
                 Func<string, object> campo = n => doc == null ? DBNull.Value : doc[n];
                 r.Rows.Add(c["CajId"], c["CajAluId"], c.Table.Columns.Contains("CajAgeId") ? c["CajAgeId"] : DBNull.Value, c["CajSecId"], c["CajConId"] == DBNull.Value ? 0 : c["CajConId"], ivaId, c["CajFAlta"],

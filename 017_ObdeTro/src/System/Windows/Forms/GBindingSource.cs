@@ -81,12 +81,13 @@ namespace System.Windows.Forms {
         /// <summary>
         /// Reads the bound controls into the current row before ending its edit, as .NET's
         /// CurrencyManager.EndCurrentEdit does; Mono's does not, and the text box typed in last
-        /// (still focused when a toolbar button is clicked) would keep its value to itself.
+        /// (still focused when a toolbar button is clicked) would keep its value to itself. A binding taken off its
+        /// control stays among Mono's manager's bindings: it is left alone, as .NET no longer has it.
         /// </summary>
         public new void EndEdit()
         {
             foreach (Binding b in CurrencyManager.Bindings)
-                b.WriteValue();
+                if (b.Control == null || System.Linq.Enumerable.Contains(System.Linq.Enumerable.Cast<Binding>(b.Control.DataBindings), b)) b.WriteValue();
             base.EndEdit();
         }
 
