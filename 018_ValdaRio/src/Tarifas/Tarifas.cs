@@ -53,6 +53,7 @@ namespace ValdaRio.Tarifas
             {
                 ds.Tables[0].Rows[0]["TarActivo"] = true;
                 ds.Tables[0].Rows[0]["TarDefecto"] = false;
+                ds.Tables[0].Rows[0]["TarPropagar"] = false;  // BusquedaTarifas reads it as a bool
             }
             bS.DataSource = ds;
             bS.DataMember = "Table";

@@ -16,6 +16,9 @@ namespace WsStandIn
                 a.Agrega("Accesos", "AccId", privilegios[n], "AccNombre", privilegios[n + 1], "AccActivo", true);
                 a.Agrega("UsuariosAccesos", "UacId", privilegios[n], "UacUsuId", 1, "UacAccId", privilegios[n]);
             }
+            // A rate is propagated to the sections or not (BusquedaTarifas reads it as a bool).
+            foreach (System.Data.DataRow tarifa in a.Tabla("Tarifas").Rows)
+                if (tarifa["TarPropagar"] == System.DBNull.Value) tarifa["TarPropagar"] = "False";
             // The kinds of charge a rate line makes (TaLCarId), and the series that takes cancelling invoices (AN).
             a.Agrega("Cargos", "CarId", "ACl", "CarNombre", "Alta de clase", "CarOrden", 1);
             a.Agrega("Cargos", "CarId", "Imp", "CarNombre", "Clase impartida", "CarOrden", 2);
