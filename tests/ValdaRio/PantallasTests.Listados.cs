@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Pantalla = Tests.addonADR.Pantalla;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>The invoice listing's filters and columns, and the VAT book against the invoices' totals.</summary>
+    public partial class PantallasTests
+    {
+        /// <summary>An invoice of the series with one line: units x a price that includes VAT 21 % (IvaId 1).</summary>
+        private void Factura(int id, int serie, int numero, string cliente, int unidades, decimal precio)
+        {
+            _almacen.Agrega("Docs", "DocId", id, "DocTipo", "1", "DocDosId", serie, "DocNum", numero.ToString(), "DocFecha", DateTime.Today, "DocCliNombre", cliente);
+            _almacen.Agrega("DocLineas", "DoLId", id, "DoLDocId", id, "DoLConId", 1, "DoLNombre", "Clase", "DoLUnidades", unidades.ToString(), "DoLImporte", precio, "DoLIva", "1");
+        }
+
+        [Fact]
+        public void ElListadoDeVentasFiltraPorSerieNumerosYClienteYMuestraSusColumnas()
+        {
+            Factura(1, 1, 1, "Ana", 1, 121m);
+            Factura(2, 1, 2, "Luis", 1, 60.5m);
+            Factura(3, 1, 3, "Ana", 2, 30m);
+            Factura(4, 2, 1, "Ana", 1, 10m);
+            using (var f = new global::ValdaRio.Facturas.DocListado())
+            {
+                f.DocTipo = global::ValdaRio.Facturas.DocListado.TipoListado.Venta;
+                Muestra(f);
+                var grid = Campo<DataGridView>(f, "dataGridDocs");
+                Assert.Equal(4, grid.Rows.Count);
+                Campo<global::ObdeTro.Controles.Combos.CboSeriesFactura>(f, "comboSerie").Value = 1;
+                Campo<Control>(f, "textNDesde").Text = "2";
+                Llama(f, "toolStripBuscar_Click");
+                Assert.Equal(new[] { "2", "3" }, Pantalla.Columna(grid, "DocNum"));
+                Campo<Control>(f, "textSuNum").Text = "ana";
+                Llama(f, "toolStripBuscar_Click");
+                Assert.Equal(new[] { "3" }, Pantalla.Columna(grid, "DocNum"));
+                Assert.Equal(new[] { "Serie", "Número", "Fecha", "Cliente", "NIF", "Base", "IVA", "Total" },
+                    grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray());
+                Assert.Equal(new[] { "60" }, Pantalla.Columna(grid, "TotalPagar"));
+            }
+        }
+
+        [Fact]
+        public void ElLibroDeIvaSumaLoQueSumanLasFacturas()
+        {
+            Factura(1, 1, 1, "Ana", 2, 121m);
+            Factura(2, 1, 2, "Luis", 1, 60.5m);
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");  // the program's: the form writes its dates day first
+            try
+            {
+                using (var f = new global::ValdaRio.Facturas.DocListadoIVA { DocTipo = 3 })
+                {
+                    Muestra(f);
+                    f.CargarDatos();
+                    var iva = f.dataGridIva;
+                    // The invoices: 242 + 60.50 with VAT included at 21 %, base 250, VAT 52.50.
+                    Assert.Equal(new object[] { "Total", 250m, 52.5m }, new[] { iva.Rows[0].Cells[0].Value, iva.Rows[0].Cells[1].Value, iva.Rows[0].Cells[2].Value });
+                    Assert.Equal("-52,50", Campo<Control>(f, "txtDeclarar").Text);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+    }
+}
