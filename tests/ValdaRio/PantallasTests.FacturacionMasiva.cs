@@ -1,0 +1,35 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Avisos = Tests.addonAccesoManual.Avisos;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>Mass invoicing: the charges of the period that the series' rules take become one invoice per student.</summary>
+    public partial class PantallasTests
+    {
+        [Fact]
+        public void LaFacturacionMasivaFacturaLosCargosQueTomanLasReglasDeLaSerie()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluTarId", 1, "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Alumnos", "AluId", 2, "AluNombre", "Luis", "AluTarId", 2, "AluSecID", 1, "AluActivo", true);
+            foreach (int alumno in new[] { 1, 2 })
+                _almacen.Agrega("Caja", "CajId", alumno, "CajAluId", alumno, "CajSecId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "2", "CajNombre", "Clase", "CajFAlta", DateTime.Today);
+            _almacen.Agrega("FraExperto", "FExId", 1, "FExDoSId", 1, "FExMetodo", "Unidades", "FExTarId", "'1'", "FExConId", "", "FExTipId", "", "FExPerId", "", "FExGruId", "", "FExImporteMin", 0m);
+            using (var avisos = new Avisos())
+            using (var f = new global::ValdaRio.Facturas.ProcessFacMasiva())
+            {
+                Muestra(f);
+                f.Request = new global::DatosCompartidos.Modelos.Facturacion.FacturacionMasivaRequest { DoSId = 1, Desde = DateTime.Today.AddDays(-7), Hasta = DateTime.Today, SecId = 1 };
+                Llama(f, "toolStripAceptar_Click");
+                for (int i = 0; i < 400 && !avisos.Textos.Any(t => t.StartsWith("Facturación finalizada")); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                Assert.Contains("Facturación finalizada con éxito", avisos.Textos);
+            }
+            DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { "1", "1", "1" }, new[] { factura["DocAluId"], factura["DocDosId"], factura["DocNum"] }.Select(v => v.ToString()));
+            Assert.Equal(new[] { factura["DocId"], DBNull.Value }, _almacen.Tabla("Caja").Rows.Cast<DataRow>().Select(c => c["CajDocId"]));
+        }
+    }
+}
