@@ -15,7 +15,8 @@ namespace Tests.ValdaRio
         /// <summary>An invoice of the series with one line: units x a price that includes VAT 21 % (IvaId 1).</summary>
         private void Factura(int id, int serie, int numero, string cliente, int unidades, decimal precio)
         {
-            _almacen.Agrega("Docs", "DocId", id, "DocTipo", "1", "DocDosId", serie, "DocNum", numero.ToString(), "DocFecha", DateTime.Today, "DocCliNombre", cliente);
+            _almacen.Agrega("Docs", "DocId", id, "DocTipo", "1", "DocDosId", serie, "DocNum", numero.ToString(), "DocFecha", DateTime.Today, "DocCliNombre", cliente,
+                "DocCliDni", "", "DocCliDomicilio", "", "DocCliDomicilio2", "", "DocCliContacto", "");
             _almacen.Agrega("DocLineas", "DoLId", id, "DoLDocId", id, "DoLConId", 1, "DoLNombre", "Clase", "DoLUnidades", unidades.ToString(), "DoLImporte", precio, "DoLIva", "1");
         }
 

@@ -260,7 +260,7 @@ namespace WsStandIn
                 return campos;
             };
             Almacen.Asigna(original, "DocRectificada", true, typeof(bool));
-            List<Dictionary<string, object>> editadas = ((factura["lineas"] as IEnumerable<object>) ?? new object[0]).Cast<Dictionary<string, object>>().ToList();
+            List<Dictionary<string, object>> editadas = ((factura["lineas"] as System.Collections.IEnumerable) ?? new object[0]).Cast<Dictionary<string, object>>().ToList();
             if (tipo == "Sustitucion")
             {
                 return "[" + nueva("AR", lineasOriginal.Select(l => linea(l, Importe(l["DoLUnidades"]), -Importe(l["DoLImporte"]))).ToList()) + ","
@@ -310,7 +310,10 @@ namespace WsStandIn
                 Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 },
                     { "DocFecha", Respuesta.Escalar(DateTime.Parse(p.Texto(0), CultureInfo.InvariantCulture).Date) }, { "DocAluId", alumno["AluId"] }, { "DocAnulada", false },
                     { "DocCliNombre", string.Join(" ", new[] { "AluNombre", "AluApellido1", "AluApellido2" }.Select(c => alumno[c].ToString()).Where(t => t != "")) },
-                    { "DocCliDni", alumno["AluDNI"].ToString() }, { "DocUsuId", Usuario(p) == null ? 0 : Usuario(p)["UsuId"] } };
+                    { "DocCliDni", alumno["AluDNI"].ToString() }, { "DocUsuId", Usuario(p) == null ? 0 : Usuario(p)["UsuId"] },
+                    // The customer's address and contact as DocDetalle.CabeceraFra writes them from the student's data.
+                    { "DocCliDomicilio", alumno["AluDomicilio"] + ", " + alumno["AluNDomicilio"] }, { "DocCliDomicilio2", alumno["AluCodPos"] + " " + alumno["AluLocalidad"] + ", " + alumno["AluPueblo"] },
+                    { "DocCliContacto", alumno["AluTelefono1"] + " " + alumno["AluTelefono2"] + " " + alumno["AluEMail"] } };
                 factura["lineas"] = lista.Select(c =>
                 {
                     DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(c["CajConId"])).FirstOrDefault();

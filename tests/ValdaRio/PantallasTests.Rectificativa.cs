@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using System.Linq;
+using WSCliente;
+using Xunit;
+using Avisos = Tests.addonAccesoManual.Avisos;
+using Modelo = global::DatosCompartidos.Modelos.Factura;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>A corrective invoice by difference (DocDetalle › Rectificar, behind the licence gate: opened as it opens it).</summary>
+    public partial class PantallasTests
+    {
+        [Fact]
+        public void LaRectificativaPorDiferenciaFacturaLoQueCambia()
+        {
+            Factura(1, 1, 1, "Ana", 2, 30m);
+            _almacen.Agrega("DocSeries", "DoSId", 3, "DoSNombre", "Rectificativas", "DoSTipo", "1", "DoSTipoFactura", "RP", "DoSActivo", true, "DoSSeccion", 1);
+            global::DatosCompartidos.Aplicacion.SeccionActiva = new global::DatosCompartidos.Modelos.Seccion(WS.Servicios.MyWSSecciones.getDataSetSecciones(1).Tables[0].Rows[0]);
+            global::DatosCompartidos.Caches.GetSeriesFactura(true);
+            Modelo original;
+            using (var detalle = new global::ValdaRio.Facturas.DocDetalle { Id = 1, DocTipo = Modelo.ModoFacturaEnum.Ingreso })
+            {
+                detalle.CargarDatos();
+                original = Campo<Modelo>(detalle, "_factura");
+            }
+            using (var avisos = new Avisos())
+            using (var f = new global::ValdaRio.Facturas.DocRectificativa(global::ValdaRio.Facturas.TipoFacturaRectificativa.Diferencia, original, null))
+            {
+                Muestra(f);
+                Campo<Modelo>(f, "_factura").Detalle[0].Unidades = 3;
+                Assert.True(f.GrabarDatos());
+            }
+            Func<string, string[]> lineas = tipo => _almacen.Tabla("Docs").Rows.Cast<DataRow>().Where(d => d["DocTipoFac"].ToString() == tipo)
+                .SelectMany(d => _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Where(l => l["DoLDocId"].ToString() == d["DocId"].ToString()))
+                .Select(l => l["DoLUnidades"] + " x " + (Convert.ToDecimal(l["DoLImporte"]) / 1.0000m).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            Assert.Equal(new[] { "1 x 30" }, lineas("RP"));
+            Assert.Equal("True", _almacen.Tabla("Docs").Rows[0]["DocRectificada"].ToString());
+        }
+    }
+}
