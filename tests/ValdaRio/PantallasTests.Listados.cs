@@ -51,9 +51,7 @@ namespace Tests.ValdaRio
         {
             Factura(1, 1, 1, "Ana", 2, 121m);
             Factura(2, 1, 2, "Luis", 1, 60.5m);
-            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");  // the program's: the form writes its dates day first
-            try
+            EnCastellano(() =>
             {
                 using (var f = new global::ValdaRio.Facturas.DocListadoIVA { DocTipo = 3 })
                 {
@@ -64,11 +62,16 @@ namespace Tests.ValdaRio
                     Assert.Equal(new object[] { "Total", 250m, 52.5m }, new[] { iva.Rows[0].Cells[0].Value, iva.Rows[0].Cells[1].Value, iva.Rows[0].Cells[2].Value });
                     Assert.Equal("-52,50", Campo<Control>(f, "txtDeclarar").Text);
                 }
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = cultura;
-            }
+            });
+        }
+
+        /// <summary>In the program's culture: some forms write their dates day first and read them back.</summary>
+        private static void EnCastellano(Action accion)
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+            try { accion(); }
+            finally { Thread.CurrentThread.CurrentCulture = cultura; }
         }
     }
 }

@@ -222,7 +222,7 @@ namespace WsStandIn
                     return new System.Xml.Linq.XElement("r", (grupo == "" ? new DataRow[0] : Almacen.Filas(cajas, "CajCaRId", grupo)).Where(c => c["CajPago"].ToString() != "" && Respuesta.Escalar(c["CajId"]) != p.Texto(0))
                         .Select(c => new System.Xml.Linq.XElement(Tempuri + "ApunteCaja", cajas.Columns.Cast<DataColumn>().Where(k => c[k] != DBNull.Value && k.ColumnName != "CajACtivo")
                             .Select(k => new System.Xml.Linq.XElement(Tempuri + k.ColumnName, Respuesta.Escalar(c[k]))))));
-                default: return TarifasCaja(p);
+                default: return ContaPlus(p);
             }
         }
 
@@ -379,7 +379,7 @@ namespace WsStandIn
                 Func<string, object> age = c => agenda == null || !agenda.Table.Columns.Contains(c) ? (object)DBNull.Value : agenda[c];
                 decimal[] t = TotalesDoc(d);
                 r.Rows.Add(d["DocId"], d["DocDosId"], d["DocAluId"], d["DocAgeId"], Importe(d["DocTipo"]), Almacen.PorClave(Almacen.Tabla("DocSeries"), Respuesta.Escalar(d["DocDosId"])).Select(s => s["DoSNombre"]).FirstOrDefault() ?? DBNull.Value,
-                    numero, d["DocSuNum"], d["DocFecha"], d["DocCliNombre"], d["DocCliDni"], d["DocTipoFac"], d["DocAnulada"], t[0], t[1], t[2], age("AgeConta"), age("AgeNombre") == DBNull.Value ? d["DocCliNombre"] : age("AgeNombre"),
+                    numero, d["DocSuNum"], d["DocFecha"], d["DocCliNombre"], d["DocCliDni"], d["DocTipoFac"], d["DocAnulada"], t[0], t[1], t[2], agenda == null ? (alumno == null ? DBNull.Value : alumno["AluConta"]) : age("AgeConta"), age("AgeNombre") == DBNull.Value ? d["DocCliNombre"] : age("AgeNombre"),
                     age("AgeDni") == DBNull.Value ? d["DocCliDni"] : age("AgeDni"), age("AgeDomicilio"), age("AgeNDomicilio"), age("AgeLocalidad"), age("AgeCodPos"),
                     Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(age("AgeProId"))).Select(f => f["ProNombre"]).FirstOrDefault() ?? DBNull.Value);
                 foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(d["DocId"])).GroupBy(l => PorcentajeIva(l["DoLIva"])))
@@ -495,6 +495,71 @@ namespace WsStandIn
                 return (object)campos;
             }).ToList();
             return FacturaJson(GuardaFactura(docs, Almacen.Tabla("DocLineas"), anulacion));
+        }
+
+        // ---- ContaPlus: the file layouts, the VAT and lines of an invoice with their sub-accounts, the sub-accounts ----
+
+        private static readonly Dictionary<string, string[]> CuentasContables = new Dictionary<string, string[]>
+        {
+            // prefix: table, column of the name, first digits of the sub-accounts (second column for Con and Iva).
+            { "Alu", new[] { "Alumnos", "AluNombre", "430" } }, { "Age", new[] { "Agenda", "AgeNombre", "430" } }, { "Pro", new[] { "Agenda", "AgeNombre", "400" } },
+            { "Con", new[] { "Conceptos", "ConNombre", "705", "600" } }, { "Iva", new[] { "TipoIva", "IvaNombre", "477", "472" } },
+        };
+
+        private object ContaPlus(Peticion p)
+        {
+            switch (p.Metodo)
+            {
+                case "getCamposTablaContaplus":
+                    // (file, version): the fields of that ContaPlus file, in order.
+                    DataTable campos = Almacen.Tabla("CamposContaplus");
+                    return Almacen.Resultado(campos, Almacen.Filas(campos, "CoCTabla", p.Texto(0)).Where(c => Respuesta.Escalar(c["CoCVCoId"]) == p.Texto(1)).OrderBy(c => (int)c["CoCOrden"]));
+                case "getDataSetIvaConta":
+                    // (sales): the VAT rates with the sub-account of output (sales) or input (purchases) VAT as IvaConta.
+                    DataTable ivas = TablaArqueo("Table", "IvaId:int", "IvaNombre:str", "IvaValor:dec", "IvaConta:str");
+                    foreach (DataRow iva in Almacen.Tabla("TipoIva").Rows) ivas.Rows.Add(iva["IvaId"], iva["IvaNombre"], iva["IvaValor"], iva[p.Logico(0) ? "IvaConta" : "IvaConta2"]);
+                    return Almacen.Empaqueta(ivas);
+                case "getDataSetDoLConta":
+                    // (invoice, purchases): its base and VAT per rate and concept, with the concept's income (or expense) sub-account.
+                    DataTable lineas = TablaArqueo("Table", "DoLIva:int", "ConNombre:str", "ConConta:str", "Base:dec", "CuotaIva:dec");
+                    foreach (var grupo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", p.Texto(0)).GroupBy(l => Respuesta.Escalar(l["DoLIva"]) + "|" + Respuesta.Escalar(l["DoLConId"])))
+                    {
+                        DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), grupo.Key.Split('|')[1]).FirstOrDefault();
+                        lineas.Rows.Add((int)Importe(grupo.Key.Split('|')[0]), concepto == null ? "" : concepto["ConNombre"], concepto == null ? "" : concepto[p.Logico(1) ? "ConConta2" : "ConConta"],
+                            grupo.Sum(l => TotalesLinea(l)[0]), grupo.Sum(l => TotalesLinea(l)[1]));
+                    }
+                    return Almacen.Empaqueta(lineas);
+                case "getDataSetSubCta":
+                    // (Alu, Age, Pro, Con or Iva): the rows with their name and sub-accounts, keyed as their table.
+                    string[] cuenta = CuentasContables[p.Texto(0)];
+                    DataTable tabla = Almacen.Tabla(cuenta[0]);
+                    string prefijo = Almacen.Prefijo(tabla);
+                    DataTable subcuentas = TablaArqueo("Table", tabla.Columns[0].ColumnName + ":int", "Nombre:str", prefijo + "Conta:str");
+                    if (cuenta.Length > 3) subcuentas.Columns.Add(prefijo + "Conta2", typeof(string));
+                    foreach (DataRow r in tabla.Rows)
+                        subcuentas.Rows.Add(new[] { r[0], r[cuenta[1]], r[prefijo + "Conta"] }.Concat(cuenta.Length > 3 ? new[] { r[prefijo + "Conta2"] } : new object[0]).ToArray());
+                    return Almacen.Empaqueta(subcuentas);
+                case "SetSubCta":
+                    // (prefix, all; "" = every kind): the sub-accounts made from their first digits and the row's id (8 digits),
+                    // all of them or only the empty ones; answers how many were set.
+                    int hechas = 0;
+                    foreach (KeyValuePair<string, string[]> c in CuentasContables.Where(c => p.Texto(0) == "" ? c.Key != "Pro" : c.Key == p.Texto(0)))
+                    {
+                        DataTable t = Almacen.Tabla(c.Value[0]);
+                        string pre = Almacen.Prefijo(t);
+                        foreach (DataRow r in t.Rows)
+                            for (int k = 2; k < c.Value.Length; k++)
+                            {
+                                string columna = pre + (k == 2 ? "Conta" : "Conta2");
+                                if (!p.Logico(1) && r[columna].ToString() != "") continue;
+                                Almacen.Asigna(r, columna, c.Value[k] + Respuesta.Escalar(r[0]).PadLeft(5, '0'), typeof(string));
+                                hechas++;
+                            }
+                    }
+                    Almacen.Guarda();
+                    return hechas;
+                default: return TarifasCaja(p);
+            }
         }
 
         // ---- Rates: propagation to the sections, and the central ElneRen service's line prices ----
