@@ -167,7 +167,7 @@ namespace Tests.ValdaRio
             MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 50m, 1, "Matrícula", false, true);
             MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 1, 0, 30m, 1, "Clase", false, true);
             _almacen.Agrega("Docs", "DocId", 1, "DocAluId", ana.Id, "DocNum", "12", "DocDosId", 1, "DocFecha", DateTime.Today);
-            _almacen.Agrega("DocLineas", "DoLId", 1, "DoLDocId", 1, "DoLCajId", 1);
+            WsStandIn.Almacen.PorClave(_almacen.Tabla("Caja"), "1").First()["CajDocId"] = 1;
             var docs = MyWSConta.getDataSetDocsAlumnos(ana.Id, 0, false, false).Tables[0].Rows.Cast<DataRow>().OrderBy(r => r["CajId"]).ToList();
             Assert.Equal(new int?[] { 12, null }, docs.Select(r => r.Field<int?>("DocNum")));
             Assert.Equal("Serie A", docs[0]["DoSNombre"]);

@@ -163,6 +163,8 @@ namespace WsStandIn
                     bool reimpresion = Almacen.Filas(imp, "VImValId", p.Texto(0)).Any();
                     Almacen.Agrega("ValesImpresion", "VImId", Almacen.SiguienteId(imp, "VImId"), "VImValId", p.Entero(0), "VImFecha", DateTime.Now, "VImUsuId", usuId,
                         "VImSecId", Convert.ToInt32("0" + p.Cab("Seccion")), "VImReImp", reimpresion);
+                    // The voucher counts its printings (ValReImp) as well.
+                    foreach (DataRow vale in Almacen.PorClave(Almacen.Tabla("Vales"), p.Texto(0))) vale["ValReImp"] = Almacen.Filas(imp, "VImValId", p.Texto(0)).Count().ToString();
                     Almacen.Guarda();
                     return null;
                 }
