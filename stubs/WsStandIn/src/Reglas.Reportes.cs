@@ -44,12 +44,50 @@ namespace WsStandIn
                     if (fila == null) return false;
                     fila["RPePropagar"] = p.Logico(1);
                     break;
+                case "getDataSetClasesEvaluacion":
+                    return ClasesEvaluacion(p.Texto(0));
                 case "getDataSetDocsDetalle":
                     return DetalleLibroIva(p.DataSet(0));
                 default: return null;
             }
             Almacen.Guarda();
             return true;
+        }
+
+        /// <summary>
+        /// (student): the lessons of a student's letters (ClsReportes.Carta), "Circulacion" and "Maniobra" by their
+        /// concept's ConManiobra, each with its instructors ("ProfesoresCirculacion", "ProfesoresManiobra").
+        /// </summary>
+        private DataSet ClasesEvaluacion(string aluId)
+        {
+            DataSet ds = new DataSet();
+            foreach (string tipo in new[] { "Circulacion", "Maniobra" })
+            {
+                bool maniobra = tipo == "Maniobra";
+                DataTable clases = ds.Tables.Add(tipo);
+                foreach (string c in new[] { "ClaId", "ClaFecha", "ClaHora", "ClaObs", "ClaFirma", "ClaPrfId", "ConNombre", "PrfNombre" })
+                    clases.Columns.Add(c, c == "ClaFecha" ? typeof(DateTime) : c == "ClaId" || c == "ClaPrfId" ? typeof(int) : typeof(string));
+                clases.Columns["ClaFecha"].DateTimeMode = DataSetDateTime.Unspecified;
+                DataTable profesores = Almacen.Tabla("Profesores").Clone();
+                profesores.TableName = "Profesores" + tipo;
+                profesores.ExtendedProperties.Clear();
+                foreach (DataRow clase in Almacen.Filas(Almacen.Tabla("Clases"), "ClaAluId", aluId).OrderBy(r => r["ClaFecha"] as DateTime? ?? DateTime.MinValue).ThenBy(r => Respuesta.Escalar(r["ClaHora"])))
+                {
+                    DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(clase["ClaConID"])).FirstOrDefault();
+                    string esManiobra = concepto == null ? "" : Respuesta.Escalar(concepto["ConManiobra"]).ToLowerInvariant();
+                    if ((esManiobra == "true" || esManiobra == "1") != maniobra) continue;
+                    DataRow profesor = Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(clase["ClaPrfId"])).FirstOrDefault();
+                    clases.Rows.Add(clase["ClaId"], clase["ClaFecha"], clase["ClaHora"], clase["ClaObs"], clase["ClaFirma"], clase["ClaPrfId"],
+                        concepto == null ? null : concepto["ConNombre"], profesor == null ? "" : (Respuesta.Escalar(profesor["PrfNombre"]) + " " + Respuesta.Escalar(profesor["PrfApellido1"])).Trim());
+                    if (profesor != null && !profesores.Rows.Cast<DataRow>().Any(r => Respuesta.Escalar(r["PrfId"]) == Respuesta.Escalar(profesor["PrfId"])))
+                        profesores.ImportRow(profesor);
+                }
+                ds.Tables.Add(profesores);
+            }
+            foreach (DataTable t in ds.Tables)
+                foreach (DataColumn c in t.Columns)
+                    if (c.DataType == typeof(DateTime)) c.DateTimeMode = DataSetDateTime.Unspecified;
+            return ds;
         }
 
         /// <summary>
