@@ -14,7 +14,7 @@ namespace WsStandIn
             { "Val", "Vale de clases" }, { "HVa", "Reimpresiones de vales" }, { "Car", "Carta" },
             { "Sol", "Solicitud de examen" }, { "REx", "Resultado de examen" }, { "LTe", "Listado de examen teórico" },
             { "LPa", "Listado de examen práctico" }, { "PrC", "Programación de cursos" }, { "Los", "Conexiones de usuarios" },
-            { "Sms", "Mensajes SMS" }, { "Ces", "Cesiones de datos" }, { "Chs", "Chats" }, { "Msg", "Mensajería" },
+            { "Sms", "Mensajes SMS" }, { "Ces", "Cesiones de privilegios" }, { "Chs", "Chats" }, { "Msg", "Mensajería" },
             { "AlC", "Accesos de alumnos" }, { "RCi", "Resumen de citación" }, { "VPe", "Vales pendientes" },
             { "HDi", "Histórico del diario" }, { "HDA", "Histórico del diario agrupado" }, { "FEs", "Fechas de exámenes" },
             { "FEx", "Fecha de examen" }, { "Sec", "Datos de la sección" }, { "Seg", "Seguimientos" }, { "SgD", "Seguimiento" },
