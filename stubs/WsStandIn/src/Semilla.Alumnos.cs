@@ -10,6 +10,8 @@ namespace WsStandIn
         {
             // A new student takes the rate of its type (TipoAlumno.IdTarifa).
             foreach (DataRow tipo in a.Tabla("TipoAlumnos").Rows.Cast<DataRow>()) tipo["TipTarId"] = 1;
+            // The economic file offers the payment methods that are not a web point of sale ((bool)PagTPVWeb).
+            foreach (DataRow pago in a.Tabla("Pagos").Rows.Cast<DataRow>().ToList()) Almacen.Asigna(pago, "PagTPVWeb", false, typeof(bool));
             a.Agrega("TipoVia", "TViId", "CL", "TViNombre", "Calle", "TViIne", "CL", "TViActivo", true, "TViDefecto", true);
             a.Agrega("TipoVia", "TViId", "AV", "TViNombre", "Avenida", "TViIne", "AV", "TViActivo", true, "TViDefecto", false);
             // Before each sitting of each kind of exam (1 theory, 2 manoeuvres, 3 traffic): days to wait and compulsory classes.
