@@ -306,19 +306,20 @@ namespace WsStandIn
                 && (p.Texto(3) == "" || r["EApPermiso"].ToString() == p.Texto(3)) && (int)r["EApTipo"] == p.Entero(4)).ToList();
             var escuelas = filas.GroupBy(r => r["EApCodigo"].ToString()).Select(g => new
             {
-                Codigo = g.Key, Nombre = g.First()["EApNombre"].ToString(),
+                Codigo = g.Key, Nombre = g.First()["EApNombre"].ToString(), Localidad = g.First()["EApLocalidad"].ToString(),
                 Convocados = g.Sum(r => (int)r["EApPresentados"]), Aptos = g.Sum(r => (int)r["EApAptos"]),
             }).Where(e => p.Entero(5) != 0 || e.Convocados >= minimo).ToList();
             DataSet ds = new DataSet();
             DataTable datos = ds.Tables.Add("Datos");
-            datos.Columns.Add("Puesto", typeof(int));
+            datos.Columns.Add("Localidad", typeof(string));
             datos.Columns.Add("Codigo", typeof(string));
             datos.Columns.Add("Autoescuela", typeof(string));
             datos.Columns.Add("Media_Aptos", typeof(decimal));
             datos.Columns.Add("Convocados", typeof(int));
             datos.Columns.Add("Aptos", typeof(int));
+            datos.Columns.Add("Puesto", typeof(int));
             foreach (var e in (p.Entero(5) == 0 ? escuelas.OrderByDescending(e => (decimal)e.Aptos / e.Convocados) : escuelas.OrderByDescending(e => e.Convocados)).ToList())
-                datos.Rows.Add(datos.Rows.Count + 1, e.Codigo, e.Nombre, Math.Round(100m * e.Aptos / Math.Max(1, e.Convocados), 2), e.Convocados, e.Aptos);
+                datos.Rows.Add(e.Localidad, e.Codigo, e.Nombre, Math.Round(100m * e.Aptos / Math.Max(1, e.Convocados), 2), e.Convocados, e.Aptos, datos.Rows.Count + 1);
             DataTable media = ds.Tables.Add("Media");
             media.Columns.Add("Media_Aptos", typeof(decimal));
             media.Columns.Add("Convocados", typeof(int));

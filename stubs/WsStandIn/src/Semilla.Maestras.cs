@@ -82,10 +82,10 @@ namespace WsStandIn
             for (int n = 0; n < pruebas.Length; n++) a.Agrega("EstadisticaTipos", "ETpId", n + 1, "ETpNombre", pruebas[n]);
             // The DGT's published results of last month (theory test 1, licence B) for three schools of Madrid.
             DateTime mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
-            object[][] aptos = { new object[] { "28001", Autoescuela, 40, 30 }, new object[] { "28002", "Autoescuela Centro", 50, 25 }, new object[] { "28003", "Autoescuela Sur", 12, 9 } };
+            object[][] aptos = { new object[] { "1", Autoescuela, 40, 30 }, new object[] { "28002", "Autoescuela Centro", 50, 25 }, new object[] { "28003", "Autoescuela Sur", 12, 10 } };
             for (int n = 0; n < aptos.Length; n++)
             {
-                a.Agrega("EstadisticaAptos", "EApId", n + 1, "EApFecha", mes, "EApProvincia", "Madrid", "EApCodigo", aptos[n][0], "EApNombre", aptos[n][1],
+                a.Agrega("EstadisticaAptos", "EApId", n + 1, "EApFecha", mes, "EApProvincia", "Madrid", "EApLocalidad", "Madrid", "EApCodigo", aptos[n][0], "EApNombre", aptos[n][1],
                     "EApPermiso", "B", "EApTipo", 1, "EApPresentados", aptos[n][2], "EApAptos", aptos[n][3]);
             }
         }

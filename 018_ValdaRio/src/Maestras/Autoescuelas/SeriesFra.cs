@@ -38,12 +38,12 @@ namespace ValdaRio.Maestras.Autoescuelas
         {
 
             DataSet ds = ((DataSet)bS.DataSource);
-            int? tipo = (int)ds.Tables[0].Rows[0]["DoSId"];
+            int? tipo = ds.Tables[0].Rows[0]["DoSId"] as int?;
             int num = numericUpDown1.Value;
 
             // The duplicate-number check runs before anything is written, so a refusal leaves the
             // form open with the row untouched.
-            if (!CompruebaDocNum((int)tipo, num))
+            if (!CompruebaDocNum(tipo ?? 0, num))
                 return;
 
             // Moving focus off the name box lets its binding push the pending text into the row

@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using RalriRia.ToolStripControls.ToolStripButtons;
+using WSCliente;
+using WsStandIn;
+using Xunit;
+using static Tests.ValdaRio.MaestrasTests;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>
+    /// Configuración autoescuela's tiles and the report screens (issue 22) against the server stand-in: what a
+    /// screen saves is in the store and what the store holds is on the screen.
+    /// </summary>
+    [Collection("WsStandIn")]
+    public class MaestrasReglasTests : IDisposable
+    {
+        private readonly string _datos = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public MaestrasReglasTests()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            Servidor.Start(puerto, _datos);
+            WS.ServerForzado = Servidor.BaseUrl;
+            WS.Servicios.SetServerDefecto(Servidor.BaseUrl);
+            AuthHeader.Inicializa();
+            AuthHeader.Username = Semilla.Usuario;
+            AuthHeader.Password = global::Dal.Encryption.Encryption.EncryptData(Semilla.UsuPassword);
+            AuthHeader.Autoescuela = Semilla.Autoescuela;
+            AuthHeader.BBDD = Semilla.BBDD;
+            AuthHeader.Seccion = Semilla.SecId.ToString();
+            WS.Servicios.SetAuthHeaders();
+            AuthHeader.UserId = WS.Servicios.MyWSGeneral.AuthUsuarioV2().UsuId;
+        }
+
+        public void Dispose()
+        {
+            Servidor.Stop();
+            if (Directory.Exists(_datos)) Directory.Delete(_datos, true);
+        }
+
+        private static DataTable Tabla(string nombre) => Servidor.Almacen.Tabla(nombre);
+
+        private static object Campo(object o, string nombre) =>
+            o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
+
+        private static void Llama(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+
+        private static IEnumerable<DataRow> Filas(Control f) =>
+            Busca<DataGridView>(f).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row);
+
+        [Fact]
+        public void M1_UnParametroCambiadoSeGuarda()
+        {
+            using (var f = new global::ValdaRio.Maestras.ParamCfg.ParamCfg())
+            {
+                f.Show();
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "ValorGRU").Text = "Grupo comercial";
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            Assert.Equal("Grupo comercial", Tabla("Configuracion").Select("GCfId = 'GRU'")[0]["CnfValorStr"]);
+        }
+
+        [Fact]
+        public void M2_UnAulaNuevaSeListaYSuBajaLaDesactiva()
+        {
+            using (var f = new global::ValdaRio.Utilidades.Aula())
+            {
+                f.Show();
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "txtNombre").Text = "Aula grande";
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            using (var lista = new global::ValdaRio.Utilidades.BusquedaAulas())
+            {
+                lista.Show();
+                DataGridView grid = Busca<DataGridView>(lista);
+                DataGridViewRow fila = grid.Rows.Cast<DataGridViewRow>().Single(r => ((global::WSCliente.WSCursos.Aula)r.DataBoundItem).Nombre == "Aula grande");
+                fila.Selected = true;
+                Pulsa<GnToolStripButtonBaja>(lista);
+            }
+            Assert.False((bool)Tabla("Aulas").Select("AulNombre = 'Aula grande'").Single()["AulActivo"]);
+        }
+
+        [Fact]
+        public void M11_UnaSerieNuevaSeGuardaYSeLista()
+        {
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(false) { Id = 0, Tipo = 1 })
+            {
+                f.CargarDatos();
+                f.Show();
+                ((DataSet)((BindingSource)Campo(f, "bS")).DataSource).Tables[0].Rows[0]["DoSNombre"] = "Serie B";
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            using (var lista = new global::ValdaRio.Maestras.Autoescuelas.BusquedaSeriesFra())
+            {
+                lista.Show();
+                Assert.Contains(Filas(lista), r => r["DoSNombre"].ToString() == "Serie B" && r["DoSTipo"].ToString() == "1");
+            }
+        }
+
+        [Fact]
+        public void M17_UnaNumeracionNuevaSeGuardaConElNumeroDeSuSeccion()
+        {
+            using (var f = new global::ValdaRio.Maestras.Alumnos.Numeraciones { Id = int.MaxValue })
+            {
+                f.CargarDatos();
+                f.Show();
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textNombre").Text = "Permiso C";
+                ((DataSet)((BindingSource)Campo(f, "bS")).DataSource).Tables[0].Rows[0]["NumNombre"] = "Permiso C";
+                ((DataSet)Busca<DataGridView>(f).DataSource).Tables[0].Rows[0]["NSeNumeracion"] = "C-100";
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            DataRow nueva = Tabla("Numeraciones").Select("NumNombre = 'Permiso C'").Single();
+            Assert.Equal("C-100", Tabla("NumSecciones").Select("NSeNumId = " + nueva["NumId"] + " AND NSeSecId = " + Semilla.SecId).Single()["NSeNumeracion"]);
+        }
+
+        [Fact]
+        public void M18_ElNombreEscritoSeGuardaSinValidarYLaJefaturaSaleEnLaCache()
+        {
+            using (var f = new global::ValdaRio.Maestras.Examenes.Jefaturas { Id = 0 })
+            {
+                f.CargarDatos();
+                f.Show();
+                Busca<RalriRia.TextBoxes.GnTextBox>(f).Text = "Toledo";
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            Assert.Contains(global::DatosCompartidos.Caches.GetJefaturas(true), j => j.Nombre == "Toledo" && j.Activo);
+        }
+
+        [Fact]
+        public void M19_LosTiposDeExamenSeListanPorPrueba()
+        {
+            using (var f = new global::ValdaRio.Maestras.Examenes.BusquedaGruposExamen(true))
+            {
+                f.Show();
+                Llama(f, "gnColumnaOpcionManiobra_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Maniobras" }, Filas(f).Select(r => r["ETiNombre"].ToString()));
+            }
+        }
+
+        [Fact]
+        public void M20_LasRestriccionesSeGuardanPorPrueba()
+        {
+            using (var f = new global::ValdaRio.Maestras.Examenes.ExamenRestri())
+            {
+                f.Show();
+                Pulsa<GnToolStripButtonNuevo>(f);
+                DataRow nueva = ((DataSet)f.bS.DataSource).Tables[0].Rows.Cast<DataRow>().Last();
+                nueva["ExRConvocatoria"] = 3;
+                nueva["ExRDias"] = 15;
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            Assert.Equal(new[] { 7, 15 }, Tabla("ExamenRestri").Select("ExRTMCId = 1", "ExRConvocatoria").Select(r => (int)r["ExRDias"]));
+        }
+
+        [Fact]
+        public void M23_LasColeccionesProhibidasEnLaWebSeGuardan()
+        {
+            using (var panel = new global::ValdaRio.Maestras.Nova.Paneles.PanelWebProhiColecciones())
+            using (var f = new Form())
+            {
+                f.Controls.Add(panel);
+                f.Show();
+                TreeNode coleccion = Busca<TreeView>(panel).Nodes[0].Nodes[0].Nodes[0].Nodes[0];
+                coleccion.Checked = true;
+                panel.GuardarDatos();
+            }
+            Assert.Equal(new[] { false, true }, Tabla("NovaColecciones").Select("", "NCoNombre DESC").Select(r => (bool)r["NCoProhibida"]));
+        }
+
+        [Fact]
+        public void M9_LosPrivilegiosDeUnUsuarioSeGuardanYLaListaNoMuestraContrasenas()
+        {
+            using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
+            {
+                f.Show();
+                Assert.DoesNotContain("UsuPassword", Filas(f).First().Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Llama(f, "CargarUsuario", 1);
+                var lista = Busca<RalriRia.Listas.GnCheckedListBox>(f);
+                lista.SetCheckedItems(global::DatosCompartidos.Caches.getAccesos(false).Where(a => a.Defecto).Select(a => (object)a.Id).Take(2).ToList(), true);
+                Pulsa<GnToolStripButtonModificar>(f);
+            }
+            Assert.Equal(2, Tabla("UsuariosAccesos").Select("UacUsuId = 1").Length);
+        }
+
+        [Fact]
+        public void I1_ProgramarUnInformeLoGuardaYAnotaSuLog()
+        {
+            using (var f = new global::ValdaRio.Informes.Informes())
+            {
+                f.Show();
+                Llama(f, "CargarInformes");
+                var ctl = Busca<global::ValdaRio.Informes.CtlReporteProgramado>(f);
+                ctl.row["IPrCorreo"] = "jefe@autoescuela-prueba.example";
+                ctl.row["IPrFrecuencia"] = "Semanal";
+                Llama(f, "Ctl_Cambio", ctl, EventArgs.Empty);
+                ctl.row = global::WSCliente.WS.Servicios.MyWSUtilidades.getDataSetInformes().Tables[0].Rows[0];
+                ctl.row["IPrFrecuencia"] = "Mensual";
+                Llama(f, "Ctl_Cambio", ctl, EventArgs.Empty);
+            }
+            DataRow programado = Tabla("InformesProgramados").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Mensual", programado["IPrFrecuencia"]);
+            Assert.Equal("jefe@autoescuela-prueba.example", programado["IPrCorreo"]);
+            Assert.Equal(2, global::WSCliente.WS.Servicios.MyWSUtilidades.getDataSetInformesLogs().Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void I2_LaEstadisticaDeCobrosSumaLaCajaPorMesYFormaDePago()
+        {
+            Servidor.Almacen.Agrega("Caja", "CajId", 1, "CajFAlta", new DateTime(2026, 3, 2), "CajImporte", 30m, "CajPagId", 1);
+            Servidor.Almacen.Agrega("Caja", "CajId", 2, "CajFAlta", new DateTime(2026, 3, 20), "CajImporte", 12.5m, "CajPagId", 1);
+            Servidor.Almacen.Agrega("Caja", "CajId", 3, "CajFAlta", new DateTime(2026, 4, 1), "CajImporte", 50m, "CajPagId", 2);
+            using (var f = new global::ObdeTro.Estadistica.Estadisticas { FiltroEstadistica = global::ObdeTro.Estadistica.Estadisticas.EnumFiltroEstadistica.Arqueo })
+            {
+                f.Show();
+                DataRow etd = ((DataRowView)Busca<ListBox>(f).SelectedItem).Row;
+                Assert.Equal("Cobros por forma de pago", etd["EtdNombre"]);
+                DataTable t = global::ObdeTro.Gzip.UnzipDataSet(WS.Servicios.MyWSUtilidades.getDataSetResultEstadisticaV2Gzip(new global::WSCliente.WSUtilidades.sFiltro[0], "", 0,
+                    AuthHeader.Seccion, "", 0, 0, 0, (int)etd["EtdId"], new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), "", "", "", "")).Tables[0];
+                Assert.Equal(new object[] { "2026-03", 42.5m, 0m }, t.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "2026-04", 0m, 50m }, t.Rows[1].ItemArray);
+                Assert.Equal(new[] { "Mes", "Efectivo", "Tarjeta" }, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            }
+        }
+
+        [Fact]
+        public void I3_ElRankingOrdenaLasAutoescuelasPorAprobados()
+        {
+            using (var f = new global::ObdeTro.Estadistica.DGTRanking())
+            {
+                f.Show();
+                ((RalriRia.DateTimePickers.GnDateTimePicker)Campo(f, "dtpDesde")).Value = DateTime.Today.AddMonths(-2);
+                Llama(f, "GraficatoolStripButton_Click", null, EventArgs.Empty);
+                DataGridView grid = (DataGridView)Campo(f, "dataGridRanking");
+                Assert.Equal(new[] { "Autoescuela Sur", Semilla.Autoescuela, "Autoescuela Centro" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Autoescuela"].Value.ToString()));
+            }
+        }
+    }
+}
