@@ -157,6 +157,11 @@ namespace ObdeTro.Clases
                     var exts = _certificado.Extensions.Cast<X509Extension>().Where(n => n.Oid.Value == "2.5.29.17")
                         .Select(n => new AsnEncodedData(n.Oid, n.RawData))
                         .Select(n => n.Format(true)).FirstOrDefault();
+                    // Mono gives a directory name of the alternative name as "Unknown (164)=" and its DER in hex, .NET
+                    // gives its attributes one a line: read the hex as the distinguished name it is.
+                    if (exts != null)
+                        exts = Regex.Replace(exts, @"Unknown \(164\)=([0-9A-Fa-f]+)", m => new X500DistinguishedName(
+                            System.Runtime.Remoting.Metadata.W3cXsd2001.SoapHexBinary.Parse(m.Groups[1].Value).Value).Format(true));
                     if (exts != null)
                     {
                         foreach (string line in exts.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None))

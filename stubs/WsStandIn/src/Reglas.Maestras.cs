@@ -166,6 +166,64 @@ namespace WsStandIn
                     // Whether the header's section has its e-mail and mail server set.
                     return Almacen.PorClave(Almacen.Tabla("Secciones"), p.Cab("Seccion"))
                         .Any(s => Convert.ToString(s["SecEmail"]) != "" && Convert.ToString(s["SecSMTP"]) != "");
+                case "getDataSetBusquedaTipoAlumnos":
+                    // The student types; one never shared reads as not shared.
+                    DataTable tipos = Almacen.Tabla("TipoAlumnos");
+                    DataSet tiposLista = Almacen.Resultado(tipos, Busca(p, tipos, new[] { "busqueda", "TipoAlumnos" }));
+                    foreach (DataRow r in tiposLista.Tables[0].Rows) if (r["TipPropagar"] == DBNull.Value) r["TipPropagar"] = false;
+                    tiposLista.AcceptChanges();
+                    return tiposLista;
+                case "getFormasPago":
+                    DataTable pagos = Almacen.Tabla("Pagos");
+                    return new XElement("r", Busca(p, pagos, new[] { "busqueda", "Pagos" }).Select(r => Objeto("FormaPago", "PagId", r["PagId"], "PagNombre", r["PagNombre"], "PagActivo", r["PagActivo"])));
+                case "OrdenarFormasPago":
+                    // (lista de PagId y Orden): each payment method takes its place.
+                    foreach (XElement orden in p.Parametros[0].Elements())
+                    {
+                        string pagId = orden.Elements().First(e => e.Name.LocalName == "PagId").Value;
+                        foreach (DataRow r in Almacen.PorClave(Almacen.Tabla("Pagos"), pagId)) r["PagOrden"] = int.Parse(orden.Elements().First(e => e.Name.LocalName == "Orden").Value);
+                    }
+                    Almacen.Guarda();
+                    return true;
+                case "getDataSetSeccionesPago":
+                    // (PagId): the sections that take that payment method.
+                    DataTable seccionesPago = Almacen.Tabla("PagosSecciones");
+                    DataTable ids = new DataTable("Table");
+                    ids.Columns.Add("PSeSecId", typeof(int));
+                    foreach (DataRow r in Almacen.Filas(seccionesPago, "PSePagId", p.Texto(0))) ids.Rows.Add(r["PSeSecId"]);
+                    return Almacen.Empaqueta(ids);
+                case "setDataSetSeccionesPago":
+                    DataTable tSeccionesPago = Almacen.Tabla("PagosSecciones");
+                    foreach (DataRow r in Almacen.Filas(tSeccionesPago, "PSePagId", p.Texto(0))) tSeccionesPago.Rows.Remove(r);
+                    foreach (string sec in Lista(p, 1))
+                        Almacen.Agrega("PagosSecciones", "PSeId", Almacen.SiguienteId(tSeccionesPago, "PSeId"), "PSePagId", p.Entero(0), "PSeSecId", int.Parse(sec));
+                    Almacen.Guarda();
+                    return null;
+                case "getCursosLanrizo":
+                    // The student portal's courses.
+                    DataTable cursos = Almacen.Tabla("Cursos");
+                    return Almacen.Resultado(cursos, Almacen.Filas(cursos, "CurTipo", "LANRIZO"));
+                case "getProfesoresCursoLanrizo":
+                    // (CurId): the instructors of that portal course.
+                    DataTable profesores = new DataTable("Table");
+                    profesores.Columns.Add("PrfId", typeof(int));
+                    profesores.Columns.Add("Nombre", typeof(string));
+                    profesores.Columns.Add("CPrActivo", typeof(bool));
+                    foreach (DataRow r in Almacen.Filas(Almacen.Tabla("CursosProfesoresLanrizo"), "CPrCurId", p.Texto(0)))
+                    {
+                        DataRow prf = Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(r["CPrPrfId"])).FirstOrDefault();
+                        profesores.Rows.Add(r["CPrPrfId"], prf == null ? "" : (prf["PrfNombre"] + " " + prf["PrfApellido1"]).Trim(), r["CPrActivo"]);
+                    }
+                    return Almacen.Empaqueta(profesores);
+                case "ComprobarProfesorAsignableCursoLanrizo":
+                    // (CurId, PrfId): "" when the instructor can join the course.
+                    return Almacen.Filas(Almacen.Tabla("CursosProfesoresLanrizo"), "CPrCurId", p.Texto(0)).Any(r => Respuesta.Escalar(r["CPrPrfId"]) == p.Texto(1))
+                        ? "El profesor ya está asignado al curso" : "";
+                case "DesasignarProfesorCursoLanrizo":
+                    DataTable asignados = Almacen.Tabla("CursosProfesoresLanrizo");
+                    foreach (DataRow r in Almacen.Filas(asignados, "CPrCurId", p.Texto(0)).Where(r => Respuesta.Escalar(r["CPrPrfId"]) == p.Texto(1)).ToList()) asignados.Rows.Remove(r);
+                    Almacen.Guarda();
+                    return null;
                 default:
                     return Informes(p);
             }

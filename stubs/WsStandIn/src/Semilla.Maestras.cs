@@ -48,6 +48,13 @@ namespace WsStandIn
             seccion["SecSMTP"] = "smtp.autoescuela-prueba.example";
             seccion["SecSmtpPort"] = "587";
             seccion["SecSmtpUser"] = "secretaria@autoescuela-prueba.example";
+            foreach (DataRow r in a.Tabla("Pagos").Rows) r["PagOrden"] = r["PagId"];
+            a.Agrega("PagosSecciones", "PSeId", 1, "PSePagId", 1, "PSeSecId", SecId);
+            a.Agrega("PagosSecciones", "PSeId", 2, "PSePagId", 2, "PSeSecId", SecId);
+            a.Agrega("PlataformasTPV", "PTVId", 1, "PTVNombre", "Redsys");
+            a.Agrega("PlataformasTPV", "PTVId", 2, "PTVNombre", "Ceca");
+            // The student portal's own course (LANRIZO).
+            a.Agrega("Cursos", "CurId", Almacen.SiguienteId(a.Tabla("Cursos"), "CurId"), "CurNombre", "Curso teórico online", "CurTipo", "LANRIZO", "CurActivo", true);
             a.Agrega("Aulas", "AulId", 1, "AulNombre", "Aula 1", "AulPlazas", 20, "AulActivo", true, "AulSecId", SecId);
             string[] tmc = { "Teórico", "Maniobra", "Circulación" };
             for (int n = 0; n < tmc.Length; n++) a.Agrega("TMC", "TMCId", n + 1, "TMCNombre", tmc[n]);
