@@ -7,12 +7,76 @@ namespace WsStandIn
 {
     public partial class Reglas
     {
+        /// <summary>
+        /// Custom templates (ReportesPersonal): the list of a report id, or one of them, without the file; the file
+        /// and its CRC-32 (the client compares it with its cached copy); a new one, a new name, shared or not.
+        /// </summary>
         private object Reportes(Peticion p)
         {
+            DataTable t = Almacen.Tabla("ReportesPersonal");
+            DataRow fila = Almacen.PorClave(t, p.Texto(0)).FirstOrDefault();
             switch (p.Metodo)
             {
+                case "getDataSetReportesPersonal":
+                case "getDataSetReportesPersonalFr":
+                case "getDataSetReportesPersonalS":
+                    DataSet ds = Almacen.Resultado(t, Almacen.Filas(t, "RPeRepId", p.Texto(1)).Where(r => p.Entero(0) == 0 || r == fila));
+                    ds.Tables[0].Columns.Remove("RPeFichero");
+                    return ds;
+                case "getFicheroReportesPersonal":
+                case "getFicheroReportesPersonalS":
+                    return fila == null || fila["RPeFichero"] == DBNull.Value ? null : fila["RPeFichero"];
+                case "setFicheroReportesPersonal":
+                    if (fila == null) return null;
+                    fila["RPeFichero"] = p.Bytes(1);
+                    fila["RPeCrc"] = Crc32(p.Bytes(1)).ToString();
+                    break;
+                case "insertReportesPersonal":
+                    int id = Almacen.SiguienteId(t, "RPeId");
+                    Almacen.Agrega("ReportesPersonal", "RPeId", id, "RPeRepId", p.Texto(0), "RPeNombre", p.Texto(1), "RPeCrc", "0", "RPePropagar", false);
+                    Almacen.Guarda();
+                    return id;
+                case "renameReportesPersonal":
+                    if (fila == null) return null;
+                    fila["RPeNombre"] = p.Texto(1);
+                    break;
+                case "UpdateReportesPersonalizadosPropagacion":
+                    if (fila == null) return false;
+                    fila["RPePropagar"] = p.Logico(1);
+                    break;
+                case "getDataSetDocsDetalle":
+                    return DetalleLibroIva(p.DataSet(0));
                 default: return null;
             }
+            Almacen.Guarda();
+            return true;
+        }
+
+        /// <summary>
+        /// (the VAT book the screen holds, ...): the printed book's detail, "Detalle": the lines of the book's invoices
+        /// (its "Doc" table); "Total": their amount (units x price, as the invoice total).
+        /// </summary>
+        private DataSet DetalleLibroIva(DataSet libro)
+        {
+            DataTable detalle = new DataTable("Detalle");
+            foreach (string c in new[] { "DocNum", "DocFecha", "DoLNombre", "DoLUnidades", "DoLPrecio", "DoLImporte", "DoLIva" })
+                detalle.Columns.Add(c, c == "DocFecha" ? typeof(DateTime) : c == "DoLPrecio" || c == "DoLImporte" ? typeof(decimal) : typeof(string));
+            detalle.Columns["DocFecha"].DateTimeMode = DataSetDateTime.Unspecified;
+            var ids = libro.Tables.Contains("Doc") ? libro.Tables["Doc"].Rows.Cast<DataRow>().Select(r => Respuesta.Escalar(r["DocId"])).Distinct() : new string[0];
+            foreach (string id in ids)
+            {
+                DataRow doc = Almacen.PorClave(Almacen.Tabla("Docs"), id).FirstOrDefault();
+                if (doc == null) continue;
+                foreach (DataRow l in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", id))
+                    detalle.Rows.Add(doc["DocNum"], doc["DocFecha"], l["DoLNombre"], l["DoLUnidades"], l["DoLPrecio"], l["DoLImporte"], l["DoLIva"]);
+            }
+            DataTable total = new DataTable("Total");
+            total.Columns.Add("Importe", typeof(decimal));
+            total.Rows.Add(detalle.Rows.Cast<DataRow>().Where(r => r["DoLUnidades"] != DBNull.Value && r["DoLImporte"] != DBNull.Value)
+                .Sum(r => Convert.ToDecimal(r["DoLUnidades"], System.Globalization.CultureInfo.InvariantCulture) * (decimal)r["DoLImporte"]));
+            DataSet ds = Almacen.Empaqueta(detalle);
+            ds.Tables.Add(total);
+            return ds;
         }
     }
 }

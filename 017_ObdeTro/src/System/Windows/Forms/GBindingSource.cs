@@ -12,10 +12,26 @@ namespace System.Windows.Forms {
     {
         public GBindingSource() {
             InitializeComponent();
+            NuloComoNet();
         }
 
         public GBindingSource(IContainer Component):base(Component) {
             InitializeComponent();
+            NuloComoNet();
+        }
+
+        /// <summary>
+        /// Mono writes an empty control value back as DBNull, which a Nullable property (a model's DateTime?) refuses;
+        /// .NET writes null there.
+        /// </summary>
+        private void NuloComoNet()
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                CurrencyManager.Bindings.CollectionChanged += (s, e) =>
+                {
+                    if (e.Action == CollectionChangeAction.Add && e.Element is Binding b)
+                        b.Parse += (o, a) => { if (a.Value == DBNull.Value && Nullable.GetUnderlyingType(a.DesiredType) != null) a.Value = null; };
+                };
         }
 
         /// <summary>
@@ -63,11 +79,48 @@ namespace System.Windows.Forms {
         }
 
         /// <summary>
+        /// Reads the bound controls into the current row before ending its edit, as .NET's
+        /// CurrencyManager.EndCurrentEdit does; Mono's does not, and the text box typed in last
+        /// (still focused when a toolbar button is clicked) would keep its value to itself.
+        /// </summary>
+        public new void EndEdit()
+        {
+            foreach (Binding b in CurrencyManager.Bindings)
+                b.WriteValue();
+            base.EndEdit();
+        }
+
+        /// <summary>
         /// Posiciones con nombre para PositionSource; Position se ajusta al último elemento.
         /// </summary>
         public static class PosicionCampo
         {
             public const int Ultimo = int.MaxValue;
+        }
+
+        /// <summary>
+        /// Mono's CurrencyManager keeps its old position when the list is replaced by a shorter one, and a grid bound to it
+        /// then moves to a row the new list lacks and throws; .NET moves to the last row.
+        /// </summary>
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Count > 0 && CurrencyManager.Position >= Count)
+                typeof(CurrencyManager).GetField("listposition", Reflection.BindingFlags.Instance | Reflection.BindingFlags.NonPublic).SetValue(CurrencyManager, Count - 1);
+            base.OnListChanged(e);
+        }
+
+        private int _posicionAvisada = -1;
+
+        /// <summary>
+        /// Mono raises PositionChanged on every reset, also while an empty list stays at -1; .NET only when the position
+        /// moves, so handlers that read what the first row shows don't run on an empty list.
+        /// </summary>
+        protected override void OnPositionChanged(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && Count == 0 && _posicionAvisada == -1)
+                return;
+            _posicionAvisada = Count == 0 ? -1 : Position;
+            base.OnPositionChanged(e);
         }
 
         protected override void Dispose(bool disposing)
