@@ -18,6 +18,9 @@ namespace Tests.ValdaRio
             foreach (int alumno in new[] { 1, 2 })
                 _almacen.Agrega("Caja", "CajId", alumno, "CajAluId", alumno, "CajSecId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "2", "CajNombre", "Clase", "CajFAlta", DateTime.Today);
             _almacen.Agrega("FraExperto", "FExId", 1, "FExDoSId", 1, "FExMetodo", "Unidades", "FExTarId", "'1'", "FExConId", "", "FExTipId", "", "FExPerId", "", "FExGruId", "", "FExImporteMin", 0m);
+            // The worker reports back through the UI thread's context, as in the program (a test thread may have none yet).
+            var contexto = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             using (var avisos = new Avisos())
             using (var f = new global::ValdaRio.Facturas.ProcessFacMasiva())
             {
@@ -27,6 +30,7 @@ namespace Tests.ValdaRio
                 for (int i = 0; i < 400 && !avisos.Textos.Any(t => t.StartsWith("Facturación finalizada")); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
                 Assert.Contains("Facturación finalizada con éxito", avisos.Textos);
             }
+            System.Threading.SynchronizationContext.SetSynchronizationContext(contexto);
             DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { "1", "1", "1" }, new[] { factura["DocAluId"], factura["DocDosId"], factura["DocNum"] }.Select(v => v.ToString()));
             Assert.Equal(new[] { factura["DocId"], DBNull.Value }, _almacen.Tabla("Caja").Rows.Cast<DataRow>().Select(c => c["CajDocId"]));
