@@ -46,6 +46,7 @@ namespace Tests.ValdaRio
                     Llama(nueva, "toolStripAceptar_Click");
                 }
                 DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
+                Assert.IsType<DateTime>(factura["DocFecha"]);  // the listings and the VAT book take it by date
                 Assert.Equal(new[] { "2", "1" }, _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Select(l => l["DoLUnidades"].ToString()));
                 Assert.Equal(new[] { factura["DocId"], factura["DocId"] }, _almacen.Tabla("Caja").Rows.Cast<DataRow>().Select(c => c["CajDocId"]));
                 fraCli.CargaDatosAlumno();

@@ -15,6 +15,21 @@ namespace WsStandIn
             DataTable cajas = Almacen.Tabla("Caja");
             switch (p.Metodo)
             {
+                case "getComboPagos":
+                    // The payment methods' combo, with whether each is a card terminal (TPV) and a web one as flags.
+                    DataTable pagos = Almacen.Tabla("Pagos");
+                    DataTable combo = Combo(pagos, Busca(p, pagos, new[] { "", "", "activo=0" })).Tables[0];
+                    combo.Columns.Add("TPV", typeof(bool));
+                    combo.Columns.Remove("PagTPVWeb");
+                    combo.Columns.Add("PagTPVWeb", typeof(bool));
+                    foreach (DataRow r in combo.Rows)
+                    {
+                        DataRow pago = Almacen.PorClave(pagos, Respuesta.Escalar(r["Value"])).First();
+                        r["TPV"] = pago["PagTPV"].ToString() == "True" || pago["PagTPV"].ToString() == "1";
+                        r["PagTPVWeb"] = pago["PagTPVWeb"].ToString() == "True" || pago["PagTPVWeb"].ToString() == "1";
+                    }
+                    combo.AcceptChanges();
+                    return combo.DataSet;
                 case "getDataSetBusquedaArqueoV2":
                     return BuscaArqueos(p);
                 case "getArqueoUltFecha":

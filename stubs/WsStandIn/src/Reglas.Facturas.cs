@@ -110,7 +110,9 @@ namespace WsStandIn
             DataRow doc = Almacen.PorClave(docs, Respuesta.Escalar(factura["DocId"])).FirstOrDefault() ?? docs.NewRow();
             foreach (KeyValuePair<string, object> campo in factura.Where(c => c.Key.StartsWith("Doc") && c.Key != "DocId"))
             {
-                Almacen.Asigna(doc, campo.Key, campo.Value, campo.Value == null ? typeof(string) : campo.Value.GetType());
+                // A date travels as text: it stays a date (an empty column would otherwise take the text's type).
+                bool fecha = docs.Columns.Contains(campo.Key) && docs.Columns[campo.Key].DataType == typeof(DateTime) && campo.Value is string;
+                Almacen.Asigna(doc, campo.Key, campo.Value, fecha ? typeof(DateTime) : campo.Value == null ? typeof(string) : campo.Value.GetType());
             }
             if (doc.RowState == DataRowState.Detached)
             {
