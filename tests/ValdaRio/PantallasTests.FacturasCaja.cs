@@ -26,6 +26,8 @@ namespace Tests.ValdaRio
             // As Acceso leaves the session's section (its invoice series).
             global::DatosCompartidos.Aplicacion.SeccionActiva = new global::DatosCompartidos.Modelos.Seccion(WS.Servicios.MyWSSecciones.getDataSetSecciones(1).Tables[0].Rows[0]);
             var alumno = new global::DatosCompartidos.Modelos.Alumno(WS.Servicios.MyWSAlumnos.getDataSetAlumnos(1).Tables[0].Rows[0]);
+            EnCastellano(() =>  // closing the invoice validates its date as the program writes it
+            {
             using (var avisos = new Avisos(t => t.StartsWith("¿Deseas imprimir") ? DialogResult.Cancel : DialogResult.OK))
             using (var ventana = new Form())
             using (var fraCli = new global::ValdaRio.Alumnos.FraCli())
@@ -44,6 +46,7 @@ namespace Tests.ValdaRio
                     nueva.NuevoDoc(ds, alumno.Id, 0, global::DatosCompartidos.Modelos.Factura.CargoPagoEnum.Cargo);
                     Muestra(nueva);
                     Llama(nueva, "toolStripAceptar_Click");
+                    Assert.False(nueva.Visible);  // saved and closed
                 }
                 DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
                 Assert.IsType<DateTime>(factura["DocFecha"]);  // the listings and the VAT book take it by date
@@ -73,6 +76,7 @@ namespace Tests.ValdaRio
                 Assert.Equal(new[] { factura["DocId"] }, _almacen.Tabla("Docs").Rows.Cast<DataRow>().Select(d => d["DocId"]));
                 Assert.DoesNotContain(avisos.Textos, t => t.StartsWith("Excepción"));
             }
+            });
         }
     }
 }

@@ -472,8 +472,10 @@ namespace ValdaRio.Facturas
 
             // The binding is removed so that [AUTO] is not overwritten by the empty Numero of the
             // new invoice.
-            // Under Mono a binding taken off the control still writes it when its source changes, unless it stops updating first.
+            // Under Mono a binding taken off the control still writes it when its source changes, and reads it back when
+            // the control validates (so [AUTO] fails as a number and the window can't close), unless it stops both first.
             textNum.DataBindings["Text"].ControlUpdateMode = ControlUpdateMode.Never;
+            textNum.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
             textNum.DataBindings.Clear();
             textNum.Text = "[AUTO]";
             _factura.Modo = DocTipo;
