@@ -197,6 +197,18 @@ namespace WsStandIn
                     return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Any(d => NumeroFactura(d) == p.Entero(1) && Respuesta.Escalar(d["DocId"]) != p.Texto(2)) ? 0 : p.Entero(1);
                 case "anulaFactura":
                     return AnulaFactura(docs, LeeJson(p.Texto(0)));
+                case "SetDocCabImprimido":
+                    // (invoice, printed): after printing it.
+                    return Cambia(docs, Almacen.PorClave(docs, p.Texto(0)), "DocImprimido", p.Logico(1).ToString());
+                case "getDataSetAgendaCompleto":
+                    // (contact, ...): the contact with its province's name, for the invoice and letter reports.
+                    DataTable agenda = Almacen.Tabla("Agenda");
+                    DataSet completo = Almacen.Resultado(agenda, Almacen.PorClave(agenda, p.Texto(0)));
+                    completo.Tables[0].Columns.Add("ProNombre", typeof(string));
+                    foreach (DataRow r in completo.Tables[0].Rows)
+                        r["ProNombre"] = Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(r["AgeProId"])).Select(f => f["ProNombre"]).FirstOrDefault() ?? DBNull.Value;
+                    completo.AcceptChanges();
+                    return completo;
                 case "RectificaFactura":
                     return RectificaFactura(docs, p.Texto(0), LeeJson(p.Texto(1)));
                 case "esRectificada":
