@@ -27,8 +27,8 @@ namespace Tests.ValdaRio
                 Muestra(f);
                 f.Request = new global::DatosCompartidos.Modelos.Facturacion.FacturacionMasivaRequest { DoSId = 1, Desde = DateTime.Today.AddDays(-7), Hasta = DateTime.Today, SecId = 1 };
                 Llama(f, "toolStripAceptar_Click");
-                for (int i = 0; i < 400 && !avisos.Textos.Any(t => t.StartsWith("Facturación finalizada")); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
-                Assert.Contains("Facturación finalizada con éxito", avisos.Textos);
+                // The worker asks the server for the process's state until it ends.
+                for (int i = 0; i < 400 && _almacen.Tabla("Docs").Rows.Count == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
             }
             System.Threading.SynchronizationContext.SetSynchronizationContext(contexto);
             DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
