@@ -224,7 +224,8 @@ namespace WsStandIn
         /// <summary>
         /// The course's students (CursosAlumnos: results P1-P5, remarks) with all their own columns, the province's name
         /// (ProNombre), AluApellidos made of the two surnames when it is empty and the course's number of periods
-        /// (CurPeriodos; one, P1, when the course has none set), for the course's student grids and exports.
+        /// (CurPeriodos; one, P1, when the course has none set) and the result (Apto: every period passed (1), or
+        /// one failed (0); empty while one is undecided), for the course's student grids and exports.
         /// </summary>
         private DataSet AlumnosConFicha(int curId)
         {
@@ -235,6 +236,7 @@ namespace WsStandIn
             foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
             t.Columns.Add("ProNombre", typeof(string));
             t.Columns.Add("CurPeriodos", typeof(string));
+            t.Columns.Add("Apto", typeof(bool));
             DataRow curso = Almacen.PorClave(Almacen.Tabla("Cursos"), curId.ToString()).FirstOrDefault();
             foreach (DataRow cua in AlumnosCurso(curId))
             {
@@ -247,6 +249,9 @@ namespace WsStandIn
                 DataRow pro = Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(alu["AluProId"])).FirstOrDefault();
                 if (pro != null) fila["ProNombre"] = pro["ProNombre"];
                 fila["CurPeriodos"] = curso == null || Respuesta.Escalar(curso["CurPeriodos"]) == "" ? "1" : curso["CurPeriodos"];
+                List<string> notas = Enumerable.Range(1, Math.Min(5, int.Parse(fila["CurPeriodos"].ToString()))).Select(n => Respuesta.Escalar(cua["CuaP" + n])).ToList();
+                if (notas.Contains("0")) fila["Apto"] = false;
+                else if (notas.All(n => n == "1")) fila["Apto"] = true;
                 t.Rows.Add(fila);
             }
             return Almacen.Empaqueta(t);

@@ -102,7 +102,7 @@ namespace WsStandIn
                 case "GetAccesoUsuariosCursoRenvoTec":
                     return AccesosReporte(new[] { Entero(p.Parametros[0], "CucId") }, 0);
                 case "GetControlBiometrico":
-                    return Almacen.Filas(Almacen.Tabla("HuellasAlumnos"), "HuuAluId", p.Texto(0)).Any() || Almacen.Filas(Almacen.Tabla("ImagenesAlumnos"), "IalAluId", p.Texto(0)).Any();
+                    return Biometrico(p.Texto(0));
                 default:
                     return null;
             }
@@ -140,7 +140,14 @@ namespace WsStandIn
                 if (cua["CuaP" + n] != DBNull.Value) yield return new XElement(Tempuri + ("P" + n), cua["CuaP" + n]);
             }
             yield return new XElement(Tempuri + "Observaciones", Respuesta.Escalar(cua["CuaObservaciones"]));
+            yield return new XElement(Tempuri + "ControlBiometrico", Biometrico(Respuesta.Escalar(cua["CuaAluId"])) ? "true" : "false");
             yield return new XElement(Tempuri + "Estado", cua["CuaEstado"] == DBNull.Value ? 0 : cua["CuaEstado"]);
+        }
+
+        /// <summary>Whether the student has a fingerprint or a reference face image stored.</summary>
+        private bool Biometrico(string aluId)
+        {
+            return Almacen.Filas(Almacen.Tabla("HuellasAlumnos"), "HuuAluId", aluId).Any() || Almacen.Filas(Almacen.Tabla("ImagenesAlumnos"), "IalAluId", aluId).Any();
         }
 
         private IEnumerable<XElement> CamposProfesor(int prfId)
