@@ -47,7 +47,10 @@ namespace WsStandIn
                 case "SetCursosADRAlumnos":
                     if (AlumnosCurso(p.Entero(0)).Any(r => Convert.ToInt32(r["CuaAluId"]) == p.Entero(1))) return 0;
                     DataTable cua = Almacen.Tabla("CursosAlumnos");
-                    cua.Rows.Add(Almacen.SiguienteId(cua, "CuaId"), p.Entero(0), p.Entero(1));
+                    DataRow inscrito = cua.Rows.Add(Almacen.SiguienteId(cua, "CuaId"), p.Entero(0), p.Entero(1));
+                    // The student's vehicle plates: the ADR vehicle, or the Class A vehicle and the accompanying one.
+                    Almacen.Asigna(inscrito, "CuaMatricula", p.Texto(2), typeof(string));
+                    Almacen.Asigna(inscrito, "CuaMatriculaAcomp", p.Texto(3), typeof(string));
                     Almacen.Guarda();
                     return 1;
                 case "SetCursosAProfesores":
@@ -106,8 +109,8 @@ namespace WsStandIn
                 case "UpdateCursoAlumnos":
                     DataRow nota = AlumnosCurso(p.Entero(0)).FirstOrDefault(r => Convert.ToInt32(r["CuaAluId"]) == p.Entero(1));
                     if (nota == null) return 0;
-                    for (int n = 1; n <= 5; n++) nota["CuaP" + n] = p.Entero(n + 1);
-                    nota["CuaObservaciones"] = p.Texto(7);
+                    for (int n = 1; n <= 5; n++) Almacen.Asigna(nota, "CuaP" + n, p.Entero(n + 1), typeof(int));
+                    Almacen.Asigna(nota, "CuaObservaciones", p.Texto(7), typeof(string));
                     Almacen.Guarda();
                     return 1;
                 case "getDataSetCursoReporte":

@@ -51,8 +51,8 @@ namespace WsStandIn
                         if (AlumnosCurso(Convert.ToInt32(enCurso["CurId"])).Count() >= (enCurso["CurNumPlazas"] == DBNull.Value ? 0 : Convert.ToInt32(enCurso["CurNumPlazas"]))) throw new Exception("No quedan plazas disponibles");
                         DataTable cuas = Almacen.Tabla("CursosAlumnos");
                         cua = cuas.Rows.Add(Almacen.SiguienteId(cuas, "CuaId"), enCurso["CurId"], aluId);
-                        if (Campo(p.Parametros[1], "P1") != "") cua["CuaP1"] = Entero(p.Parametros[1], "P1");
-                        cua["CuaEstado"] = 0;
+                        Almacen.Asigna(cua, "CuaP1", Campo(p.Parametros[1], "P1") == "" ? null : (object)Entero(p.Parametros[1], "P1"), typeof(int));
+                        Almacen.Asigna(cua, "CuaEstado", 0, typeof(int));
                         Almacen.Guarda();
                     }
                     return new XElement("r", CamposAlumno(cua));
@@ -60,9 +60,8 @@ namespace WsStandIn
                     XElement alumno = p.Parametros[0];
                     DataRow estado = AlumnosCurso(Entero(alumno, "CurId")).FirstOrDefault(r => Convert.ToInt32(r["CuaAluId"]) == Entero(alumno, "AluId"));
                     if (estado == null) return null;
-                    estado["CuaEstado"] = Entero(alumno, "Estado");
-                    if (Campo(alumno, "P1") == "") estado["CuaP1"] = DBNull.Value;
-                    else estado["CuaP1"] = Entero(alumno, "P1");
+                    Almacen.Asigna(estado, "CuaEstado", Entero(alumno, "Estado"), typeof(int));
+                    Almacen.Asigna(estado, "CuaP1", Campo(alumno, "P1") == "" ? null : (object)Entero(alumno, "P1"), typeof(int));
                     Almacen.Guarda();
                     return null;
                 case "AddProfesorCursoRenvoTec":
@@ -83,10 +82,10 @@ namespace WsStandIn
                     {
                         DataTable cuc = Almacen.Tabla("CursosClases");
                         DataRow nueva = cuc.Rows.Add(Almacen.SiguienteId(cuc, "CucId"), curClase, dia, hora);
-                        nueva["CucHoraFinal"] = Campo(clase, "CucHoraFinal");
-                        nueva["CucPrfId"] = Entero(clase, "CuCPrfId");
-                        nueva["CucPsicologo"] = Campo(clase, "CuCPsicologo") == "true";
-                        nueva["CucTestimonio"] = Campo(clase, "CuCTestimonio") == "true";
+                        Almacen.Asigna(nueva, "CucHoraFinal", Campo(clase, "CucHoraFinal"), typeof(string));
+                        Almacen.Asigna(nueva, "CucPrfId", Entero(clase, "CuCPrfId"), typeof(int));
+                        Almacen.Asigna(nueva, "CucPsicologo", Campo(clase, "CuCPsicologo") == "true", typeof(bool));
+                        Almacen.Asigna(nueva, "CucTestimonio", Campo(clase, "CuCTestimonio") == "true", typeof(bool));
                         Almacen.Guarda();
                     }
                     return CursoCompleto(curClase);
