@@ -52,5 +52,31 @@ namespace Tests.addonCursosRenvoTec
 
             Assert.Equal(new[] { "1301 Rosa 1", "1302 Juan 0" }, alumnos.Select(a => a.AluId + " " + a.AluNombre + " " + a.Estado));
         }
+
+        [Fact]
+        public void LaClaseAnadidaConSuProfesorSaleEnElDia()
+        {
+            WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
+            almacen.Agrega("Cursos", "CurId", 1311, "CurTipo", "RenvoTec", "CurEstado", "Preparando", "CurActivo", true, "CurNumPlazas", 5, "CurTipoCurso", 1,
+                "CurFechaInicio", DateTime.Today, "CurFechaFin", DateTime.Today.AddDays(7));
+            almacen.Agrega("Profesores", "PrfId", 1311, "PrfNombre", "Irene", "PrfApellido1", "Soto", "PrfActivo", true);
+            almacen.Agrega("CursosProfesores", "CupId", 1311, "CupCurId", 1311, "CupPrfId", 1311);
+            CursoRenvoTec curso = global::WSCliente.WS.Servicios.MyWSCursosRenvoTec.getDetalleCurso(1311);
+            string[] horas = null;
+            using (new Avisos())
+            {
+                Pantalla.Abre(new CalendarioClases(curso), f =>
+                {
+                    Pantalla.Control<global::RalriRia.TextBoxes.GnMaskedTextBox>(f, "txtDesde").Text = "16:00";
+                    Pantalla.Control<global::RalriRia.TextBoxes.GnMaskedTextBox>(f, "txtHasta").Text = "18:00";
+                    Pantalla.Llama(f, "btnAddClase_Click");
+                    DataGridView grid = Pantalla.Control<DataGridView>(f, "dataGridView1");
+                    for (DateTime limite = DateTime.Now.AddSeconds(10); grid.Rows.Count == 0 && DateTime.Now < limite;) Application.DoEvents();
+                    horas = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Hora"].FormattedValue + " " + r.Cells["Profesor"].FormattedValue).ToArray();
+                });
+            }
+
+            Assert.Equal(new[] { "16:00 - 18:00 Irene Soto " }, horas);
+        }
     }
 }
