@@ -228,7 +228,7 @@ namespace WsStandIn
         /// The course's students (CursosAlumnos: results P1-P5, remarks) with all their own columns, the province's name
         /// (ProNombre), AluApellidos made of the two surnames when it is empty and the course's number of periods
         /// (CurPeriodos; one, P1, when the course has none set) and the result (Apto: every period passed (1), or
-        /// one failed (0); empty while one is undecided), for the course's student grids and exports.
+        /// one failed (0); empty while one is undecided) and its course type's (TiC), for the course's student grids and exports.
         /// </summary>
         private DataSet AlumnosConFicha(int curId)
         {
@@ -240,7 +240,9 @@ namespace WsStandIn
             t.Columns.Add("ProNombre", typeof(string));
             t.Columns.Add("CurPeriodos", typeof(string));
             t.Columns.Add("Apto", typeof(bool));
+            foreach (string c in new[] { "TiCClaseCurso", "TiCCualificacion", "TiCSeccion" }) t.Columns.Add(c, typeof(string));
             DataRow curso = Almacen.PorClave(Almacen.Tabla("Cursos"), curId.ToString()).FirstOrDefault();
+            DataRow tipo = curso == null ? null : Almacen.PorClave(Almacen.Tabla("TiposCursos"), Respuesta.Escalar(curso["CurTicId"])).FirstOrDefault();
             foreach (DataRow cua in AlumnosCurso(curId))
             {
                 DataRow fila = t.NewRow();
@@ -253,6 +255,7 @@ namespace WsStandIn
                 if (pro != null) fila["ProNombre"] = pro["ProNombre"];
                 fila["CurPeriodos"] = curso == null || Respuesta.Escalar(curso["CurPeriodos"]) == "" ? "1" : curso["CurPeriodos"];
                 List<string> notas = Enumerable.Range(1, Math.Min(5, int.Parse(fila["CurPeriodos"].ToString()))).Select(n => Respuesta.Escalar(cua["CuaP" + n])).ToList();
+                if (tipo != null) foreach (string c in new[] { "TiCClaseCurso", "TiCCualificacion", "TiCSeccion" }) fila[c] = tipo[c];
                 if (notas.Contains("0")) fila["Apto"] = false;
                 else if (notas.All(n => n == "1")) fila["Apto"] = true;
                 t.Rows.Add(fila);
