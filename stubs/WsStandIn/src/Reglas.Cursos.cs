@@ -47,7 +47,10 @@ namespace WsStandIn
                 case "SetCursosADRAlumnos":
                     if (AlumnosCurso(p.Entero(0)).Any(r => Convert.ToInt32(r["CuaAluId"]) == p.Entero(1))) return 0;
                     DataTable cua = Almacen.Tabla("CursosAlumnos");
-                    cua.Rows.Add(Almacen.SiguienteId(cua, "CuaId"), p.Entero(0), p.Entero(1));
+                    DataRow inscrito = cua.Rows.Add(Almacen.SiguienteId(cua, "CuaId"), p.Entero(0), p.Entero(1));
+                    // The student's vehicle plates: the ADR vehicle, or the Class A vehicle and the accompanying one.
+                    Almacen.Asigna(inscrito, "CuaMatricula", p.Texto(2), typeof(string));
+                    Almacen.Asigna(inscrito, "CuaMatriculaAcomp", p.Texto(3), typeof(string));
                     Almacen.Guarda();
                     return 1;
                 case "SetCursosAProfesores":
@@ -106,8 +109,8 @@ namespace WsStandIn
                 case "UpdateCursoAlumnos":
                     DataRow nota = AlumnosCurso(p.Entero(0)).FirstOrDefault(r => Convert.ToInt32(r["CuaAluId"]) == p.Entero(1));
                     if (nota == null) return 0;
-                    for (int n = 1; n <= 5; n++) nota["CuaP" + n] = p.Entero(n + 1);
-                    nota["CuaObservaciones"] = p.Texto(7);
+                    for (int n = 1; n <= 5; n++) Almacen.Asigna(nota, "CuaP" + n, p.Entero(n + 1), typeof(int));
+                    Almacen.Asigna(nota, "CuaObservaciones", p.Texto(7), typeof(string));
                     Almacen.Guarda();
                     return 1;
                 case "getDataSetCursoReporte":
@@ -224,7 +227,8 @@ namespace WsStandIn
         /// <summary>
         /// The course's students (CursosAlumnos: results P1-P5, remarks) with all their own columns, the province's name
         /// (ProNombre), AluApellidos made of the two surnames when it is empty and the course's number of periods
-        /// (CurPeriodos; one, P1, when the course has none set), for the course's student grids and exports.
+        /// (CurPeriodos; one, P1, when the course has none set) and the result (Apto: every period passed (1), or
+        /// one failed (0); empty while one is undecided) and its course type's (TiC), for the course's student grids and exports.
         /// </summary>
         private DataSet AlumnosConFicha(int curId)
         {
@@ -235,7 +239,10 @@ namespace WsStandIn
             foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
             t.Columns.Add("ProNombre", typeof(string));
             t.Columns.Add("CurPeriodos", typeof(string));
+            t.Columns.Add("Apto", typeof(bool));
+            foreach (string c in new[] { "TiCClaseCurso", "TiCCualificacion", "TiCSeccion" }) t.Columns.Add(c, typeof(string));
             DataRow curso = Almacen.PorClave(Almacen.Tabla("Cursos"), curId.ToString()).FirstOrDefault();
+            DataRow tipo = curso == null ? null : Almacen.PorClave(Almacen.Tabla("TiposCursos"), Respuesta.Escalar(curso["CurTicId"])).FirstOrDefault();
             foreach (DataRow cua in AlumnosCurso(curId))
             {
                 DataRow fila = t.NewRow();
@@ -247,6 +254,10 @@ namespace WsStandIn
                 DataRow pro = Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(alu["AluProId"])).FirstOrDefault();
                 if (pro != null) fila["ProNombre"] = pro["ProNombre"];
                 fila["CurPeriodos"] = curso == null || Respuesta.Escalar(curso["CurPeriodos"]) == "" ? "1" : curso["CurPeriodos"];
+                List<string> notas = Enumerable.Range(1, Math.Min(5, int.Parse(fila["CurPeriodos"].ToString()))).Select(n => Respuesta.Escalar(cua["CuaP" + n])).ToList();
+                if (tipo != null) foreach (string c in new[] { "TiCClaseCurso", "TiCCualificacion", "TiCSeccion" }) fila[c] = tipo[c];
+                if (notas.Contains("0")) fila["Apto"] = false;
+                else if (notas.All(n => n == "1")) fila["Apto"] = true;
                 t.Rows.Add(fila);
             }
             return Almacen.Empaqueta(t);
