@@ -82,9 +82,8 @@ namespace Tests.ValdaRio
             _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 1, "TaLNombre", "Clase práctica", "TaLImporte", 30m, "TaLUnidades", "1");
             DataRow linea = MyWSAlumnos.getDataSetValesAdquirir(ana.Id, -1).Tables[0].Rows[0];
             int valId = MyWSAlumnos.setVales(ana.Id, 3, 90m, (int)linea["ConId"], (int)linea["TarId"], (int)linea["TaLId"], (string)linea["TaLNombre"]);
-            MyWSAlumnos.setValesImpresion(valId);
-            Assert.Equal(3, MyWSAlumnos.getDataSetVales(valId).Tables[1].Rows.Count);
-            Assert.Equal("1", MyWSAlumnos.getDataSetValesAdquiridos(ana.Id).Tables[0].Rows[0]["ValReImp"]);
+                        Assert.Equal(3, MyWSAlumnos.getDataSetVales(valId).Tables[1].Rows.Count);
+            Assert.Equal(3, MyWSAlumnos.getDataSetValesAdquiridos(ana.Id).Tables[0].Rows[0]["Numero"]);
             _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", ana.Id, "ClaConID", 1, "ClaFecha", DateTime.Today, "ClaEstado", "4", "ClaPrfId", 1);
             DataTable vale = MyWSDiario.getValeLinea(ana.Id.ToString(), "1");
             MyWSDiario.setDataSetClaseNVale(1, "1", (int)vale.Rows[0]["VLiId"], "", false);
@@ -174,17 +173,14 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void LasCartasLeenAlAlumnoYSusReportesPersonales()
+        public void LasCartasLeenAlAlumnoYSusMovimientos()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
             DataSet completo = MyWSAlumnos.getDataSetAlumnosCompleto(ana.Id);
             // ClsReportes.Carta casts these.
             Assert.Equal(new object[] { 1, 1, ana.Id, "B", "General" }, new[] { completo.Tables[0].Rows[0]["AluTipId"], completo.Tables[0].Rows[0]["AluTarId"], completo.Tables[0].Rows[0]["AluId"], completo.Tables[0].Rows[0]["AluPermiso"], completo.Tables[0].Rows[0]["TarNombre"] });
-            int rep = MyWSUtilidades.insertReportesPersonal("Car", "Contrato copia");
-            MyWSUtilidades.renameReportesPersonal(rep, "Contrato B");
-            Assert.Equal("Contrato B", MyWSUtilidades.getDataSetReportesPersonal(0, "Car").Tables[0].Rows[0]["RPeNombre"]);
-            MyWSAlumnos.DeleteReportePersonal(rep);
-            Assert.Equal(0, MyWSUtilidades.getDataSetReportesPersonal(0, "Car").Tables[0].Rows.Count);
+            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 50m, 1, "Matrícula", false, true);
+            Assert.Equal(50m, MyWSAlumnos.getDataSetAlumnosCompleto(ana.Id).Tables[1].Rows[0]["Cargo"]);
         }
 
         [Fact]

@@ -25,12 +25,8 @@ namespace WsStandIn
             { "setVales", "Id Cantidad Importe IdConcepto IdTarifa IdTalLinea Concepto" },
             { "delDataSetAlumnos", "codalu Texto" },
             { "ObsDataSetEspera", "Id Observacion" },
-            { "insertReportesPersonal", "RepId sRes" },
-            { "renameReportesPersonal", "idReporte sRes" },
             { "SetExamenAlumnosEstado", "ExAExaId aluId prfId Texto Texto2" },
             { "AlumnosObtencion", "ExAAluId ExAExaId Texto Valor" },
-            { "getDataSetReportesPersonal", "RPeId RepId" },
-            { "getDataSetReportesPersonalFr", "Id RepId" },
             { "getValeLinea", "ClaAluId ClaConId" },
             { "setDataSetClaseNVale", "claId NVEstado NVValor NVObs Valor Conciliado" },
             { "setAbonoV2", "apunte Id Importe Texto abonarUnidades" },
@@ -314,11 +310,6 @@ namespace WsStandIn
                         Almacen.Agrega("ValesLineas", "VLiId", Almacen.SiguienteId(lineasVale, "VLiId"), "VLiValId", vale["ValId"], "VLiAluId", p.Entero(0), "VLiConId", p.Entero(3), "VLiNumero", Almacen.SiguienteId(lineasVale, "VLiNumero"));
                     Almacen.Guarda();
                     return vale["ValId"];
-                case "setValesImpresion":
-                    // (ValId): one more printing of the voucher.
-                    foreach (DataRow r in Almacen.PorClave(Almacen.Tabla("Vales"), p.Texto(0))) r["ValReImp"] = Respuesta.Escalar((int)AluImporte(r["ValReImp"]) + 1);
-                    Almacen.Guarda();
-                    return null;
                 case "getDataSetVales":
                     // (ValId): the voucher with its charge's date, section and the student; its numbered lines.
                     DataRow impreso = Almacen.PorClave(Almacen.Tabla("Vales"), p.Texto(0)).FirstOrDefault();
@@ -425,28 +416,6 @@ namespace WsStandIn
                     completo.Tables.Add(movEco);
                     completo.AcceptChanges();
                     return completo;
-                case "getDataSetDocsAlumnos":
-                    // (AluId, AgeId, expense, by payments): the student's charges (or payments) with the invoice each is on, if any.
-                    DataTable docs = AluMovimientos(Almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(r => (p.Entero(0) > 0 ? Respuesta.Escalar(r["CajAluId"]) == p.Texto(0) : Respuesta.Escalar(r["CajAgeId"]) == p.Texto(1))
-                        && Respuesta.Escalar(r[p.Logico(3) ? "CajPago" : "CajCargo"]) != "" && Respuesta.Escalar(r["CajACtivo"]) != "false"));
-                    foreach (string c in new[] { "DocId:int", "DocNum:int", "DocFecha:date", "DoSNombre:str", "Seccion:str", "PagNombre:str" })
-                        docs.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
-                    foreach (DataRow r in docs.Rows)
-                    {
-                        if (p.Logico(3)) r["Cargo"] = r["Pago"];
-                        DataRow apunteOriginal = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(r["CajId"])).First();
-                        r["Seccion"] = AluNombreDe("Secciones", "SecNombre", apunteOriginal["CajSecId"]);
-                        r["PagNombre"] = AluNombreDe("Pagos", "PagNombre", apunteOriginal["CajPagId"]);
-                        DataRow lineaDoc = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLCajId", Respuesta.Escalar(r["CajId"])).FirstOrDefault();
-                        DataRow doc = lineaDoc == null ? null : Almacen.PorClave(Almacen.Tabla("Docs"), Respuesta.Escalar(lineaDoc["DoLDocId"])).FirstOrDefault();
-                        if (doc == null) continue;
-                        r["DocId"] = doc["DocId"];
-                        int numDoc;
-                        if (int.TryParse(Respuesta.Escalar(doc["DocNum"]), out numDoc)) r["DocNum"] = numDoc;
-                        r["DocFecha"] = doc["DocFecha"];
-                        r["DoSNombre"] = AluNombreDe("DocSeries", "DoSNombre", doc["DocDosId"]);
-                    }
-                    return Almacen.Empaqueta(docs);
                 case "getDataSetDatosFacturacion":
                     // (AluId): the student's billing contact, or the student's own data when none.
                     DataRow facturado = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
@@ -454,29 +423,6 @@ namespace WsStandIn
                     p.Parametros.Add(new XElement("AgeId", facturado == null ? "0" : Respuesta.Escalar(facturado["AluDatosFactura"]) == "" ? "0" : Respuesta.Escalar(facturado["AluDatosFactura"])));
                     p.Parametros.Add(new XElement("AluId", facturado == null ? "0" : Respuesta.Escalar(facturado["AluId"])));
                     return AluAgenda(p, alumnos);
-                case "getDataSetReportesPersonal":
-                case "getDataSetReportesPersonalFr":
-                    // (RPeId 0 = all, RepId): the custom reports made from that report.
-                    DataTable personales = Almacen.Tabla("ReportesPersonal");
-                    return Almacen.Resultado(personales, Almacen.Filas(personales, "RPeRepId", p.Texto(1)).Where(r => p.Entero(0) == 0 || Respuesta.Escalar(r["RPeId"]) == p.Texto(0)));
-                case "insertReportesPersonal":
-                    // (RepId, name): a new custom report; its id.
-                    DataTable nuevos = Almacen.Tabla("ReportesPersonal");
-                    DataRow personal = Almacen.Agrega("ReportesPersonal", "RPeId", Almacen.SiguienteId(nuevos, "RPeId"), "RPeRepId", p.Texto(0), "RPeNombre", p.Texto(1), "RPePropagar", false);
-                    Almacen.Guarda();
-                    return personal["RPeId"];
-                case "renameReportesPersonal":
-                case "UpdateReportesPersonalizadosPropagacion":
-                case "DeleteReportePersonal":
-                    List<DataRow> reportes = Almacen.PorClave(Almacen.Tabla("ReportesPersonal"), p.Texto(0)).ToList();
-                    foreach (DataRow r in reportes)
-                    {
-                        if (p.Metodo == "DeleteReportePersonal") r.Table.Rows.Remove(r);
-                        else if (p.Metodo == "renameReportesPersonal") r["RPeNombre"] = p.Texto(1);
-                        else r["RPePropagar"] = p.Logico(1);
-                    }
-                    Almacen.Guarda();
-                    return reportes.Count > 0;
                 case "getDataSetExamenAlumnosFicha":
                     return AluExamenes(p.Texto(0));
                 case "getDataSetPruebasPermiso":
