@@ -130,6 +130,15 @@ namespace Tests.ValdaRio
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
             MyWSAlumnos.setDataSetProfesoresAlumno(ana.Id, 3, 0);
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelProfesoresAlumno();
+                f.Controls.Add(panel);
+                Muestra(f);
+                panel.Alumno = ana;
+                // Leaving the page writes every bound column back (GBindingSource.EndEdit): the director's too.
+                panel.GuardaDatos();
+            }
             DataRow profes = MyWSAlumnos.getDataSetProfesoresAlumno(ana.Id, 1).Tables[0].Rows[0];
             Assert.Equal(new object[] { 3, false, true }, new[] { profes["AluTeoricaPrfId"], profes["AluTeoricaPrfIdDefecto"], profes["AluPracticasPrfIdDefecto"] });
         }

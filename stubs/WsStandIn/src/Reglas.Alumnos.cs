@@ -153,16 +153,16 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return null;
                 case "getDataSetProfesoresAlumno":
-                    // (AluId, SecId): the student's theory and practice instructors; "Defecto" when the student takes the section's.
+                    // (AluId, SecId): the student's theory and practice instructors ("Defecto" when the student takes the section's) and director.
                     DataRow profe = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
                     DataRow sec = Almacen.PorClave(Almacen.Tabla("Secciones"), p.Texto(1)).FirstOrDefault();
                     DataTable profes = new DataTable("Table");
-                    foreach (string c in new[] { "AluTeoricaPrfId", "AluPracticasPrfId", "SecTeoricaPrfId", "SecPracticasPrfId" }) profes.Columns.Add(c, typeof(int));
+                    foreach (string c in new[] { "AluTeoricaPrfId", "AluPracticasPrfId", "SecTeoricaPrfId", "SecPracticasPrfId", "AluDirectorPrfId" }) profes.Columns.Add(c, typeof(int));
                     profes.Columns.Add("AluTeoricaPrfIdDefecto", typeof(bool));
                     profes.Columns.Add("AluPracticasPrfIdDefecto", typeof(bool));
                     Func<DataRow, string, object> valor = (r, c) => r == null || r[c] == DBNull.Value || Respuesta.Escalar(r[c]) == "" ? (object)DBNull.Value : Convert.ToInt32(r[c]);
                     profes.Rows.Add(valor(profe, "AluTeoricaPrfId"), valor(profe, "AluPracticasPrfId"), valor(sec, "SecTeoricaPrfId"), valor(sec, "SecPracticasPrfId"),
-                        valor(profe, "AluTeoricaPrfId") == DBNull.Value, valor(profe, "AluPracticasPrfId") == DBNull.Value);
+                        valor(profe, "AluDirectorPrfId"), valor(profe, "AluTeoricaPrfId") == DBNull.Value, valor(profe, "AluPracticasPrfId") == DBNull.Value);
                     return Almacen.Empaqueta(profes);
                 case "setDataSetProfesoresAlumno":
                     // (AluId, theory PrfId, practice PrfId), 0 = the section's.
