@@ -334,6 +334,15 @@ namespace FastReport
 
         internal static void Imprime(Report report, bool dialogo, string impresora)
         {
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                // A machine with no printer (as under Mono with no CUPS queue): the printer is a PDF file in the
+                // folder IMPRESORA_PDF names, else the temporary folder.
+                string carpeta = Environment.GetEnvironmentVariable("IMPRESORA_PDF") ?? Path.GetTempPath();
+                Directory.CreateDirectory(carpeta);
+                report.Export(new FastReport.Export.Pdf.PDFExport(), Path.Combine(carpeta, "Impresion_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".pdf"));
+                return;
+            }
             using (var doc = new PrintDocument())
             {
                 if (!string.IsNullOrEmpty(impresora)) doc.PrinterSettings.PrinterName = impresora;
