@@ -21,6 +21,19 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LosValesCambianElModoDeSuBotonEnUnaBarraEstrecha()
+        {
+            using (var f = new Form { Width = 500, Height = 800 })
+            {
+                var vales = new global::ValdaRio.Alumnos.Vales.PanelVales { Dock = DockStyle.Fill };
+                f.Controls.Add(vales);
+                Muestra(f);
+                vales.adquirirToolStripMenuItem_Click(null, null);
+                Assert.Equal(Campo<ToolStripMenuItem>(vales, "adquirirToolStripMenuItem").Text, Campo<ToolStripSplitButton>(vales, "buttonImp").Text);
+            }
+        }
+
+        [Fact]
         public void LaBusquedaDeTarifasSeRehaceMasCortaQueLaFilaActual()
         {
             _almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Verano", "TarActivo", true);

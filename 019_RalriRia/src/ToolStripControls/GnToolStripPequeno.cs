@@ -113,6 +113,17 @@ namespace RalriRia.ToolStripControls
         #endregion
 
         #region Constructores
+        /// <summary>
+        /// Mono's layout of the overflow drop-down enumerates the items it is moving and throws (an item's text set or
+        /// the bar disposed while items overflow); there items that don't fit stay out of sight instead.
+        /// </summary>
+        protected override void OnItemAdded(ToolStripItemEventArgs e)
+        {
+            if (System.Type.GetType("Mono.Runtime") != null)
+                e.Item.Overflow = ToolStripItemOverflow.Never;
+            base.OnItemAdded(e);
+        }
+
         public GnToolStripPequeno() : base()
         {
             InitializeComponent();
