@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Tests.ObdeTro
 {
+    [Collection("WsStandIn")]
     public class ErrorControlTests
     {
         [Fact]

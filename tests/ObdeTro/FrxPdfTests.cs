@@ -4,6 +4,7 @@ using Xunit;
 
 namespace Tests.ObdeTro
 {
+    [Collection("WsStandIn")]
     public class FrxPdfTests
     {
         [Fact]

@@ -11,6 +11,7 @@ using Xunit;
 
 namespace Tests.ObdeTro
 {
+    [Collection("WsStandIn")]
     public class GraficasTests
     {
         [Fact]

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Tests.RalriRiaControles
 {
+    [Collection("WsStandIn")]
     public class ColumnasIconoTests
     {
         [Fact]
