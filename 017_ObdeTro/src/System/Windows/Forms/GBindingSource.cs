@@ -79,6 +79,19 @@ namespace System.Windows.Forms {
         }
 
         /// <summary>
+        /// Reads the bound controls into the current row before ending its edit, as .NET's
+        /// CurrencyManager.EndCurrentEdit does; Mono's does not, and the text box typed in last
+        /// (still focused when a toolbar button is clicked) would keep its value to itself. A binding taken off its
+        /// control stays among Mono's manager's bindings: it is left alone, as .NET no longer has it.
+        /// </summary>
+        public new void EndEdit()
+        {
+            foreach (Binding b in CurrencyManager.Bindings)
+                if (b.Control == null || System.Linq.Enumerable.Contains(System.Linq.Enumerable.Cast<Binding>(b.Control.DataBindings), b)) b.WriteValue();
+            base.EndEdit();
+        }
+
+        /// <summary>
         /// Posiciones con nombre para PositionSource; Position se ajusta al último elemento.
         /// </summary>
         public static class PosicionCampo
