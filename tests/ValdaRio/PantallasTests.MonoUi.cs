@@ -34,6 +34,20 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElFiltroDeAlumnosTomaUnFiltroConCamposVacios()
+        {
+            // An empty licence (null) goes back to the filter's string as null, not DBNull.
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var filtro = new global::ValdaRio.Alumnos.Filtro { Dock = DockStyle.Fill };
+                f.Controls.Add(filtro);
+                Muestra(f);
+                filtro.FiltroAlumnos = new global::ValdaRio.Alumnos.FiltrosAlumnos();
+                Assert.Null(filtro.FiltroAlumnos.ComboPermiso);
+            }
+        }
+
+        [Fact]
         public void LaBusquedaDeTarifasSeRehaceMasCortaQueLaFilaActual()
         {
             _almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Verano", "TarActivo", true);

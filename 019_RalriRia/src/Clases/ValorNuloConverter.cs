@@ -11,6 +11,16 @@ namespace RalriRia.Clases
     /// </summary>
     public class ValorNuloConverter : TypeConverter
     {
+        /// <summary>
+        /// Parse handler for the way back: Mono writes an empty control value as DBNull, which a string or Nullable
+        /// property refuses; .NET writes null there (DBNull only to value types).
+        /// </summary>
+        public static void AlDevolver(object sender, System.Windows.Forms.ConvertEventArgs e)
+        {
+            if (e.Value == DBNull.Value && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null))
+                e.Value = null;
+        }
+
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             return true;

@@ -60,6 +60,27 @@ namespace RalriRia.Formularios
             Font = Theme.GetWindowFont();
         }
 
+        /// <summary>
+        /// The bindings the form holds when it loads write empty values back as .NET does (see ValorNuloConverter).
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                NuloAlDevolver(this);
+            base.OnLoad(e);
+        }
+
+        private static void NuloAlDevolver(Control control)
+        {
+            foreach (Binding enlace in control.DataBindings)
+            {
+                enlace.Parse -= ValorNuloConverter.AlDevolver;
+                enlace.Parse += ValorNuloConverter.AlDevolver;
+            }
+            foreach (Control hijo in control.Controls)
+                NuloAlDevolver(hijo);
+        }
+
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Sin este paso Intro pulsaría el AcceptButton antes de llegar a KeyDown.

@@ -21,8 +21,8 @@ namespace System.Windows.Forms {
         }
 
         /// <summary>
-        /// Mono writes an empty control value back as DBNull, which a Nullable property (a model's DateTime?) refuses;
-        /// .NET writes null there.
+        /// Every binding to this source, also those made after its form loaded (a panel opened later), writes empty
+        /// values back as .NET does (see RalriRia.Clases.ValorNuloConverter).
         /// </summary>
         private void NuloComoNet()
         {
@@ -30,7 +30,10 @@ namespace System.Windows.Forms {
                 CurrencyManager.Bindings.CollectionChanged += (s, e) =>
                 {
                     if (e.Action == CollectionChangeAction.Add && e.Element is Binding b)
-                        b.Parse += (o, a) => { if (a.Value == DBNull.Value && Nullable.GetUnderlyingType(a.DesiredType) != null) a.Value = null; };
+                    {
+                        b.Parse -= RalriRia.Clases.ValorNuloConverter.AlDevolver;
+                        b.Parse += RalriRia.Clases.ValorNuloConverter.AlDevolver;
+                    }
                 };
         }
 
