@@ -28,7 +28,7 @@ namespace WsStandIn
             { "FA1", "Disponibilidad del alumno" }, { "FA2", "Ficha económica" }, { "FA3", "Ficha del alumno" },
             { "FA4", "Facturas del alumno" }, { "FA6", "Exámenes del alumno" }, { "FA8", "Portal del alumno" },
             { "Do1", "Factura" }, { "Do2", "Factura de compra" }, { "RENVOTEC", "Comunicación inicial de curso" },
-            { "PXA", "Asistencia a clases" }
+            { "PXA", "Asistencia a clases" }, { "AgF", "Ficha de datos de facturación" }, { "AgC", "Ficha de cliente" }
         };
 
         static partial void SiembraReportes(Almacen a)
