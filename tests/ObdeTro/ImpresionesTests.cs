@@ -1,4 +1,6 @@
+using System.Data;
 using System.IO;
+using System.Linq;
 using global::ObdeTro;
 using WsStandIn;
 using Xunit;
@@ -33,6 +35,26 @@ namespace Tests.ObdeTro
             Assert.Contains("(Sede central)", texto);
             Assert.Contains("(1234BCD)", texto);
             Assert.Contains("(Seat)", texto);
+        }
+
+        [Fact]
+        public void UnaCopiaPersonalizadaSeGuardaEnElServidorYSeRecuperaConSuNombre()
+        {
+            Sesion.Inicia();
+            // As Cartas' Copiar does: a new custom report of the id, its file uploaded from the local cache.
+            int id = global::WSCliente.WS.Servicios.MyWSUtilidades.insertReportesPersonal("Car", "Carta de bienvenida");
+            string local = CacheReportes.GetNombreFichero(id, "Car").Replace('\\', Path.DirectorySeparatorChar);
+            Directory.CreateDirectory(Path.GetDirectoryName(local));
+            File.WriteAllText(local, "<Report ReportInfo.Name=\"Bienvenida\"/>");
+            CacheReportes.SetFichero(id, "Car");
+            File.Delete(local);
+
+            var lista = global::WSCliente.WS.Servicios.MyWSUtilidades.getDataSetReportesPersonal(0, "Car").Tables[0];
+            Assert.Contains(lista.Rows.Cast<DataRow>(), r => (int)r["RPeId"] == id && (string)r["RPeNombre"] == "Carta de bienvenida");
+            // The cached file is gone, so the template comes back from the server.
+            CacheReportes.GetFichero(id, "Car");
+            Assert.Equal("<Report ReportInfo.Name=\"Bienvenida\"/>", File.ReadAllText(local));
+            File.Delete(local);
         }
     }
 }
