@@ -375,10 +375,11 @@ namespace WsStandIn
                             conceptosTarifa.Rows.Add(l["TaLConId"], Respuesta.Escalar(l["TaLCarId"]));
                     return Almacen.Empaqueta(conceptosTarifa);
                 case "getDataSetNovaAlumno":
-                    // (AluId): the student's Nova / portal file, keyed by AluId for its WSDal save.
+                    // (AluId): the student's Nova / portal file, keyed by AluId for its WSDal save (with AluActivo and AluDNI,
+                    // which the student's file print drops by name).
                     DataTable nova = new DataTable("Table");
                     nova.Columns.Add("AluId", typeof(int));
-                    foreach (DataColumn c in alumnos.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("AluNova") && c.ColumnName != "AluNovaId")) nova.Columns.Add(c.ColumnName, c.DataType);
+                    foreach (DataColumn c in alumnos.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("AluNova") && c.ColumnName != "AluNovaId" || c.ColumnName == "AluActivo" || c.ColumnName == "AluDNI")) nova.Columns.Add(c.ColumnName, c.DataType);
                     foreach (DataRow r in Almacen.PorClave(alumnos, p.Texto(0)))
                     {
                         DataRow n = nova.NewRow();
