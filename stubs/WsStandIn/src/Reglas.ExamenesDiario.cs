@@ -122,6 +122,26 @@ namespace WsStandIn
                 case "AsignarTasaACaja":
                     // (TasId, CajId): the fee is given to that charge.
                     return Cambia(tasas, Almacen.PorClave(tasas, p.Texto(0)), "TasCajId", p.Entero(1));
+                case "getDataSetExamenesConvocatoria":
+                    return ExamenesDelDia(p.Texto(0), Dia(p, 1), p.Entero(3), p.Entero(4), p.Texto(5));
+                case "SetExamenAlumnosEstado":
+                    // (ExaId, AluId, PrfId, estado, "" common test / "2" specific): the candidate's result.
+                    return Cambia(convocados, Almacen.Filas(convocados, "ExAExaId", p.Texto(0)).Where(c => Respuesta.Escalar(c["ExAAluId"]) == p.Texto(1)
+                        && (p.Entero(2) == 0 || Respuesta.Escalar(c["ExAPrfId"]) == p.Texto(2))).ToList(), p.Texto(4) == "2" ? "ExAEstado2" : "ExAEstado", p.Texto(3)) ? 1 : 0;
+                case "UltimoExamenConvocado":
+                    // (ExaId, AluId): no call of the student is on a later exam.
+                    DateTime? fecha = Almacen.PorClave(examenes, p.Texto(0)).Select(e => e["ExaFecha"] as DateTime?).FirstOrDefault();
+                    return fecha == null || !Almacen.Filas(convocados, "ExAAluId", p.Texto(1)).Any(c => Almacen.PorClave(examenes, Respuesta.Escalar(c["ExAExaId"]))
+                        .Any(e => e["ExaFecha"] is DateTime && (DateTime)e["ExaFecha"] > fecha.Value));
+                case "getDataSetPruebasPermiso":
+                    // (AluId, ...): whether the student's licence has the common and the specific theory test.
+                    DataTable pruebas = new DataTable("Table");
+                    pruebas.Columns.Add("PerComun", typeof(bool));
+                    pruebas.Columns.Add("PerEspecifico", typeof(bool));
+                    DataRow permiso = Almacen.PorClave(Almacen.Tabla("Permisos"), Almacen.PorClave(Almacen.Tabla("Alumnos"), p.Texto(0)).Select(a => Respuesta.Escalar(a["AluPermiso"])).FirstOrDefault() ?? "").FirstOrDefault();
+                    Func<string, bool> si = c => permiso != null && new[] { "1", "true", "s" }.Contains(Respuesta.Escalar(permiso[c]).ToLower());
+                    pruebas.Rows.Add(si("PerComun"), si("PerEspecifico"));
+                    return Almacen.Empaqueta(pruebas);
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -135,6 +155,39 @@ namespace WsStandIn
                     return Almacen.Empaqueta(lista);
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// (TMC, día, PrfId 0 = all, SecId 0 = all, JptId): that day's exams of the test at the office, a row per section for the theory
+        /// test and per instructor for the others, with the type's, group's, instructor's and section's names.
+        /// </summary>
+        private DataSet ExamenesDelDia(string tmc, DateTime dia, int prfId, int secId, string jpt)
+        {
+            DataTable examenes = Almacen.Tabla("Examenes");
+            DataTable t = examenes.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (string c in new[] { "PrfId:int", "SecId:int", "ETiNombre:str", "EGrNombre:str", "PrfNombre:str", "SecNombre:str" })
+                t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : typeof(string));
+            Func<string, string, string, string> nombre = (tabla, id, columna) => Almacen.PorClave(Almacen.Tabla(tabla), id).Select(r => Respuesta.Escalar(r[columna])).FirstOrDefault();
+            foreach (DataRow e in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == tmc && Respuesta.Escalar(e["ExaJptId"]) == jpt && Entre(e["ExaFecha"], dia, dia)))
+            {
+                var lados = tmc == "1"
+                    ? Almacen.Tabla("Secciones").Rows.Cast<DataRow>().Where(s => s["SecActivo"] is bool && (bool)s["SecActivo"]).Select(s => Tuple.Create(0, (int)s["SecId"]))
+                    : Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", Respuesta.Escalar(e["ExaId"])).Select(ep => Tuple.Create((int)ep["EPrPrfId"],
+                        Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Select(r => { int s; return int.TryParse(Respuesta.Escalar(r["PrfSeccion"]), out s) ? s : Semilla.SecId; }).FirstOrDefault()));
+                foreach (var lado in lados.Where(l => (prfId == 0 || l.Item1 == prfId) && (secId == 0 || l.Item2 == secId)))
+                {
+                    DataRow fila = t.Rows.Add(e.ItemArray);
+                    fila["PrfId"] = lado.Item1;
+                    fila["SecId"] = lado.Item2;
+                    fila["ETiNombre"] = nombre("ExamenTipo", Respuesta.Escalar(e["ExaETiId"]), "ETiNombre");
+                    fila["EGrNombre"] = nombre("ExamenGrupo", Respuesta.Escalar(e["ExaEGrId"]), "EGrNombre");
+                    fila["PrfNombre"] = lado.Item1 == 0 ? null : (nombre("Profesores", lado.Item1.ToString(), "PrfNombre") + " " + nombre("Profesores", lado.Item1.ToString(), "PrfApellido1")).Trim();
+                    fila["SecNombre"] = nombre("Secciones", lado.Item2.ToString(), "SecNombre");
+                }
+            }
+            return Almacen.Empaqueta(t);
         }
 
         /// <summary>The Tasa elements of an array parameter: (TasId, TasImporte, TasFecha, TasVersion).</summary>
@@ -327,6 +380,10 @@ namespace WsStandIn
                 case "getDiarioFirma":
                     // (ClaId): the signature stored with the lesson.
                     return Almacen.PorClave(Almacen.Tabla("Clases"), p.Texto(0)).Select(c => Respuesta.Escalar(c["ClaFirma"])).FirstOrDefault() ?? "";
+                case "getDataSetIntroVales":
+                    return IntroVales(p.Entero(0), p.Entero(1));
+                case "getDataSetValesPendientes":
+                    return ValesPendientes(p);
                 case "CopiaHorariosProfesor":
                     // (PrfId): a new instructor starts with the timetable of the first other instructor that has one.
                     DataTable horarios = Almacen.Tabla("Horarios");
@@ -360,6 +417,72 @@ namespace WsStandIn
                     return null;
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// (número, SecId): the voucher with that number in that section, with its purchase's student, concept and charge,
+        /// and in Resultado the lesson that used it (none: null); (0, 0) gives the empty table the client adds vouchers to.
+        /// Vouchers: a purchase (Vales: ValAluId, ValConId, ValCajId, ValFecha) and its numbered lines (ValesLineas).
+        /// </summary>
+        private DataSet IntroVales(int numero, int secId)
+        {
+            DataTable t = new DataTable("Table");
+            foreach (string c in new[] { "VLiId:int", "NVale:str", "CajFAlta:date", "AluId:int", "AluNombre:str", "AluPermiso:str", "TipNombre:str", "ConId:int", "ConNombre:str", "CajACtivo:bool", "Resultado:str" })
+                t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : c.EndsWith("bool") ? typeof(bool) : typeof(string));
+            foreach (DataRow l in Almacen.Tabla("ValesLineas").Rows.Cast<DataRow>().Where(l => numero != 0 && Respuesta.Escalar(l["VLiNumero"]) == numero.ToString() && Respuesta.Escalar(l["VLiSecId"]) == secId.ToString()))
+            {
+                DataRow vale = Almacen.PorClave(Almacen.Tabla("Vales"), Respuesta.Escalar(l["VLiValId"])).FirstOrDefault();
+                if (vale == null) continue;
+                DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(vale["ValAluId"])).FirstOrDefault();
+                DataRow caja = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(vale["ValCajId"])).FirstOrDefault();
+                DataRow clase = Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).FirstOrDefault();
+                t.Rows.Add(l["VLiId"], secId + "/" + numero, caja != null ? caja["CajFAlta"] : vale["ValFecha"], vale["ValAluId"],
+                    alumno == null ? null : (Respuesta.Escalar(alumno["AluNombre"]) + " " + Respuesta.Escalar(alumno["AluApellido1"])).Trim(), alumno == null ? null : alumno["AluPermiso"],
+                    alumno == null ? null : Almacen.PorClave(Almacen.Tabla("TipoAlumnos"), Respuesta.Escalar(alumno["AluTipId"])).Select(x => x["TipNombre"]).FirstOrDefault(),
+                    vale["ValConId"], Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(vale["ValConId"])).Select(x => x["ConNombre"]).FirstOrDefault(),
+                    caja == null || Respuesta.Escalar(caja["CajACtivo"]) != "0" && Respuesta.Escalar(caja["CajACtivo"]).ToLower() != "false",
+                    clase == null ? null : ((DateTime)clase["ClaFecha"]).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + Respuesta.Escalar(clase["ClaHora"]));
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>
+        /// (pendientes 0 owing 1 unused, permiso "0" = all, ConId 0 = all, SecId "0" = all, TipId 0 = all, TarId 0 = all, activo 0 all 1 active 2 inactive):
+        /// per student and concept, the vouchers bought, the lessons by state, and Pendientes = bought - lessons that take one (received, voucher missing, not attended).
+        /// </summary>
+        private DataSet ValesPendientes(Peticion p)
+        {
+            string[] cuentas = { "Adquiridas", "Recibidas", "FaltaVale", "NoAsistencias", "Justificadas", "SinRevisar", "Pendientes" };
+            string[] estados = { "1", "0", "2", "3", "4" };
+            DataTable t = new DataTable("Table");
+            t.Columns.Add("AluId", typeof(int));
+            t.Columns.Add("AluIdentificador", typeof(string));
+            t.Columns.Add("AluPermiso", typeof(string));
+            t.Columns.Add("ConNombre", typeof(string));
+            foreach (string c in cuentas) t.Columns.Add(c, typeof(int));
+            DataTable vales = Almacen.Tabla("Vales"), lineas = Almacen.Tabla("ValesLineas"), clases = Almacen.Tabla("Clases");
+            foreach (DataRow a in Almacen.Tabla("Alumnos").Rows)
+            {
+                bool activo = a["AluActivo"] is bool && (bool)a["AluActivo"];
+                if ((p.Entero(6) == 1 && !activo) || (p.Entero(6) == 2 && activo) || (p.Texto(1) != "0" && p.Texto(1) != "" && Respuesta.Escalar(a["AluPermiso"]) != p.Texto(1))
+                    || (p.Texto(3) != "0" && p.Texto(3) != "" && Respuesta.Escalar(a["AluSecID"]) != p.Texto(3)) || (p.Entero(4) != 0 && Respuesta.Escalar(a["AluTipId"]) != p.Texto(4))
+                    || (p.Entero(5) != 0 && Respuesta.Escalar(a["AluTarId"]) != p.Texto(5))) continue;
+                string alu = Respuesta.Escalar(a["AluId"]);
+                var compras = Almacen.Filas(vales, "ValAluId", alu).ToList();
+                var suyas = Almacen.Filas(clases, "ClaAluId", alu).ToList();
+                foreach (string con in compras.Select(v => Respuesta.Escalar(v["ValConId"])).Concat(suyas.Select(c => Respuesta.Escalar(c["ClaConId"]))).Distinct().Where(c => p.Entero(2) == 0 || c == p.Texto(2)))
+                {
+                    int[] n = new int[cuentas.Length];
+                    n[0] = compras.Where(v => Respuesta.Escalar(v["ValConId"]) == con).Sum(v => Almacen.Filas(lineas, "VLiValId", Respuesta.Escalar(v["ValId"])).Count());
+                    for (int e = 0; e < estados.Length; e++) n[e + 1] = suyas.Count(c => Respuesta.Escalar(c["ClaConId"]) == con && Respuesta.Escalar(c["ClaEstado"]) == estados[e]);
+                    n[6] = n[0] - n[1] - n[2] - n[3];
+                    if (n[6] == 0 || (p.Entero(0) == 0) != (n[6] < 0)) continue;
+                    DataRow fila = t.Rows.Add(a["AluId"], Respuesta.Escalar(a["AluNAlumno"]) + " " + (Respuesta.Escalar(a["AluNombre"]) + " " + Respuesta.Escalar(a["AluApellido1"])).Trim(), a["AluPermiso"],
+                        Almacen.PorClave(Almacen.Tabla("Conceptos"), con).Select(x => x["ConNombre"]).FirstOrDefault());
+                    for (int k = 0; k < cuentas.Length; k++) fila[cuentas[k]] = n[k];
+                }
+            }
+            return Almacen.Empaqueta(t);
         }
 
         /// <summary>(sección "0"/"" = all, activo 0 all 1 active 2 inactive, like): the instructors with their user's and section's names.</summary>
