@@ -192,10 +192,10 @@ namespace Tests.ValdaRio
         public void ElNumeroDeValeDaElAlumnoYLosPendientesCuentanLasClases()
         {
             _almacen.Agrega("Alumnos", "AluId", 5, "AluNombre", "Ana", "AluNAlumno", "12", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
-            _almacen.Agrega("Vales", "ValId", 1, "ValAluId", 5, "ValConId", 1, "ValFecha", DateTime.Today);
-            _almacen.Agrega("ValesLineas", "VLiId", 1, "VLiValId", 1, "VLiNumero", 40, "VLiSecId", 1);
-            _almacen.Agrega("ValesLineas", "VLiId", 2, "VLiValId", 1, "VLiNumero", 41, "VLiSecId", 1);
-            _almacen.Agrega("ValesLineas", "VLiId", 3, "VLiValId", 1, "VLiNumero", 42, "VLiSecId", 1);
+            _almacen.Agrega("Vales", "ValId", 1, "ValAluId", 5, "ValConId", 1);
+            _almacen.Agrega("ValesLineas", "VLiId", 1, "VLiValId", 1, "VLiNumero", 40);
+            _almacen.Agrega("ValesLineas", "VLiId", 2, "VLiValId", 1, "VLiNumero", 41);
+            _almacen.Agrega("ValesLineas", "VLiId", 3, "VLiValId", 1, "VLiNumero", 42);
             _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", 5, "ClaConID", 1, "ClaEstado", "1", "ClaVLIId", 1, "ClaFecha", DateTime.Today, "ClaHora", "08:00");
             DataTable vale = global::WSCliente.WS.Servicios.MyWSDiario.getDataSetIntroVales(41, 1).Tables[0];
             Assert.Equal("Ana 1/41", vale.Rows[0]["AluNombre"] + " " + vale.Rows[0]["NVale"]);

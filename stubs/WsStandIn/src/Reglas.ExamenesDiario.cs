@@ -123,25 +123,9 @@ namespace WsStandIn
                     // (TasId, CajId): the fee is given to that charge.
                     return Cambia(tasas, Almacen.PorClave(tasas, p.Texto(0)), "TasCajId", p.Entero(1));
                 case "getDataSetExamenesConvocatoria":
+                    // (TMC, día, false, PrfId, SecId, JptId): the exam window's sessions of the day; true: the student page's (Reglas.Alumnos).
+                    if (p.Logico(2)) return Alumnos(p);
                     return ExamenesDelDia(p.Texto(0), Dia(p, 1), p.Entero(3), p.Entero(4), p.Texto(5));
-                case "SetExamenAlumnosEstado":
-                    // (ExaId, AluId, PrfId, estado, "" common test / "2" specific): the candidate's result.
-                    return Cambia(convocados, Almacen.Filas(convocados, "ExAExaId", p.Texto(0)).Where(c => Respuesta.Escalar(c["ExAAluId"]) == p.Texto(1)
-                        && (p.Entero(2) == 0 || Respuesta.Escalar(c["ExAPrfId"]) == p.Texto(2))).ToList(), p.Texto(4) == "2" ? "ExAEstado2" : "ExAEstado", p.Texto(3)) ? 1 : 0;
-                case "UltimoExamenConvocado":
-                    // (ExaId, AluId): no call of the student is on a later exam.
-                    DateTime? fecha = Almacen.PorClave(examenes, p.Texto(0)).Select(e => e["ExaFecha"] as DateTime?).FirstOrDefault();
-                    return fecha == null || !Almacen.Filas(convocados, "ExAAluId", p.Texto(1)).Any(c => Almacen.PorClave(examenes, Respuesta.Escalar(c["ExAExaId"]))
-                        .Any(e => e["ExaFecha"] is DateTime && (DateTime)e["ExaFecha"] > fecha.Value));
-                case "getDataSetPruebasPermiso":
-                    // (AluId, ...): whether the student's licence has the common and the specific theory test.
-                    DataTable pruebas = new DataTable("Table");
-                    pruebas.Columns.Add("PerComun", typeof(bool));
-                    pruebas.Columns.Add("PerEspecifico", typeof(bool));
-                    DataRow permiso = Almacen.PorClave(Almacen.Tabla("Permisos"), Almacen.PorClave(Almacen.Tabla("Alumnos"), p.Texto(0)).Select(a => Respuesta.Escalar(a["AluPermiso"])).FirstOrDefault() ?? "").FirstOrDefault();
-                    Func<string, bool> si = c => permiso != null && new[] { "1", "true", "s" }.Contains(Respuesta.Escalar(permiso[c]).ToLower());
-                    pruebas.Rows.Add(si("PerComun"), si("PerEspecifico"));
-                    return Almacen.Empaqueta(pruebas);
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -422,21 +406,22 @@ namespace WsStandIn
         /// <summary>
         /// (número, SecId): the voucher with that number in that section, with its purchase's student, concept and charge,
         /// and in Resultado the lesson that used it (none: null); (0, 0) gives the empty table the client adds vouchers to.
-        /// Vouchers: a purchase (Vales: ValAluId, ValConId, ValCajId, ValFecha) and its numbered lines (ValesLineas).
+        /// Vouchers: a purchase (Vales: student, concept, charge) and its numbered lines (ValesLineas).
         /// </summary>
         private DataSet IntroVales(int numero, int secId)
         {
             DataTable t = new DataTable("Table");
             foreach (string c in new[] { "VLiId:int", "NVale:str", "CajFAlta:date", "AluId:int", "AluNombre:str", "AluPermiso:str", "TipNombre:str", "ConId:int", "ConNombre:str", "CajACtivo:bool", "Resultado:str" })
                 t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : c.EndsWith("bool") ? typeof(bool) : typeof(string));
-            foreach (DataRow l in Almacen.Tabla("ValesLineas").Rows.Cast<DataRow>().Where(l => numero != 0 && Respuesta.Escalar(l["VLiNumero"]) == numero.ToString() && Respuesta.Escalar(l["VLiSecId"]) == secId.ToString()))
+            foreach (DataRow l in Almacen.Tabla("ValesLineas").Rows.Cast<DataRow>().Where(l => numero != 0 && Respuesta.Escalar(l["VLiNumero"]) == numero.ToString()))
             {
                 DataRow vale = Almacen.PorClave(Almacen.Tabla("Vales"), Respuesta.Escalar(l["VLiValId"])).FirstOrDefault();
-                if (vale == null) continue;
+                DataRow caja = vale == null ? null : Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(vale["ValCajId"])).FirstOrDefault();
+                // The voucher's section is its charge's.
+                if (vale == null || (caja != null && Respuesta.Escalar(caja["CajSecId"]) != "" && Respuesta.Escalar(caja["CajSecId"]) != secId.ToString())) continue;
                 DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(vale["ValAluId"])).FirstOrDefault();
-                DataRow caja = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(vale["ValCajId"])).FirstOrDefault();
                 DataRow clase = Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).FirstOrDefault();
-                t.Rows.Add(l["VLiId"], secId + "/" + numero, caja != null ? caja["CajFAlta"] : vale["ValFecha"], vale["ValAluId"],
+                t.Rows.Add(l["VLiId"], secId + "/" + numero, caja == null ? null : caja["CajFAlta"], vale["ValAluId"],
                     alumno == null ? null : (Respuesta.Escalar(alumno["AluNombre"]) + " " + Respuesta.Escalar(alumno["AluApellido1"])).Trim(), alumno == null ? null : alumno["AluPermiso"],
                     alumno == null ? null : Almacen.PorClave(Almacen.Tabla("TipoAlumnos"), Respuesta.Escalar(alumno["AluTipId"])).Select(x => x["TipNombre"]).FirstOrDefault(),
                     vale["ValConId"], Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(vale["ValConId"])).Select(x => x["ConNombre"]).FirstOrDefault(),
