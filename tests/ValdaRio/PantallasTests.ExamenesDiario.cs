@@ -151,6 +151,7 @@ namespace Tests.ValdaRio
                 var horario = new global::ObdeTro.Diario.HorariosProfesor();
                 f.Controls.Add(horario);
                 Muestra(f);
+                // As a new instructor's form after its first save: the timetable loads while shown, with no hours.
                 horario.Id = 1;
                 Llama(horario, "toolStripAlta_Click");
                 horario.Guardar();

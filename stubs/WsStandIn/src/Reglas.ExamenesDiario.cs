@@ -432,7 +432,7 @@ namespace WsStandIn
         }
 
         /// <summary>
-        /// (pendientes 0 owing 1 unused, permiso "0" = all, ConId 0 = all, SecId "0" = all, TipId 0 = all, TarId 0 = all, activo 0 all 1 active 2 inactive):
+        /// (pendientes 0 owing 1 unused, permiso "0" = all, ConId, SecId "0", TipId, TarId: 0 or none chosen (-1) = all, activo 1 active 2 inactive, else all):
         /// per student and concept, the vouchers bought, the lessons by state, and Pendientes = bought - lessons that take one (received, voucher missing, not attended).
         /// </summary>
         private DataSet ValesPendientes(Peticion p)
@@ -450,12 +450,12 @@ namespace WsStandIn
             {
                 bool activo = a["AluActivo"] is bool && (bool)a["AluActivo"];
                 if ((p.Entero(6) == 1 && !activo) || (p.Entero(6) == 2 && activo) || (p.Texto(1) != "0" && p.Texto(1) != "" && Respuesta.Escalar(a["AluPermiso"]) != p.Texto(1))
-                    || (p.Texto(3) != "0" && p.Texto(3) != "" && Respuesta.Escalar(a["AluSecID"]) != p.Texto(3)) || (p.Entero(4) != 0 && Respuesta.Escalar(a["AluTipId"]) != p.Texto(4))
-                    || (p.Entero(5) != 0 && Respuesta.Escalar(a["AluTarId"]) != p.Texto(5))) continue;
+                    || (p.Texto(3) != "0" && p.Texto(3) != "" && Respuesta.Escalar(a["AluSecID"]) != p.Texto(3)) || (p.Entero(4) > 0 && Respuesta.Escalar(a["AluTipId"]) != p.Texto(4))
+                    || (p.Entero(5) > 0 && Respuesta.Escalar(a["AluTarId"]) != p.Texto(5))) continue;
                 string alu = Respuesta.Escalar(a["AluId"]);
                 var compras = Almacen.Filas(vales, "ValAluId", alu).ToList();
                 var suyas = Almacen.Filas(clases, "ClaAluId", alu).ToList();
-                foreach (string con in compras.Select(v => Respuesta.Escalar(v["ValConId"])).Concat(suyas.Select(c => Respuesta.Escalar(c["ClaConId"]))).Distinct().Where(c => p.Entero(2) == 0 || c == p.Texto(2)))
+                foreach (string con in compras.Select(v => Respuesta.Escalar(v["ValConId"])).Concat(suyas.Select(c => Respuesta.Escalar(c["ClaConId"]))).Distinct().Where(c => p.Entero(2) <= 0 || c == p.Texto(2)))
                 {
                     int[] n = new int[cuentas.Length];
                     n[0] = compras.Where(v => Respuesta.Escalar(v["ValConId"]) == con).Sum(v => Almacen.Filas(lineas, "VLiValId", Respuesta.Escalar(v["ValId"])).Count());

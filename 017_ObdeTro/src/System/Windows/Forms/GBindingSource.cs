@@ -40,9 +40,10 @@ namespace System.Windows.Forms {
         /// </summary>
         public int PositionSource {
             get {
-                // No current item gives -1. A non-row item keeps the plain Position.
-                if (Position < 0)
-                    return Position;
+                // No current item gives -1 (Mono may keep a stale position while its list is emptied).
+                // A non-row item keeps the plain Position.
+                if (Position < 0 || Count == 0)
+                    return -1;
                 if (Current.GetType()!= typeof(System.Data.DataRowView)){
                     return Position;
                 }
