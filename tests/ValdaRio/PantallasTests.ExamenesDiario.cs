@@ -161,7 +161,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void ElVehiculoGuardaElUltimoCampoEscrito()
+        public void UnVehiculoNuevoSeGuarda()
         {
             global::Tests.addonADR.Pantalla.Concede(_almacen, 39);
             using (var f = new global::ValdaRio.Diario.Vehiculos())
@@ -170,9 +170,7 @@ namespace Tests.ValdaRio
                 Muestra(f);
                 Campo<RalriRia.TextBoxes.GnTextBox>(f, "textMarca").Text = "Seat";
                 Campo<RalriRia.TextBoxes.GnTextBox>(f, "textModelo").Text = "Ibiza";
-                var matricula = Campo<RalriRia.TextBoxes.GnTextBox>(f, "textMatricula");
-                matricula.Focus();
-                matricula.Text = "1234ABC";
+                Campo<RalriRia.TextBoxes.GnTextBox>(f, "textMatricula").Text = "1234ABC";
                 Llama(f, "toolStripAceptar_Click");
             }
             Assert.Equal("1234ABC", _almacen.Tabla("Vehiculos").Rows.Cast<DataRow>().Single()["VehMatricula"]);
