@@ -339,7 +339,18 @@ namespace WsStandIn
                     return EnOrden(Almacen.Tabla("Horarios"), Almacen.Filas(Almacen.Tabla("Horarios"), "HorPrfId", p.Texto(0))
                         .OrderBy(h => h["HorOrden"] == DBNull.Value ? int.MaxValue : (int)h["HorOrden"]), true, "HorId", "HorHora", "HorPrfId", "HorActivo");
                 case "getDataSetProfesorVehiculos":
-                    return EnOrden(Almacen.Tabla("ProfesorVehiculos"), Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)), false, "PrVId", "PrVPrfId", "PrVVehId", "PrVPerId");
+                    // (PrfId): the instructor's vehicles and licences (the licence's id is text, "B").
+                    DataSet pvs = EnOrden(Almacen.Tabla("ProfesorVehiculos"), Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)), false, "PrVId", "PrVPrfId", "PrVVehId", "PrVPerId");
+                    DataTable asignados = pvs.Tables[0];
+                    if (asignados.Columns["PrVPerId"].DataType != typeof(string))
+                    {
+                        DataColumn texto = asignados.Columns.Add("PrVPerId__", typeof(string));
+                        foreach (DataRow r in asignados.Rows) r[texto] = Respuesta.Escalar(r["PrVPerId"]);
+                        asignados.Columns.Remove("PrVPerId");
+                        texto.ColumnName = "PrVPerId";
+                        pvs.AcceptChanges();
+                    }
+                    return pvs;
                 case "DeleteHorarios":
                     return Borra("Horarios", Ids(p, 0));
                 case "DeleteProfesorVehiculos":
