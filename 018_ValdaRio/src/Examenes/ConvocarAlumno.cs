@@ -116,6 +116,9 @@ namespace ValdaRio.Examenes
             this.gnToolStripButtonImprimir1.Tag = false;
             this.MyConfig = new ConfigExamenes();
 
+            // Mono checks a binding's column when it is added (.NET once the window is made): the placeholder
+            // table, built from the bindings before this one, gets its column too.
+            ((DataSet)bS.DataSource).Tables[0].Columns.Add("AluCaduRMedi", typeof(DateTime));
             nullableDateTimePicker5.DataBindings.Add("Value", bS, "AluCaduRMedi", true);
         }
 

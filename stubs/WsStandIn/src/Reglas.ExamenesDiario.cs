@@ -22,6 +22,25 @@ namespace WsStandIn
                     foreach (DateTime f in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0) && Respuesta.Escalar(e["ExaJptId"]) == p.Texto(1)
                         && Entre(e["ExaFecha"], min, max)).Select(e => ((DateTime)e["ExaFecha"]).Date).Distinct().OrderBy(f => f)) fechas.Rows.Add(f);
                     return fechas.Rows.Count == 0 ? null : Almacen.Empaqueta(fechas);
+                case "getDataSetExamenAlumnosConvocatoria":
+                    // The exam's candidates (Reglas.Addons) with each one's balance (payments - charges), as the list warns of debts.
+                    DataSet candidatos = Convocados(p.Entero(0), p.Entero(1), p.Entero(3));
+                    candidatos.Tables[0].Columns.Add("saldo", typeof(decimal));
+                    candidatos.Tables[0].Columns.Add("CajAluId", typeof(int));
+                    foreach (DataRow c in candidatos.Tables[0].Rows)
+                        c["saldo"] = Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", Respuesta.Escalar(c["ExAAluId"])).Where(k => Respuesta.Escalar(k["CajACtivo"]) != "false")
+                            .Sum(k => AluImporte(k["CajPago"]) - AluImporte(k["CajCargo"]));
+                    candidatos.AcceptChanges();
+                    return candidatos;
+                case "getDataSetExamenAlumnos":
+                    // (ExaId): the exam's candidates with the minutes their licence's test takes.
+                    DataSet llamados = Almacen.Resultado(convocados, Almacen.Filas(convocados, "ExAExaId", p.Texto(0)));
+                    llamados.Tables[0].Columns.Add("PerMinutosExamen", typeof(string));
+                    foreach (DataRow c in llamados.Tables[0].Rows)
+                        c["PerMinutosExamen"] = Almacen.PorClave(Almacen.Tabla("Permisos"), Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(c["ExAAluId"])).Select(a => Respuesta.Escalar(a["AluPermiso"])).FirstOrDefault() ?? "")
+                            .Select(r => r["PerMinutosExamen"]).FirstOrDefault() ?? DBNull.Value;
+                    llamados.AcceptChanges();
+                    return llamados;
                 case "getDataSetExamenFechas":
                     // (TMC 0 = all, JptId 0 = all): the exams by filing day.
                     return Almacen.Resultado(examenes, examenes.Rows.Cast<DataRow>().Where(e => (p.Entero(0) == 0 || Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0))
@@ -74,7 +93,8 @@ namespace WsStandIn
                     Cambia(convocados, convocado(p.Texto(3)), "ExAOrden", p.Entero(5));
                     return null;
                 case "InsertExamenAlumnosConvocatoria":
-                    return Convoca(p.DataSet(0).Tables[0].Rows[0], p.Logico(1));
+                    DataRow quien = Usuario(p);
+                    return Convoca(p.DataSet(0).Tables[0].Rows[0], p.Logico(1), quien == null ? (object)null : quien["UsuId"]);
                 case "getDataSetExamenAlumnosConvocar":
                     return Convocatoria(p.Entero(0), p.Entero(1), p.Entero(2));
                 case "getDataSetExamenAlumnosConvocarNuevo":
@@ -108,8 +128,8 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return n;
                 case "getListaTasasLibres":
-                    // (SecId 0 = all, version): the fees of that kind not yet given to a charge.
-                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value
+                    // (SecId 0 = all, version): the fees of that kind not yet given to a charge or a call.
+                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value && t["TasExaId"] == DBNull.Value
                         && (p.Entero(0) == 0 || t["TasSecId"] == DBNull.Value || Respuesta.Escalar(t["TasSecId"]) == p.Texto(0))));
                 case "GetDataSetTasasLibres":
                     // (AluId, version): the student's charges that no fee has been given to yet.
@@ -126,6 +146,18 @@ namespace WsStandIn
                     // (TMC, día, false, PrfId, SecId, JptId): the exam window's sessions of the day; true: the student page's (Reglas.Alumnos).
                     if (p.Logico(2)) return Alumnos(p);
                     return ExamenesDelDia(p.Texto(0), Dia(p, 1), p.Entero(3), p.Entero(4), p.Texto(5));
+                case "CargoSolicitud1":
+                    // (AluId, ExaId, PrfId, con tasa, ..., TasId): the fee chosen for the application goes to this call; no charge is made here.
+                    if (p.Logico(3) && p.Texto(5) != "0" && p.Texto(5) != "")
+                    {
+                        foreach (DataRow t in Almacen.PorClave(tasas, p.Texto(5)))
+                        {
+                            Almacen.Asigna(t, "TasExaId", p.Entero(1), typeof(int));
+                            Almacen.Asigna(t, "TasAluId", p.Entero(0), typeof(int));
+                        }
+                        Almacen.Guarda();
+                    }
+                    return false;
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -258,8 +290,10 @@ namespace WsStandIn
             t.TableName = "Table";
             t.ExtendedProperties.Clear();
             foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
-            foreach (string c in new[] { "XTMCId:int", "XFPresentacion:date", "XFecha:date", "XPermiso:str", "PrfNombre:str" })
+            foreach (string c in new[] { "XTMCId:int", "XFPresentacion:date", "XFecha:date", "XPermiso:str", "PrfNombre:str", "UsuId:int" })
                 t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+            // The DGT fee given to this call, if any.
+            t.Columns.Add("TasId", typeof(long));
             DataRow fila = t.NewRow();
             DataRow actual = Almacen.Filas(convocados, "ExAExaId", exaId.ToString()).FirstOrDefault(c => Respuesta.Escalar(c["ExAAluId"]) == aluId.ToString() && (prfId == 0 || Respuesta.Escalar(c["ExAPrfId"]) == prfId.ToString()));
             if (actual != null) foreach (DataColumn c in convocados.Columns) fila[c.ColumnName] = actual[c];
@@ -273,6 +307,10 @@ namespace WsStandIn
                 fila["XFecha"] = examen["ExaFecha"];
             }
             fila["XPermiso"] = alumno == null ? DBNull.Value : alumno["AluPermiso"];
+            DataRow tasa = Almacen.Filas(Almacen.Tabla("Tasas"), "TasExaId", exaId.ToString()).FirstOrDefault(r => Respuesta.Escalar(r["TasAluId"]) == aluId.ToString());
+            if (tasa != null) fila["TasId"] = Convert.ToInt64(tasa["TasId"]);
+            // The user who made the call.
+            if (actual != null && convocados.Columns.Contains("ExAUsuId")) fila["UsuId"] = actual["ExAUsuId"];
             DataRow profesor = Almacen.PorClave(Almacen.Tabla("Profesores"), prfId.ToString()).FirstOrDefault();
             if (profesor != null) fila["PrfNombre"] = (Respuesta.Escalar(profesor["PrfNombre"]) + " " + Respuesta.Escalar(profesor["PrfApellido1"])).Trim();
             t.Rows.Add(fila);
@@ -305,8 +343,8 @@ namespace WsStandIn
             return Almacen.Empaqueta(t);
         }
 
-        /// <summary>(DataSet of the call, nuevo): a new call joins the end of the exam's list; otherwise the call is updated.</summary>
-        private object Convoca(DataRow datos, bool nuevo)
+        /// <summary>(DataSet of the call, nuevo): a new call joins the end of the exam's list, with the user who made it; otherwise the call is updated.</summary>
+        private object Convoca(DataRow datos, bool nuevo, object usuId)
         {
             DataTable convocados = Almacen.Tabla("ExamenAlumnos");
             string exa = Respuesta.Escalar(datos["ExAExaId"]), alu = Respuesta.Escalar(datos["ExAAluId"]), prf = Respuesta.Escalar(datos["ExAPrfId"]);
@@ -323,6 +361,10 @@ namespace WsStandIn
             {
                 Almacen.Asigna(fila, "ExAOrden", Almacen.Filas(convocados, "ExAExaId", exa).Select(c => { int o; return int.TryParse(Respuesta.Escalar(c["ExAOrden"]), out o) ? o : 0; }).DefaultIfEmpty(0).Max() + 1, typeof(int));
                 Almacen.Asigna(fila, "ExAFecha", DateTime.Now, typeof(DateTime));
+                Almacen.Asigna(fila, "ExAUsuId", usuId, typeof(int));
+                // A call in the student's own section comes without one.
+                if (fila["ExASecId"] == DBNull.Value)
+                    Almacen.Asigna(fila, "ExASecId", Almacen.PorClave(Almacen.Tabla("Alumnos"), alu).Select(a => a["AluSecID"]).FirstOrDefault(), typeof(int));
             }
             Almacen.Guarda();
             return null;

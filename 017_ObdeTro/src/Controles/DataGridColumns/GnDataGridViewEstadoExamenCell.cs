@@ -149,7 +149,8 @@ namespace ObdeTro.Controles.DataGridColumns
                                       DataGridViewAdvancedBorderStyle advancedBorderStyle,
                                       DataGridViewPaintParts paintParts)
         {
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+            // Mono's base paints the formatted value as text (throwing on null); .NET's paints nothing: the image is the content.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
             // The hard cast means this cell may only sit in a GnDataGridViewEstadoExamenColumn.
             // Any other owning column throws here on paint.
             GnDataGridViewEstadoExamenColumn column =(GnDataGridViewEstadoExamenColumn)OwningColumn;
