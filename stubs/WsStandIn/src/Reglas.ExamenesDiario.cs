@@ -23,15 +23,17 @@ namespace WsStandIn
                         && Entre(e["ExaFecha"], min, max)).Select(e => ((DateTime)e["ExaFecha"]).Date).Distinct().OrderBy(f => f)) fechas.Rows.Add(f);
                     return fechas.Rows.Count == 0 ? null : Almacen.Empaqueta(fechas);
                 case "getDataSetExamenAlumnosConvocatoria":
-                    // The exam's candidates (Reglas.Addons) with each one's balance (payments - charges), as the list warns of debts.
+                    // The exam's candidates (Reglas.Addons) in their order, with each one's balance (payments - charges), as the list warns of debts.
                     DataSet candidatos = Convocados(p.Entero(0), p.Entero(1), p.Entero(3));
                     candidatos.Tables[0].Columns.Add("saldo", typeof(decimal));
                     candidatos.Tables[0].Columns.Add("CajAluId", typeof(int));
                     foreach (DataRow c in candidatos.Tables[0].Rows)
                         c["saldo"] = Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", Respuesta.Escalar(c["ExAAluId"])).Where(k => Respuesta.Escalar(k["CajACtivo"]) != "false")
                             .Sum(k => AluImporte(k["CajPago"]) - AluImporte(k["CajCargo"]));
-                    candidatos.AcceptChanges();
-                    return candidatos;
+                    // In their order in the list.
+                    DataTable ordenados = candidatos.Tables[0].Clone();
+                    foreach (DataRow c in candidatos.Tables[0].Rows.Cast<DataRow>().OrderBy(c => c["ExAOrden"] == DBNull.Value ? int.MaxValue : Convert.ToInt32(c["ExAOrden"]))) ordenados.ImportRow(c);
+                    return Almacen.Empaqueta(ordenados);
                 case "getDataSetExamenAlumnos":
                     // (ExaId): the exam's candidates with the minutes their licence's test takes.
                     DataSet llamados = Almacen.Resultado(convocados, Almacen.Filas(convocados, "ExAExaId", p.Texto(0)));
