@@ -131,7 +131,7 @@ namespace WsStandIn
                     return n;
                 case "getListaTasasLibres":
                     // (SecId 0 = all, version): the fees of that kind not yet given to a charge or a call.
-                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value && t["TasExaId"] == DBNull.Value
+                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value && (!tasas.Columns.Contains("TasExaId") || t["TasExaId"] == DBNull.Value)
                         && (p.Entero(0) == 0 || t["TasSecId"] == DBNull.Value || Respuesta.Escalar(t["TasSecId"]) == p.Texto(0))));
                 case "GetDataSetTasasLibres":
                     // (AluId, version): the student's charges that no fee has been given to yet.
