@@ -55,6 +55,20 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaConvocatoriaDeUnAlumnoNuevoAbreSuPrimerExpediente()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(30), "ExaFPresentacion", DateTime.Today.AddDays(20));
+            using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1, Nuevo = true })
+            {
+                Muestra(f);
+                Assert.Equal("Ana", Campo<RalriRia.TextBoxes.GnTextBox>(f, "textBoxAluNombre").Text);
+                DataRow convocatoria = ((DataSet)f.bS.DataSource).Tables[0].Rows[0];
+                Assert.Equal("N 1 1", convocatoria["ExATExp"] + " " + convocatoria["ExANExp"] + " " + convocatoria["ExACExp"]);
+            }
+        }
+
+        [Fact]
         public void BajarUnConvocadoLeCambiaElOrdenConElSiguiente()
         {
             _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
