@@ -22,6 +22,27 @@ namespace WsStandIn
                     foreach (DateTime f in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0) && Respuesta.Escalar(e["ExaJptId"]) == p.Texto(1)
                         && Entre(e["ExaFecha"], min, max)).Select(e => ((DateTime)e["ExaFecha"]).Date).Distinct().OrderBy(f => f)) fechas.Rows.Add(f);
                     return fechas.Rows.Count == 0 ? null : Almacen.Empaqueta(fechas);
+                case "getDataSetExamenAlumnosConvocatoria":
+                    // The exam's candidates (Reglas.Addons) in their order, with each one's balance (payments - charges), as the list warns of debts.
+                    DataSet candidatos = Convocados(p.Entero(0), p.Entero(1), p.Entero(3));
+                    candidatos.Tables[0].Columns.Add("saldo", typeof(decimal));
+                    candidatos.Tables[0].Columns.Add("CajAluId", typeof(int));
+                    foreach (DataRow c in candidatos.Tables[0].Rows)
+                        c["saldo"] = Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", Respuesta.Escalar(c["ExAAluId"])).Where(k => Respuesta.Escalar(k["CajACtivo"]) != "false")
+                            .Sum(k => AluImporte(k["CajPago"]) - AluImporte(k["CajCargo"]));
+                    // In their order in the list.
+                    DataTable ordenados = candidatos.Tables[0].Clone();
+                    foreach (DataRow c in candidatos.Tables[0].Rows.Cast<DataRow>().OrderBy(c => c["ExAOrden"] == DBNull.Value ? int.MaxValue : Convert.ToInt32(c["ExAOrden"]))) ordenados.ImportRow(c);
+                    return Almacen.Empaqueta(ordenados);
+                case "getDataSetExamenAlumnos":
+                    // (ExaId): the exam's candidates with the minutes their licence's test takes.
+                    DataSet llamados = Almacen.Resultado(convocados, Almacen.Filas(convocados, "ExAExaId", p.Texto(0)));
+                    llamados.Tables[0].Columns.Add("PerMinutosExamen", typeof(string));
+                    foreach (DataRow c in llamados.Tables[0].Rows)
+                        c["PerMinutosExamen"] = Almacen.PorClave(Almacen.Tabla("Permisos"), Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(c["ExAAluId"])).Select(a => Respuesta.Escalar(a["AluPermiso"])).FirstOrDefault() ?? "")
+                            .Select(r => r["PerMinutosExamen"]).FirstOrDefault() ?? DBNull.Value;
+                    llamados.AcceptChanges();
+                    return llamados;
                 case "getDataSetExamenFechas":
                     // (TMC 0 = all, JptId 0 = all): the exams by filing day.
                     return Almacen.Resultado(examenes, examenes.Rows.Cast<DataRow>().Where(e => (p.Entero(0) == 0 || Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0))
@@ -74,7 +95,8 @@ namespace WsStandIn
                     Cambia(convocados, convocado(p.Texto(3)), "ExAOrden", p.Entero(5));
                     return null;
                 case "InsertExamenAlumnosConvocatoria":
-                    return Convoca(p.DataSet(0).Tables[0].Rows[0], p.Logico(1));
+                    DataRow quien = Usuario(p);
+                    return Convoca(p.DataSet(0).Tables[0].Rows[0], p.Logico(1), quien == null ? (object)null : quien["UsuId"]);
                 case "getDataSetExamenAlumnosConvocar":
                     return Convocatoria(p.Entero(0), p.Entero(1), p.Entero(2));
                 case "getDataSetExamenAlumnosConvocarNuevo":
@@ -108,8 +130,8 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return n;
                 case "getListaTasasLibres":
-                    // (SecId 0 = all, version): the fees of that kind not yet given to a charge.
-                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value
+                    // (SecId 0 = all, version): the fees of that kind not yet given to a charge or a call.
+                    return ObjetosTasa(tasas.Rows.Cast<DataRow>().Where(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(1) && t["TasCajId"] == DBNull.Value && (!tasas.Columns.Contains("TasExaId") || t["TasExaId"] == DBNull.Value)
                         && (p.Entero(0) == 0 || t["TasSecId"] == DBNull.Value || Respuesta.Escalar(t["TasSecId"]) == p.Texto(0))));
                 case "GetDataSetTasasLibres":
                     // (AluId, version): the student's charges that no fee has been given to yet.
@@ -122,6 +144,22 @@ namespace WsStandIn
                 case "AsignarTasaACaja":
                     // (TasId, CajId): the fee is given to that charge.
                     return Cambia(tasas, Almacen.PorClave(tasas, p.Texto(0)), "TasCajId", p.Entero(1));
+                case "getDataSetExamenesConvocatoria":
+                    // (TMC, día, false, PrfId, SecId, JptId): the exam window's sessions of the day; true: the student page's (Reglas.Alumnos).
+                    if (p.Logico(2)) return Alumnos(p);
+                    return ExamenesDelDia(p.Texto(0), Dia(p, 1), p.Entero(3), p.Entero(4), p.Texto(5));
+                case "CargoSolicitud1":
+                    // (AluId, ExaId, PrfId, con tasa, ..., TasId): the fee chosen for the application goes to this call; no charge is made here.
+                    if (p.Logico(3) && p.Texto(5) != "0" && p.Texto(5) != "")
+                    {
+                        foreach (DataRow t in Almacen.PorClave(tasas, p.Texto(5)))
+                        {
+                            Almacen.Asigna(t, "TasExaId", p.Entero(1), typeof(int));
+                            Almacen.Asigna(t, "TasAluId", p.Entero(0), typeof(int));
+                        }
+                        Almacen.Guarda();
+                    }
+                    return false;
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -135,6 +173,39 @@ namespace WsStandIn
                     return Almacen.Empaqueta(lista);
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// (TMC, día, PrfId 0 = all, SecId 0 = all, JptId): that day's exams of the test at the office, a row per section for the theory
+        /// test and per instructor for the others, with the type's, group's, instructor's and section's names.
+        /// </summary>
+        private DataSet ExamenesDelDia(string tmc, DateTime dia, int prfId, int secId, string jpt)
+        {
+            DataTable examenes = Almacen.Tabla("Examenes");
+            DataTable t = examenes.Clone();
+            t.TableName = "Table";
+            t.ExtendedProperties.Clear();
+            foreach (string c in new[] { "PrfId:int", "SecId:int", "ETiNombre:str", "EGrNombre:str", "PrfNombre:str", "SecNombre:str" })
+                t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : typeof(string));
+            Func<string, string, string, string> nombre = (tabla, id, columna) => Almacen.PorClave(Almacen.Tabla(tabla), id).Select(r => Respuesta.Escalar(r[columna])).FirstOrDefault();
+            foreach (DataRow e in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == tmc && Respuesta.Escalar(e["ExaJptId"]) == jpt && Entre(e["ExaFecha"], dia, dia)))
+            {
+                var lados = tmc == "1"
+                    ? Almacen.Tabla("Secciones").Rows.Cast<DataRow>().Where(s => s["SecActivo"] is bool && (bool)s["SecActivo"]).Select(s => Tuple.Create(0, (int)s["SecId"]))
+                    : Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", Respuesta.Escalar(e["ExaId"])).Select(ep => Tuple.Create((int)ep["EPrPrfId"],
+                        Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Select(r => { int s; return int.TryParse(Respuesta.Escalar(r["PrfSeccion"]), out s) ? s : Semilla.SecId; }).FirstOrDefault()));
+                foreach (var lado in lados.Where(l => (prfId == 0 || l.Item1 == prfId) && (secId == 0 || l.Item2 == secId)))
+                {
+                    DataRow fila = t.Rows.Add(e.ItemArray);
+                    fila["PrfId"] = lado.Item1;
+                    fila["SecId"] = lado.Item2;
+                    fila["ETiNombre"] = nombre("ExamenTipo", Respuesta.Escalar(e["ExaETiId"]), "ETiNombre");
+                    fila["EGrNombre"] = nombre("ExamenGrupo", Respuesta.Escalar(e["ExaEGrId"]), "EGrNombre");
+                    fila["PrfNombre"] = lado.Item1 == 0 ? null : (nombre("Profesores", lado.Item1.ToString(), "PrfNombre") + " " + nombre("Profesores", lado.Item1.ToString(), "PrfApellido1")).Trim();
+                    fila["SecNombre"] = nombre("Secciones", lado.Item2.ToString(), "SecNombre");
+                }
+            }
+            return Almacen.Empaqueta(t);
         }
 
         /// <summary>The Tasa elements of an array parameter: (TasId, TasImporte, TasFecha, TasVersion).</summary>
@@ -221,8 +292,10 @@ namespace WsStandIn
             t.TableName = "Table";
             t.ExtendedProperties.Clear();
             foreach (DataColumn c in alumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
-            foreach (string c in new[] { "XTMCId:int", "XFPresentacion:date", "XFecha:date", "XPermiso:str", "PrfNombre:str" })
+            foreach (string c in new[] { "XTMCId:int", "XFPresentacion:date", "XFecha:date", "XPermiso:str", "PrfNombre:str", "UsuId:int" })
                 t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+            // The DGT fee given to this call, if any.
+            t.Columns.Add("TasId", typeof(long));
             DataRow fila = t.NewRow();
             DataRow actual = Almacen.Filas(convocados, "ExAExaId", exaId.ToString()).FirstOrDefault(c => Respuesta.Escalar(c["ExAAluId"]) == aluId.ToString() && (prfId == 0 || Respuesta.Escalar(c["ExAPrfId"]) == prfId.ToString()));
             if (actual != null) foreach (DataColumn c in convocados.Columns) fila[c.ColumnName] = actual[c];
@@ -236,6 +309,10 @@ namespace WsStandIn
                 fila["XFecha"] = examen["ExaFecha"];
             }
             fila["XPermiso"] = alumno == null ? DBNull.Value : alumno["AluPermiso"];
+            DataRow tasa = Almacen.Filas(Almacen.Tabla("Tasas"), "TasExaId", exaId.ToString()).FirstOrDefault(r => Respuesta.Escalar(r["TasAluId"]) == aluId.ToString());
+            if (tasa != null) fila["TasId"] = Convert.ToInt64(tasa["TasId"]);
+            // The user who made the call.
+            if (actual != null && convocados.Columns.Contains("ExAUsuId")) fila["UsuId"] = actual["ExAUsuId"];
             DataRow profesor = Almacen.PorClave(Almacen.Tabla("Profesores"), prfId.ToString()).FirstOrDefault();
             if (profesor != null) fila["PrfNombre"] = (Respuesta.Escalar(profesor["PrfNombre"]) + " " + Respuesta.Escalar(profesor["PrfApellido1"])).Trim();
             t.Rows.Add(fila);
@@ -268,8 +345,8 @@ namespace WsStandIn
             return Almacen.Empaqueta(t);
         }
 
-        /// <summary>(DataSet of the call, nuevo): a new call joins the end of the exam's list; otherwise the call is updated.</summary>
-        private object Convoca(DataRow datos, bool nuevo)
+        /// <summary>(DataSet of the call, nuevo): a new call joins the end of the exam's list, with the user who made it; otherwise the call is updated.</summary>
+        private object Convoca(DataRow datos, bool nuevo, object usuId)
         {
             DataTable convocados = Almacen.Tabla("ExamenAlumnos");
             string exa = Respuesta.Escalar(datos["ExAExaId"]), alu = Respuesta.Escalar(datos["ExAAluId"]), prf = Respuesta.Escalar(datos["ExAPrfId"]);
@@ -286,6 +363,10 @@ namespace WsStandIn
             {
                 Almacen.Asigna(fila, "ExAOrden", Almacen.Filas(convocados, "ExAExaId", exa).Select(c => { int o; return int.TryParse(Respuesta.Escalar(c["ExAOrden"]), out o) ? o : 0; }).DefaultIfEmpty(0).Max() + 1, typeof(int));
                 Almacen.Asigna(fila, "ExAFecha", DateTime.Now, typeof(DateTime));
+                Almacen.Asigna(fila, "ExAUsuId", usuId, typeof(int));
+                // A call in the student's own section comes without one.
+                if (fila["ExASecId"] == DBNull.Value)
+                    Almacen.Asigna(fila, "ExASecId", Almacen.PorClave(Almacen.Tabla("Alumnos"), alu).Select(a => a["AluSecID"]).FirstOrDefault(), typeof(int));
             }
             Almacen.Guarda();
             return null;
@@ -302,7 +383,18 @@ namespace WsStandIn
                     return EnOrden(Almacen.Tabla("Horarios"), Almacen.Filas(Almacen.Tabla("Horarios"), "HorPrfId", p.Texto(0))
                         .OrderBy(h => h["HorOrden"] == DBNull.Value ? int.MaxValue : (int)h["HorOrden"]), true, "HorId", "HorHora", "HorPrfId", "HorActivo");
                 case "getDataSetProfesorVehiculos":
-                    return EnOrden(Almacen.Tabla("ProfesorVehiculos"), Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)), false, "PrVId", "PrVPrfId", "PrVVehId", "PrVPerId");
+                    // (PrfId): the instructor's vehicles and licences (the licence's id is text, "B").
+                    DataSet pvs = EnOrden(Almacen.Tabla("ProfesorVehiculos"), Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", p.Texto(0)), false, "PrVId", "PrVPrfId", "PrVVehId", "PrVPerId");
+                    DataTable asignados = pvs.Tables[0];
+                    if (asignados.Columns["PrVPerId"].DataType != typeof(string))
+                    {
+                        DataColumn texto = asignados.Columns.Add("PrVPerId__", typeof(string));
+                        foreach (DataRow r in asignados.Rows) r[texto] = Respuesta.Escalar(r["PrVPerId"]);
+                        asignados.Columns.Remove("PrVPerId");
+                        texto.ColumnName = "PrVPerId";
+                        pvs.AcceptChanges();
+                    }
+                    return pvs;
                 case "DeleteHorarios":
                     return Borra("Horarios", Ids(p, 0));
                 case "DeleteProfesorVehiculos":
@@ -327,6 +419,10 @@ namespace WsStandIn
                 case "getDiarioFirma":
                     // (ClaId): the signature stored with the lesson.
                     return Almacen.PorClave(Almacen.Tabla("Clases"), p.Texto(0)).Select(c => Respuesta.Escalar(c["ClaFirma"])).FirstOrDefault() ?? "";
+                case "getDataSetIntroVales":
+                    return IntroVales(p.Entero(0), p.Entero(1));
+                case "getDataSetValesPendientes":
+                    return ValesPendientes(p);
                 case "CopiaHorariosProfesor":
                     // (PrfId): a new instructor starts with the timetable of the first other instructor that has one.
                     DataTable horarios = Almacen.Tabla("Horarios");
@@ -360,6 +456,73 @@ namespace WsStandIn
                     return null;
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// (número, SecId): the voucher with that number in that section, with its purchase's student, concept and charge,
+        /// and in Resultado the lesson that used it (none: null); (0, 0) gives the empty table the client adds vouchers to.
+        /// Vouchers: a purchase (Vales: student, concept, charge) and its numbered lines (ValesLineas).
+        /// </summary>
+        private DataSet IntroVales(int numero, int secId)
+        {
+            DataTable t = new DataTable("Table");
+            foreach (string c in new[] { "VLiId:int", "NVale:str", "CajFAlta:date", "AluId:int", "AluNombre:str", "AluPermiso:str", "TipNombre:str", "ConId:int", "ConNombre:str", "CajACtivo:bool", "Resultado:str" })
+                t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : c.EndsWith("bool") ? typeof(bool) : typeof(string));
+            foreach (DataRow l in Almacen.Tabla("ValesLineas").Rows.Cast<DataRow>().Where(l => numero != 0 && Respuesta.Escalar(l["VLiNumero"]) == numero.ToString()))
+            {
+                DataRow vale = Almacen.PorClave(Almacen.Tabla("Vales"), Respuesta.Escalar(l["VLiValId"])).FirstOrDefault();
+                DataRow caja = vale == null ? null : Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(vale["ValCajId"])).FirstOrDefault();
+                // The voucher's section is its charge's.
+                if (vale == null || (caja != null && Respuesta.Escalar(caja["CajSecId"]) != "" && Respuesta.Escalar(caja["CajSecId"]) != secId.ToString())) continue;
+                DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(vale["ValAluId"])).FirstOrDefault();
+                DataRow clase = Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).FirstOrDefault();
+                t.Rows.Add(l["VLiId"], secId + "/" + numero, caja == null ? null : caja["CajFAlta"], vale["ValAluId"],
+                    alumno == null ? null : (Respuesta.Escalar(alumno["AluNombre"]) + " " + Respuesta.Escalar(alumno["AluApellido1"])).Trim(), alumno == null ? null : alumno["AluPermiso"],
+                    alumno == null ? null : Almacen.PorClave(Almacen.Tabla("TipoAlumnos"), Respuesta.Escalar(alumno["AluTipId"])).Select(x => x["TipNombre"]).FirstOrDefault(),
+                    vale["ValConId"], Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(vale["ValConId"])).Select(x => x["ConNombre"]).FirstOrDefault(),
+                    caja == null || Respuesta.Escalar(caja["CajACtivo"]) != "0" && Respuesta.Escalar(caja["CajACtivo"]).ToLower() != "false",
+                    clase == null ? null : ((DateTime)clase["ClaFecha"]).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + Respuesta.Escalar(clase["ClaHora"]));
+            }
+            return Almacen.Empaqueta(t);
+        }
+
+        /// <summary>
+        /// (pendientes 0 owing 1 unused, permiso "0" = all, ConId, SecId "0", TipId, TarId: 0 or none chosen (-1) = all, activo 1 active 2 inactive, else all):
+        /// per student and concept, the vouchers bought, the lessons by state, and Pendientes = bought - lessons that take one (received, voucher missing, not attended).
+        /// </summary>
+        private DataSet ValesPendientes(Peticion p)
+        {
+            string[] cuentas = { "Adquiridas", "Recibidas", "FaltaVale", "NoAsistencias", "Justificadas", "SinRevisar", "Pendientes" };
+            string[] estados = { "1", "0", "2", "3", "4" };
+            DataTable t = new DataTable("Table");
+            t.Columns.Add("AluId", typeof(int));
+            t.Columns.Add("AluIdentificador", typeof(string));
+            t.Columns.Add("AluPermiso", typeof(string));
+            t.Columns.Add("ConNombre", typeof(string));
+            foreach (string c in cuentas) t.Columns.Add(c, typeof(int));
+            DataTable vales = Almacen.Tabla("Vales"), lineas = Almacen.Tabla("ValesLineas"), clases = Almacen.Tabla("Clases");
+            foreach (DataRow a in Almacen.Tabla("Alumnos").Rows)
+            {
+                bool activo = a["AluActivo"] is bool && (bool)a["AluActivo"];
+                if ((p.Entero(6) == 1 && !activo) || (p.Entero(6) == 2 && activo) || (p.Texto(1) != "0" && p.Texto(1) != "" && Respuesta.Escalar(a["AluPermiso"]) != p.Texto(1))
+                    || (p.Texto(3) != "0" && p.Texto(3) != "" && Respuesta.Escalar(a["AluSecID"]) != p.Texto(3)) || (p.Entero(4) > 0 && Respuesta.Escalar(a["AluTipId"]) != p.Texto(4))
+                    || (p.Entero(5) > 0 && Respuesta.Escalar(a["AluTarId"]) != p.Texto(5))) continue;
+                string alu = Respuesta.Escalar(a["AluId"]);
+                var compras = Almacen.Filas(vales, "ValAluId", alu).ToList();
+                var suyas = Almacen.Filas(clases, "ClaAluId", alu).ToList();
+                foreach (string con in compras.Select(v => Respuesta.Escalar(v["ValConId"])).Concat(suyas.Select(c => Respuesta.Escalar(c["ClaConId"]))).Distinct().Where(c => p.Entero(2) <= 0 || c == p.Texto(2)))
+                {
+                    int[] n = new int[cuentas.Length];
+                    n[0] = compras.Where(v => Respuesta.Escalar(v["ValConId"]) == con).Sum(v => Almacen.Filas(lineas, "VLiValId", Respuesta.Escalar(v["ValId"])).Count());
+                    for (int e = 0; e < estados.Length; e++) n[e + 1] = suyas.Count(c => Respuesta.Escalar(c["ClaConId"]) == con && Respuesta.Escalar(c["ClaEstado"]) == estados[e]);
+                    n[6] = n[0] - n[1] - n[2] - n[3];
+                    if (n[6] == 0 || (p.Entero(0) == 0) != (n[6] < 0)) continue;
+                    DataRow fila = t.Rows.Add(a["AluId"], Respuesta.Escalar(a["AluNAlumno"]) + " " + (Respuesta.Escalar(a["AluNombre"]) + " " + Respuesta.Escalar(a["AluApellido1"])).Trim(), a["AluPermiso"],
+                        Almacen.PorClave(Almacen.Tabla("Conceptos"), con).Select(x => x["ConNombre"]).FirstOrDefault());
+                    for (int k = 0; k < cuentas.Length; k++) fila[cuentas[k]] = n[k];
+                }
+            }
+            return Almacen.Empaqueta(t);
         }
 
         /// <summary>(sección "0"/"" = all, activo 0 all 1 active 2 inactive, like): the instructors with their user's and section's names.</summary>
