@@ -180,6 +180,34 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M8_LaCopiaDeSeguridadGuardaCadaTablaEnElZipSinContrasenas()
+        {
+            string zip = Path.Combine(_datos, "copia.zip");
+            using (var f = new global::ObdeTro.Utilidades.Backup())
+            {
+                f.Show();
+                ((SaveFileDialog)Campo(f, "saveFileDialog1")).FileName = zip;
+                // As gnToolStripIniciar_Click does once its save dialog is answered.
+                var tablas = WS.Servicios.MyWSUtilidades.GetSchemaTableStats();
+                f.GetType().GetField("schemaStats", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, tablas);
+                f.GetType().GetField("registrosTotales", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, tablas.Sum(t => t.NumeroRegistros));
+                Directory.CreateDirectory((string)Campo(f, "directorioTemporal"));
+                var trabajo = new System.ComponentModel.DoWorkEventArgs(null);
+                Llama(f, "backgroundWorker1_DoWork", null, trabajo);
+                Assert.Equal("Fin", trabajo.Result);
+                Llama(f, "Zipear");
+            }
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+            {
+                var usuarios = new DataSet();
+                usuarios.ReadXml(z.GetInputStream(z.GetEntry(z.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Single(e => e.Name.EndsWith("Usuarios.xml")).Name)));
+                Assert.Equal(Semilla.Usuario, usuarios.Tables[0].Rows[0]["UsuNombre"]);
+                Assert.False(usuarios.Tables[0].Columns.Contains("UsuPassword"));
+                Assert.Contains(z.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>(), e => e.Name.EndsWith("Secciones.xml"));
+            }
+        }
+
+        [Fact]
         public void M9_LosPrivilegiosDeUnUsuarioSeGuardanYLaListaNoMuestraContrasenas()
         {
             using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
