@@ -32,6 +32,18 @@ namespace WsStandIn
                 r["GCfNombre"] = ajustes[n][4];
                 r["GCfOrden"] = n + 1;
             }
+            // Nova's test settings (Configuración Nova › Test), all off.
+            string[][] nova =
+            {
+                new[] { "NDE", "Desordenar respuestas" }, new[] { "NRE", "Reanudación de tests de colección" }, new[] { "NCB", "Confirmar respuesta" },
+                new[] { "NAA", "Ayuda visible antes de confirmar" }, new[] { "NAD", "Ayuda visible después de confirmar" }, new[] { "NYF", "Ayuda al fallar" },
+                new[] { "NAL", "Test de preguntas aleatorias" }, new[] { "NDI", "Dificultades" },
+            };
+            for (int n = 0; n < nova.Length; n++)
+            {
+                a.Agrega("Configuracion", "GCfId", nova[n][0], "GCfNombre", nova[n][1], "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Nova",
+                    "GCfTipo", "Test", "GCfMedida", "Check", "GCfOrden", n + 1);
+            }
             // Privilege sets of the users screen: all but those that hide menus (admin); the daily work (default).
             foreach (DataRow r in a.Tabla("Accesos").Rows)
             {
