@@ -17,7 +17,7 @@ namespace Tests.ObdeTro
                 + "vyrHfWmAlZEhy5aEZgSTDe5EJNhz5vIxZPi8j3qbU8AjgiZS3S9czNHG7xLnBbzF2cwA+YexSKu5VNejUDBOMC0GA1UdEQQmMCSkIjAgMR4wHA"
                 + "YJKwYBBAGsZgEEDA9JRENFUy0xMjM0NTY3OFowHQYDVR0OBBYEFKDXzeXBzXn/bvwgQO0lso5E+vFgMAoGCCqGSM49BAMCA0gAMEUCIQCIGPaf"
                 + "ySR1/rJ0kOo1LxSdnm42ZYzfKp4Ob2iZ5cY4gAIgL8X5AjJJvijPnajKE5Ldeuf8/zm60fmk50AEjw4AjmU="));
-            var almacen = new X509Store(StoreLocation.CurrentUser);
+            var almacen = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             almacen.Open(OpenFlags.ReadWrite);
             almacen.Add(cert);
             try

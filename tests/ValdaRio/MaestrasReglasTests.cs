@@ -95,11 +95,11 @@ namespace Tests.ValdaRio
         [Fact]
         public void M11_UnaSerieNuevaSeGuardaYSeLista()
         {
-            using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(false) { Id = 0, Tipo = 1 })
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(true) { Id = 0, Tipo = 1 })
             {
                 f.CargarDatos();
                 f.Show();
-                ((DataSet)((BindingSource)Campo(f, "bS")).DataSource).Tables[0].Rows[0]["DoSNombre"] = "Serie B";
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textBox1").Text = "Serie B";
                 Pulsa<GnToolStripButtonAceptar>(f);
             }
             using (var lista = new global::ValdaRio.Maestras.Autoescuelas.BusquedaSeriesFra())
@@ -117,7 +117,6 @@ namespace Tests.ValdaRio
                 f.CargarDatos();
                 f.Show();
                 Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textNombre").Text = "Permiso C";
-                ((DataSet)((BindingSource)Campo(f, "bS")).DataSource).Tables[0].Rows[0]["NumNombre"] = "Permiso C";
                 ((DataSet)Busca<DataGridView>(f).DataSource).Tables[0].Rows[0]["NSeNumeracion"] = "C-100";
                 Pulsa<GnToolStripButtonAceptar>(f);
             }
@@ -161,7 +160,7 @@ namespace Tests.ValdaRio
                 nueva["ExRDias"] = 15;
                 Pulsa<GnToolStripButtonAceptar>(f);
             }
-            Assert.Equal(new[] { 7, 15 }, Tabla("ExamenRestri").Select("ExRTMCId = 1", "ExRConvocatoria").Select(r => (int)r["ExRDias"]));
+            Assert.Equal(new[] { 0, 10, 15 }, Tabla("ExamenRestricciones").Select("ExRTMCId = 1", "ExRConvocatoria").Select(r => (int)r["ExRDias"]));
         }
 
         [Fact]
@@ -216,10 +215,12 @@ namespace Tests.ValdaRio
                 Assert.DoesNotContain("UsuPassword", Filas(f).First().Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
                 Llama(f, "CargarUsuario", 1);
                 var lista = Busca<RalriRia.Listas.GnCheckedListBox>(f);
-                lista.SetCheckedItems(global::DatosCompartidos.Caches.getAccesos(false).Where(a => a.Defecto).Select(a => (object)a.Id).Take(2).ToList(), true);
+                List<object> elegidos = lista.GetItems().Take(2).Select(i => i.Id).ToList();
+                lista.SetCheckedItems(elegidos, true);
                 Pulsa<GnToolStripButtonModificar>(f);
+                Assert.Equal(lista.GetCheckedsItems().Select(i => Convert.ToInt32(i.Id)).OrderBy(i => i), Tabla("UsuariosAccesos").Select("UacUsuId = 1").Select(r => (int)r["UacAccId"]).OrderBy(i => i));
+                Assert.Contains(elegidos[1], lista.GetCheckedsItems().Select(i => i.Id));
             }
-            Assert.Equal(2, Tabla("UsuariosAccesos").Select("UacUsuId = 1").Length);
         }
 
         [Fact]

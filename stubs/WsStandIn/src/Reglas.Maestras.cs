@@ -84,15 +84,15 @@ namespace WsStandIn
                     return Almacen.Empaqueta(numSecciones);
                 case "GetDataSetExamenRestri":
                     // (TMC): the waiting days and lessons for each summons number of that test.
-                    DataTable restri = Almacen.Tabla("ExamenRestri");
+                    DataTable restri = Almacen.Tabla("ExamenRestricciones");
                     return Almacen.Resultado(restri, Almacen.Filas(restri, "ExRTMCId", p.Texto(0)).OrderBy(r => r["ExRConvocatoria"] == DBNull.Value ? 0 : (int)r["ExRConvocatoria"]));
                 case "SetDataSetExamenRestri":
                     // (TMC, ds): the rows sent replace those of that test.
-                    DataTable tRestri = Almacen.Tabla("ExamenRestri");
+                    DataTable tRestri = Almacen.Tabla("ExamenRestricciones");
                     foreach (DataRow r in Almacen.Filas(tRestri, "ExRTMCId", p.Texto(0))) tRestri.Rows.Remove(r);
                     foreach (DataRow r in p.DataSet(1).Tables[0].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                     {
-                        Almacen.Agrega("ExamenRestri", "ExRId", Almacen.SiguienteId(tRestri, "ExRId"), "ExRTMCId", p.Entero(0),
+                        Almacen.Agrega("ExamenRestricciones", "ExRId", Almacen.SiguienteId(tRestri, "ExRId"), "ExRTMCId", p.Entero(0),
                             "ExRConvocatoria", r["ExRConvocatoria"], "ExRDias", r["ExRDias"], "ExRClases", r["ExRClases"]);
                     }
                     Almacen.Guarda();

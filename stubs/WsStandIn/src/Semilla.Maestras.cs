@@ -52,6 +52,9 @@ namespace WsStandIn
                 Almacen.Asigna(r, "AccAdmin", !oculta, typeof(bool));
                 Almacen.Asigna(r, "AccDefecto", !oculta && !new[] { "FULL", "ConcederPrivilegios", "EliminarComprasMasivo", "EliminarVentasMasivo", "CopiaSeguridad", "Preferencias" }.Contains(nombre), typeof(bool));
             }
+            // Privileges seeded after these: in the admin set, not in the default one.
+            a.Tabla("Accesos").Columns["AccAdmin"].DefaultValue = true;
+            a.Tabla("Accesos").Columns["AccDefecto"].DefaultValue = false;
             foreach (DataRow r in a.Tabla("TipoAlumnos").Rows) Almacen.Asigna(r, "TipPropagar", false, typeof(bool));
             foreach (DataRow r in a.Tabla("Permisos").Rows) Almacen.Asigna(r, "PerEditable", false, typeof(bool));
             foreach (DataRow r in a.Tabla("Jefaturas").Rows) r["JptOrden"] = 1;
@@ -68,11 +71,8 @@ namespace WsStandIn
             // The student portal's own course (LANRIZO).
             a.Agrega("Cursos", "CurId", Almacen.SiguienteId(a.Tabla("Cursos"), "CurId"), "CurNombre", "Curso teórico online", "CurTipo", "LANRIZO", "CurActivo", true);
             a.Agrega("Aulas", "AulId", 1, "AulNombre", "Aula 1", "AulPlazas", 20, "AulActivo", true, "AulSecId", SecId);
-            string[] tmc = { "Teórico", "Maniobra", "Circulación" };
-            for (int n = 0; n < tmc.Length; n++) a.Agrega("TMC", "TMCId", n + 1, "TMCNombre", tmc[n]);
             a.Agrega("ExamenTipo", "ETiId", 2, "ETiNombre", "Maniobras", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 2);
             a.Agrega("ExamenTipo", "ETiId", 3, "ETiNombre", "Circulación", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 3);
-            a.Agrega("ExamenRestri", "ExRId", 1, "ExRTMCId", 1, "ExRConvocatoria", 2, "ExRDias", 7, "ExRClases", 0);
             // Nova's test collections (a family of two, in Spanish).
             string familia = "6f1c2a10-0000-4000-8000-000000000001";
             a.Agrega("NovaColecciones", "NCoId", "6f1c2a10-0000-4000-8000-000000000011", "NCoPrueba", "Permiso B", "NCoFamiliaId", familia,

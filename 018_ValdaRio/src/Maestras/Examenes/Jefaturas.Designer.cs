@@ -96,7 +96,7 @@ namespace ValdaRio.Maestras.Examenes
             this.textBox1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.textBox1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.textBox1.ColorTexto = RalriRia.TextBoxes.GnTextBox.ColorTextoEnum.Normal;
-            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bS, "JptNombre", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bS, "JptNombre", true));
             this.textBox1.HideSelection = true;
             this.textBox1.Label = "Nombre";
             this.textBox1.Lines = new string[0];
