@@ -110,6 +110,21 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M13_UnaFormaDePagoNuevaGuardaSusSecciones()
+        {
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.Pagos { Id = 0 })
+            {
+                f.CargarDatos();
+                f.Show();
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textBoxNombre").Text = "Bizum";
+                Busca<RalriRia.Listas.GnCheckedListBox>(f).SetCheckedItems(new List<object> { Semilla.SecId }, true);
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            DataRow bizum = Tabla("Pagos").Select("PagNombre = 'Bizum'").Single();
+            Assert.Equal(Semilla.SecId, (int)Tabla("PagosSecciones").Select("PSePagId = " + bizum["PagId"]).Single()["PSeSecId"]);
+        }
+
+        [Fact]
         public void M17_UnaNumeracionNuevaSeGuardaConElNumeroDeSuSeccion()
         {
             using (var f = new global::ValdaRio.Maestras.Alumnos.Numeraciones { Id = int.MaxValue })
