@@ -294,8 +294,35 @@ namespace WsStandIn
                     return Almacen.Resultado(estadisticas, Almacen.Filas(estadisticas, "EtdTipo", p.Texto(0)));
                 case "getDataSetResultEstadisticaV2Gzip":
                     return Estadistica(p);
+                case "getDataSetCombosEstadistica":
+                    // (EtdId): for each of the statistic's combos (EtdCombo1-3), C1-C3 with the values of its column (EtdCombo1Campo-3).
+                    DataSet combos = new DataSet();
+                    DataRow etd = Almacen.PorClave(Almacen.Tabla("Estadisticas"), p.Texto(0)).FirstOrDefault();
+                    for (int k = 1; etd != null && k <= 3; k++)
+                    {
+                        DataTable c = combos.Tables.Add("C" + k);
+                        c.Columns.Add("Value", typeof(string));
+                        c.Columns.Add("Display", typeof(string));
+                        string campo = Convert.ToString(etd["EtdCombo" + k + "Campo"]);
+                        if (campo == "") continue;
+                        foreach (string v in Almacen.Tabla(etd["EtdTabla"].ToString()).Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(v => v)) c.Rows.Add(v, v);
+                    }
+                    combos.AcceptChanges();
+                    return combos;
                 case "getDataSetRanking":
                     return Ranking(p);
+                case "getDatasetEstadisticaAptosAE":
+                    // (código o nombre, provincia): the schools of the DGT's published results that match.
+                    DataTable aes = new DataTable("Table");
+                    aes.Columns.Add("Codigo", typeof(string));
+                    aes.Columns.Add("Autoescuela", typeof(string));
+                    aes.Columns.Add("Localidad", typeof(string));
+                    foreach (var e in Almacen.Tabla("EstadisticaAptos").Rows.Cast<DataRow>()
+                        .Where(r => (p.Texto(1) == "" || p.Texto(1) == "0" || string.Equals(r["EApProvincia"].ToString(), p.Texto(1), StringComparison.OrdinalIgnoreCase))
+                            && (r["EApCodigo"].ToString().Contains(p.Texto(0)) || r["EApNombre"].ToString().IndexOf(p.Texto(0), StringComparison.OrdinalIgnoreCase) >= 0))
+                        .Select(r => new { Codigo = r["EApCodigo"].ToString(), Nombre = r["EApNombre"].ToString(), Localidad = r["EApLocalidad"].ToString() }).Distinct().OrderBy(e => e.Nombre))
+                        aes.Rows.Add(e.Codigo, e.Nombre, e.Localidad);
+                    return Almacen.Empaqueta(aes);
                 case "getComboProvinciasEstadisticaAptos":
                 case "getComboPermisosEstadisticaAptos":
                     // The provinces or licences of the DGT's published results.
@@ -332,7 +359,11 @@ namespace WsStandIn
             DataTable t = Almacen.Tabla(etd["EtdTabla"].ToString());
             string fecha = etd["EtdCampoFecha"].ToString(), serie = etd["EtdCampoSerie"].ToString(), suma = etd["EtdCampoSuma"].ToString();
             DataTable nombres = etd["EtdTablaSerie"].ToString() == "" ? null : Almacen.Tabla(etd["EtdTablaSerie"].ToString());
-            var filas = t.Rows.Cast<DataRow>().Where(f => f[fecha] is DateTime && (DateTime)f[fecha] >= desde && (DateTime)f[fecha] < hasta).Select(f => new
+            // Combo1-3 (parameters 11-13) filter on the statistic's combo columns, the school's code (14) on EtdCampoAe.
+            string[] filtros = Enumerable.Range(1, 3).Select(k => Convert.ToString(etd["EtdCombo" + k + "Campo"])).ToArray();
+            var filas = t.Rows.Cast<DataRow>().Where(f => f[fecha] is DateTime && (DateTime)f[fecha] >= desde && (DateTime)f[fecha] < hasta
+                && Enumerable.Range(0, 3).All(k => filtros[k] == "" || p.Texto(11 + k) == "" || p.Texto(11 + k) == "0" || f[filtros[k]].ToString() == p.Texto(11 + k))
+                && (etd["EtdCampoAe"].ToString() == "" || p.Texto(14) == "" || f[etd["EtdCampoAe"].ToString()].ToString() == p.Texto(14))).Select(f => new
             {
                 Mes = ((DateTime)f[fecha]).ToString("yyyy-MM"),
                 Serie = serie == "" || f[serie] == DBNull.Value ? "Total" : nombres == null ? Respuesta.Escalar(f[serie])

@@ -90,18 +90,24 @@ namespace WsStandIn
                 new object[] { 2, "Examen", "Resultados de exámenes", "ExamenAlumnos", "ExAFecha", "ExAResultado", "", "" },
                 new object[] { 3, "Diario", "Clases por profesor", "Clases", "ClaFecha", "ClaPrfId", "Profesores", "" },
                 new object[] { 4, "Arqueo", "Cobros por forma de pago", "Caja", "CajFAlta", "CajPagId", "Pagos", "CajImporte" },
+                new object[] { 5, "DGT", "Aptos por autoescuela", "EstadisticaAptos", "EApFecha", "EApNombre", "", "EApAptos" },
             };
             foreach (object[] e in estadisticas)
             {
                 a.Agrega("Estadisticas", "EtdId", e[0], "EtdTipo", e[1], "EtdNombre", e[2], "EtdTabla", e[3], "EtdCampoFecha", e[4], "EtdCampoSerie", e[5],
                     "EtdTablaSerie", e[6], "EtdCampoSuma", e[7], "EtdCruzar", false, "EtdColumnaNoPorcen", 0, "EtdComboPorcen", 0, "EtdComboGrafico", 2,
-                    "EtdMostrarNumeros", true, "Etd3D", false, "EtdPorcentaje", false, "EtdSeriesOcultas", "");
+                    "EtdMostrarNumeros", true, "Etd3D", false, "EtdPorcentaje", false, "EtdSeriesOcultas", "", "EtdFiltroAlu", false);
             }
+            // The DGT one is chosen by province (its third combo).
+            DataRow dgt = Almacen.PorClave(a.Tabla("Estadisticas"), "5").First();
+            dgt["EtdCombo3"] = "Provincia";
+            dgt["EtdCombo3Campo"] = "EApProvincia";
+            dgt["EtdCampoAe"] = "EApCodigo";
             string[] pruebas = { "Prueba teórica", "Prueba teórica común", "Prueba práctica" };
             for (int n = 0; n < pruebas.Length; n++) a.Agrega("EstadisticaTipos", "ETpId", n + 1, "ETpNombre", pruebas[n]);
-            // The DGT's published results of last month (theory test 1, licence B) for three schools of Madrid.
+            // The DGT's published results of last month (theory test 1, licence B) for three schools of Madrid, this one by its DGT code.
             DateTime mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
-            object[][] aptos = { new object[] { "1", Autoescuela, 40, 30 }, new object[] { "28002", "Autoescuela Centro", 50, 25 }, new object[] { "28003", "Autoescuela Sur", 12, 10 } };
+            object[][] aptos = { new object[] { seccion["SecNAuto"].ToString().Replace("-", "").Replace(" ", ""), Autoescuela, 40, 30 }, new object[] { "28002", "Autoescuela Centro", 50, 25 }, new object[] { "28003", "Autoescuela Sur", 12, 10 } };
             for (int n = 0; n < aptos.Length; n++)
             {
                 a.Agrega("EstadisticaAptos", "EApId", n + 1, "EApFecha", mes, "EApProvincia", "Madrid", "EApLocalidad", "Madrid", "EApCodigo", aptos[n][0], "EApNombre", aptos[n][1],
