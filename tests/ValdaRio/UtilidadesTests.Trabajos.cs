@@ -166,7 +166,8 @@ namespace Tests.ValdaRio
                 // The quote is saved before it prints; the print's preview is closed.
                 vistaPrevia.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is RalriRia.ShowControl.ShowWarning)).ToList()) f.Close(); };
                 vistaPrevia.Start();
-                Llama(presupuesto, "toolStripImprimir_Click");
+                var imprimir = Campo<ToolStripDropDownItem>(presupuesto, "gnToolStripButtonImprimir1");
+                Llama(presupuesto, "toolStripImprimir_Click", imprimir.DropDownItems.Find("visualizarToolStripMenuItem", true)[0], EventArgs.Empty);
             }
             using (var historial = new global::ValdaRio.Utilidades.VerPresupuestos())
                 Assert.Equal("Laura Gómez", Rejilla(historial).Rows.Cast<DataRow>().Single()["PreNombre"]);

@@ -175,10 +175,12 @@ namespace WsStandIn
                             && (p.Entero(7) == 0 || Respuesta.Escalar(r["VImUsuId"]) == p.Texto(7)) && (p.Entero(8) == 0 || Respuesta.Escalar(r["VImSecId"]) == p.Texto(8))
                             && (p.Entero(9) == 0 || (bool)r["VImReImp"] == (p.Entero(9) == 2))),
                         ("VImId:int", r => r["VImId"]), ("ValId:int", r => r["VImValId"]), ("VImReImp:bool", r => r["VImReImp"]), ("Seccion", r => UNombre("Secciones", "SecNombre", r["VImSecId"])),
-                        ("VLiNSerie", r => UVale(r, "ValNSerie")), ("AluNombre", r => UNombre("Alumnos", "AluNombre", UVale(r, "ValAluId"))), ("ConNombre", r => UNombre("Conceptos", "ConNombre", UVale(r, "ValConId"))),
-                        ("CajNombre", r => UVale(r, "ValConcepto")), ("TarNombre", r => UNombre("Tarifas", "TarNombre", UVale(r, "ValTarId"))), ("CajFAlta:date", r => UVale(r, "ValFecha") == "" ? (object)DBNull.Value : UVale(r, "ValFecha")),
-                        ("UsuNombre", r => UNombreUsuario(UVale(r, "ValUsuId"))), ("VImFecha:date", r => r["VImFecha"]), ("VImUsuNombre", r => UNombreUsuario(r["VImUsuId"])),
-                        ("Impartida", r => ""), ("CajActivo:bool", r => UVale(r, "ValActivo") != "false"));
+                        ("VLiNSerie", r => string.Join(", ", Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiValId", Respuesta.Escalar(r["VImValId"])).Select(l => Respuesta.Escalar(l["VLiNumero"])))),
+                        ("AluNombre", r => UNombre("Alumnos", "AluNombre", UVale(r, "ValAluId"))), ("ConNombre", r => UNombre("Conceptos", "ConNombre", UVale(r, "ValConId"))),
+                        ("CajNombre", r => UVale(r, "ValNombre")), ("TarNombre", r => UNombre("Tarifas", "TarNombre", UVale(r, "ValTarId"))),
+                        ("CajFAlta:date", r => UDato("Caja", "CajFAlta", UVale(r, "ValCajId"))), ("UsuNombre", r => UNombreUsuario(UNombre("Caja", "CajUsuId", UVale(r, "ValCajId")))),
+                        ("VImFecha:date", r => r["VImFecha"]), ("VImUsuNombre", r => UNombreUsuario(r["VImUsuId"])), ("Impartida", r => ""),
+                        ("CajActivo:bool", r => UNombre("Caja", "CajACtivo", UVale(r, "ValCajId")) != "False" && UNombre("Caja", "CajACtivo", UVale(r, "ValCajId")) != "0"));
 
                 // ---- Follow-ups: a row of Seguimientos names its owner in the column Seg<Origen>Id of its origin ----
                 case "getDataSetSeguimiento":
@@ -368,6 +370,12 @@ namespace WsStandIn
         {
             DataRow r = Almacen.PorClave(Almacen.Tabla(tabla), Respuesta.Escalar(id)).FirstOrDefault();
             return r == null || !r.Table.Columns.Contains(columna) ? "" : r[columna].ToString();
+        }
+
+        private object UDato(string tabla, string columna, object id)
+        {
+            DataRow r = Almacen.PorClave(Almacen.Tabla(tabla), Respuesta.Escalar(id)).FirstOrDefault();
+            return r == null || !r.Table.Columns.Contains(columna) ? null : r[columna];
         }
 
         private string UNombreUsuario(object id)
