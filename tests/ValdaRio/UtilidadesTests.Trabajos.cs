@@ -214,5 +214,25 @@ namespace Tests.ValdaRio
                 Assert.True(rotuloPara.Bottom <= para.Top && para.Bottom <= rotuloAsunto.Top && rotuloAsunto.Bottom <= asunto.Top);
             }
         }
+
+        [Fact]
+        public void LaAgendaValidaLosDatosEscritosAntesDeGuardar()
+        {
+            using (var avisos = new Avisos())
+            using (var agenda = new global::ValdaRio.Agenda.Agenda())
+            {
+                agenda.TipoAgenda = global::ValdaRio.Agenda.PanelControlAgenda.eTipoAgenda.Agenda;
+                agenda.SetAgenda(0, "");
+                agenda.CargarDatos(false);
+                agenda.Show();
+                var panel = Campo<Control>(agenda, "controlAgenda1");
+                typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { EventArgs.Empty });
+                Campo<Control>(panel, "textDNI").Text = "12345678Z";
+                Llama(agenda, "toolStripAceptar_Click");
+                Espera(() => avisos.Textos.Count > 0);
+                Assert.Equal(new[] { "No se ha especificado ningún nombre" }, avisos.Textos);
+                Assert.Empty(_almacen.Tabla("Agenda").Rows);
+            }
+        }
     }
 }
