@@ -135,7 +135,19 @@ namespace Tests.ValdaRio
         public void LosSeguimientosSeListanYFiltranPorConcepto()
         {
             _almacen.Agrega("Seguimientos", "SegId", 1, "SegFecha", DateTime.Today, "SegUsuId", 2, "SegPropietarioId", 1, "SegConcepto", "Llamada", "SegImporte", 10m, "SegUnidades", "2");
-            _almacen.Agrega("Seguimientos", "SegId", 2, "SegFecha", DateTime.Today, "SegSecId", 1, "SegPropietarioId", 1, "SegConcepto", "Visita");
+            // The other one as the user writes it: a section's visit today.
+            using (var seguimiento = new global::ObdeTro.Secciones.Seguimiento())
+            {
+                seguimiento.Show();
+                seguimiento.comboOrigen.SelectedIndex = 2;
+                seguimiento.CargarDatos();
+                Campo<ListControl>(seguimiento, "comboNombre").SelectedIndex = 0;
+                Campo<Control>(seguimiento, "comboConcepto").Text = "Visita";
+                Campo<Control>(seguimiento, "textImporte").Text = "0";
+                Campo<Control>(seguimiento, "textUnidades").Text = "1";
+                ((dynamic)Campo<Control>(seguimiento, "dateTimePicker1")).Value = DateTime.Today;
+                Llama(seguimiento, "toolStripAceptar_Click");
+            }
             using (var busqueda = new global::ObdeTro.Secciones.BusquedaSeguimiento(0, 0))
             {
                 busqueda.Show();
