@@ -141,7 +141,8 @@ namespace ObdeTro.Controles.DataGridColumns
                                       DataGridViewAdvancedBorderStyle advancedBorderStyle,
                                       DataGridViewPaintParts paintParts)
         {
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+            // Mono's base paints the formatted value as text (throwing on null); .NET's paints nothing: the image is the content.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
             // The hard cast ties this cell to GnDataGridViewEstadoClaseColumn. Placing it in any
             // other column throws on paint.
             GnDataGridViewEstadoClaseColumn column =(GnDataGridViewEstadoClaseColumn)OwningColumn;
