@@ -247,6 +247,10 @@ namespace WsStandIn
                         informes.Rows.Add(g["IGeId"], g["IGeNombre"], "1", g["IGeEditar"], pr?["IPrId"], pr?["IPrFrecuencia"], pr?["IPrCorreo"], pr == null ? false : pr["IPrEnviar"], pr?["IPrIPeId"]);
                     }
                     return Almacen.Empaqueta(informes);
+                case "getTdatos":
+                    // (tabla): the rows of that lookup table (InformesDias: the schedules' frequencies).
+                    DataTable datos = Almacen.Tabla(p.Texto(0));
+                    return datos == null ? null : Almacen.Resultado(datos, datos.Rows.Cast<DataRow>());
                 case "getDataSetInformesv2":
                     return Almacen.Resultado(generales, Almacen.PorClave(generales, p.Texto(0)));
                 case "getDataSetInformesPersonal":
@@ -261,10 +265,19 @@ namespace WsStandIn
                     if (tabla != null) valor.Rows.Add(Almacen.SiguienteId(tabla, tabla.Columns[0].ColumnName) - 1);
                     return Almacen.Empaqueta(valor);
                 case "insertInformesProgramados":
-                    // (OriId, RPeId, Nombre, frecuencia, hora, correo, enviar, orden, IPrIPeId): the new schedule's id.
-                    int id = Almacen.SiguienteId(programados, "IPrId");
-                    Almacen.Agrega("InformesProgramados", "IPrId", id, "IPrOriId", p.Texto(0), "IPrRPeId", p.Entero(1), "IPrNombre", p.Texto(2),
-                        "IPrFrecuencia", p.Texto(3), "IPrHora", p.Texto(4), "IPrCorreo", p.Texto(5), "IPrEnviar", p.Logico(6), "IPrOrden", p.Texto(7), "IPrIPeId", p.Entero(8));
+                    // (OriId, RPeId, Nombre, frecuencia, hora, correo, enviar, orden, IPrIPeId): the schedule's id; a report has one
+                    // schedule, so a report already scheduled has it rewritten (the screen keeps the row it loaded).
+                    DataRow programado = Almacen.Filas(programados, "IPrRPeId", p.Texto(1)).FirstOrDefault()
+                        ?? Almacen.Agrega("InformesProgramados", "IPrId", Almacen.SiguienteId(programados, "IPrId"), "IPrIPeId", p.Entero(8));
+                    int id = (int)programado["IPrId"];
+                    Almacen.Asigna(programado, "IPrOriId", p.Texto(0), typeof(string));
+                    programado["IPrRPeId"] = p.Entero(1);
+                    programado["IPrNombre"] = p.Texto(2);
+                    programado["IPrFrecuencia"] = p.Texto(3);
+                    programado["IPrHora"] = p.Texto(4);
+                    programado["IPrCorreo"] = p.Texto(5);
+                    programado["IPrEnviar"] = p.Logico(6);
+                    programado["IPrOrden"] = p.Texto(7);
                     Anota(id, p.Texto(2), "Programado " + p.Texto(3) + " a " + p.Texto(5));
                     Almacen.Guarda();
                     return id;

@@ -83,6 +83,9 @@ namespace WsStandIn
             // Scheduled e-mailed reports: what the school can schedule.
             a.Agrega("InformesGenerales", "IGeId", 1, "IGeNombre", "Resumen de caja", "IGeOrden", 1, "IGeEditar", true, "IGeQuery", "select * from Caja");
             a.Agrega("InformesGenerales", "IGeId", 2, "IGeNombre", "Alumnos nuevos", "IGeOrden", 2, "IGeEditar", true, "IGeQuery", "select * from Alumnos");
+            // Their frequencies, named as the client's Frecuencias.
+            string[] frecuencias = { "Diaria", "Semanal", "Mensual" };
+            for (int n = 0; n < frecuencias.Length; n++) a.Agrega("InformesDias", "InfDiaId", n + 1, "InfDiaDuracion", frecuencias[n]);
             // Statistics of the four Estadísticas items: what they count, by month.
             object[][] estadisticas =
             {
