@@ -166,6 +166,28 @@ namespace WsStandIn
                     // Whether the header's section has its e-mail and mail server set.
                     return Almacen.PorClave(Almacen.Tabla("Secciones"), p.Cab("Seccion"))
                         .Any(s => Convert.ToString(s["SecEmail"]) != "" && Convert.ToString(s["SecSMTP"]) != "");
+                case "SetCertificado":
+                    // (SubjectName, IssuerName, Fecha, FriendlyName, serie, DNI del titular): the header user's certificate; its id.
+                    DataTable certificados = Almacen.Tabla("Certificados");
+                    string usuId = Respuesta.Escalar(Usuario(p)?["UsuId"]);
+                    DataRow cer = Almacen.Filas(certificados, "CerUsuId", usuId).FirstOrDefault()
+                        ?? Almacen.Agrega("Certificados", "CerId", Almacen.SiguienteId(certificados, "CerId"), "CerUsuId", int.Parse(usuId));
+                    cer["CerSubjectName"] = p.Texto(0);
+                    cer["CerIssuerName"] = p.Texto(1);
+                    cer["CerNotAfter"] = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture);
+                    cer["CerFriendlyName"] = p.Texto(3);
+                    cer["CerSerialNumber"] = p.Texto(4);
+                    cer["CerDNI"] = p.Texto(5);
+                    Almacen.Guarda();
+                    return cer["CerId"];
+                case "GetCertificado":
+                    DataTable cers = Almacen.Tabla("Certificados");
+                    return Almacen.Resultado(cers, Almacen.Filas(cers, "CerUsuId", Respuesta.Escalar(Usuario(p)?["UsuId"])));
+                case "QuitaCertificado":
+                    DataTable quitar = Almacen.Tabla("Certificados");
+                    foreach (DataRow r in Almacen.Filas(quitar, "CerUsuId", Respuesta.Escalar(Usuario(p)?["UsuId"])).ToList()) quitar.Rows.Remove(r);
+                    Almacen.Guarda();
+                    return null;
                 case "getDataSetBusquedaTipoAlumnos":
                     // The student types; one never shared reads as not shared.
                     DataTable tipos = Almacen.Tabla("TipoAlumnos");
