@@ -160,6 +160,15 @@ namespace WsStandIn
                         Almacen.Guarda();
                     }
                     return false;
+                case "CargoExamen":
+                    // (AluId, TMC, ExaId, PrfId, con tasa): the student's rate lines for that test's exam (TaLCarId Ex1-Ex3) are charged for the exam.
+                    return CargosExamen(p, p.Entero(0), p.Entero(2), "Ex" + p.Texto(1), p.Logico(4));
+                case "CargoConvocatoriaPendiente":
+                    // (AluId, ExaId, PrfId, con tasa, ...): a call on a pending file is charged (TaLCarId CPe).
+                    return CargosExamen(p, p.Entero(0), p.Entero(1), "CPe", p.Logico(3));
+                case "CargoPrimerExamen":
+                    // (AluId, ExaId, PrfId, con tasa, ...): the first exam of a new file is charged (TaLCarId PEx).
+                    return CargosExamen(p, p.Entero(0), p.Entero(1), "PEx", p.Logico(3));
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -173,6 +182,30 @@ namespace WsStandIn
                     return Almacen.Empaqueta(lista);
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// The student's rate lines of that kind of charge (TaLCarId; with the fee ticked, also the DGT fee's lines, TaLCarId Tas, once per exam),
+        /// each a charge in Caja tied to the exam (CajExaId) at the student's discount; whether any was made.
+        /// </summary>
+        private bool CargosExamen(Peticion p, int aluId, int exaId, string tipo, bool conTasa)
+        {
+            DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), aluId.ToString()).FirstOrDefault();
+            if (alumno == null) return false;
+            DataTable caja = Almacen.Tabla("Caja");
+            Func<DataRow, bool> cobrada = l => Almacen.Filas(caja, "CajAluId", aluId.ToString()).Any(c => Respuesta.Escalar(c["CajExaId"]) == exaId.ToString() && Respuesta.Escalar(c["CajConId"]) == Respuesta.Escalar(l["TaLConId"]));
+            bool hecho = false;
+            foreach (DataRow l in Almacen.Filas(Almacen.Tabla("TarifasLineas"), "TaLTarId", Respuesta.Escalar(alumno["AluTarId"])).Where(l => (Respuesta.Escalar(l["TaLCarId"]) == tipo
+                || (conTasa && Respuesta.Escalar(l["TaLCarId"]) == "Tas" && !cobrada(l))) && (Respuesta.Escalar(l["TaLPerId"]) == "" || Respuesta.Escalar(l["TaLPerId"]) == Respuesta.Escalar(alumno["AluPermiso"]))).ToList())
+            {
+                string nombre = Respuesta.Escalar(l["TaLNombre"]) != "" ? Respuesta.Escalar(l["TaLNombre"]) : Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(l["TaLConId"])).Select(k => Respuesta.Escalar(k["ConNombre"])).FirstOrDefault();
+                DataRow cargo = AluApunte(p, aluId, 0, Convert.ToInt32(l["TaLConId"]), 0, AluImporte(l["TaLImporte"]) * (100 - AluImporte(alumno["AluDto"])) / 100, null,
+                    Math.Max(1, (int)AluImporte(l["TaLUnidades"])), nombre, 0, DateTime.Now);
+                Almacen.Asigna(cargo, "CajExaId", exaId, typeof(int));
+                hecho = true;
+            }
+            Almacen.Guarda();
+            return hecho;
         }
 
         /// <summary>

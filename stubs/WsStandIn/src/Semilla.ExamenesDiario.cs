@@ -17,6 +17,11 @@ namespace WsStandIn
             a.Agrega("TipoExpedientes", "TExId", "N", "TExNombre", "Nuevo expediente", "TExActivo", true);
             a.Agrega("TipoExpedientes", "TExId", "R", "TExNombre", "Repetición", "TExActivo", true);
             a.Agrega("TipoExpedientes", "TExId", "P", "TExNombre", "Pendiente", "TExActivo", true);
+            // The kinds of charge of an exam call a rate line can make (TaLCarId): per test, on a pending file, on a new file's first exam, the DGT fee.
+            for (int n = 0; n < pruebas.Length; n++) a.Agrega("Cargos", "CarId", "Ex" + (n + 1), "CarNombre", "Examen " + pruebas[n].ToLower(), "CarOrden", 11 + n);
+            a.Agrega("Cargos", "CarId", "CPe", "CarNombre", "Convocatoria pendiente", "CarOrden", 14);
+            a.Agrega("Cargos", "CarId", "PEx", "CarNombre", "Primer examen", "CarOrden", 15);
+            a.Agrega("Cargos", "CarId", "Tas", "CarNombre", "Tasa de examen", "CarOrden", 16);
             // The DGT's fee list for the self-assessment: a heading (no price) per group, then its fees.
             a.Agrega("TasasPrecios", "TPrId", "2", "TPrGrupo", 2, "TPrNombre", "Grupo II. Permisos de conducción");
             a.Agrega("TasasPrecios", "TPrId", "2.1", "TPrGrupo", 2, "TPrNombre", "Pruebas de aptitud para la obtención del permiso", "TPrPrecio", 94.05m);

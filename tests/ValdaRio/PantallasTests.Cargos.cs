@@ -1,0 +1,36 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests.ValdaRio
+{
+    /// <summary>Exam charges (issue 21): a new student summoned to an exam is charged the lines of his rate for that test and for a first exam.</summary>
+    public partial class PantallasTests
+    {
+        [Fact]
+        public void ConvocarAUnAlumnoNuevoLeCargaElExamenYElPrimerExamenDeSuTarifa()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true, "AluTarId", 1, "AluNRecMedi", "123");
+            _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 1, "TaLCarId", "Ex1", "TaLNombre", "Examen teórico", "TaLImporte", 30m);
+            _almacen.Agrega("TarifasLineas", "TaLId", 2, "TaLTarId", 1, "TaLConId", 2, "TaLCarId", "PEx", "TaLNombre", "Primer examen", "TaLImporte", 20m);
+            _almacen.Agrega("TarifasLineas", "TaLId", 3, "TaLTarId", 1, "TaLConId", 3, "TaLCarId", "ACl", "TaLNombre", "Clase", "TaLImporte", 25m);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(30), "ExaFPresentacion", DateTime.Today.AddDays(20));
+            global::Tests.addonADR.Pantalla.Concede(_almacen, 223);
+            global::Tests.addonADR.Pantalla.Concede(_almacen, 221);
+            // The questions after the save (print the application? open the account?) are answered no.
+            var avisos = new Timer { Interval = 200 };
+            avisos.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is RalriRia.ShowControl.ShowWarning).ToList()) f.Close(); };
+            avisos.Start();
+            using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1, Nuevo = true })
+            {
+                Muestra(f);
+                Llama(f, "toolStripAceptar_Click");
+            }
+            avisos.Stop();
+            var cargos = _almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(c => WsStandIn.Respuesta.Escalar(c["CajExaId"]) == "1").ToList();
+            Assert.Equal(new[] { "Examen teórico 30", "Primer examen 20" }, cargos.Select(c => c["CajNombre"] + " " + WsStandIn.Respuesta.Escalar(c["CajCargo"])).OrderBy(c => c));
+        }
+    }
+}
