@@ -46,7 +46,7 @@ namespace Tests.ValdaRio
         {
             using (var f = new global::ValdaRio.Tarifas.ModiTarifas(0, 1, "B", 0))
             {
-                Assert.Equal(new[] { "Alta de clase", "Clase impartida" }, ((DataTable)f.comboCargo.DataSource).Rows.Cast<DataRow>().Select(r => r["Display"].ToString()).Where(t => t != ""));
+                Assert.Equal(new[] { "Alta de clase", "Clase impartida", "Examen teórico", "Examen maniobra", "Examen circulación", "Convocatoria pendiente", "Primer examen", "Tasa de examen" }, ((DataTable)f.comboCargo.DataSource).Rows.Cast<DataRow>().Select(r => r["Display"].ToString()).Where(t => t != ""));
                 DataRow linea = ((DataSet)Campo<BindingSource>(f, "bS").DataSource).Tables[0].Rows[0];
                 linea["TaLCarId"] = "ACl";
                 linea["TaLConId"] = 1;

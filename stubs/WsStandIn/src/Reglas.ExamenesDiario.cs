@@ -169,6 +169,27 @@ namespace WsStandIn
                 case "CargoPrimerExamen":
                     // (AluId, ExaId, PrfId, con tasa, ...): the first exam of a new file is charged (TaLCarId PEx).
                     return CargosExamen(p, p.Entero(0), p.Entero(1), "PEx", p.Logico(3));
+                case "getTasaExamenLibre":
+                    // (AluId): the DGT fee given to the student and not yet to a call, as the client's Tasa; none gives null.
+                    DataRow libre = Almacen.Filas(tasas, "TasAluId", p.Texto(0)).FirstOrDefault(t => t["TasExaId"] == DBNull.Value);
+                    return libre == null ? null : new[] { "TasId", "TasFecha", "TasImporte", "TasObs", "TasVersion" }.Where(c => libre[c] != DBNull.Value).Select(c => new KeyValuePair<string, object>(c, libre[c])).ToArray();
+                case "getTasasInfo":
+                    // (TasId): that fee.
+                    return Almacen.Resultado(tasas, Almacen.PorClave(tasas, p.Texto(0)));
+                case "getTasasLibres":
+                    // (version): how many fees of that kind are given to no charge or call.
+                    return tasas.Rows.Cast<DataRow>().Count(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(0) && t["TasCajId"] == DBNull.Value && t["TasExaId"] == DBNull.Value);
+                case "GetExaIdFromOrigen":
+                    // (ExaId): the exam copied from that one (ExaExaId), or that exam itself where it is stored; none gives 0.
+                    DataRow copia = Almacen.Filas(examenes, "ExaExaId", p.Texto(0)).FirstOrDefault() ?? Almacen.PorClave(examenes, p.Texto(0)).FirstOrDefault();
+                    return copia == null ? 0 : copia["ExaId"];
+                case "setCajExaIdNull":
+                    // (AluId, ExaId): the student's charges of that exam are no longer tied to it.
+                    foreach (DataRow c in Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", p.Texto(0)).Where(c => Respuesta.Escalar(c["CajExaId"]) == p.Texto(1))) c["CajExaId"] = DBNull.Value;
+                    Almacen.Guarda();
+                    return null;
+                case "getAdvertenciasConvocatoria":
+                    return AdvertenciasConvocatoria(p.DataSet(0).Tables[0].Rows[0]);
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -182,6 +203,35 @@ namespace WsStandIn
                     return Almacen.Empaqueta(lista);
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// A new call's warnings, each led by its kind ('0' error, '1' warning, '3' the student's classes so far): the student is already
+        /// summoned to that exam; the waiting days and classes since the last exam of that test that the restriction of that sitting
+        /// (ExamenRestricciones, the highest ExRConvocatoria up to ExACExp) asks.
+        /// </summary>
+        private object[] AdvertenciasConvocatoria(DataRow d)
+        {
+            List<object> avisos = new List<object>();
+            string aluId = Respuesta.Escalar(d["AluId"]), tmc = Respuesta.Escalar(d["XTMCId"]);
+            DateTime fecha = d["XFecha"] is DateTime ? (DateTime)d["XFecha"] : DateTime.Today;
+            DataTable examenes = Almacen.Tabla("Examenes");
+            var anteriores = Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAAluId", aluId)
+                .Select(c => Almacen.PorClave(examenes, Respuesta.Escalar(c["ExAExaId"])).FirstOrDefault()).Where(e => e != null && Respuesta.Escalar(e["ExaTMCId"]) == tmc).ToList();
+            if (anteriores.Any(e => e["ExaFecha"] is DateTime && ((DateTime)e["ExaFecha"]).Date == fecha.Date))
+                avisos.Add("0El alumno ya está convocado a un examen de esa prueba ese día");
+            DateTime? ultimo = anteriores.Where(e => e["ExaFecha"] is DateTime && (DateTime)e["ExaFecha"] < fecha.Date).Select(e => (DateTime?)e["ExaFecha"]).Max();
+            int sesion = (int)AluImporte(d["ExACExp"]);
+            DataRow regla = Almacen.Filas(Almacen.Tabla("ExamenRestricciones"), "ExRTMCId", tmc).Where(r => (int)AluImporte(r["ExRConvocatoria"]) <= sesion)
+                .OrderByDescending(r => (int)AluImporte(r["ExRConvocatoria"])).FirstOrDefault();
+            var clases = Almacen.Filas(Almacen.Tabla("Clases"), "ClaAluId", aluId).Where(c => c["ClaFecha"] is DateTime && (DateTime)c["ClaFecha"] <= fecha).ToList();
+            if (regla != null && ultimo.HasValue && (fecha.Date - ultimo.Value.Date).TotalDays < (int)AluImporte(regla["ExRDias"]))
+                avisos.Add(string.Format("0Deben pasar {0} días desde el examen del {1:dd/MM/yyyy}", (int)AluImporte(regla["ExRDias"]), ultimo.Value));
+            int despues = clases.Count(c => !ultimo.HasValue || (DateTime)c["ClaFecha"] > ultimo.Value);
+            if (regla != null && despues < (int)AluImporte(regla["ExRClases"]))
+                avisos.Add(string.Format("0Faltan clases: {0} de {1} desde el último examen", despues, (int)AluImporte(regla["ExRClases"])));
+            avisos.Add("3" + clases.Count);
+            return avisos.ToArray();
         }
 
         /// <summary>
