@@ -190,6 +190,63 @@ namespace WsStandIn
                     return null;
                 case "getAdvertenciasConvocatoria":
                     return AdvertenciasConvocatoria(p.DataSet(0).Tables[0].Rows[0]);
+                case "GetDataSetExamenesDatos":
+                    // (ExaId): the exam with its test's, type's, group's and office's names, for the printouts.
+                    DataSet datos = Almacen.Resultado(examenes, Almacen.PorClave(examenes, p.Texto(0)));
+                    foreach (string c in new[] { "TMCNombre:ExamenTMC:ExaTMCId", "ETiNombre:ExamenTipo:ExaETiId", "EGrNombre:ExamenGrupo:ExaEGrId", "JptNombre:Jefaturas:ExaJptId" })
+                    {
+                        string[] x = c.Split(':');
+                        datos.Tables[0].Columns.Add(x[0], typeof(string));
+                        foreach (DataRow e in datos.Tables[0].Rows) e[x[0]] = Almacen.PorClave(Almacen.Tabla(x[1]), Respuesta.Escalar(e[x[2]])).Select(r => r[x[0]]).FirstOrDefault() ?? DBNull.Value;
+                    }
+                    datos.AcceptChanges();
+                    return datos;
+                case "getDataSetExamenProfesoresProfesores":
+                    // (ExaId): the exam's instructors with their data.
+                    DataTable profesores = Almacen.Tabla("Profesores");
+                    return Almacen.Resultado(profesores, Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", p.Texto(0)).SelectMany(ep => Almacen.PorClave(profesores, Respuesta.Escalar(ep["EPrPrfId"]))));
+                case "getDataSetExamenProfesoresMatriculas":
+                    // (ExaId): a row (Id, PrfId, VehId) per instructor of the exam and vehicle of his, with their names and number plates.
+                    DataTable matriculas = new DataTable("Table");
+                    foreach (string c in new[] { "Id:int", "PrfId:int", "VehId:int", "PrfNombre:str", "PrfApellido1:str", "PrfApellido2:str", "PrfDNI:str", "VehMatricula:str", "VehMarca:str", "VehModelo:str" })
+                        matriculas.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : typeof(string));
+                    foreach (DataRow ep in Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", p.Texto(0)))
+                        foreach (DataRow prf in Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])))
+                            foreach (DataRow veh in Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", Respuesta.Escalar(prf["PrfId"])).Select(v => Respuesta.Escalar(v["PrVVehId"])).Distinct()
+                                .SelectMany(v => Almacen.PorClave(Almacen.Tabla("Vehiculos"), v)))
+                                matriculas.Rows.Add(1, prf["PrfId"], veh["VehId"], prf["PrfNombre"], prf["PrfApellido1"], prf["PrfApellido2"], prf["PrfDNI"], veh["VehMatricula"], veh["VehMarca"], veh["VehModelo"]);
+                    return Almacen.Empaqueta(matriculas);
+                case "SetExamenExportar":
+                    // (exam, PrfId[]): the exam just saved (same test, office and day) gets its exported copy (ExaExaId, as GetExaIdFromOrigen finds it) with those instructors.
+                    DataRow exportar = p.DataSet(0).Tables[0].Rows[0];
+                    DataRow guardado = examenes.Rows.Cast<DataRow>().LastOrDefault(e => Respuesta.Escalar(e["ExaTMCId"]) == Respuesta.Escalar(exportar["ExaTMCId"]) && Respuesta.Escalar(e["ExaJptId"]) == Respuesta.Escalar(exportar["ExaJptId"])
+                        && Respuesta.Escalar(e["ExaFecha"]) == Respuesta.Escalar(exportar["ExaFecha"]) && e["ExaExaId"] == DBNull.Value);
+                    if (guardado == null) return null;
+                    DataRow exportado = examenes.Rows.Add(guardado.ItemArray);
+                    exportado["ExaId"] = Almacen.SiguienteId(examenes, "ExaId");
+                    exportado["ExaExaId"] = guardado["ExaId"];
+                    DataTable eprs = Almacen.Tabla("ExamenProfesores");
+                    foreach (string prf in Ids(p, 1)) Almacen.Agrega("ExamenProfesores", "EPrId", Almacen.SiguienteId(eprs, "EPrId"), "EPrExaId", exportado["ExaId"], "EPrPrfId", int.Parse(prf));
+                    Almacen.Guarda();
+                    return null;
+                case "getDataSetDatosSolicitud":
+                    // (AluId): the student's personal and address data that prefill the DGT application.
+                    DataTable fichas = Almacen.Tabla("Alumnos");
+                    return Almacen.Resultado(fichas, Almacen.PorClave(fichas, p.Texto(0)));
+                case "getDataSetExamenAlumnos2ConvocatoriaNoAues":
+                    // (ExaId, PrfId 0 = all, TMC, SecId 0 = all, ...): the exam's candidates on the second call of their file, in their order.
+                    DataSet segunda = Convocados(p.Entero(0), p.Entero(1), p.Entero(3));
+                    DataTable enOrden = segunda.Tables[0].Clone();
+                    foreach (DataRow c in segunda.Tables[0].Rows.Cast<DataRow>().Where(c => (int)AluImporte(c["ExACExp"]) == 2).OrderBy(c => c["ExAOrden"] == DBNull.Value ? int.MaxValue : Convert.ToInt32(c["ExAOrden"]))) enOrden.ImportRow(c);
+                    return Almacen.Empaqueta(enOrden);
+                case "getOrdenConfig":
+                    // (OrT/OrM/OrC, theory): the candidates' sort of that test's setting (its position in the configuration's list: DNI, surnames,
+                    // licence and DNI, licence and surnames, licence and number plate (the theory test has none), own order).
+                    DataRow ajuste = Almacen.PorClave(Almacen.Tabla("Configuracion"), p.Texto(0)).FirstOrDefault();
+                    string[] ordenes = { "AluDNI", "AluApellido1, AluApellido2, AluNombre", "AluPermiso, AluDNI", "AluPermiso, AluApellido1, AluApellido2, AluNombre",
+                        p.Logico(1) ? "AluPermiso" : "AluPermiso, VehMatricula", "ExAOrden" };
+                    int modo = ajuste == null ? -1 : (int)AluImporte(ajuste["CnfValor"]);
+                    return modo >= 0 && modo < ordenes.Length ? ordenes[modo] : "";
                 case "getDataSetProfesoresPermiso":
                     // (permiso "" = any, ZonId 0 = any, activo): the instructors, as a check list, with a vehicle for that licence.
                     DataTable lista = new DataTable("Table");
@@ -461,6 +518,31 @@ namespace WsStandIn
             {
                 case "getDataSetBusquedaProfesoresV2":
                     return BusquedaProfesores(p);
+                case "getDataSetDisponibilidadHora":
+                    // (día, hora, PrfId, día de la semana 1-7, tipo 0 = all, SecId 0 = all, permiso "" = all, TarId 0 = all): the active students whose
+                    // availability covers that day, weekday and hour, with their classes booked that day and week and their availability's concept.
+                    DateTime elDia = Dia(p, 0);
+                    string aLaHora = p.Texto(1);
+                    DataTable libres = new DataTable("Table");
+                    foreach (string c in new[] { "AluId:int", "AluNalumno:str", "AluNombre:str", "AluTelefono:str", "AluClasesDia:str", "AluClasesSemana:str", "ClasesReservadas:int",
+                        "DisFInicio:date", "DisFFinal:date", "DisHInicio:str", "DisHFinal:str", "ConNombre:str" })
+                        libres.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+                    DataTable fichas = Almacen.Tabla("Alumnos"), clasesDe = Almacen.Tabla("Clases");
+                    DateTime lunes = elDia.Date.AddDays(-(((int)elDia.DayOfWeek + 6) % 7));
+                    foreach (DataRow d in Almacen.Tabla("Disponibilidad").Rows.Cast<DataRow>().Where(d => Respuesta.Escalar(d["DisD" + p.Texto(3)]) == "true"
+                        && (!(d["DisFInicio"] is DateTime) || (DateTime)d["DisFInicio"] <= elDia.Date) && (!(d["DisFFinal"] is DateTime) || (DateTime)d["DisFFinal"] >= elDia.Date)
+                        && string.CompareOrdinal(Respuesta.Escalar(d["DisHInicio"]), aLaHora) <= 0 && (Respuesta.Escalar(d["DisHFinal"]) == "" || string.CompareOrdinal(Respuesta.Escalar(d["DisHFinal"]), aLaHora) > 0)))
+                        foreach (DataRow a in Almacen.PorClave(fichas, Respuesta.Escalar(d["DisAluId"])).Where(a => Respuesta.Escalar(a["AluActivo"]) != "false"
+                            && (p.Entero(4) == 0 || Respuesta.Escalar(a["AluTipo"]) == p.Texto(4)) && (p.Entero(5) == 0 || Respuesta.Escalar(a["AluSecID"]) == p.Texto(5))
+                            && (p.Texto(6) == "" || Respuesta.Escalar(a["AluPermiso"]) == p.Texto(6)) && (p.Entero(7) == 0 || Respuesta.Escalar(a["AluTarId"]) == p.Texto(7))))
+                        {
+                            var suyas = Almacen.Filas(clasesDe, "ClaAluId", Respuesta.Escalar(a["AluId"])).Where(c => c["ClaFecha"] is DateTime).ToList();
+                            libres.Rows.Add(a["AluId"], a["AluNAlumno"], (Respuesta.Escalar(a["AluNombre"]) + " " + Respuesta.Escalar(a["AluApellido1"]) + " " + Respuesta.Escalar(a["AluApellido2"])).Trim(),
+                                a["AluTelefono"], suyas.Count(c => ((DateTime)c["ClaFecha"]).Date == elDia.Date), suyas.Count(c => ((DateTime)c["ClaFecha"]).Date >= lunes && ((DateTime)c["ClaFecha"]).Date < lunes.AddDays(7)),
+                                suyas.Count(c => ((DateTime)c["ClaFecha"]).Date >= elDia.Date), d["DisFInicio"], d["DisFFinal"], d["DisHInicio"], d["DisHFinal"],
+                                Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(d["DisConId"])).Select(k => k["ConNombre"]).FirstOrDefault() ?? DBNull.Value);
+                        }
+                    return Almacen.Empaqueta(libres);
                 case "getDataSetHorarios":
                     // (PrfId): the timetable in the column order the client adds rows in; none gives the one blank row it drops.
                     return EnOrden(Almacen.Tabla("Horarios"), Almacen.Filas(Almacen.Tabla("Horarios"), "HorPrfId", p.Texto(0))
