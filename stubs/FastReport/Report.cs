@@ -334,6 +334,12 @@ namespace FastReport
 
         internal static void Imprime(Report report, bool dialogo, string impresora)
         {
+            // A machine with no printer installed (as here) gets the pages in the preview, from which they export.
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                report.Show(true);
+                return;
+            }
             using (var doc = new PrintDocument())
             {
                 if (!string.IsNullOrEmpty(impresora)) doc.PrinterSettings.PrinterName = impresora;
