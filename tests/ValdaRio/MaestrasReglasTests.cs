@@ -95,11 +95,11 @@ namespace Tests.ValdaRio
         [Fact]
         public void M11_UnaSerieNuevaSeGuardaYSeLista()
         {
-            using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(false) { Id = 0, Tipo = 1 })
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(true) { Id = 0, Tipo = 1 })
             {
                 f.CargarDatos();
                 f.Show();
-                ((DataSet)((BindingSource)Campo(f, "bS")).DataSource).Tables[0].Rows[0]["DoSNombre"] = "Serie B";
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textBox1").Text = "Serie B";
                 Pulsa<GnToolStripButtonAceptar>(f);
             }
             using (var lista = new global::ValdaRio.Maestras.Autoescuelas.BusquedaSeriesFra())
@@ -110,6 +110,21 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M13_UnaFormaDePagoNuevaGuardaSusSecciones()
+        {
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.Pagos { Id = 0 })
+            {
+                f.CargarDatos();
+                f.Show();
+                Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textBoxNombre").Text = "Bizum";
+                Busca<RalriRia.Listas.GnCheckedListBox>(f).SetCheckedItems(new List<object> { Semilla.SecId }, true);
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            DataRow bizum = Tabla("Pagos").Select("PagNombre = 'Bizum'").Single();
+            Assert.Equal(Semilla.SecId, (int)Tabla("PagosSecciones").Select("PSePagId = " + bizum["PagId"]).Single()["PSeSecId"]);
+        }
+
+        [Fact]
         public void M17_UnaNumeracionNuevaSeGuardaConElNumeroDeSuSeccion()
         {
             using (var f = new global::ValdaRio.Maestras.Alumnos.Numeraciones { Id = int.MaxValue })
@@ -117,7 +132,6 @@ namespace Tests.ValdaRio
                 f.CargarDatos();
                 f.Show();
                 Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "textNombre").Text = "Permiso C";
-                ((DataSet)((BindingSource)Campo(f, "bS")).DataSource).Tables[0].Rows[0]["NumNombre"] = "Permiso C";
                 ((DataSet)Busca<DataGridView>(f).DataSource).Tables[0].Rows[0]["NSeNumeracion"] = "C-100";
                 Pulsa<GnToolStripButtonAceptar>(f);
             }
@@ -161,7 +175,7 @@ namespace Tests.ValdaRio
                 nueva["ExRDias"] = 15;
                 Pulsa<GnToolStripButtonAceptar>(f);
             }
-            Assert.Equal(new[] { 7, 15 }, Tabla("ExamenRestri").Select("ExRTMCId = 1", "ExRConvocatoria").Select(r => (int)r["ExRDias"]));
+            Assert.Equal(new[] { 0, 10, 15 }, Tabla("ExamenRestricciones").Select("ExRTMCId = 1", "ExRConvocatoria").Select(r => (int)r["ExRDias"]));
         }
 
         [Fact]
@@ -180,6 +194,34 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M8_LaCopiaDeSeguridadGuardaCadaTablaEnElZipSinContrasenas()
+        {
+            string zip = Path.Combine(_datos, "copia.zip");
+            using (var f = new global::ObdeTro.Utilidades.Backup())
+            {
+                f.Show();
+                ((SaveFileDialog)Campo(f, "saveFileDialog1")).FileName = zip;
+                // As gnToolStripIniciar_Click does once its save dialog is answered.
+                var tablas = WS.Servicios.MyWSUtilidades.GetSchemaTableStats();
+                f.GetType().GetField("schemaStats", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, tablas);
+                f.GetType().GetField("registrosTotales", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, tablas.Sum(t => t.NumeroRegistros));
+                Directory.CreateDirectory((string)Campo(f, "directorioTemporal"));
+                var trabajo = new System.ComponentModel.DoWorkEventArgs(null);
+                Llama(f, "backgroundWorker1_DoWork", null, trabajo);
+                Assert.Equal("Fin", trabajo.Result);
+                Llama(f, "Zipear");
+            }
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+            {
+                var usuarios = new DataSet();
+                usuarios.ReadXml(z.GetInputStream(z.GetEntry(z.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Single(e => e.Name.EndsWith("Usuarios.xml")).Name)));
+                Assert.Equal(Semilla.Usuario, usuarios.Tables[0].Rows[0]["UsuNombre"]);
+                Assert.False(usuarios.Tables[0].Columns.Contains("UsuPassword"));
+                Assert.Contains(z.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>(), e => e.Name.EndsWith("Secciones.xml"));
+            }
+        }
+
+        [Fact]
         public void M9_LosPrivilegiosDeUnUsuarioSeGuardanYLaListaNoMuestraContrasenas()
         {
             using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
@@ -188,10 +230,12 @@ namespace Tests.ValdaRio
                 Assert.DoesNotContain("UsuPassword", Filas(f).First().Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
                 Llama(f, "CargarUsuario", 1);
                 var lista = Busca<RalriRia.Listas.GnCheckedListBox>(f);
-                lista.SetCheckedItems(global::DatosCompartidos.Caches.getAccesos(false).Where(a => a.Defecto).Select(a => (object)a.Id).Take(2).ToList(), true);
+                List<object> elegidos = lista.GetItems().Take(2).Select(i => i.Id).ToList();
+                lista.SetCheckedItems(elegidos, true);
                 Pulsa<GnToolStripButtonModificar>(f);
+                Assert.Equal(lista.GetCheckedsItems().Select(i => Convert.ToInt32(i.Id)).OrderBy(i => i), Tabla("UsuariosAccesos").Select("UacUsuId = 1").Select(r => (int)r["UacAccId"]).OrderBy(i => i));
+                Assert.Contains(elegidos[1], lista.GetCheckedsItems().Select(i => i.Id));
             }
-            Assert.Equal(2, Tabla("UsuariosAccesos").Select("UacUsuId = 1").Length);
         }
 
         [Fact]

@@ -26,6 +26,8 @@ namespace Tests.ValdaRio
             // As Acceso leaves the session's section (its invoice series).
             global::DatosCompartidos.Aplicacion.SeccionActiva = new global::DatosCompartidos.Modelos.Seccion(WS.Servicios.MyWSSecciones.getDataSetSecciones(1).Tables[0].Rows[0]);
             var alumno = new global::DatosCompartidos.Modelos.Alumno(WS.Servicios.MyWSAlumnos.getDataSetAlumnos(1).Tables[0].Rows[0]);
+            EnCastellano(() =>  // closing the invoice validates its date as the program writes it
+            {
             using (var avisos = new Avisos(t => t.StartsWith("¿Deseas imprimir") ? DialogResult.Cancel : DialogResult.OK))
             using (var ventana = new Form())
             using (var fraCli = new global::ValdaRio.Alumnos.FraCli())
@@ -44,8 +46,10 @@ namespace Tests.ValdaRio
                     nueva.NuevoDoc(ds, alumno.Id, 0, global::DatosCompartidos.Modelos.Factura.CargoPagoEnum.Cargo);
                     Muestra(nueva);
                     Llama(nueva, "toolStripAceptar_Click");
+                    Assert.False(nueva.Visible);  // saved and closed
                 }
                 DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
+                Assert.IsType<DateTime>(factura["DocFecha"]);  // the listings and the VAT book take it by date
                 Assert.Equal(new[] { "2", "1" }, _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Select(l => l["DoLUnidades"].ToString()));
                 Assert.Equal(new[] { factura["DocId"], factura["DocId"] }, _almacen.Tabla("Caja").Rows.Cast<DataRow>().Select(c => c["CajDocId"]));
                 fraCli.CargaDatosAlumno();
@@ -72,6 +76,7 @@ namespace Tests.ValdaRio
                 Assert.Equal(new[] { factura["DocId"] }, _almacen.Tabla("Docs").Rows.Cast<DataRow>().Select(d => d["DocId"]));
                 Assert.DoesNotContain(avisos.Textos, t => t.StartsWith("Excepción"));
             }
+            });
         }
     }
 }

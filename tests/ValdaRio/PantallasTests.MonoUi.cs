@@ -21,6 +21,33 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LosValesCambianElModoDeSuBotonEnUnaBarraEstrecha()
+        {
+            using (var f = new Form { Width = 500, Height = 800 })
+            {
+                var vales = new global::ValdaRio.Alumnos.Vales.PanelVales { Dock = DockStyle.Fill };
+                f.Controls.Add(vales);
+                Muestra(f);
+                vales.adquirirToolStripMenuItem_Click(null, null);
+                Assert.Equal(Campo<ToolStripMenuItem>(vales, "adquirirToolStripMenuItem").Text, Campo<ToolStripSplitButton>(vales, "buttonImp").Text);
+            }
+        }
+
+        [Fact]
+        public void ElFiltroDeAlumnosTomaUnFiltroConCamposVacios()
+        {
+            // An empty licence (null) goes back to the filter's string as null, not DBNull.
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var filtro = new global::ValdaRio.Alumnos.Filtro { Dock = DockStyle.Fill };
+                f.Controls.Add(filtro);
+                Muestra(f);
+                filtro.FiltroAlumnos = new global::ValdaRio.Alumnos.FiltrosAlumnos();
+                Assert.Null(filtro.FiltroAlumnos.ComboPermiso);
+            }
+        }
+
+        [Fact]
         public void LaBusquedaDeTarifasSeRehaceMasCortaQueLaFilaActual()
         {
             _almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Verano", "TarActivo", true);

@@ -32,6 +32,18 @@ namespace WsStandIn
                 r["GCfNombre"] = ajustes[n][4];
                 r["GCfOrden"] = n + 1;
             }
+            // Nova's test settings (Configuración Nova › Test), all off.
+            string[][] nova =
+            {
+                new[] { "NDE", "Desordenar respuestas" }, new[] { "NRE", "Reanudación de tests de colección" }, new[] { "NCB", "Confirmar respuesta" },
+                new[] { "NAA", "Ayuda visible antes de confirmar" }, new[] { "NAD", "Ayuda visible después de confirmar" }, new[] { "NYF", "Ayuda al fallar" },
+                new[] { "NAL", "Test de preguntas aleatorias" }, new[] { "NDI", "Dificultades" },
+            };
+            for (int n = 0; n < nova.Length; n++)
+            {
+                a.Agrega("Configuracion", "GCfId", nova[n][0], "GCfNombre", nova[n][1], "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Nova",
+                    "GCfTipo", "Test", "GCfMedida", "Check", "GCfOrden", n + 1);
+            }
             // Privilege sets of the users screen: all but those that hide menus (admin); the daily work (default).
             foreach (DataRow r in a.Tabla("Accesos").Rows)
             {
@@ -40,6 +52,9 @@ namespace WsStandIn
                 Almacen.Asigna(r, "AccAdmin", !oculta, typeof(bool));
                 Almacen.Asigna(r, "AccDefecto", !oculta && !new[] { "FULL", "ConcederPrivilegios", "EliminarComprasMasivo", "EliminarVentasMasivo", "CopiaSeguridad", "Preferencias" }.Contains(nombre), typeof(bool));
             }
+            // Privileges seeded after these: in the admin set, not in the default one.
+            a.Tabla("Accesos").Columns["AccAdmin"].DefaultValue = true;
+            a.Tabla("Accesos").Columns["AccDefecto"].DefaultValue = false;
             foreach (DataRow r in a.Tabla("TipoAlumnos").Rows) Almacen.Asigna(r, "TipPropagar", false, typeof(bool));
             foreach (DataRow r in a.Tabla("Permisos").Rows) Almacen.Asigna(r, "PerEditable", false, typeof(bool));
             foreach (DataRow r in a.Tabla("Jefaturas").Rows) r["JptOrden"] = 1;
@@ -56,11 +71,8 @@ namespace WsStandIn
             // The student portal's own course (LANRIZO).
             a.Agrega("Cursos", "CurId", Almacen.SiguienteId(a.Tabla("Cursos"), "CurId"), "CurNombre", "Curso teórico online", "CurTipo", "LANRIZO", "CurActivo", true);
             a.Agrega("Aulas", "AulId", 1, "AulNombre", "Aula 1", "AulPlazas", 20, "AulActivo", true, "AulSecId", SecId);
-            string[] tmc = { "Teórico", "Maniobra", "Circulación" };
-            for (int n = 0; n < tmc.Length; n++) a.Agrega("TMC", "TMCId", n + 1, "TMCNombre", tmc[n]);
             a.Agrega("ExamenTipo", "ETiId", 2, "ETiNombre", "Maniobras", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 2);
             a.Agrega("ExamenTipo", "ETiId", 3, "ETiNombre", "Circulación", "ETiActivo", true, "ETiDefecto", true, "ETiTMCId", 3);
-            a.Agrega("ExamenRestri", "ExRId", 1, "ExRTMCId", 1, "ExRConvocatoria", 2, "ExRDias", 7, "ExRClases", 0);
             // Nova's test collections (a family of two, in Spanish).
             string familia = "6f1c2a10-0000-4000-8000-000000000001";
             a.Agrega("NovaColecciones", "NCoId", "6f1c2a10-0000-4000-8000-000000000011", "NCoPrueba", "Permiso B", "NCoFamiliaId", familia,
@@ -78,18 +90,24 @@ namespace WsStandIn
                 new object[] { 2, "Examen", "Resultados de exámenes", "ExamenAlumnos", "ExAFecha", "ExAResultado", "", "" },
                 new object[] { 3, "Diario", "Clases por profesor", "Clases", "ClaFecha", "ClaPrfId", "Profesores", "" },
                 new object[] { 4, "Arqueo", "Cobros por forma de pago", "Caja", "CajFAlta", "CajPagId", "Pagos", "CajImporte" },
+                new object[] { 5, "DGT", "Aptos por autoescuela", "EstadisticaAptos", "EApFecha", "EApNombre", "", "EApAptos" },
             };
             foreach (object[] e in estadisticas)
             {
                 a.Agrega("Estadisticas", "EtdId", e[0], "EtdTipo", e[1], "EtdNombre", e[2], "EtdTabla", e[3], "EtdCampoFecha", e[4], "EtdCampoSerie", e[5],
                     "EtdTablaSerie", e[6], "EtdCampoSuma", e[7], "EtdCruzar", false, "EtdColumnaNoPorcen", 0, "EtdComboPorcen", 0, "EtdComboGrafico", 2,
-                    "EtdMostrarNumeros", true, "Etd3D", false, "EtdPorcentaje", false, "EtdSeriesOcultas", "");
+                    "EtdMostrarNumeros", true, "Etd3D", false, "EtdPorcentaje", false, "EtdSeriesOcultas", "", "EtdFiltroAlu", false);
             }
+            // The DGT one is chosen by province (its third combo).
+            DataRow dgt = Almacen.PorClave(a.Tabla("Estadisticas"), "5").First();
+            dgt["EtdCombo3"] = "Provincia";
+            dgt["EtdCombo3Campo"] = "EApProvincia";
+            dgt["EtdCampoAe"] = "EApCodigo";
             string[] pruebas = { "Prueba teórica", "Prueba teórica común", "Prueba práctica" };
             for (int n = 0; n < pruebas.Length; n++) a.Agrega("EstadisticaTipos", "ETpId", n + 1, "ETpNombre", pruebas[n]);
-            // The DGT's published results of last month (theory test 1, licence B) for three schools of Madrid.
+            // The DGT's published results of last month (theory test 1, licence B) for three schools of Madrid, this one by its DGT code.
             DateTime mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
-            object[][] aptos = { new object[] { "1", Autoescuela, 40, 30 }, new object[] { "28002", "Autoescuela Centro", 50, 25 }, new object[] { "28003", "Autoescuela Sur", 12, 10 } };
+            object[][] aptos = { new object[] { seccion["SecNAuto"].ToString().Replace("-", "").Replace(" ", ""), Autoescuela, 40, 30 }, new object[] { "28002", "Autoescuela Centro", 50, 25 }, new object[] { "28003", "Autoescuela Sur", 12, 10 } };
             for (int n = 0; n < aptos.Length; n++)
             {
                 a.Agrega("EstadisticaAptos", "EApId", n + 1, "EApFecha", mes, "EApProvincia", "Madrid", "EApLocalidad", "Madrid", "EApCodigo", aptos[n][0], "EApNombre", aptos[n][1],
