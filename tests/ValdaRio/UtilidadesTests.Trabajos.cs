@@ -135,7 +135,19 @@ namespace Tests.ValdaRio
         public void LosSeguimientosSeListanYFiltranPorConcepto()
         {
             _almacen.Agrega("Seguimientos", "SegId", 1, "SegFecha", DateTime.Today, "SegUsuId", 2, "SegPropietarioId", 1, "SegConcepto", "Llamada", "SegImporte", 10m, "SegUnidades", "2");
-            _almacen.Agrega("Seguimientos", "SegId", 2, "SegFecha", DateTime.Today, "SegSecId", 1, "SegPropietarioId", 1, "SegConcepto", "Visita");
+            // The other one as the user writes it: a section's visit today.
+            using (var seguimiento = new global::ObdeTro.Secciones.Seguimiento())
+            {
+                seguimiento.Show();
+                seguimiento.comboOrigen.SelectedIndex = 2;
+                seguimiento.CargarDatos();
+                Campo<ListControl>(seguimiento, "comboNombre").SelectedIndex = 0;
+                Campo<Control>(seguimiento, "comboConcepto").Text = "Visita";
+                Campo<Control>(seguimiento, "textImporte").Text = "0";
+                Campo<Control>(seguimiento, "textUnidades").Text = "1";
+                ((dynamic)Campo<Control>(seguimiento, "dateTimePicker1")).Value = DateTime.Today;
+                Llama(seguimiento, "toolStripAceptar_Click");
+            }
             using (var busqueda = new global::ObdeTro.Secciones.BusquedaSeguimiento(0, 0))
             {
                 busqueda.Show();
@@ -166,7 +178,8 @@ namespace Tests.ValdaRio
                 // The quote is saved before it prints; the print's preview is closed.
                 vistaPrevia.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is RalriRia.ShowControl.ShowWarning)).ToList()) f.Close(); };
                 vistaPrevia.Start();
-                Llama(presupuesto, "toolStripImprimir_Click");
+                var imprimir = Campo<ToolStripDropDownItem>(presupuesto, "gnToolStripButtonImprimir1");
+                Llama(presupuesto, "toolStripImprimir_Click", imprimir.DropDownItems.Find("visualizarToolStripMenuItem", true)[0], EventArgs.Empty);
             }
             using (var historial = new global::ValdaRio.Utilidades.VerPresupuestos())
                 Assert.Equal("Laura Gómez", Rejilla(historial).Rows.Cast<DataRow>().Single()["PreNombre"]);
@@ -211,6 +224,26 @@ namespace Tests.ValdaRio
                 Control para = Campo<Control>(correo, "textPara"), asunto = Campo<Control>(correo, "textAsunto");
                 Control rotuloPara = correo.Controls.OfType<Label>().Single(l => l.Text == "Para"), rotuloAsunto = correo.Controls.OfType<Label>().Single(l => l.Text == "Asunto");
                 Assert.True(rotuloPara.Bottom <= para.Top && para.Bottom <= rotuloAsunto.Top && rotuloAsunto.Bottom <= asunto.Top);
+            }
+        }
+
+        [Fact]
+        public void LaAgendaValidaLosDatosEscritosAntesDeGuardar()
+        {
+            using (var avisos = new Avisos())
+            using (var agenda = new global::ValdaRio.Agenda.Agenda())
+            {
+                agenda.TipoAgenda = global::ValdaRio.Agenda.PanelControlAgenda.eTipoAgenda.Agenda;
+                agenda.SetAgenda(0, "");
+                agenda.CargarDatos(false);
+                agenda.Show();
+                var panel = Campo<Control>(agenda, "controlAgenda1");
+                typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { EventArgs.Empty });
+                Campo<Control>(panel, "textDNI").Text = "12345678Z";
+                Llama(agenda, "toolStripAceptar_Click");
+                Espera(() => avisos.Textos.Count > 0);
+                Assert.Equal(new[] { "No se ha especificado ningún nombre" }, avisos.Textos);
+                Assert.Empty(_almacen.Tabla("Agenda").Rows);
             }
         }
     }

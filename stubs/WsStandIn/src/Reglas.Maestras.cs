@@ -84,15 +84,15 @@ namespace WsStandIn
                     return Almacen.Empaqueta(numSecciones);
                 case "GetDataSetExamenRestri":
                     // (TMC): the waiting days and lessons for each summons number of that test.
-                    DataTable restri = Almacen.Tabla("ExamenRestri");
+                    DataTable restri = Almacen.Tabla("ExamenRestricciones");
                     return Almacen.Resultado(restri, Almacen.Filas(restri, "ExRTMCId", p.Texto(0)).OrderBy(r => r["ExRConvocatoria"] == DBNull.Value ? 0 : (int)r["ExRConvocatoria"]));
                 case "SetDataSetExamenRestri":
                     // (TMC, ds): the rows sent replace those of that test.
-                    DataTable tRestri = Almacen.Tabla("ExamenRestri");
+                    DataTable tRestri = Almacen.Tabla("ExamenRestricciones");
                     foreach (DataRow r in Almacen.Filas(tRestri, "ExRTMCId", p.Texto(0))) tRestri.Rows.Remove(r);
                     foreach (DataRow r in p.DataSet(1).Tables[0].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                     {
-                        Almacen.Agrega("ExamenRestri", "ExRId", Almacen.SiguienteId(tRestri, "ExRId"), "ExRTMCId", p.Entero(0),
+                        Almacen.Agrega("ExamenRestricciones", "ExRId", Almacen.SiguienteId(tRestri, "ExRId"), "ExRTMCId", p.Entero(0),
                             "ExRConvocatoria", r["ExRConvocatoria"], "ExRDias", r["ExRDias"], "ExRClases", r["ExRClases"]);
                     }
                     Almacen.Guarda();
@@ -166,6 +166,28 @@ namespace WsStandIn
                     // Whether the header's section has its e-mail and mail server set.
                     return Almacen.PorClave(Almacen.Tabla("Secciones"), p.Cab("Seccion"))
                         .Any(s => Convert.ToString(s["SecEmail"]) != "" && Convert.ToString(s["SecSMTP"]) != "");
+                case "SetCertificado":
+                    // (SubjectName, IssuerName, Fecha, FriendlyName, serie, DNI del titular): the header user's certificate; its id.
+                    DataTable certificados = Almacen.Tabla("Certificados");
+                    string usuId = Respuesta.Escalar(Usuario(p)?["UsuId"]);
+                    DataRow cer = Almacen.Filas(certificados, "CerUsuId", usuId).FirstOrDefault()
+                        ?? Almacen.Agrega("Certificados", "CerId", Almacen.SiguienteId(certificados, "CerId"), "CerUsuId", int.Parse(usuId));
+                    cer["CerSubjectName"] = p.Texto(0);
+                    cer["CerIssuerName"] = p.Texto(1);
+                    cer["CerNotAfter"] = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture);
+                    cer["CerFriendlyName"] = p.Texto(3);
+                    cer["CerSerialNumber"] = p.Texto(4);
+                    cer["CerDNI"] = p.Texto(5);
+                    Almacen.Guarda();
+                    return cer["CerId"];
+                case "GetCertificado":
+                    DataTable cers = Almacen.Tabla("Certificados");
+                    return Almacen.Resultado(cers, Almacen.Filas(cers, "CerUsuId", Respuesta.Escalar(Usuario(p)?["UsuId"])));
+                case "QuitaCertificado":
+                    DataTable quitar = Almacen.Tabla("Certificados");
+                    foreach (DataRow r in Almacen.Filas(quitar, "CerUsuId", Respuesta.Escalar(Usuario(p)?["UsuId"])).ToList()) quitar.Rows.Remove(r);
+                    Almacen.Guarda();
+                    return null;
                 case "getDataSetBusquedaTipoAlumnos":
                     // The student types; one never shared reads as not shared.
                     DataTable tipos = Almacen.Tabla("TipoAlumnos");
@@ -247,6 +269,10 @@ namespace WsStandIn
                         informes.Rows.Add(g["IGeId"], g["IGeNombre"], "1", g["IGeEditar"], pr?["IPrId"], pr?["IPrFrecuencia"], pr?["IPrCorreo"], pr == null ? false : pr["IPrEnviar"], pr?["IPrIPeId"]);
                     }
                     return Almacen.Empaqueta(informes);
+                case "getTdatos":
+                    // (tabla): the rows of that lookup table (InformesDias: the schedules' frequencies).
+                    DataTable datos = Almacen.Tabla(p.Texto(0));
+                    return datos == null ? null : Almacen.Resultado(datos, datos.Rows.Cast<DataRow>());
                 case "getDataSetInformesv2":
                     return Almacen.Resultado(generales, Almacen.PorClave(generales, p.Texto(0)));
                 case "getDataSetInformesPersonal":
@@ -261,10 +287,19 @@ namespace WsStandIn
                     if (tabla != null) valor.Rows.Add(Almacen.SiguienteId(tabla, tabla.Columns[0].ColumnName) - 1);
                     return Almacen.Empaqueta(valor);
                 case "insertInformesProgramados":
-                    // (OriId, RPeId, Nombre, frecuencia, hora, correo, enviar, orden, IPrIPeId): the new schedule's id.
-                    int id = Almacen.SiguienteId(programados, "IPrId");
-                    Almacen.Agrega("InformesProgramados", "IPrId", id, "IPrOriId", p.Texto(0), "IPrRPeId", p.Entero(1), "IPrNombre", p.Texto(2),
-                        "IPrFrecuencia", p.Texto(3), "IPrHora", p.Texto(4), "IPrCorreo", p.Texto(5), "IPrEnviar", p.Logico(6), "IPrOrden", p.Texto(7), "IPrIPeId", p.Entero(8));
+                    // (OriId, RPeId, Nombre, frecuencia, hora, correo, enviar, orden, IPrIPeId): the schedule's id; a report has one
+                    // schedule, so a report already scheduled has it rewritten (the screen keeps the row it loaded).
+                    DataRow programado = Almacen.Filas(programados, "IPrRPeId", p.Texto(1)).FirstOrDefault()
+                        ?? Almacen.Agrega("InformesProgramados", "IPrId", Almacen.SiguienteId(programados, "IPrId"), "IPrIPeId", p.Entero(8));
+                    int id = (int)programado["IPrId"];
+                    Almacen.Asigna(programado, "IPrOriId", p.Texto(0), typeof(string));
+                    programado["IPrRPeId"] = p.Entero(1);
+                    programado["IPrNombre"] = p.Texto(2);
+                    programado["IPrFrecuencia"] = p.Texto(3);
+                    programado["IPrHora"] = p.Texto(4);
+                    programado["IPrCorreo"] = p.Texto(5);
+                    programado["IPrEnviar"] = p.Logico(6);
+                    programado["IPrOrden"] = p.Texto(7);
                     Anota(id, p.Texto(2), "Programado " + p.Texto(3) + " a " + p.Texto(5));
                     Almacen.Guarda();
                     return id;
@@ -294,8 +329,35 @@ namespace WsStandIn
                     return Almacen.Resultado(estadisticas, Almacen.Filas(estadisticas, "EtdTipo", p.Texto(0)));
                 case "getDataSetResultEstadisticaV2Gzip":
                     return Estadistica(p);
+                case "getDataSetCombosEstadistica":
+                    // (EtdId): for each of the statistic's combos (EtdCombo1-3), C1-C3 with the values of its column (EtdCombo1Campo-3).
+                    DataSet combos = new DataSet();
+                    DataRow etd = Almacen.PorClave(Almacen.Tabla("Estadisticas"), p.Texto(0)).FirstOrDefault();
+                    for (int k = 1; etd != null && k <= 3; k++)
+                    {
+                        DataTable c = combos.Tables.Add("C" + k);
+                        c.Columns.Add("Value", typeof(string));
+                        c.Columns.Add("Display", typeof(string));
+                        string campo = Convert.ToString(etd["EtdCombo" + k + "Campo"]);
+                        if (campo == "") continue;
+                        foreach (string v in Almacen.Tabla(etd["EtdTabla"].ToString()).Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(v => v)) c.Rows.Add(v, v);
+                    }
+                    combos.AcceptChanges();
+                    return combos;
                 case "getDataSetRanking":
                     return Ranking(p);
+                case "getDatasetEstadisticaAptosAE":
+                    // (código o nombre, provincia): the schools of the DGT's published results that match.
+                    DataTable aes = new DataTable("Table");
+                    aes.Columns.Add("Codigo", typeof(string));
+                    aes.Columns.Add("Autoescuela", typeof(string));
+                    aes.Columns.Add("Localidad", typeof(string));
+                    foreach (var e in Almacen.Tabla("EstadisticaAptos").Rows.Cast<DataRow>()
+                        .Where(r => (p.Texto(1) == "" || p.Texto(1) == "0" || string.Equals(r["EApProvincia"].ToString(), p.Texto(1), StringComparison.OrdinalIgnoreCase))
+                            && (r["EApCodigo"].ToString().Contains(p.Texto(0)) || r["EApNombre"].ToString().IndexOf(p.Texto(0), StringComparison.OrdinalIgnoreCase) >= 0))
+                        .Select(r => new { Codigo = r["EApCodigo"].ToString(), Nombre = r["EApNombre"].ToString(), Localidad = r["EApLocalidad"].ToString() }).Distinct().OrderBy(e => e.Nombre))
+                        aes.Rows.Add(e.Codigo, e.Nombre, e.Localidad);
+                    return Almacen.Empaqueta(aes);
                 case "getComboProvinciasEstadisticaAptos":
                 case "getComboPermisosEstadisticaAptos":
                     // The provinces or licences of the DGT's published results.
@@ -332,7 +394,11 @@ namespace WsStandIn
             DataTable t = Almacen.Tabla(etd["EtdTabla"].ToString());
             string fecha = etd["EtdCampoFecha"].ToString(), serie = etd["EtdCampoSerie"].ToString(), suma = etd["EtdCampoSuma"].ToString();
             DataTable nombres = etd["EtdTablaSerie"].ToString() == "" ? null : Almacen.Tabla(etd["EtdTablaSerie"].ToString());
-            var filas = t.Rows.Cast<DataRow>().Where(f => f[fecha] is DateTime && (DateTime)f[fecha] >= desde && (DateTime)f[fecha] < hasta).Select(f => new
+            // Combo1-3 (parameters 11-13) filter on the statistic's combo columns, the school's code (14) on EtdCampoAe.
+            string[] filtros = Enumerable.Range(1, 3).Select(k => Convert.ToString(etd["EtdCombo" + k + "Campo"])).ToArray();
+            var filas = t.Rows.Cast<DataRow>().Where(f => f[fecha] is DateTime && (DateTime)f[fecha] >= desde && (DateTime)f[fecha] < hasta
+                && Enumerable.Range(0, 3).All(k => filtros[k] == "" || p.Texto(11 + k) == "" || p.Texto(11 + k) == "0" || f[filtros[k]].ToString() == p.Texto(11 + k))
+                && (etd["EtdCampoAe"].ToString() == "" || p.Texto(14) == "" || f[etd["EtdCampoAe"].ToString()].ToString() == p.Texto(14))).Select(f => new
             {
                 Mes = ((DateTime)f[fecha]).ToString("yyyy-MM"),
                 Serie = serie == "" || f[serie] == DBNull.Value ? "Total" : nombres == null ? Respuesta.Escalar(f[serie])

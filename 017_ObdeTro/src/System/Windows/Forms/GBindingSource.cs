@@ -21,8 +21,8 @@ namespace System.Windows.Forms {
         }
 
         /// <summary>
-        /// Mono writes an empty control value back as DBNull, which a Nullable property (a model's DateTime?) refuses;
-        /// .NET writes null there.
+        /// Every binding to this source, also those made after its form loaded (a panel opened later), writes empty
+        /// values back as .NET does (see RalriRia.Clases.ValorNuloConverter).
         /// </summary>
         private void NuloComoNet()
         {
@@ -30,7 +30,10 @@ namespace System.Windows.Forms {
                 CurrencyManager.Bindings.CollectionChanged += (s, e) =>
                 {
                     if (e.Action == CollectionChangeAction.Add && e.Element is Binding b)
-                        b.Parse += (o, a) => { if (a.Value == DBNull.Value && Nullable.GetUnderlyingType(a.DesiredType) != null) a.Value = null; };
+                    {
+                        b.Parse -= RalriRia.Clases.ValorNuloConverter.AlDevolver;
+                        b.Parse += RalriRia.Clases.ValorNuloConverter.AlDevolver;
+                    }
                 };
         }
 
@@ -40,9 +43,10 @@ namespace System.Windows.Forms {
         /// </summary>
         public int PositionSource {
             get {
-                // No current item gives -1. A non-row item keeps the plain Position.
-                if (Position < 0)
-                    return Position;
+                // No current item gives -1 (Mono may keep a stale position while its list is emptied).
+                // A non-row item keeps the plain Position.
+                if (Position < 0 || Count == 0)
+                    return -1;
                 if (Current.GetType()!= typeof(System.Data.DataRowView)){
                     return Position;
                 }
