@@ -187,7 +187,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (double.IsNaN(area.AxisY.Maximum) && !cien) maximo = Math.Ceiling(maximo / intervalo) * intervalo;
 
             int altoX = etiquetas.Count == 0 ? 10 : (int)(etiquetas.Max(t => g.MeasureString(t, fx).Width) * (area.AxisX.LabelStyle.Angle != 0 ? 0.75 : 0) + fx.GetHeight(g)) + 8;
-            int anchoY = (int)g.MeasureString(maximo.ToString("N0"), fy).Width + 8;
+            string formato = intervalo >= 1 ? "N0" : "N2";
+            int anchoY = (int)Math.Max(g.MeasureString(maximo.ToString(formato), fy).Width, g.MeasureString(minimo.ToString(formato), fy).Width) + 8;
             Rectangle p = new Rectangle(zona.X + anchoY + 4, zona.Y + 8, Math.Max(10, zona.Width - anchoY - 16), Math.Max(10, zona.Height - altoX - 16));
             if (area.BackColor.A > 0)
                 using (var b = new SolidBrush(area.BackColor)) g.FillRectangle(b, p);
@@ -198,7 +199,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     float y = aY(v);
                     g.DrawLine(rejilla, p.Left, y, p.Right, y);
-                    string t = v.ToString(intervalo >= 1 ? "N0" : "N2");
+                    string t = v.ToString(formato);
                     g.DrawString(t, fy, Brushes.Black, p.Left - g.MeasureString(t, fy).Width - 2, y - fy.GetHeight(g) / 2);
                 }
             g.DrawLine(Pens.Black, p.Left, p.Top, p.Left, p.Bottom);
