@@ -127,7 +127,7 @@ namespace ObdeTro.Clases
         /// </summary>
         private void cargaX509Certificado()
         {
-            X509Store store = new X509Store(StoreLocation.CurrentUser); ;
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser); ;
             store.Open(OpenFlags.ReadOnly);
             X509Certificate2Collection fcollection = new X509Certificate2Collection();
             if (!string.IsNullOrEmpty(SerialNumber))
