@@ -72,6 +72,16 @@ namespace RalriRia.Combos
             }
          }
 
+      protected override void OnCreateControl()
+         {
+         base.OnCreateControl();
+         // Mono checks a binding the designer added before the control had a BindingContext only when
+         // BindingContextChanged is raised, which a context taken from the parent later does not raise: without
+         // this the free text never reached its field (a follow-up's typed concept was lost).
+         if ( Type.GetType( "Mono.Runtime" ) != null && DataBindings.Count > 0 )
+            OnBindingContextChanged( EventArgs.Empty );
+         }
+
       protected override void OnSelectedIndexChanged( EventArgs e )
          {
          base.OnSelectedIndexChanged( e );

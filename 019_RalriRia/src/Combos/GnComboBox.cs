@@ -366,14 +366,6 @@ namespace RalriRia.Combos {
 			base.OnDataSourceChanged(e);
 		}
 
-		protected override void OnCreateControl() {
-			base.OnCreateControl();
-			// Mono checks a binding added before the control had a BindingContext (the designer's) only when
-			// BindingContextChanged is raised, which a context taken from the parent later does not raise: without
-			// this the binding never writes (a follow-up's typed concept was lost).
-			if (Type.GetType("Mono.Runtime") != null && DataBindings.Count > 0) OnBindingContextChanged(EventArgs.Empty);
-		}
-
 		protected override void OnDisplayMemberChanged(EventArgs e) {
 			_listBox.DisplayMember = DisplayMember;
 			// Assigning the index to itself makes the shown text be rebuilt with the new display
