@@ -18,6 +18,8 @@ namespace Tests.DatosCompartidos
         {
             WsStandIn.Servidor.Start(_puerto, _datos);
             global::WSCliente.WS.ServerForzado = WsStandIn.Servidor.BaseUrl;
+            // The client's services may have been made before, by a test that ran first.
+            global::WSCliente.WS.Servicios.SetServerDefecto(WsStandIn.Servidor.BaseUrl);
             return WsStandIn.Servidor.Almacen;
         }
 

@@ -19,6 +19,9 @@ namespace Tests.RalriRiaControles
         internal static int CambiosAlFinal(Func<Control> crea)
         {
             int cambios = -1;
+            // Mono's WinForms posts every synchronization context's work to the thread that made the first one: make it
+            // here, on the tests' thread, not on the window's thread below, which ends.
+            new WindowsFormsSynchronizationContext().Dispose();
             Thread hilo = new Thread(() =>
             {
                 using (Form form = new Form { ClientSize = new Size(800, 200) })
