@@ -232,11 +232,11 @@ namespace WsStandIn
                 case "getDataSetCajaResumen":
                     return AluCajaResumen(p.Texto(0));
                 case "getDataSetCajaDetalleV2":
-                    // (AluId, AgeId, expense, from, to, "1" with the cancelled): the movements, newest first, charges and payments as amounts.
+                    // (AluId, AgeId, expense, from, to as the client writes them, "1" with the cancelled): the movements, newest first, charges and payments as amounts.
                     DataTable caja = Almacen.Tabla("Caja");
                     DataTable detalle = AluMovimientos(caja.Rows.Cast<DataRow>().Where(r => p.Entero(0) > 0 ? Respuesta.Escalar(r["CajAluId"]) == p.Texto(0) : Respuesta.Escalar(r["CajAgeId"]) == p.Texto(1))
-                        .Where(r => (p.Texto(3) == "" || (r["CajFAlta"] is DateTime && (DateTime)r["CajFAlta"] >= (DateTime)AluFecha(p.Texto(3))))
-                            && (p.Texto(4) == "" || (r["CajFAlta"] is DateTime && ((DateTime)r["CajFAlta"]).Date <= (DateTime)AluFecha(p.Texto(4))))
+                        .Where(r => (p.Texto(3) == "" || (r["CajFAlta"] is DateTime && (DateTime)r["CajFAlta"] >= FechaCliente(p.Texto(3))))
+                            && (p.Texto(4) == "" || (r["CajFAlta"] is DateTime && ((DateTime)r["CajFAlta"]).Date <= FechaCliente(p.Texto(4))))
                             && (p.Texto(5) == "1" || Respuesta.Escalar(r["CajACtivo"]) != "false"))
                         .OrderByDescending(r => r["CajFAlta"] is DateTime ? (DateTime)r["CajFAlta"] : DateTime.MinValue));
                     return Almacen.Empaqueta(detalle);
@@ -801,15 +801,20 @@ namespace WsStandIn
         private DataSet AluAgenda(Peticion p, DataTable alumnos)
         {
             DataTable agenda = Almacen.Tabla("Agenda");
-            if (p.Entero(0) > 0) return Almacen.Resultado(agenda, Almacen.PorClave(agenda, p.Texto(0)));
-            DataSet ds = Almacen.Plantilla(agenda);
+            DataSet ds = p.Entero(0) > 0 ? Almacen.Resultado(agenda, Almacen.PorClave(agenda, p.Texto(0))) : Almacen.Plantilla(agenda);
             DataRow alumno = Almacen.PorClave(alumnos, p.Texto(1)).FirstOrDefault();
-            if (alumno == null) return ds;
-            DataRow r = ds.Tables[0].Rows[0];
-            r["AgeId"] = 0;
-            r["AgeNombre"] = AluNombreCompleto(alumno);
-            foreach (string c in new[] { "Dni", "Domicilio", "NDomicilio", "CodPos", "Localidad", "Pueblo", "ProId", "EMail", "FNaci", "Telefono1", "Telefono2", "SecId" })
-                if (alumnos.Columns.Contains("Alu" + c) && alumno["Alu" + c] != DBNull.Value && Almacen.Convierte(alumno["Alu" + c], agenda.Columns["Age" + c].DataType, out object v)) r["Age" + c] = v;
+            if (p.Entero(0) <= 0 && alumno == null) return ds;
+            if (p.Entero(0) <= 0)
+            {
+                DataRow r = ds.Tables[0].Rows[0];
+                r["AgeId"] = 0;
+                r["AgeNombre"] = AluNombreCompleto(alumno);
+                foreach (string c in new[] { "Dni", "Domicilio", "NDomicilio", "CodPos", "Localidad", "Pueblo", "ProId", "EMail", "FNaci", "Telefono1", "Telefono2", "SecId" })
+                    if (alumnos.Columns.Contains("Alu" + c) && alumno["Alu" + c] != DBNull.Value && Almacen.Convierte(alumno["Alu" + c], agenda.Columns["Age" + c].DataType, out object v)) r["Age" + c] = v;
+            }
+            // The province's name (Provincias by AgeProId), which the invoices' headers read.
+            ds.Tables[0].Columns.Add("ProNombre", typeof(string));
+            foreach (DataRow r in ds.Tables[0].Rows) r["ProNombre"] = AluNombreDe("Provincias", "ProNombre", r["AgeProId"]);
             ds.AcceptChanges();
             return ds;
         }

@@ -119,7 +119,7 @@ namespace WsStandIn
             }
         }
 
-        /// <summary>Search and combo filters: activo=n (0 all, 1 or true active, 2 inactive) and like=n on the table's Nombre.</summary>
+        /// <summary>Search and combo filters: activo=n (0 all, 1 or true active, 2 inactive) and like=n on the table's Nombre, Column=n (the table's prefix left out) equal to the value.</summary>
         private static IEnumerable<DataRow> Busca(Peticion p, DataTable t, string[] regla)
         {
             string prefijo = Almacen.Prefijo(t);
@@ -136,6 +136,10 @@ namespace WsStandIn
                 if (ov[0] == "like" && valor != "" && t.Columns.Contains(prefijo + "Nombre"))
                 {
                     filas = filas.Where(r => r[prefijo + "Nombre"].ToString().IndexOf(valor.Trim('%'), StringComparison.OrdinalIgnoreCase) >= 0);
+                }
+                if (ov[0] != "activo" && ov[0] != "like" && t.Columns.Contains(prefijo + ov[0]))
+                {
+                    filas = filas.Where(r => Respuesta.Escalar(r[prefijo + ov[0]]) == valor);
                 }
             }
             if (t.Columns.Contains(prefijo + "Orden"))
