@@ -28,7 +28,8 @@ namespace Tests.ValdaRio
                 f.Request = new global::DatosCompartidos.Modelos.Facturacion.FacturacionMasivaRequest { DoSId = 1, Desde = DateTime.Today.AddDays(-7), Hasta = DateTime.Today, SecId = 1 };
                 Llama(f, "toolStripAceptar_Click");
                 // The worker asks the server for the process's state until it ends.
-                for (int i = 0; i < 400 && _almacen.Tabla("Docs").Rows.Count == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                // It ends telling so: the test waits for that too, or the telling would come in a later test.
+                for (int i = 0; i < 400 && !avisos.Textos.Any(t => t.Contains("finalizada")); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
             }
             System.Threading.SynchronizationContext.SetSynchronizationContext(contexto);
             DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();

@@ -59,16 +59,6 @@ namespace WsStandIn
                     return UHistorial(cpr.Rows.Cast<DataRow>().Where(r => (bool)r["CprConcedida"] && UEnFechas(r["CprFecha"], p, 0, 1)),
                         ("CprFecha:date", r => r["CprFecha"]), ("Usuario", r => UNombreUsuario(r["CprUsuId"])), ("Acceso", r => UNombre("Accesos", "AccNombre", r["CprAccId"])),
                         ("Descripcion", r => r["CprDescripcion"]), ("Concede", r => UNombreUsuario(r["CprUsuIdConcede"])), ("CprFechaConcede:date", r => r["CprFechaConcede"]));
-                case "setDataSetUsuariosAccesos":
-                {
-                    // (UsuId, AccId[]): the user's privileges become those.
-                    DataTable uac = Almacen.Tabla("UsuariosAccesos");
-                    foreach (DataRow r in Almacen.Filas(uac, "UacUsuId", p.Texto(0)).ToList()) uac.Rows.Remove(r);
-                    foreach (string acc in p.Parametros[1].Elements().Select(e => e.Value))
-                        Almacen.Agrega("UsuariosAccesos", "UacId", Almacen.SiguienteId(uac, "UacId"), "UacUsuId", p.Entero(0), "UacAccId", int.Parse(acc));
-                    Almacen.Guarda();
-                    return null;
-                }
                 case "getDataSetUsuariosAccesosDatos":
                     return UHistorial(Almacen.Filas(Almacen.Tabla("UsuariosAccesos"), "UacUsuId", p.Texto(0)),
                         ("AccId:int", r => r["UacAccId"]), ("AccNombre", r => UNombre("Accesos", "AccNombre", r["UacAccId"])));
@@ -277,17 +267,6 @@ namespace WsStandIn
                 }
 
                 // ---- Address book entries linked to a student as representative or billing data ----
-                case "setRepresentante":
-                case "setRepresentanteNullable":
-                case "setDatosFacturacion":
-                case "setDatosFacturacionNullable":
-                {
-                    string columna = p.Metodo.StartsWith("setRepresentante") ? "AluRepresentante" : "AluDatosFactura";
-                    foreach (DataRow alumno in Almacen.PorClave(Almacen.Tabla("Alumnos"), p.Texto(0)))
-                        Almacen.Asigna(alumno, columna, p.Metodo.EndsWith("Nullable") ? (object)DBNull.Value : p.Texto(1), typeof(string));
-                    Almacen.Guarda();
-                    return null;
-                }
                 case "getNumAlumnosAsignadosAgenda":
                     return Almacen.Filas(Almacen.Tabla("Alumnos"), p.Logico(1) ? "AluRepresentante" : "AluDatosFactura", p.Texto(0)).Count();
                 default: return null;

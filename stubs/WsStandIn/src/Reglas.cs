@@ -269,46 +269,6 @@ namespace WsStandIn
 
         // ---- Session, sign-in, privileges, images: the calls of the login chain and start-up ----
 
-        /// <summary>
-        /// (sections "0" = all or "1,2", type "" = all or Z X + - "+-", from, to, reviewed 0 all 1 no 2 yes, user, payment 0 = all,
-        /// balance 0 all 1 balanced 2 not): one row per line of each cash count, with its names and the difference real - declared.
-        /// </summary>
-        private DataSet BusquedaArqueo(Peticion p)
-        {
-            DataTable r = new DataTable("Table");
-            foreach (string c in new[] { "ArqId:int", "ArqFecha:date", "ArqTipo:str", "ArqObs:str", "ArqRevisado:str", "UsuNombre:str", "SecNombre:str", "PagNombre:str",
-                "ArLReal:dec", "ArLDeclarado:dec", "ArLFondo:dec", "ArLFondoAnterior:dec", "Descuadre:dec", "Salida:dec" })
-            {
-                string[] nt = c.Split(':');
-                r.Columns.Add(nt[0], nt[1] == "int" ? typeof(int) : nt[1] == "date" ? typeof(DateTime) : nt[1] == "dec" ? typeof(decimal) : typeof(string));
-            }
-            Func<object, decimal> importe = v => v == DBNull.Value || v.ToString() == "" ? 0m : Convert.ToDecimal(v, System.Globalization.CultureInfo.InvariantCulture);
-            Func<string, string, object, string> nombre = (tabla, columna, id) =>
-                Almacen.PorClave(Almacen.Tabla(tabla), Respuesta.Escalar(id)).Select(f => f[columna].ToString()).FirstOrDefault() ?? "";
-            string[] secciones = p.Texto(0).Split(',');
-            DateTime desde = DateTime.Parse(p.Texto(2), System.Globalization.CultureInfo.InvariantCulture).Date;
-            DateTime hasta = DateTime.Parse(p.Texto(3), System.Globalization.CultureInfo.InvariantCulture).Date;
-            foreach (DataRow a in Almacen.Tabla("Arqueos").Rows)
-            {
-                string tipo = a["ArqTipo"].ToString();
-                DateTime fecha = a["ArqFecha"] == DBNull.Value ? DateTime.MinValue : ((DateTime)a["ArqFecha"]).Date;
-                bool revisado = a["ArqRevisado"].ToString() == "True" || a["ArqRevisado"].ToString() == "1";
-                if ((p.Texto(0) != "0" && !secciones.Contains(Respuesta.Escalar(a["ArqSecId"]))) || fecha < desde || fecha > hasta
-                    || (p.Texto(1) != "" && (p.Texto(1) == "+-" ? tipo != "+" && tipo != "-" : tipo != p.Texto(1)))
-                    || (p.Entero(4) == 1 && revisado) || (p.Entero(4) == 2 && !revisado)
-                    || (p.Entero(5) != 0 && Respuesta.Escalar(a["ArqUsuId"]) != p.Texto(5))) continue;
-                foreach (DataRow l in Almacen.Filas(Almacen.Tabla("ArqueoLineas"), "ArLArqId", Respuesta.Escalar(a["ArqId"])))
-                {
-                    decimal descuadre = importe(l["ArLReal"]) - importe(l["ArLDeclarado"]);
-                    if ((p.Entero(6) != 0 && Respuesta.Escalar(l["ArLPagId"]) != p.Texto(6)) || (p.Entero(7) == 1 && descuadre != 0) || (p.Entero(7) == 2 && descuadre == 0)) continue;
-                    r.Rows.Add(a["ArqId"], a["ArqFecha"], tipo, a["ArqObs"], a["ArqRevisado"], nombre("Usuarios", "UsuNombre", a["ArqUsuId"]), nombre("Secciones", "SecNombre", a["ArqSecId"]),
-                        nombre("Pagos", "PagNombre", l["ArLPagId"]), importe(l["ArLReal"]), importe(l["ArLDeclarado"]), importe(l["ArLFondo"]), importe(l["ArLFondoAnterior"]),
-                        descuadre, importe(l["ArLSalidaAdelantada"]));
-                }
-            }
-            return Almacen.Empaqueta(r);
-        }
-
         private object Especial(Peticion p)
         {
             switch (p.Metodo)
@@ -376,8 +336,6 @@ namespace WsStandIn
                     grupo["GrAActivo"] = p.Logico(2);
                     Almacen.Guarda();
                     return null;
-                case "getDataSetBusquedaArqueoV2":
-                    return BusquedaArqueo(p);
                 case "getDataSetSeguimientosCombos":
                     // (value column, display column, origin "" = all): the distinct pairs of those columns among the follow-ups of that origin;
                     // the owner's and the name's display are the user's and the origin's names; a text column (the concept) is numbered 1, 2... in order.
