@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using RalriRia.ToolStripControls.ToolStripButtons;
@@ -26,20 +24,7 @@ namespace Tests.ValdaRio
 
         public MaestrasReglasTests()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            Servidor.Start(puerto, _datos);
-            WS.ServerForzado = Servidor.BaseUrl;
-            WS.Servicios.SetServerDefecto(Servidor.BaseUrl);
-            AuthHeader.Inicializa();
-            AuthHeader.Username = Semilla.Usuario;
-            AuthHeader.Password = global::Dal.Encryption.Encryption.EncryptData(Semilla.UsuPassword);
-            AuthHeader.Autoescuela = Semilla.Autoescuela;
-            AuthHeader.BBDD = Semilla.BBDD;
-            AuthHeader.Seccion = Semilla.SecId.ToString();
-            WS.Servicios.SetAuthHeaders();
+            Arranca(_datos);
             AuthHeader.UserId = WS.Servicios.MyWSGeneral.AuthUsuarioV2().UsuId;
         }
 

@@ -23,11 +23,17 @@ namespace Tests.ValdaRio
 
         public MaestrasTests()
         {
+            Arranca(_datos);
+        }
+
+        /// <summary>The stand-in on a free port with its data in <paramref name="datos"/>, the client's services pointed at it and the seed's user in the headers.</summary>
+        internal static void Arranca(string datos)
+        {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
             int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            Servidor.Start(puerto, _datos);
+            Servidor.Start(puerto, datos);
             WS.ServerForzado = Servidor.BaseUrl;
             WS.Servicios.SetServerDefecto(Servidor.BaseUrl);
             AuthHeader.Inicializa();

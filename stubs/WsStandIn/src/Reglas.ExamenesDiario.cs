@@ -72,10 +72,7 @@ namespace WsStandIn
                     return Almacen.Empaqueta(prfs);
                 case "SetDataSetExamenProfesores":
                     // (ExaId, PrfId[]): the exam's instructors become these.
-                    DataTable eps = Almacen.Tabla("ExamenProfesores");
-                    foreach (DataRow ep in Almacen.Filas(eps, "EPrExaId", p.Texto(0)).ToList()) eps.Rows.Remove(ep);
-                    foreach (string prf in Ids(p, 1)) Almacen.Agrega("ExamenProfesores", "EPrId", Almacen.SiguienteId(eps, "EPrId"), "EPrExaId", p.Entero(0), "EPrPrfId", int.Parse(prf));
-                    Almacen.Guarda();
+                    Vincula("ExamenProfesores", "EPrExaId", p.Entero(0), "EPrPrfId", Ids(p, 1));
                     return null;
                 case "GetTipoExamenDefecto":
                 case "GetGruposExamenDefecto":
@@ -614,10 +611,7 @@ namespace WsStandIn
                     return Almacen.Empaqueta(especialidades);
                 case "setDataSetProfesoresEspecialidadesV1":
                     // (PrfId, EspId[]): the instructor's specialities become these.
-                    DataTable pes = Almacen.Tabla("ProfesoresEspecialidades");
-                    foreach (DataRow pe in Almacen.Filas(pes, "PEsPrfId", p.Texto(0)).ToList()) pes.Rows.Remove(pe);
-                    foreach (string esp in Ids(p, 1)) Almacen.Agrega("ProfesoresEspecialidades", "PEsId", Almacen.SiguienteId(pes, "PEsId"), "PEsPrfId", p.Entero(0), "PEsEspId", int.Parse(esp));
-                    Almacen.Guarda();
+                    Vincula("ProfesoresEspecialidades", "PEsPrfId", p.Entero(0), "PEsEspId", Ids(p, 1));
                     return null;
                 default: return null;
             }
@@ -730,6 +724,16 @@ namespace WsStandIn
         private static List<string> Ids(Peticion p, int n)
         {
             return p.Hay(n) ? p.Parametros[n].Elements().Select(e => e.Value).ToList() : new List<string>();
+        }
+
+        /// <summary>The rows of a link table that belong to <paramref name="dueno"/> become one per value, saved.</summary>
+        private void Vincula(string tabla, string columnaDueno, int dueno, string columnaValor, IEnumerable<string> valores)
+        {
+            DataTable t = Almacen.Tabla(tabla);
+            foreach (DataRow r in Almacen.Filas(t, columnaDueno, dueno.ToString())) t.Rows.Remove(r);
+            string clave = t.Columns[0].ColumnName;
+            foreach (string valor in valores) Almacen.Agrega(tabla, clave, Almacen.SiguienteId(t, clave), columnaDueno, dueno, columnaValor, int.Parse(valor));
+            Almacen.Guarda();
         }
 
         private object Borra(string tabla, List<string> ids)

@@ -17,7 +17,7 @@ namespace WsStandIn
             {
                 case "getDataSetConfigGrupos":
                     // (grupos, id): the configuration keys of those groups, in their order.
-                    List<string> grupos = Lista(p, 0);
+                    List<string> grupos = Ids(p, 0);
                     DataTable config = Almacen.Tabla("Configuracion");
                     return Almacen.Resultado(config, config.Rows.Cast<DataRow>().Where(r => grupos.Contains(Convert.ToString(r["GCfGrupo"])))
                         .OrderBy(r => r["GCfOrden"] == DBNull.Value ? int.MaxValue : (int)r["GCfOrden"]).ToList());
@@ -104,7 +104,7 @@ namespace WsStandIn
                         r["Prohi"] = Almacen.PorClave(Almacen.Tabla("NovaColecciones"), r["idColeccion"].ToString()).Any(c => Respuesta.Escalar(c["NCoProhibida"]) == "true");
                     return Almacen.Empaqueta(prohibidas);
                 case "setDataSetNovaWebProhiColecciones":
-                    List<string> vetadas = Lista(p, 0);
+                    List<string> vetadas = Ids(p, 0);
                     foreach (DataRow c in Almacen.Tabla("NovaColecciones").Rows) c["NCoProhibida"] = vetadas.Contains(Convert.ToString(c["NCoId"]));
                     Almacen.Guarda();
                     return null;
@@ -114,8 +114,8 @@ namespace WsStandIn
                     // (alumno, colecciones, familias): the ones left unchecked for that student (Guid.Empty: the school's).
                     DataTable desactivadas = Almacen.Tabla("NovaDesactivadas");
                     foreach (DataRow r in Almacen.Filas(desactivadas, "NDeAluId", p.Texto(0))) desactivadas.Rows.Remove(r);
-                    foreach (string id in Lista(p, 1)) Almacen.Agrega("NovaDesactivadas", "NDeId", Almacen.SiguienteId(desactivadas, "NDeId"), "NDeAluId", p.Texto(0), "NDeRefId", id);
-                    foreach (string id in Lista(p, 2)) Almacen.Agrega("NovaDesactivadas", "NDeId", Almacen.SiguienteId(desactivadas, "NDeId"), "NDeAluId", p.Texto(0), "NDeRefId", id);
+                    foreach (string id in Ids(p, 1)) Almacen.Agrega("NovaDesactivadas", "NDeId", Almacen.SiguienteId(desactivadas, "NDeId"), "NDeAluId", p.Texto(0), "NDeRefId", id);
+                    foreach (string id in Ids(p, 2)) Almacen.Agrega("NovaDesactivadas", "NDeId", Almacen.SiguienteId(desactivadas, "NDeId"), "NDeAluId", p.Texto(0), "NDeRefId", id);
                     Almacen.Guarda();
                     return null;
                 case "getGoogleDriveClientAuth":
@@ -138,11 +138,7 @@ namespace WsStandIn
                     return lista;
                 case "setDataSetUsuariosAccesos":
                     // (UsuId, AccIds): the user's privileges become those.
-                    DataTable concedidos = Almacen.Tabla("UsuariosAccesos");
-                    foreach (DataRow r in Almacen.Filas(concedidos, "UacUsuId", p.Texto(0))) concedidos.Rows.Remove(r);
-                    foreach (string acceso in Lista(p, 1))
-                        Almacen.Agrega("UsuariosAccesos", "UacId", Almacen.SiguienteId(concedidos, "UacId"), "UacUsuId", p.Entero(0), "UacAccId", int.Parse(acceso));
-                    Almacen.Guarda();
+                    Vincula("UsuariosAccesos", "UacUsuId", p.Entero(0), "UacAccId", Ids(p, 1));
                     return null;
                 case "getComboJefaturas":
                     // Combo of the offices with their Orden.
@@ -215,11 +211,7 @@ namespace WsStandIn
                     foreach (DataRow r in Almacen.Filas(seccionesPago, "PSePagId", p.Texto(0))) ids.Rows.Add(r["PSeSecId"]);
                     return Almacen.Empaqueta(ids);
                 case "setDataSetSeccionesPago":
-                    DataTable tSeccionesPago = Almacen.Tabla("PagosSecciones");
-                    foreach (DataRow r in Almacen.Filas(tSeccionesPago, "PSePagId", p.Texto(0))) tSeccionesPago.Rows.Remove(r);
-                    foreach (string sec in Lista(p, 1))
-                        Almacen.Agrega("PagosSecciones", "PSeId", Almacen.SiguienteId(tSeccionesPago, "PSeId"), "PSePagId", p.Entero(0), "PSeSecId", int.Parse(sec));
-                    Almacen.Guarda();
+                    Vincula("PagosSecciones", "PSePagId", p.Entero(0), "PSeSecId", Ids(p, 1));
                     return null;
                 case "getCursosLanrizo":
                     // The student portal's courses.
@@ -480,10 +472,6 @@ namespace WsStandIn
         }
 
         /// <summary>The items of an array parameter.</summary>
-        private static List<string> Lista(Peticion p, int n)
-        {
-            return p.Hay(n) ? p.Parametros[n].Elements().Select(e => e.Value).ToList() : new List<string>();
-        }
 
         /// <summary>A field of an object parameter.</summary>
         private static string Campo(Peticion p, int n, string campo)
