@@ -511,6 +511,12 @@ namespace RalriRia.Combos {
             base.OnSelectedIndexChanged(e);
 		}
 
+		// Under Mono a combo whose parents had no BindingContext when its bindings were added is never told of the one it gets later; they are checked once it is shown.
+		protected override void OnHandleCreated(EventArgs e) {
+			base.OnHandleCreated(e);
+			if (DataBindings.Count > 0 && DataBindings[0].BindingManagerBase == null && BindingContext != null) OnBindingContextChanged(e);
+		}
+
 		protected override void OnValueMemberChanged(EventArgs e) {
 			_listBox.ValueMember = ValueMember;
 			// Assigning the index to itself refreshes the shown text and raises the change events
