@@ -83,7 +83,9 @@ namespace Tests.ValdaRio
             DataRow linea = MyWSAlumnos.getDataSetValesAdquirir(ana.Id, -1).Tables[0].Rows[0];
             int valId = MyWSAlumnos.setVales(ana.Id, 3, 90m, (int)linea["ConId"], (int)linea["TarId"], (int)linea["TaLId"], (string)linea["TaLNombre"]);
                         Assert.Equal(3, MyWSAlumnos.getDataSetVales(valId).Tables[1].Rows.Count);
-            Assert.Equal(3, MyWSAlumnos.getDataSetValesAdquiridos(ana.Id).Tables[0].Rows[0]["Numero"]);
+            DataRow comprados = MyWSAlumnos.getDataSetValesAdquiridos(ana.Id).Tables[0].Rows[0];
+            // PanelVales paints the row from these: not yet printed, its charge standing.
+            Assert.Equal(new object[] { 3, DBNull.Value, true }, new[] { comprados["Numero"], comprados["ValReImp"], comprados["CajActivo"] });
             _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", ana.Id, "ClaConID", 1, "ClaFecha", DateTime.Today, "ClaEstado", "4", "ClaPrfId", 1);
             DataTable vale = MyWSDiario.getValeLinea(ana.Id.ToString(), "1");
             MyWSDiario.setDataSetClaseNVale(1, "1", (int)vale.Rows[0]["VLiId"], "", false);

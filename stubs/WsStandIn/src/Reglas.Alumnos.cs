@@ -334,17 +334,20 @@ namespace WsStandIn
                     dsVales.AcceptChanges();
                     return dsVales;
                 case "getDataSetValesAdquiridos":
-                    // (AluId): the vouchers bought: when, where, by whom, rate, concept, how many and how many used.
+                    // (AluId): the vouchers bought: when, where, by whom, rate, concept, how many, how many used and whether their charge stands.
                     DataTable adquiridos = new DataTable("Table");
-                    foreach (string c in new[] { "ValId:int", "ValReImp:str", "CajFAlta:date", "Seccion:str", "UsuNombre:str", "TarNombre:str", "ConNombre:str", "Numero:int", "Impartidas:int" })
-                        adquiridos.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
+                    foreach (string c in new[] { "ValId:int", "ValReImp:bool", "CajFAlta:date", "Seccion:str", "UsuNombre:str", "TarNombre:str", "ConNombre:str", "Numero:int", "Impartidas:int", "CajActivo:bool" })
+                        adquiridos.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : c.EndsWith("bool") ? typeof(bool) : typeof(string));
                     foreach (DataRow v in Almacen.Filas(Almacen.Tabla("Vales"), "ValAluId", p.Texto(0)))
                     {
                         DataRow cargoVale = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(v["ValCajId"])).FirstOrDefault();
                         List<DataRow> usadas = Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiValId", Respuesta.Escalar(v["ValId"])).ToList();
-                        adquiridos.Rows.Add(v["ValId"], v["ValReImp"], cargoVale == null ? DBNull.Value : cargoVale["CajFAlta"], cargoVale == null ? "" : AluNombreDe("Secciones", "SecNombre", cargoVale["CajSecId"]),
+                        int impresiones = Convert.ToInt32("0" + Respuesta.Escalar(v["ValReImp"]));
+                        // Not printed (null), printed (false) or printed again (true), as the grid's icons show.
+                        adquiridos.Rows.Add(v["ValId"], impresiones == 0 ? (object)DBNull.Value : impresiones > 1, cargoVale == null ? DBNull.Value : cargoVale["CajFAlta"], cargoVale == null ? "" : AluNombreDe("Secciones", "SecNombre", cargoVale["CajSecId"]),
                             cargoVale == null ? "" : AluNombreDe("Usuarios", "UsuNombre", cargoVale["CajUsuId"]), AluNombreDe("Tarifas", "TarNombre", v["ValTarId"]), AluNombreDe("Conceptos", "ConNombre", v["ValConId"]),
-                            usadas.Count, usadas.Count(l => Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).Any()));
+                            usadas.Count, usadas.Count(l => Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])).Any()),
+                            cargoVale == null || !new[] { "False", "0" }.Contains(Respuesta.Escalar(cargoVale["CajACtivo"]))); // a cancelled charge is drawn struck through
                     }
                     return Almacen.Empaqueta(adquiridos);
                 case "getDataSetValesResumen":
