@@ -31,7 +31,7 @@ namespace ValdaRio.Tarifas
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.textDescripcion = new RalriRia.TextBoxes.GnTextBox();
-            this.bS = new System.Windows.Forms.BindingSource(this.components);
+            this.bS = new System.Windows.Forms.GBindingSource(this.components);
             this.comboOpcion = new RalriRia.Combos.GnComboBox(this.components);
             this.comboConcepto = new RalriRia.Combos.GnComboBox(this.components);
             this.textUni = new RalriRia.TextBoxes.GnTextBox();
@@ -273,7 +273,7 @@ namespace ValdaRio.Tarifas
         public RalriRia.TextBoxes.GnTextBox textUni;
         public RalriRia.TextBoxes.GnTextBox textDescripcion;
         public RalriRia.Combos.GnComboBox comboCargo;
-        private System.Windows.Forms.BindingSource bS;
+        private System.Windows.Forms.GBindingSource bS;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private RalriRia.ToolStripControls.GnToolStrip gnToolStrip1;
         private RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonAceptar gnToolStripButtonAceptar1;

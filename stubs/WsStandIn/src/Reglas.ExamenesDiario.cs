@@ -578,6 +578,11 @@ namespace WsStandIn
                             vehiculos.Rows.Add(v["VehId"], (Respuesta.Escalar(v["VehMarca"]) + " " + Respuesta.Escalar(v["VehMatricula"])).Trim());
                     }
                     return Almacen.Empaqueta(vehiculos);
+                case "getComboVehiculos":
+                    // (activo): the vehicles' combo, each shown as the diary names it (make and number plate).
+                    DataSet coches = Combo(Almacen.Tabla("Vehiculos"), Busca(p, Almacen.Tabla("Vehiculos"), new[] { "combo", "Vehiculos", "activo=0" }));
+                    foreach (DataRow r in coches.Tables[0].Rows) r["Display"] = (Respuesta.Escalar(r["VehMarca"]) + " " + Respuesta.Escalar(r["VehMatricula"])).Trim();
+                    return coches;
                 case "getDiarioFirma":
                     // (ClaId): the signature stored with the lesson.
                     return Almacen.PorClave(Almacen.Tabla("Clases"), p.Texto(0)).Select(c => Respuesta.Escalar(c["ClaFirma"])).FirstOrDefault() ?? "";

@@ -27,6 +27,14 @@ namespace WsStandIn
             a.Agrega("TasasPrecios", "TPrId", "2.1", "TPrGrupo", 2, "TPrNombre", "Pruebas de aptitud para la obtención del permiso", "TPrPrecio", 94.05m);
             a.Agrega("TasasPrecios", "TPrId", "4", "TPrGrupo", 4, "TPrNombre", "Grupo IV. Otras tarifas");
             a.Agrega("TasasPrecios", "TPrId", "4.1", "TPrGrupo", 4, "TPrNombre", "Traslado de expediente", "TPrPrecio", 8.67m);
+            // The candidates' sort of each test on the settings screen's Exámenes tab (a list of sorts; its last one lets them be moved up and down).
+            string[] orden = { "OrT", "OrM", "OrC" };
+            for (int n = 0; n < orden.Length; n++)
+            {
+                var ajuste = Almacen.PorClave(a.Tabla("Configuracion"), orden[n]).First();
+                ajuste["GCfGrupo"] = "General"; ajuste["GCfTipo"] = "Exámenes"; ajuste["GCfMedida"] = "ComboOrden";
+                ajuste["GCfNombre"] = "Orden de convocados: " + pruebas[n].ToLower(); ajuste["GCfOrden"] = 20 + n;
+            }
         }
     }
 }
