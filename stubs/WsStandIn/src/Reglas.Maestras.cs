@@ -213,6 +213,13 @@ namespace WsStandIn
                 case "setDataSetSeccionesPago":
                     Vincula("PagosSecciones", "PSePagId", p.Entero(0), "PSeSecId", Ids(p, 1));
                     return null;
+                case "getDataSetLogBackup":
+                    // (BBDD, ...): the server's backups of that school's database, the newest first.
+                    DataTable log = Almacen.Tabla("LogBackup");
+                    return Almacen.Resultado(log, Almacen.Filas(log, "LBaBBDD", p.Texto(0)).OrderByDescending(r => r["LBaFecha"] as DateTime? ?? DateTime.MinValue));
+                case "setStringConfig":
+                    // (GCfId, texto): that key's text value.
+                    return Cambia(Almacen.Tabla("Configuracion"), Almacen.PorClave(Almacen.Tabla("Configuracion"), p.Texto(0)), "CnfValorStr", p.Texto(1));
                 case "getCursosLanrizo":
                     // The student portal's courses.
                     DataTable cursos = Almacen.Tabla("Cursos");
@@ -229,6 +236,27 @@ namespace WsStandIn
                         profesores.Rows.Add(r["CPrPrfId"], prf == null ? "" : (prf["PrfNombre"] + " " + prf["PrfApellido1"]).Trim(), r["CPrActivo"]);
                     }
                     return Almacen.Empaqueta(profesores);
+                case "getProfesorCursoLanrizo":
+                    // (CurId, PrfId): "CursosProfesores", that instructor's row in the course with his name (none yet: the screen adds it).
+                    DataTable cpr = Almacen.Tabla("CursosProfesoresLanrizo");
+                    DataSet uno = Almacen.Resultado(cpr, Almacen.Filas(cpr, "CPrCurId", p.Texto(0)).Where(r => Respuesta.Escalar(r["CPrPrfId"]) == p.Texto(1)));
+                    uno.Tables[0].TableName = "CursosProfesores";
+                    uno.Tables[0].Columns.Add("Nombre", typeof(string));
+                    DataRow prof = Almacen.PorClave(Almacen.Tabla("Profesores"), p.Texto(1)).FirstOrDefault();
+                    foreach (DataRow r in uno.Tables[0].Rows) r["Nombre"] = prof == null ? "" : (prof["PrfNombre"] + " " + prof["PrfApellido1"]).Trim();
+                    uno.AcceptChanges();
+                    return uno;
+                case "setProfesorCursoLanrizo":
+                    // (nuevo, CurId, PrfId, ds): the instructor joins the course (nuevo) or his row takes the values sent.
+                    DataTable tCpr = Almacen.Tabla("CursosProfesoresLanrizo");
+                    DataTable enviada = p.DataSet(3).Tables["CursosProfesores"];
+                    if (enviada == null) return null;
+                    DataRow asignado = Almacen.Filas(tCpr, "CPrCurId", p.Texto(1)).FirstOrDefault(r => Respuesta.Escalar(r["CPrPrfId"]) == p.Texto(2))
+                        ?? Almacen.Agrega("CursosProfesoresLanrizo", "CPrId", Almacen.SiguienteId(tCpr, "CPrId"), "CPrCurId", p.Entero(1), "CPrPrfId", p.Entero(2));
+                    foreach (DataRow r in enviada.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                        Almacen.Asigna(asignado, "CPrActivo", r["CPrActivo"], typeof(bool));
+                    Almacen.Guarda();
+                    return null;
                 case "ComprobarProfesorAsignableCursoLanrizo":
                     // (CurId, PrfId): "" when the instructor can join the course.
                     return Almacen.Filas(Almacen.Tabla("CursosProfesoresLanrizo"), "CPrCurId", p.Texto(0)).Any(r => Respuesta.Escalar(r["CPrPrfId"]) == p.Texto(1))
