@@ -78,6 +78,57 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M3_ElCertificadoElegidoGuardaElDniDeSuNombreAlternativo()
+        {
+            // Self-signed, its alternative name a directory name { OID.1.3.6.1.4.1.5734.1.4 = "IDCES-12345678Z" }, as the FNMT issues them.
+            var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(
+                "MIIBhDCCASqgAwIBAgIUOYLKuVxcAfuOiK8O9Vh9Aq7ZoQMwCgYIKoZIzj0EAwIwGTEXMBUGA1UEAwwOVElUVUxBUiBQUlVFQkEwHhcNMjYxMj"
+                + "E0MDcwOTA3WhcNNDYxMjA5MDcwOTA3WjAZMRcwFQYDVQQDDA5USVRVTEFSIFBSVUVCQTBZMBMGByqGSM49AgEGCCqGSM49AwEHA0IABELlbEoC"
+                + "vyrHfWmAlZEhy5aEZgSTDe5EJNhz5vIxZPi8j3qbU8AjgiZS3S9czNHG7xLnBbzF2cwA+YexSKu5VNejUDBOMC0GA1UdEQQmMCSkIjAgMR4wHA"
+                + "YJKwYBBAGsZgEEDA9JRENFUy0xMjM0NTY3OFowHQYDVR0OBBYEFKDXzeXBzXn/bvwgQO0lso5E+vFgMAoGCCqGSM49BAMCA0gAMEUCIQCIGPaf"
+                + "ySR1/rJ0kOo1LxSdnm42ZYzfKp4Ob2iZ5cY4gAIgL8X5AjJJvijPnajKE5Ldeuf8/zm60fmk50AEjw4AjmU="));
+            var almacen = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My,
+                System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+            almacen.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
+            almacen.Add(cert);
+            try
+            {
+                using (var f = new global::ObdeTro.Controles.Certificados.Certificados())
+                {
+                    f.Show();
+                    Busca<DataGridView>(f).Rows.Cast<DataGridViewRow>().Single(r => ((global::ObdeTro.Clases.Certificados)r.DataBoundItem).SerialNumber == cert.SerialNumber).Selected = true;
+                    Pulsa<GnToolStripButtonAceptar>(f);
+                }
+                Assert.Equal("12345678Z", Tabla("Certificados").Rows.Cast<DataRow>().Single()["CerDNI"]);
+            }
+            finally
+            {
+                almacen.Remove(cert);
+                almacen.Close();
+            }
+        }
+
+        [Fact]
+        public void M22_UnProfesorAsignadoAlCursoDelPortalSeGuardaYSeDesactiva()
+        {
+            Servidor.Almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Ana", "PrfApellido1", "Ruiz");
+            int curso = (int)Tabla("Cursos").Select("CurTipo = 'LANRIZO'")[0]["CurId"];
+            using (var f = new global::ValdaRio.Utilidades.ProfesorCursoLanrizo(true, curso, 1, "Ana Ruiz"))
+            {
+                f.Show();
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            using (var f = new global::ValdaRio.Utilidades.ProfesorCursoLanrizo(false, curso, 1))
+            {
+                f.Show();
+                Llama(Busca<RalriRia.Botones.GnToggleButton>(f), "OnClick", EventArgs.Empty);
+                Pulsa<GnToolStripButtonAceptar>(f);
+            }
+            DataRow asignado = Tabla("CursosProfesoresLanrizo").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { curso, 1, false }, new[] { asignado["CPrCurId"], asignado["CPrPrfId"], asignado["CPrActivo"] });
+        }
+
+        [Fact]
         public void M11_UnaSerieNuevaSeGuardaYSeLista()
         {
             using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(true) { Id = 0, Tipo = 1 })

@@ -58,6 +58,8 @@ namespace ObdeTro.Controles.Certificados
                 certificado = Comun.certificado;
                 // Dni cleared before GetDni so it is read afresh from the chosen certificate.
                 certificado.Dni = null;
+                // Cleared so that GetDni loads it by its serial number and reads its alternative name (set directly, that stays unread).
+                certificado.Certificado = null;
 
 
 
