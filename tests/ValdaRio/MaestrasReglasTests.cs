@@ -275,6 +275,19 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M9_OtroUsuarioElegidoMuestraSoloSusPrivilegios()
+        {
+            using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
+            {
+                f.Show();
+                Llama(f, "CargarUsuario", 1);
+                Llama(f, "CargarUsuario", 2);
+                Assert.Equal(Tabla("UsuariosAccesos").Select("UacUsuId = 2").Select(r => (int)r["UacAccId"]),
+                    Busca<RalriRia.Listas.GnCheckedListBox>(f).GetCheckedsItems().Select(i => Convert.ToInt32(i.Id)));
+            }
+        }
+
+        [Fact]
         public void I1_ProgramarUnInformeLoGuardaYAnotaSuLog()
         {
             using (var f = new global::ValdaRio.Informes.Informes())

@@ -91,6 +91,9 @@ namespace ValdaRio.Usuarios
             bSUsuario.DataSource = ds;
             bSUsuario.DataMember = "Table";
             textPassword.Text = "";
+            // The list only adds a user's privileges to those checked: another user's are cleared first.
+            if (privilegios.IdUsuario != usuId)
+                foreach (RalriRia.Listas.GnCheckedListBox l in privilegios.Controls.Find("CheckListAccesos", true)) l.CheckNone();
             privilegios.IdUsuario = usuId;
         }
 
