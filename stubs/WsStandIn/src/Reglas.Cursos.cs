@@ -72,6 +72,11 @@ namespace WsStandIn
                 case "GetCursosProfesores":
                 case "getDataSetProfesoresCursoB":
                     return ProfesoresDelCurso(p.Entero(0));
+                case "getDataSetProfesoresCursoModulos":
+                    // A CAP course's teachers by module: the module code is the class kind each teacher was given.
+                    DataSet modulos = ProfesoresDelCurso(p.Entero(0));
+                    modulos.Tables[0].Columns["CupTipoClase"].ColumnName = "ModCodigo";
+                    return modulos;
                 case "getDataSetCursosTipoCursosB":
                     return CursosDeTipo("B", "Todos", p.Texto(0), p.Texto(1), p.Texto(2), p.Texto(4));
                 case "getDataSetCursosTipoCursosCAP":
