@@ -18,7 +18,7 @@ mkdir -p "$CONFIG"
 [ -f "$CONFIG/Preferencias.config" ] || cp 018_ValdaRio/bin/Debug/Preferencias.config "$CONFIG/"
 # The report templates go to Aplicacion.FilesPath\Frx (the same folder); a template already there is kept.
 mkdir -p "$CONFIG/Frx"
-cp -n 018_ValdaRio/bin/Debug/Frx/*.frx "$CONFIG/Frx/"
+cp -n 018_ValdaRio/bin/Debug/Frx/* "$CONFIG/Frx/"
 # The program reads GestionNet.ver from the current folder.
 cd 018_ValdaRio/bin/Debug
 if [ -z "$DISPLAY" ]; then

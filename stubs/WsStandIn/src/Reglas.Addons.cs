@@ -124,14 +124,22 @@ namespace WsStandIn
         {
             DataTable examenAlumnos = Almacen.Tabla("ExamenAlumnos"), alumnos = Almacen.Tabla("Alumnos");
             DataTable t = new DataTable("Table");
-            foreach (DataColumn c in examenAlumnos.Columns) t.Columns.Add(c.ColumnName, c.DataType);
+            // The callers add the test's marks (ExAManiobra, ExACirculacion) themselves; they read the instructor and vehicle as PrfId, VehId.
+            string[] marcas = { "ExAManiobra", "ExACirculacion" };
+            foreach (DataColumn c in examenAlumnos.Columns) if (!marcas.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
             foreach (DataColumn c in alumnos.Columns) if (!t.Columns.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
+            t.Columns.Add("PrfId", typeof(int));
+            t.Columns.Add("VehId", typeof(int));
+            t.Columns.Add("VehMatricula", typeof(string));
             foreach (DataRow exa in Almacen.Filas(examenAlumnos, "ExAExaId", exaId.ToString()))
             {
                 if (prfId != 0 && Respuesta.Escalar(exa["ExAPrfId"]) != prfId.ToString()) continue;
                 if (secId != 0 && Respuesta.Escalar(exa["ExASecId"]) != secId.ToString()) continue;
                 DataRow fila = t.NewRow();
-                foreach (DataColumn c in examenAlumnos.Columns) fila[c.ColumnName] = exa[c];
+                foreach (DataColumn c in examenAlumnos.Columns) if (t.Columns.Contains(c.ColumnName)) fila[c.ColumnName] = exa[c];
+                fila["PrfId"] = exa["ExAPrfId"];
+                fila["VehId"] = exa["ExAVehId"];
+                fila["VehMatricula"] = Almacen.PorClave(Almacen.Tabla("Vehiculos"), Respuesta.Escalar(exa["ExAVehId"])).Select(v => v["VehMatricula"]).FirstOrDefault() ?? DBNull.Value;
                 DataRow alumno = Almacen.PorClave(alumnos, Respuesta.Escalar(exa["ExAAluId"])).FirstOrDefault();
                 if (alumno != null)
                 {

@@ -157,6 +157,10 @@ namespace WsStandIn
             if (estado != "" && estado != "Todos") filas = filas.Where(r => Respuesta.Escalar(r["CurEstado"]) == estado);
             if (activo.StartsWith("Activo")) filas = filas.Where(r => r["CurActivo"] is bool && (bool)r["CurActivo"]);
             else if (activo != "" && activo != "Todos") filas = filas.Where(r => !(r["CurActivo"] is bool && (bool)r["CurActivo"]));
+            // The dates bound the course's start (a course with no start date is outside any range).
+            DateTime? de = FechaCliente(desde), a = FechaCliente(hasta);
+            if (de != null) filas = filas.Where(r => r["CurFechaInicio"] is DateTime && ((DateTime)r["CurFechaInicio"]).Date >= de.Value.Date);
+            if (a != null) filas = filas.Where(r => r["CurFechaInicio"] is DateTime && ((DateTime)r["CurFechaInicio"]).Date <= a.Value.Date);
             return filas.OrderBy(r => r["CurFechaInicio"] == DBNull.Value ? DateTime.MinValue : (DateTime)r["CurFechaInicio"]).ToList();
         }
 
