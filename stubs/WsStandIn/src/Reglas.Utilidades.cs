@@ -266,6 +266,25 @@ namespace WsStandIn
                     return Almacen.Empaqueta(t);
                 }
 
+                // ---- Address book: its search (name, 0 all 1 active 2 inactive, type, DNI, SecId 0 = all) with the section's name and the phones as one ----
+                case "getDataSetBusquedaAgenda":
+                {
+                    string[] tipos = { "Agenda", "Representante", "DatosFacturacionVenta", "DatosFacturacionCompra" };
+                    string tipo = tipos.ElementAtOrDefault(p.Entero(2)) ?? p.Texto(2);
+                    DataSet ds = Almacen.Resultado(Almacen.Tabla("Agenda"), Busca(p, Almacen.Tabla("Agenda"), new[] { "busqueda", "Agenda", "activo=1", "like=0" })
+                        .Where(r => (r["AgeTipoAgenda"].ToString() == tipo || r["AgeTipoAgenda"].ToString() == p.Texto(2)) && r["AgeDni"].ToString().IndexOf(p.Texto(3), StringComparison.OrdinalIgnoreCase) >= 0
+                            && (p.Entero(4) <= 0 || Respuesta.Escalar(r["AgeSecId"]) == p.Texto(4))));
+                    DataTable t = ds.Tables[0];
+                    t.Columns.Add("Seccion", typeof(string));
+                    foreach (DataRow r in t.Rows)
+                    {
+                        r["Seccion"] = UNombre("Secciones", "SecNombre", r["AgeSecId"]);
+                        if (r["AgeTelefono"] == DBNull.Value) r["AgeTelefono"] = string.Join(" / ", new[] { r["AgeTelefono1"].ToString(), r["AgeTelefono2"].ToString() }.Where(s => s != ""));
+                    }
+                    t.AcceptChanges();
+                    return ds;
+                }
+
                 // ---- Address book entries linked to a student as representative or billing data ----
                 case "getNumAlumnosAsignadosAgenda":
                     return Almacen.Filas(Almacen.Tabla("Alumnos"), p.Logico(1) ? "AluRepresentante" : "AluDatosFactura", p.Texto(0)).Count();
