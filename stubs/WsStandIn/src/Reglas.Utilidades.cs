@@ -174,6 +174,7 @@ namespace WsStandIn
 
                 // ---- Follow-ups: a row of Seguimientos names its owner in the column Seg<Origen>Id of its origin ----
                 case "getDataSetSeguimiento":
+                case "getDataSetSeguimientoVista":
                 {
                     DataSet ds = p.Entero(0) == 0 ? Almacen.Plantilla(Almacen.Tabla("Seguimientos")) : Almacen.Resultado(Almacen.Tabla("Seguimientos"), Almacen.PorClave(Almacen.Tabla("Seguimientos"), p.Texto(0)));
                     DataTable t = ds.Tables[0];
@@ -183,6 +184,8 @@ namespace WsStandIn
                     {
                         r["Prefijo"] = UOrigenSeguimiento(r);
                         r["Propietario"] = UNombreUsuario(r["SegPropietarioId"]);
+                        // The printed follow-up (SeguimientosDetalle) also names what it is about.
+                        if (p.Metodo == "getDataSetSeguimientoVista") r["SegNombre"] = UNombreOrigen(r["Prefijo"].ToString(), r);
                     }
                     t.AcceptChanges();
                     return ds;
@@ -265,6 +268,29 @@ namespace WsStandIn
                     }
                     return Almacen.Empaqueta(t);
                 }
+
+                // ---- The students' expert filter of the letters and lists, one per user ----
+                case "GrabaFiltroExperto":
+                {
+                    DataTable filtros = Almacen.Tabla("FiltrosExpertos");
+                    DataRow propio = Almacen.Filas(filtros, "FExUsuId", usuId.ToString()).FirstOrDefault()
+                        ?? Almacen.Agrega("FiltrosExpertos", "FExId", Almacen.SiguienteId(filtros, "FExId"), "FExUsuId", usuId);
+                    propio["FExFiltro"] = p.Texto(0);
+                    Almacen.Guarda();
+                    return null;
+                }
+                case "CargaFiltroExperto":
+                    return Almacen.Filas(Almacen.Tabla("FiltrosExpertos"), "FExUsuId", usuId.ToString()).Select(r => r["FExFiltro"].ToString()).FirstOrDefault() ?? "";
+
+                // ---- Towns of a postal code (the postal code boxes), and the concepts as objects (the concepts' cache) ----
+                case "getDataSetPoblaciones":
+                {
+                    int cp;
+                    int.TryParse(p.Texto(0), out cp);
+                    return Almacen.Resultado(Almacen.Tabla("Poblaciones"), Almacen.Filas(Almacen.Tabla("Poblaciones"), "RTCPOS", cp.ToString()));
+                }
+                case "getComboConceptosV2":
+                    return AluObjetos("Concepto", Almacen.Tabla("Conceptos").Rows.Cast<DataRow>().Select(c => c.Table.Columns.Cast<DataColumn>().ToDictionary(k => k.ColumnName, k => c[k])));
 
                 // ---- Address book: its search (name, 0 all 1 active 2 inactive, type, DNI, SecId 0 = all) with the section's name and the phones as one ----
                 case "getDataSetBusquedaAgenda":
