@@ -174,6 +174,7 @@ namespace WsStandIn
 
                 // ---- Follow-ups: a row of Seguimientos names its owner in the column Seg<Origen>Id of its origin ----
                 case "getDataSetSeguimiento":
+                case "getDataSetSeguimientoVista":
                 {
                     DataSet ds = p.Entero(0) == 0 ? Almacen.Plantilla(Almacen.Tabla("Seguimientos")) : Almacen.Resultado(Almacen.Tabla("Seguimientos"), Almacen.PorClave(Almacen.Tabla("Seguimientos"), p.Texto(0)));
                     DataTable t = ds.Tables[0];
@@ -183,6 +184,8 @@ namespace WsStandIn
                     {
                         r["Prefijo"] = UOrigenSeguimiento(r);
                         r["Propietario"] = UNombreUsuario(r["SegPropietarioId"]);
+                        // The printed follow-up (SeguimientosDetalle) also names what it is about.
+                        if (p.Metodo == "getDataSetSeguimientoVista") r["SegNombre"] = UNombreOrigen(r["Prefijo"].ToString(), r);
                     }
                     t.AcceptChanges();
                     return ds;
@@ -264,6 +267,48 @@ namespace WsStandIn
                         t.Rows.Add(prf["PrfId"], (prf["PrfNombre"] + " " + prf["PrfApellido1"]).Trim(), ultima.HasValue ? (object)ultima.Value : DBNull.Value);
                     }
                     return Almacen.Empaqueta(t);
+                }
+
+                // ---- The students' expert filter of the letters and lists, one per user ----
+                case "GrabaFiltroExperto":
+                {
+                    DataTable filtros = Almacen.Tabla("FiltrosExpertos");
+                    DataRow propio = Almacen.Filas(filtros, "FExUsuId", usuId.ToString()).FirstOrDefault()
+                        ?? Almacen.Agrega("FiltrosExpertos", "FExId", Almacen.SiguienteId(filtros, "FExId"), "FExUsuId", usuId);
+                    propio["FExFiltro"] = p.Texto(0);
+                    Almacen.Guarda();
+                    return null;
+                }
+                case "CargaFiltroExperto":
+                    return Almacen.Filas(Almacen.Tabla("FiltrosExpertos"), "FExUsuId", usuId.ToString()).Select(r => r["FExFiltro"].ToString()).FirstOrDefault() ?? "";
+
+                // ---- Towns of a postal code (the postal code boxes), and the concepts as objects (the concepts' cache) ----
+                case "getDataSetPoblaciones":
+                {
+                    int cp;
+                    int.TryParse(p.Texto(0), out cp);
+                    return Almacen.Resultado(Almacen.Tabla("Poblaciones"), Almacen.Filas(Almacen.Tabla("Poblaciones"), "RTCPOS", cp.ToString()));
+                }
+                case "getComboConceptosV2":
+                    return AluObjetos("Concepto", Almacen.Tabla("Conceptos").Rows.Cast<DataRow>().Select(c => c.Table.Columns.Cast<DataColumn>().ToDictionary(k => k.ColumnName, k => c[k])));
+
+                // ---- Address book: its search (name, 0 all 1 active 2 inactive, type, DNI, SecId 0 = all) with the section's name and the phones as one ----
+                case "getDataSetBusquedaAgenda":
+                {
+                    string[] tipos = { "Agenda", "Representante", "DatosFacturacionVenta", "DatosFacturacionCompra" };
+                    string tipo = tipos.ElementAtOrDefault(p.Entero(2)) ?? p.Texto(2);
+                    DataSet ds = Almacen.Resultado(Almacen.Tabla("Agenda"), Busca(p, Almacen.Tabla("Agenda"), new[] { "busqueda", "Agenda", "activo=1", "like=0" })
+                        .Where(r => (r["AgeTipoAgenda"].ToString() == tipo || r["AgeTipoAgenda"].ToString() == p.Texto(2)) && r["AgeDni"].ToString().IndexOf(p.Texto(3), StringComparison.OrdinalIgnoreCase) >= 0
+                            && (p.Entero(4) <= 0 || Respuesta.Escalar(r["AgeSecId"]) == p.Texto(4))));
+                    DataTable t = ds.Tables[0];
+                    t.Columns.Add("Seccion", typeof(string));
+                    foreach (DataRow r in t.Rows)
+                    {
+                        r["Seccion"] = UNombre("Secciones", "SecNombre", r["AgeSecId"]);
+                        if (r["AgeTelefono"] == DBNull.Value) r["AgeTelefono"] = string.Join(" / ", new[] { r["AgeTelefono1"].ToString(), r["AgeTelefono2"].ToString() }.Where(s => s != ""));
+                    }
+                    t.AcceptChanges();
+                    return ds;
                 }
 
                 // ---- Address book entries linked to a student as representative or billing data ----
