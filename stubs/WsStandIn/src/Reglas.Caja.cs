@@ -53,6 +53,18 @@ namespace WsStandIn
                         Almacen.Guarda();
                     }
                     return null;
+                case "getDataSetUsuariosTarifasDatos":
+                    // (user): the rates given to the user; no screen gives one, so a rate given to nobody (made later) is everyone's.
+                    DataTable dados = Almacen.Tabla("UsuariosTarifas");
+                    DataSet suyas = Almacen.Resultado(dados, Almacen.Filas(dados, "UTaUsuId", p.Texto(0)));
+                    foreach (DataRow t in Almacen.Tabla("Tarifas").Rows)
+                        if (!Almacen.Filas(dados, "UTaTarId", Respuesta.Escalar(t["TarId"])).Any())
+                        {
+                            DataRow r = suyas.Tables[0].Rows.Add();
+                            r["UTaUsuId"] = p.Entero(0);
+                            r["UTaTarId"] = t["TarId"];
+                        }
+                    return suyas;
                 case "setArqueoRevisado":
                     return Cambia(arqueos, Almacen.PorClave(arqueos, p.Texto(0)), "ArqRevisado", p.Texto(1));
                 default: return FacturasCaja(p);
