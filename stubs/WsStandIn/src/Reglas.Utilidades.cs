@@ -184,8 +184,10 @@ namespace WsStandIn
                     {
                         r["Prefijo"] = UOrigenSeguimiento(r);
                         r["Propietario"] = UNombreUsuario(r["SegPropietarioId"]);
-                        // The printed follow-up (SeguimientosDetalle) also names what it is about.
-                        if (p.Metodo == "getDataSetSeguimientoVista") r["SegNombre"] = UNombreOrigen(r["Prefijo"].ToString(), r);
+                        // The printed follow-up (SeguimientosDetalle) also names what it is about, and its total.
+                        if (p.Metodo != "getDataSetSeguimientoVista") continue;
+                        r["SegNombre"] = UNombreOrigen(r["Prefijo"].ToString(), r);
+                        r["SegTotal"] = (r["SegImporte"] == DBNull.Value ? 0m : (decimal)r["SegImporte"]) * UEntero(r["SegUnidades"]);
                     }
                     t.AcceptChanges();
                     return ds;
