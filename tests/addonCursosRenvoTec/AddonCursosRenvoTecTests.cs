@@ -31,13 +31,14 @@ namespace Tests.addonCursosRenvoTec
                     Pantalla.Control<global::RalriRia.TextBoxes.GnTextBox>(f, "txtProgramacion").Text = "Lunes y miércoles de 16 a 20";
                     Pantalla.Pulsa(f, "gnToolStripButtonAceptar1");
                 });
-                string[] programas = null;
+                global::WSCliente.WSCursosRenvoTec.CursoRenvoTec[] cursos = null;
                 Pantalla.Abre(new CursosRenvoTec(), f =>
                 {
-                    programas = Pantalla.Control<DataGridView>(f, "dgvCursos").Rows.Cast<DataGridViewRow>()
-                        .Select(r => ((global::WSCliente.WSCursosRenvoTec.CursoRenvoTec)r.DataBoundItem).Programacion).ToArray();
+                    cursos = Pantalla.Control<DataGridView>(f, "dgvCursos").Rows.Cast<DataGridViewRow>()
+                        .Select(r => (global::WSCliente.WSCursosRenvoTec.CursoRenvoTec)r.DataBoundItem).ToArray();
                 });
-                Assert.Contains("Lunes y miércoles de 16 a 20", programas);
+                // De la sección de la sesión, que su impresión lee.
+                Assert.Equal(1, cursos.Last(c => c.Programacion == "Lunes y miércoles de 16 a 20").SecId);
             }
         }
     }

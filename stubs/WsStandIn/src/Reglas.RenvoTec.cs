@@ -30,6 +30,8 @@ namespace WsStandIn
                     Almacen.Asigna(fila, "CurNumPlazas", Entero(curso, "NumPlazas"), typeof(int));
                     Almacen.Asigna(fila, "CurProgramacion", Campo(curso, "Programacion"), typeof(string));
                     if (Campo(curso, "SecId") != "") Almacen.Asigna(fila, "CurSecId", Entero(curso, "SecId"), typeof(int));
+                    // A new course sent with no section is the session's section's.
+                    else if (fila["CurSecId"] == DBNull.Value && p.Cab("Seccion") != "") Almacen.Asigna(fila, "CurSecId", Convert.ToInt32(p.Cab("Seccion")), typeof(int));
                     Almacen.Guarda();
                     return fila["CurId"];
                 case "getCursosRenvoTec":
