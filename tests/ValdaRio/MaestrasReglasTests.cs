@@ -230,6 +230,29 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M25_ConZenvomexContratadoSuConfiguracionSeGuarda()
+        {
+            var contratadas = typeof(global::DatosCompartidos.AplicacionesAutoescuela).GetField("_ApAutoescuela", BindingFlags.NonPublic | BindingFlags.Static);
+            object antes = contratadas.GetValue(null);
+            contratadas.SetValue(null, new List<global::DatosCompartidos.ApAutoescuela> { global::DatosCompartidos.ApAutoescuela.Zenvomex });
+            try
+            {
+                Assert.True(global::DatosCompartidos.AplicacionesAutoescuela.ApAutoescuela(global::DatosCompartidos.ApAutoescuela.Zenvomex));
+                using (var f = new global::ValdaRio.Utilidades.CfgZenvomex())
+                {
+                    f.Show();
+                    Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "ValorZSv").Text = "tabletas.autoescuela-prueba.example";
+                    Pulsa<GnToolStripButtonAceptar>(f);
+                }
+                Assert.Equal("tabletas.autoescuela-prueba.example", Tabla("Configuracion").Select("GCfId = 'ZSv'")[0]["CnfValorStr"]);
+            }
+            finally
+            {
+                contratadas.SetValue(null, antes);
+            }
+        }
+
+        [Fact]
         public void M8_LaCopiaDeSeguridadGuardaCadaTablaEnElZipSinContrasenas()
         {
             string zip = Path.Combine(_datos, "copia.zip");

@@ -44,6 +44,11 @@ namespace WsStandIn
                 a.Agrega("Configuracion", "GCfId", nova[n][0], "GCfNombre", nova[n][1], "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Nova",
                     "GCfTipo", "Test", "GCfMedida", "Check", "GCfOrden", n + 1);
             }
+            // Zenvomex's settings (the instructors' tablets), blank.
+            a.Agrega("Configuracion", "GCfId", "ZSv", "GCfNombre", "Servidor de sincronización", "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Zenvomex",
+                "GCfTipo", "Conexión", "GCfMedida", "String", "GCfOrden", 1);
+            a.Agrega("Configuracion", "GCfId", "ZTa", "GCfNombre", "Licencias de tablets activas", "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Zenvomex",
+                "GCfTipo", "Conexión", "GCfMedida", "Check", "GCfOrden", 2);
             // Privilege sets of the users screen: all but those that hide menus (admin); the daily work (default).
             foreach (DataRow r in a.Tabla("Accesos").Rows)
             {
