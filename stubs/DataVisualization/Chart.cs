@@ -40,6 +40,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public event EventHandler Customize;
 
+        /// <summary>A chart made in code and not docked is 300 x 300, as the real one.</summary>
+        protected override Size DefaultSize => new Size(300, 300);
+
         public SeriesCollection Series { get; } = new SeriesCollection();
         public ChartAreaCollection ChartAreas { get; } = new ChartAreaCollection();
         public LegendCollection Legends { get; } = new LegendCollection();

@@ -351,6 +351,20 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void I4_LaGraficaDeAptosSeVeConLasCifrasDelAlmacen()
+        {
+            using (var f = new global::ObdeTro.Envios.EstadisticasDGT())
+            {
+                f.Show();
+                Llama(f, "GraficatoolStripButton_Click", null, EventArgs.Empty);
+                var chart = (System.Windows.Forms.DataVisualization.Charting.Chart)Campo(f, "chart1");
+                Assert.True(chart.Height > 0);
+                DataGridView grid = (DataGridView)Campo(f, "dataGridView1");
+                Assert.Equal("30", grid.Rows[0].Cells[1].Value.ToString());
+            }
+        }
+
+        [Fact]
         public void I3_ElRankingOrdenaLasAutoescuelasPorAprobados()
         {
             using (var f = new global::ObdeTro.Estadistica.DGTRanking())
