@@ -230,6 +230,29 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void M25_ConZenvomexContratadoSuConfiguracionSeGuarda()
+        {
+            var contratadas = typeof(global::DatosCompartidos.AplicacionesAutoescuela).GetField("_ApAutoescuela", BindingFlags.NonPublic | BindingFlags.Static);
+            object antes = contratadas.GetValue(null);
+            contratadas.SetValue(null, new List<global::DatosCompartidos.ApAutoescuela> { global::DatosCompartidos.ApAutoescuela.Zenvomex });
+            try
+            {
+                Assert.True(global::DatosCompartidos.AplicacionesAutoescuela.ApAutoescuela(global::DatosCompartidos.ApAutoescuela.Zenvomex));
+                using (var f = new global::ValdaRio.Utilidades.CfgZenvomex())
+                {
+                    f.Show();
+                    Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Name == "ValorZSv").Text = "tabletas.autoescuela-prueba.example";
+                    Pulsa<GnToolStripButtonAceptar>(f);
+                }
+                Assert.Equal("tabletas.autoescuela-prueba.example", Tabla("Configuracion").Select("GCfId = 'ZSv'")[0]["CnfValorStr"]);
+            }
+            finally
+            {
+                contratadas.SetValue(null, antes);
+            }
+        }
+
+        [Fact]
         public void M8_LaCopiaDeSeguridadGuardaCadaTablaEnElZipSinContrasenas()
         {
             string zip = Path.Combine(_datos, "copia.zip");
@@ -324,6 +347,20 @@ namespace Tests.ValdaRio
                 Assert.Equal(new object[] { "2026-03", 42.5m, 0m }, t.Rows[0].ItemArray);
                 Assert.Equal(new object[] { "2026-04", 0m, 50m }, t.Rows[1].ItemArray);
                 Assert.Equal(new[] { "Mes", "Efectivo", "Tarjeta" }, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            }
+        }
+
+        [Fact]
+        public void I4_LaGraficaDeAptosSeVeConLasCifrasDelAlmacen()
+        {
+            using (var f = new global::ObdeTro.Envios.EstadisticasDGT())
+            {
+                f.Show();
+                Llama(f, "GraficatoolStripButton_Click", null, EventArgs.Empty);
+                var chart = (System.Windows.Forms.DataVisualization.Charting.Chart)Campo(f, "chart1");
+                Assert.True(chart.Height > 0);
+                DataGridView grid = (DataGridView)Campo(f, "dataGridView1");
+                Assert.Equal("30", grid.Rows[0].Cells[1].Value.ToString());
             }
         }
 
