@@ -224,7 +224,8 @@ namespace Tests.ValdaRio
             Assert.Equal("ana.garcia", MyWSAlumnos.getDataSetNovaAlumno(ana.Id).Tables[0].Rows[0]["AluNovaNombre"]);
             _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 2, "TaLNombre", "Matrícula", "TaLImporte", 100m, "TaLPerId", "B");
             _almacen.Agrega("TarifasLineas", "TaLId", 2, "TaLTarId", 1, "TaLConId", 2, "TaLNombre", "Matrícula A", "TaLImporte", 150m, "TaLPerId", "A");
-            Assert.Equal(new object[] { "Matrícula" }, MyWSAlumnos.getDataSetTarifasLineasDatosAlumno(ana.Id).Tables[0].Rows.Cast<DataRow>().Select(r => r["TaLNombre"]));
+            // VerTarifa shows the line's name, its concept and its price.
+            Assert.Equal(new object[] { "Matrícula", "Matrícula", 100m }, MyWSAlumnos.getDataSetTarifasLineasDatosAlumno(ana.Id).Tables[0].Rows.Cast<DataRow>().SelectMany(r => new[] { r["TaLNombre"], r["ConNombre"], r["TalTotalDto"] }));
             // The DGT request reads the student as an object (Cartas.TrasladoAUES, AUESWrapper).
             Assert.Equal("12345678Z", MyWSAlumnos.getAlumnosById(ana.Id).AluDni);
         }

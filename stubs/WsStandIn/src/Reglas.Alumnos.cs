@@ -217,12 +217,21 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return curso["PrCId"];
                 case "getDataSetTarifasLineasDatosAlumno":
-                    // (AluId): the lines of the student's rate for the student's licence and rate option.
+                    // (AluId): the lines of the student's rate for the student's licence and rate option, with the charge's and concept's names and the price after the student's discount.
                     DataRow tarifa = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
                     DataTable lineas = Almacen.Tabla("TarifasLineas");
-                    return Almacen.Resultado(lineas, tarifa == null ? new DataRow[0] : Almacen.Filas(lineas, "TaLTarId", Respuesta.Escalar(tarifa["AluTarId"]))
+                    DataSet lineasAlumno = Almacen.Resultado(lineas, tarifa == null ? new DataRow[0] : Almacen.Filas(lineas, "TaLTarId", Respuesta.Escalar(tarifa["AluTarId"]))
                         .Where(l => (l["TaLPerId"] == DBNull.Value || Respuesta.Escalar(l["TaLPerId"]) == "" || Respuesta.Escalar(l["TaLPerId"]) == Respuesta.Escalar(tarifa["AluPermiso"]))
                             && (l["TaLTaOId"] == DBNull.Value || Respuesta.Escalar(l["TaLTaOId"]) == "0" || Respuesta.Escalar(l["TaLTaOId"]) == Respuesta.Escalar(tarifa["AluTaOId"]))));
+                    foreach (string c in new[] { "CarNombre", "ConNombre" }) lineasAlumno.Tables[0].Columns.Add(c, typeof(string));
+                    lineasAlumno.Tables[0].Columns.Add("TalTotalDto", typeof(decimal));
+                    foreach (DataRow l in lineasAlumno.Tables[0].Rows)
+                    {
+                        l["CarNombre"] = AluNombreDe("Cargos", "CarNombre", l["TaLCarId"]);
+                        l["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", l["TaLConId"]);
+                        l["TalTotalDto"] = AluImporte(l["TaLImporte"]) * (100 - AluImporte(tarifa["AluDto"])) / 100;
+                    }
+                    return lineasAlumno;
                 case "getAlumnosById":
                     // (AluId): the student as the client's Alumno object (the store's column names in the model's spelling).
                     DataRow unico = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
