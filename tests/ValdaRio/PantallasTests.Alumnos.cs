@@ -219,9 +219,13 @@ namespace Tests.ValdaRio
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
             DataSet nova = MyWSAlumnos.getDataSetNovaAlumno(ana.Id);
             nova.Tables[0].Rows[0]["AluNovaNombre"] = "ana.garcia";
+            nova.Tables[0].Rows[0]["AluNovaSmartPhone"] = "1";
             // As FichaNova.GrabaDatos saves it.
             new global::ObdeTro.WSDal("Alumnos").setDataSet(nova);
             Assert.Equal("ana.garcia", MyWSAlumnos.getDataSetNovaAlumno(ana.Id).Tables[0].Rows[0]["AluNovaNombre"]);
+            // The search grid's access icons read the flags as bools.
+            DataRow hallada = MyWSAlumnos.getPaginatedAlumnos("Ana", "", "", "", "", 0, 0, "", 0, 0, "", "", "", 1, 50).Tables[0].Rows[0];
+            Assert.Equal(new object[] { true, DBNull.Value }, new[] { hallada["AluNovaSmartPhone"], hallada["AluNovaTablet"] });
             _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 2, "TaLNombre", "Matrícula", "TaLImporte", 100m, "TaLPerId", "B");
             _almacen.Agrega("TarifasLineas", "TaLId", 2, "TaLTarId", 1, "TaLConId", 2, "TaLNombre", "Matrícula A", "TaLImporte", 150m, "TaLPerId", "A");
             // VerTarifa shows the line's name, its concept and its price.

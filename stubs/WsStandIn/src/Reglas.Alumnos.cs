@@ -888,6 +888,9 @@ namespace WsStandIn
             t.ExtendedProperties.Clear();
             // The client's model casts AluNovaId to Guid (Alumno(DataRow)); the store keeps the text the JSON brought.
             if (t.Columns.Contains("AluNovaId")) t.Columns["AluNovaId"].DataType = typeof(Guid);
+            // The search grid's access icons cast these to bool; the Nova page may save them as text.
+            string[] marcas = { "AluNovaWeb", "AluNovaTest", "AluNovaSmartPhone", "AluNovaTablet" };
+            foreach (string m in marcas.Where(m => t.Columns.Contains(m))) t.Columns[m].DataType = typeof(bool);
             t.Columns.Add("TipNombre", typeof(string));
             t.Columns.Add("SecNombre", typeof(string));
             t.Columns.Add("TarNombre", typeof(string));
@@ -898,7 +901,8 @@ namespace WsStandIn
                 foreach (DataColumn c in alumnos.Columns)
                 {
                     Guid guid;
-                    if (c.ColumnName != "AluNovaId") n[c.ColumnName] = r[c];
+                    if (marcas.Contains(c.ColumnName)) n[c.ColumnName] = r[c] == DBNull.Value ? DBNull.Value : (object)new[] { "true", "1" }.Contains(Respuesta.Escalar(r[c]).ToLowerInvariant());
+                    else if (c.ColumnName != "AluNovaId") n[c.ColumnName] = r[c];
                     else if (Guid.TryParse(Respuesta.Escalar(r[c]), out guid)) n[c.ColumnName] = guid;
                 }
                 t.Rows.Add(n);
