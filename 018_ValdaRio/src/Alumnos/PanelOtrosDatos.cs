@@ -142,8 +142,9 @@ namespace ValdaRio.Alumnos
 
                 this.BeginInvoke(new Action(() =>
                 {
-                    bS.DataSource = ds;
+                    // Member first: Mono's grid keeps the rows of the DataSet's own list if the member comes after.
                     bS.DataMember = "Table";
+                    bS.DataSource = ds;
                     // The handler is attached here, after DataSource and DataMember are set, so
                     // only user edits on the loaded list count as changes.
                     bS.ListChanged += BS_ListChanged;
