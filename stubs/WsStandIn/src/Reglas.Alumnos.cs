@@ -217,12 +217,21 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return curso["PrCId"];
                 case "getDataSetTarifasLineasDatosAlumno":
-                    // (AluId): the lines of the student's rate for the student's licence and rate option.
+                    // (AluId): the lines of the student's rate for the student's licence and rate option, with the charge's and concept's names and the price after the student's discount.
                     DataRow tarifa = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
                     DataTable lineas = Almacen.Tabla("TarifasLineas");
-                    return Almacen.Resultado(lineas, tarifa == null ? new DataRow[0] : Almacen.Filas(lineas, "TaLTarId", Respuesta.Escalar(tarifa["AluTarId"]))
+                    DataSet lineasAlumno = Almacen.Resultado(lineas, tarifa == null ? new DataRow[0] : Almacen.Filas(lineas, "TaLTarId", Respuesta.Escalar(tarifa["AluTarId"]))
                         .Where(l => (l["TaLPerId"] == DBNull.Value || Respuesta.Escalar(l["TaLPerId"]) == "" || Respuesta.Escalar(l["TaLPerId"]) == Respuesta.Escalar(tarifa["AluPermiso"]))
                             && (l["TaLTaOId"] == DBNull.Value || Respuesta.Escalar(l["TaLTaOId"]) == "0" || Respuesta.Escalar(l["TaLTaOId"]) == Respuesta.Escalar(tarifa["AluTaOId"]))));
+                    foreach (string c in new[] { "CarNombre", "ConNombre" }) lineasAlumno.Tables[0].Columns.Add(c, typeof(string));
+                    lineasAlumno.Tables[0].Columns.Add("TalTotalDto", typeof(decimal));
+                    foreach (DataRow l in lineasAlumno.Tables[0].Rows)
+                    {
+                        l["CarNombre"] = AluNombreDe("Cargos", "CarNombre", l["TaLCarId"]);
+                        l["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", l["TaLConId"]);
+                        l["TalTotalDto"] = AluImporte(l["TaLImporte"]) * (100 - AluImporte(tarifa["AluDto"])) / 100;
+                    }
+                    return lineasAlumno;
                 case "getAlumnosById":
                     // (AluId): the student as the client's Alumno object (the store's column names in the model's spelling).
                     DataRow unico = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
@@ -879,6 +888,9 @@ namespace WsStandIn
             t.ExtendedProperties.Clear();
             // The client's model casts AluNovaId to Guid (Alumno(DataRow)); the store keeps the text the JSON brought.
             if (t.Columns.Contains("AluNovaId")) t.Columns["AluNovaId"].DataType = typeof(Guid);
+            // The search grid's access icons cast these to bool; the Nova page may save them as text.
+            string[] marcas = { "AluNovaWeb", "AluNovaTest", "AluNovaSmartPhone", "AluNovaTablet" };
+            foreach (string m in marcas.Where(m => t.Columns.Contains(m))) t.Columns[m].DataType = typeof(bool);
             t.Columns.Add("TipNombre", typeof(string));
             t.Columns.Add("SecNombre", typeof(string));
             t.Columns.Add("TarNombre", typeof(string));
@@ -889,7 +901,8 @@ namespace WsStandIn
                 foreach (DataColumn c in alumnos.Columns)
                 {
                     Guid guid;
-                    if (c.ColumnName != "AluNovaId") n[c.ColumnName] = r[c];
+                    if (marcas.Contains(c.ColumnName)) n[c.ColumnName] = r[c] == DBNull.Value ? DBNull.Value : (object)new[] { "true", "1" }.Contains(Respuesta.Escalar(r[c]).ToLowerInvariant());
+                    else if (c.ColumnName != "AluNovaId") n[c.ColumnName] = r[c];
                     else if (Guid.TryParse(Respuesta.Escalar(r[c]), out guid)) n[c.ColumnName] = guid;
                 }
                 t.Rows.Add(n);
