@@ -582,6 +582,7 @@ namespace WsStandIn
                     // (activo): the vehicles' combo, each shown as the diary names it (make and number plate).
                     DataSet coches = Combo(Almacen.Tabla("Vehiculos"), Busca(p, Almacen.Tabla("Vehiculos"), new[] { "combo", "Vehiculos", "activo=0" }));
                     foreach (DataRow r in coches.Tables[0].Rows) r["Display"] = (Respuesta.Escalar(r["VehMarca"]) + " " + Respuesta.Escalar(r["VehMatricula"])).Trim();
+                    coches.AcceptChanges();
                     return coches;
                 case "getDiarioFirma":
                     // (ClaId): the signature stored with the lesson.

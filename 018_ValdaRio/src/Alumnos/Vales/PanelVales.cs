@@ -466,6 +466,7 @@ namespace ValdaRio.Alumnos.Vales
                 BeginInvoke((Action)(() =>
                 {
                     dataGridAdquirir.DataSource = dsValAdq;
+                    dataGridAdquirir.DataMember = "Table"; // Mono empties it with each new DataSource
                 }));
 
             });
