@@ -625,13 +625,13 @@ namespace WsStandIn
 
         /// <summary>
         /// (número, SecId): the voucher with that number in that section, with its purchase's student, concept and charge,
-        /// and in Resultado the lesson that used it (none: null); (0, 0) gives the empty table the client adds vouchers to.
+        /// in Resultado the lesson that used it (none: null), its charge and how many times it was printed; (0, 0) gives the empty table the client adds vouchers to.
         /// Vouchers: a purchase (Vales: student, concept, charge) and its numbered lines (ValesLineas).
         /// </summary>
         private DataSet IntroVales(int numero, int secId)
         {
             DataTable t = new DataTable("Table");
-            foreach (string c in new[] { "VLiId:int", "NVale:str", "CajFAlta:date", "AluId:int", "AluNombre:str", "AluPermiso:str", "TipNombre:str", "ConId:int", "ConNombre:str", "CajACtivo:bool", "Resultado:str" })
+            foreach (string c in new[] { "VLiId:int", "NVale:str", "CajFAlta:date", "AluId:int", "AluNombre:str", "AluPermiso:str", "TipNombre:str", "ConId:int", "ConNombre:str", "CajACtivo:bool", "Resultado:str", "CajId:int", "VImReImp:int" })
                 t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : c.EndsWith("bool") ? typeof(bool) : typeof(string));
             foreach (DataRow l in Almacen.Tabla("ValesLineas").Rows.Cast<DataRow>().Where(l => numero != 0 && Respuesta.Escalar(l["VLiNumero"]) == numero.ToString()))
             {
@@ -646,7 +646,8 @@ namespace WsStandIn
                     alumno == null ? null : Almacen.PorClave(Almacen.Tabla("TipoAlumnos"), Respuesta.Escalar(alumno["AluTipId"])).Select(x => x["TipNombre"]).FirstOrDefault(),
                     vale["ValConId"], Almacen.PorClave(Almacen.Tabla("Conceptos"), Respuesta.Escalar(vale["ValConId"])).Select(x => x["ConNombre"]).FirstOrDefault(),
                     caja == null || Respuesta.Escalar(caja["CajACtivo"]) != "0" && Respuesta.Escalar(caja["CajACtivo"]).ToLower() != "false",
-                    clase == null ? null : ((DateTime)clase["ClaFecha"]).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + Respuesta.Escalar(clase["ClaHora"]));
+                    clase == null ? null : ((DateTime)clase["ClaFecha"]).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + Respuesta.Escalar(clase["ClaHora"]),
+                    vale["ValCajId"], Almacen.Filas(Almacen.Tabla("ValesImpresion"), "VImValId", Respuesta.Escalar(vale["ValId"])).Count());
             }
             return Almacen.Empaqueta(t);
         }
