@@ -53,6 +53,10 @@ namespace WsStandIn
                         fila["AluEmail"] = alumno["AluEMail"];
                         fila["AluTelefono1"] = alumno["AluTelefono1"];
                     }
+                    // The voucher's number as entered (section/number).
+                    DataRow linea = clase["ClaVLIId"] == DBNull.Value ? null : Almacen.PorClave(Almacen.Tabla("ValesLineas"), Respuesta.Escalar(clase["ClaVLIId"])).FirstOrDefault();
+                    string seccion = Almacen.PorClave(Almacen.Tabla("Caja"), Respuesta.Escalar(clase["ClaCajId"])).Select(c => Respuesta.Escalar(c["CajSecId"])).FirstOrDefault();
+                    if (linea != null) fila["NVale"] = (string.IsNullOrEmpty(seccion) ? "1" : seccion) + "/" + Respuesta.Escalar(linea["VLiNumero"]);
                     DataRow vehiculo = clase["ClaVehId"] == DBNull.Value ? null : Almacen.PorClave(Almacen.Tabla("Vehiculos"), Respuesta.Escalar(clase["ClaVehId"])).FirstOrDefault();
                     if (vehiculo != null)
                         fila["Vehiculo"] = (Respuesta.Escalar(vehiculo["VehMarca"]) + " " + Respuesta.Escalar(vehiculo["VehMatricula"])).Trim();
