@@ -199,6 +199,22 @@ namespace Tests.ValdaRio
             _almacen.Agrega("ProfesorVehiculos", "PrVId", 2, "PrVPrfId", 7, "PrVVehId", 2, "PrVPerId", "A2");
             DataTable vehiculos = global::WSCliente.WS.Servicios.MyWSDiario.getDataSetProfesorVehiculosPermisos(7, "B").Tables[0];
             Assert.Equal(new[] { "Seat 1234ABC" }, vehiculos.Rows.Cast<DataRow>().Select(r => r["Vehiculo"].ToString()));
+            // The instructor's vehicles list names them the same way.
+            Assert.Equal(new[] { "Seat 1234ABC", "Honda 5678DEF" }, global::ObdeTro.WSCombo.getDataTabla(global::ObdeTro.WSComboTipo.Vehiculos, true, false).Rows.Cast<DataRow>().Select(r => r["Display"].ToString()));
+        }
+
+        [Fact]
+        public void ElCargoElegidoEnUnaLineaDeTarifaSeGuarda()
+        {
+            // Under Mono the combo's choice reaches the row only when the form's edit ends through the bound controls.
+            using (var f = new global::ValdaRio.Tarifas.ModiTarifas(0, 1, "B", 0))
+            {
+                Muestra(f);
+                f.comboCargo.SelectedValue = "ACl";
+                f.Controls.Find("textDescripcion", true)[0].Text = "Clase práctica";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            Assert.Equal("ACl", _almacen.Tabla("TarifasLineas").Rows.Cast<DataRow>().Single()["TaLCarId"]);
         }
 
         [Fact]
@@ -210,8 +226,11 @@ namespace Tests.ValdaRio
             _almacen.Agrega("ValesLineas", "VLiId", 2, "VLiValId", 1, "VLiNumero", 41);
             _almacen.Agrega("ValesLineas", "VLiId", 3, "VLiValId", 1, "VLiNumero", 42);
             _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", 5, "ClaConID", 1, "ClaEstado", "1", "ClaVLIId", 1, "ClaFecha", DateTime.Today, "ClaHora", "08:00");
+            _almacen.Agrega("ValesImpresion", "VImId", 1, "VImValId", 1);
             DataTable vale = global::WSCliente.WS.Servicios.MyWSDiario.getDataSetIntroVales(41, 1).Tables[0];
-            Assert.Equal("Ana 1/41", vale.Rows[0]["AluNombre"] + " " + vale.Rows[0]["NVale"]);
+            // IntroVales reads how many times the voucher was printed and its charge.
+            Assert.Equal("Ana 1/41 1", vale.Rows[0]["AluNombre"] + " " + vale.Rows[0]["NVale"] + " " + vale.Rows[0]["VImReImp"]);
+            Assert.True(vale.Columns.Contains("CajId"));
             Assert.Equal(DBNull.Value, vale.Rows[0]["Resultado"]);
             using (var f = new global::ValdaRio.Diario.ValesPendientes())
             {
