@@ -43,8 +43,14 @@ namespace WsStandIn
                 case "getDataSetArqueoLineas":
                     // (count, section, pending, ...): the cash movements a count closed, or with count 0 the section's
                     // movements no Z count has closed yet.
-                    return Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
+                    // Each with its payment method's name (ArqueoLineas shows it).
+                    DataSet movimientos = Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
                         : Almacen.Filas(cajas, "CajSecId", p.Texto(1)).Where(c => c["CajArqId"] == DBNull.Value));
+                    movimientos.Tables[0].Columns.Add("PagNombre", typeof(string));
+                    foreach (DataRow m in movimientos.Tables[0].Rows)
+                        m["PagNombre"] = Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(m["CajPagId"])).Select(g => g["PagNombre"]).FirstOrDefault() ?? DBNull.Value;
+                    movimientos.AcceptChanges();
+                    return movimientos;
                 case "insertArqueoCajas":
                     // (type, count, section): a Z count closes the section's pending movements.
                     if (p.Texto(0) == "Z")
