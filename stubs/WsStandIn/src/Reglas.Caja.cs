@@ -384,15 +384,21 @@ namespace WsStandIn
         /// <summary>A line's {base, VAT, total}: prices include VAT, as the client's LineaFactura takes them.</summary>
         private decimal[] TotalesLinea(DataRow l)
         {
-            decimal total = Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]);
-            decimal baseImponible = Math.Round(total / (1 + PorcentajeIva(l["DoLIva"]) / 100m), 2);
+            return TotalesIva(new[] { l });
+        }
+
+        /// <summary>Lines of one VAT rate: their base is rounded once, on the sum, as the client's Factura.Bases adds them.</summary>
+        private decimal[] TotalesIva(IEnumerable<DataRow> lineas)
+        {
+            decimal total = lineas.Sum(l => Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]));
+            decimal baseImponible = Math.Round(lineas.Sum(l => Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]) / (1 + PorcentajeIva(l["DoLIva"]) / 100m)), 2);
             return new[] { baseImponible, total - baseImponible, total };
         }
 
         private decimal[] TotalesDoc(DataRow doc)
         {
-            List<decimal[]> lineas = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(doc["DocId"])).Select(TotalesLinea).ToList();
-            return new[] { lineas.Sum(t => t[0]), lineas.Sum(t => t[1]), lineas.Sum(t => t[2]) };
+            List<decimal[]> tipos = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(doc["DocId"])).GroupBy(l => PorcentajeIva(l["DoLIva"])).Select(TotalesIva).ToList();
+            return new[] { tipos.Sum(t => t[0]), tipos.Sum(t => t[1]), tipos.Sum(t => t[2]) };
         }
 
         private static readonly string[] ColumnasDocs = { "DocId:int", "DocDosId:int", "DocAluId:int", "DocAgeId:int", "DocTipo:int", "DoSNombre:str", "DocNum:int", "DocSuNum:str", "DocFecha:date",
@@ -429,7 +435,7 @@ namespace WsStandIn
                     Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(age("AgeProId"))).Select(f => f["ProNombre"]).FirstOrDefault() ?? DBNull.Value);
                 foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(d["DocId"])).GroupBy(l => PorcentajeIva(l["DoLIva"])))
                 {
-                    decimal[] lt = { tipo.Sum(l => TotalesLinea(l)[0]), tipo.Sum(l => TotalesLinea(l)[1]), tipo.Sum(l => TotalesLinea(l)[2]) };
+                    decimal[] lt = TotalesIva(tipo);
                     DataRow fila = iva.Rows.Cast<DataRow>().FirstOrDefault(f => (string)f["IVA"] == tipo.Key.ToString(CultureInfo.InvariantCulture)) ?? iva.Rows.Add(tipo.Key.ToString(CultureInfo.InvariantCulture), 0m, 0m, 0m);
                     for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
                 }
@@ -504,8 +510,11 @@ namespace WsStandIn
                 l["Cuota"] = lt[1];
                 l["Total"] = lt[2];
                 l["IvaValor"] = PorcentajeIva(l["DoLIva"]);
-                DataRow fila = iva.Rows.Cast<DataRow>().FirstOrDefault(f => (decimal)f["IVA"] == (decimal)l["IvaValor"]) ?? iva.Rows.Add(l["IvaValor"], 0m, 0m, 0m);
-                for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
+            }
+            foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", id).GroupBy(l => PorcentajeIva(l["DoLIva"])))
+            {
+                decimal[] it = TotalesIva(tipo);
+                iva.Rows.Add(tipo.Key, it[0], it[1], it[2]);
             }
             DataTable age = Almacen.Resultado(Almacen.Tabla("Agenda"), Almacen.PorClave(Almacen.Tabla("Agenda"), Respuesta.Escalar(d["DocAgeId"]))).Tables[0].Copy();
             age.TableName = "Age";
@@ -571,7 +580,7 @@ namespace WsStandIn
                     {
                         DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), grupo.Key.Split('|')[1]).FirstOrDefault();
                         lineas.Rows.Add((int)Importe(grupo.Key.Split('|')[0]), concepto == null ? "" : concepto["ConNombre"], concepto == null ? "" : concepto[p.Logico(1) ? "ConConta2" : "ConConta"],
-                            grupo.Sum(l => TotalesLinea(l)[0]), grupo.Sum(l => TotalesLinea(l)[1]));
+                            TotalesIva(grupo)[0], TotalesIva(grupo)[1]);
                     }
                     return Almacen.Empaqueta(lineas);
                 case "getDataSetSubCta":

@@ -45,8 +45,8 @@ namespace WsStandIn
                 {
                     DataRow iva = Almacen.PorClave(Almacen.Tabla("TipoIva"), tipo.Key).FirstOrDefault();
                     decimal porcentaje = iva == null || iva["IvaValor"] == DBNull.Value ? 0m : Convert.ToDecimal(iva["IvaValor"]);
-                    decimal baseImponible = tipo.Sum(l => TotalesLinea(l)[0]);
-                    decimal cuota = tipo.Sum(l => TotalesLinea(l)[1]);
+                    decimal baseImponible = TotalesIva(tipo)[0];
+                    decimal cuota = TotalesIva(tipo)[1];
                     ds.Tables["Doc"].Rows.Add(doc["DocId"], doc["DocNum"], doc["DocFecha"], doc["DocTipoFac"], porcentaje.ToString(CultureInfo.InvariantCulture),
                         venta ? baseImponible : 0m, venta ? cuota : 0m, venta ? 0m : baseImponible, venta ? 0m : cuota);
                 }
