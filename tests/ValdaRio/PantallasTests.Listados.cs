@@ -50,7 +50,8 @@ namespace Tests.ValdaRio
         public void ElLibroDeIvaSumaLoQueSumanLasFacturas()
         {
             Factura(1, 1, 1, "Ana", 2, 121m);
-            Factura(2, 1, 2, "Luis", 1, 60.5m);
+            Factura(2, 1, 2, "Luis", 2, 33m);
+            _almacen.Agrega("DocLineas", "DoLId", 3, "DoLDocId", 2, "DoLConId", 1, "DoLNombre", "Matrícula", "DoLUnidades", "1", "DoLImporte", 110m, "DoLIva", "1");
             EnCastellano(() =>
             {
                 using (var f = new global::ValdaRio.Facturas.DocListadoIVA { DocTipo = 3 })
@@ -58,9 +59,10 @@ namespace Tests.ValdaRio
                     Muestra(f);
                     f.CargarDatos();
                     var iva = f.dataGridIva;
-                    // The invoices: 242 + 60.50 with VAT included at 21 %, base 250, VAT 52.50.
-                    Assert.Equal(new object[] { "Total", 250m, 52.5m }, new[] { iva.Rows[0].Cells[0].Value, iva.Rows[0].Cells[1].Value, iva.Rows[0].Cells[2].Value });
-                    Assert.Equal("-52,50", Campo<Control>(f, "txtDeclarar").Text);
+                    // The invoices: 242 + (66 + 110) with VAT included at 21 %; the second's base is rounded on its lines' sum
+                    // (145.45, as its screen shows), not line by line (54.55 + 90.91): base 345.45, VAT 72.55.
+                    Assert.Equal(new object[] { "Total", 345.45m, 72.55m }, new[] { iva.Rows[0].Cells[0].Value, iva.Rows[0].Cells[1].Value, iva.Rows[0].Cells[2].Value });
+                    Assert.Equal("-72,55", Campo<Control>(f, "txtDeclarar").Text);
                 }
             });
         }
