@@ -576,11 +576,18 @@ namespace WsStandIn
                 case "getDataSetDoLConta":
                     // (invoice, purchases): its base and VAT per rate and concept, with the concept's income (or expense) sub-account.
                     DataTable lineas = TablaArqueo("Table", "DoLIva:int", "ConNombre:str", "ConConta:str", "Base:dec", "CuotaIva:dec");
-                    foreach (var grupo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", p.Texto(0)).GroupBy(l => Respuesta.Escalar(l["DoLIva"]) + "|" + Respuesta.Escalar(l["DoLConId"])))
+                    // A rate's last concept takes what rounding leaves, so each rate adds up to the invoice's base and VAT.
+                    foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", p.Texto(0)).GroupBy(l => Respuesta.Escalar(l["DoLIva"])))
                     {
-                        DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), grupo.Key.Split('|')[1]).FirstOrDefault();
-                        lineas.Rows.Add((int)Importe(grupo.Key.Split('|')[0]), concepto == null ? "" : concepto["ConNombre"], concepto == null ? "" : concepto[p.Logico(1) ? "ConConta2" : "ConConta"],
-                            TotalesIva(grupo)[0], TotalesIva(grupo)[1]);
+                        decimal[] resto = TotalesIva(tipo);
+                        var grupos = tipo.GroupBy(l => Respuesta.Escalar(l["DoLConId"])).ToList();
+                        foreach (var grupo in grupos)
+                        {
+                            decimal[] t = grupo == grupos.Last() ? resto : TotalesIva(grupo);
+                            resto = new[] { resto[0] - t[0], resto[1] - t[1] };
+                            DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), grupo.Key).FirstOrDefault();
+                            lineas.Rows.Add((int)Importe(tipo.Key), concepto == null ? "" : concepto["ConNombre"], concepto == null ? "" : concepto[p.Logico(1) ? "ConConta2" : "ConConta"], t[0], t[1]);
+                        }
                     }
                     return Almacen.Empaqueta(lineas);
                 case "getDataSetSubCta":
