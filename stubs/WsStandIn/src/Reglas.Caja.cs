@@ -496,6 +496,8 @@ namespace WsStandIn
             decimal[] t = TotalesDoc(d);
             foreach (string c in new[] { "Base", "Cuota", "Total", "TotalPagar" }) doc.Columns.Add(c, typeof(decimal));
             doc.Rows[0]["DocTipo"] = (int)Importe(d["DocTipo"]);
+            doc.Columns.Add("DoSId", typeof(int));  // its series, for its logo (Facturacion.ImprimeFactura)
+            doc.Rows[0]["DoSId"] = (int)Importe(d["DocDosId"]);
             doc.Rows[0]["Base"] = t[0];
             doc.Rows[0]["Cuota"] = t[1];
             doc.Rows[0]["Total"] = doc.Rows[0]["TotalPagar"] = t[2];
