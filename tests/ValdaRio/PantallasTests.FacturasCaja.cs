@@ -78,5 +78,28 @@ namespace Tests.ValdaRio
             }
             });
         }
+
+        [Fact]
+        public void UnaFacturaSeImprimeDesdeSuVentana()
+        {
+            Factura(1, 1, 1, "Ana", 2, 33m);
+            string carpeta = System.IO.Path.Combine(_datos, "impresora");
+            System.IO.Directory.CreateDirectory(carpeta);
+            Environment.SetEnvironmentVariable("IMPRESORA_PDF", carpeta);
+            try
+            {
+                using (new Avisos())
+                using (var detalle = new global::ValdaRio.Facturas.DocDetalle { Id = 1, DocTipo = global::DatosCompartidos.Modelos.Factura.ModoFacturaEnum.Ingreso })
+                {
+                    detalle.CargarDatos();
+                    Muestra(detalle);
+                    // As its Imprimir button: Facturacion.ImprimeFactura takes the series' logo from the invoice's data.
+                    detalle.GetType().GetMethod("toolStripImprimir_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(detalle, new object[] { Campo<ToolStripItem>(detalle, "gnToolStripButtonImprimir1"), EventArgs.Empty });
+                }
+                Assert.Single(System.IO.Directory.GetFiles(carpeta, "*.pdf"));
+            }
+            finally { Environment.SetEnvironmentVariable("IMPRESORA_PDF", null); }
+        }
     }
 }
