@@ -91,10 +91,12 @@ namespace WsStandIn
                         ultima == null || ultima["DocFecha"] == DBNull.Value ? new XElement(Tempuri + "anyType", new XAttribute(Xsi + "nil", "true")) : Objeto("dateTime", ultima["DocFecha"]),
                         Objeto("int", numero), Objeto("int", numero + 1));
                 case "getSeriesFacturas":
-                    // The series as the client's SerieFactura objects (DoSTipo 1 sales, 2 purchases).
+                    // The series as the client's SerieFactura objects (DoSTipo 1 sales, 2 purchases); one saved with no section
+                    // (SeriesFra sends none) is the asking session's.
                     DataTable series = Almacen.Tabla("DocSeries");
                     return new XElement("r", series.Rows.Cast<DataRow>().Select(r => new XElement(Tempuri + "SerieFactura",
-                        series.Columns.Cast<DataColumn>().Where(c => r[c] != DBNull.Value).Select(c => new XElement(Tempuri + c.ColumnName, Respuesta.Escalar(r[c]))))));
+                        series.Columns.Cast<DataColumn>().Where(c => r[c] != DBNull.Value).Select(c => new XElement(Tempuri + c.ColumnName, Respuesta.Escalar(r[c]))),
+                        (series.Columns.Contains("DoSSeccion") && r["DoSSeccion"] != DBNull.Value) || string.IsNullOrEmpty(p.Cab("Seccion")) ? null : new XElement(Tempuri + "DoSSeccion", p.Cab("Seccion")))));
                 default:
                     return null;
             }
