@@ -43,8 +43,14 @@ namespace WsStandIn
                 case "getDataSetArqueoLineas":
                     // (count, section, pending, ...): the cash movements a count closed, or with count 0 the section's
                     // movements no Z count has closed yet.
-                    return Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
+                    // Each with its payment method's name (ArqueoLineas shows it).
+                    DataSet movimientos = Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
                         : Almacen.Filas(cajas, "CajSecId", p.Texto(1)).Where(c => c["CajArqId"] == DBNull.Value));
+                    movimientos.Tables[0].Columns.Add("PagNombre", typeof(string));
+                    foreach (DataRow m in movimientos.Tables[0].Rows)
+                        m["PagNombre"] = Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(m["CajPagId"])).Select(g => g["PagNombre"]).FirstOrDefault() ?? DBNull.Value;
+                    movimientos.AcceptChanges();
+                    return movimientos;
                 case "insertArqueoCajas":
                     // (type, count, section): a Z count closes the section's pending movements.
                     if (p.Texto(0) == "Z")
@@ -378,15 +384,21 @@ namespace WsStandIn
         /// <summary>A line's {base, VAT, total}: prices include VAT, as the client's LineaFactura takes them.</summary>
         private decimal[] TotalesLinea(DataRow l)
         {
-            decimal total = Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]);
-            decimal baseImponible = Math.Round(total / (1 + PorcentajeIva(l["DoLIva"]) / 100m), 2);
+            return TotalesIva(new[] { l });
+        }
+
+        /// <summary>Lines of one VAT rate: their base is rounded once, on the sum, as the client's Factura.Bases adds them.</summary>
+        private decimal[] TotalesIva(IEnumerable<DataRow> lineas)
+        {
+            decimal total = lineas.Sum(l => Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]));
+            decimal baseImponible = Math.Round(lineas.Sum(l => Importe(l["DoLUnidades"]) * Importe(l["DoLImporte"]) / (1 + PorcentajeIva(l["DoLIva"]) / 100m)), 2);
             return new[] { baseImponible, total - baseImponible, total };
         }
 
         private decimal[] TotalesDoc(DataRow doc)
         {
-            List<decimal[]> lineas = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(doc["DocId"])).Select(TotalesLinea).ToList();
-            return new[] { lineas.Sum(t => t[0]), lineas.Sum(t => t[1]), lineas.Sum(t => t[2]) };
+            List<decimal[]> tipos = Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(doc["DocId"])).GroupBy(l => PorcentajeIva(l["DoLIva"])).Select(TotalesIva).ToList();
+            return new[] { tipos.Sum(t => t[0]), tipos.Sum(t => t[1]), tipos.Sum(t => t[2]) };
         }
 
         private static readonly string[] ColumnasDocs = { "DocId:int", "DocDosId:int", "DocAluId:int", "DocAgeId:int", "DocTipo:int", "DoSNombre:str", "DocNum:int", "DocSuNum:str", "DocFecha:date",
@@ -423,7 +435,7 @@ namespace WsStandIn
                     Almacen.PorClave(Almacen.Tabla("Provincias"), Respuesta.Escalar(age("AgeProId"))).Select(f => f["ProNombre"]).FirstOrDefault() ?? DBNull.Value);
                 foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", Respuesta.Escalar(d["DocId"])).GroupBy(l => PorcentajeIva(l["DoLIva"])))
                 {
-                    decimal[] lt = { tipo.Sum(l => TotalesLinea(l)[0]), tipo.Sum(l => TotalesLinea(l)[1]), tipo.Sum(l => TotalesLinea(l)[2]) };
+                    decimal[] lt = TotalesIva(tipo);
                     DataRow fila = iva.Rows.Cast<DataRow>().FirstOrDefault(f => (string)f["IVA"] == tipo.Key.ToString(CultureInfo.InvariantCulture)) ?? iva.Rows.Add(tipo.Key.ToString(CultureInfo.InvariantCulture), 0m, 0m, 0m);
                     for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
                 }
@@ -484,6 +496,8 @@ namespace WsStandIn
             decimal[] t = TotalesDoc(d);
             foreach (string c in new[] { "Base", "Cuota", "Total", "TotalPagar" }) doc.Columns.Add(c, typeof(decimal));
             doc.Rows[0]["DocTipo"] = (int)Importe(d["DocTipo"]);
+            doc.Columns.Add("DoSId", typeof(int));  // its series, for its logo (Facturacion.ImprimeFactura)
+            doc.Rows[0]["DoSId"] = (int)Importe(d["DocDosId"]);
             doc.Rows[0]["Base"] = t[0];
             doc.Rows[0]["Cuota"] = t[1];
             doc.Rows[0]["Total"] = doc.Rows[0]["TotalPagar"] = t[2];
@@ -498,8 +512,11 @@ namespace WsStandIn
                 l["Cuota"] = lt[1];
                 l["Total"] = lt[2];
                 l["IvaValor"] = PorcentajeIva(l["DoLIva"]);
-                DataRow fila = iva.Rows.Cast<DataRow>().FirstOrDefault(f => (decimal)f["IVA"] == (decimal)l["IvaValor"]) ?? iva.Rows.Add(l["IvaValor"], 0m, 0m, 0m);
-                for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
+            }
+            foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", id).GroupBy(l => PorcentajeIva(l["DoLIva"])))
+            {
+                decimal[] it = TotalesIva(tipo);
+                iva.Rows.Add(tipo.Key, it[0], it[1], it[2]);
             }
             DataTable age = Almacen.Resultado(Almacen.Tabla("Agenda"), Almacen.PorClave(Almacen.Tabla("Agenda"), Respuesta.Escalar(d["DocAgeId"]))).Tables[0].Copy();
             age.TableName = "Age";
@@ -561,11 +578,18 @@ namespace WsStandIn
                 case "getDataSetDoLConta":
                     // (invoice, purchases): its base and VAT per rate and concept, with the concept's income (or expense) sub-account.
                     DataTable lineas = TablaArqueo("Table", "DoLIva:int", "ConNombre:str", "ConConta:str", "Base:dec", "CuotaIva:dec");
-                    foreach (var grupo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", p.Texto(0)).GroupBy(l => Respuesta.Escalar(l["DoLIva"]) + "|" + Respuesta.Escalar(l["DoLConId"])))
+                    // A rate's last concept takes what rounding leaves, so each rate adds up to the invoice's base and VAT.
+                    foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", p.Texto(0)).GroupBy(l => Respuesta.Escalar(l["DoLIva"])))
                     {
-                        DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), grupo.Key.Split('|')[1]).FirstOrDefault();
-                        lineas.Rows.Add((int)Importe(grupo.Key.Split('|')[0]), concepto == null ? "" : concepto["ConNombre"], concepto == null ? "" : concepto[p.Logico(1) ? "ConConta2" : "ConConta"],
-                            grupo.Sum(l => TotalesLinea(l)[0]), grupo.Sum(l => TotalesLinea(l)[1]));
+                        decimal[] resto = TotalesIva(tipo);
+                        var grupos = tipo.GroupBy(l => Respuesta.Escalar(l["DoLConId"])).ToList();
+                        foreach (var grupo in grupos)
+                        {
+                            decimal[] t = grupo == grupos.Last() ? resto : TotalesIva(grupo);
+                            resto = new[] { resto[0] - t[0], resto[1] - t[1] };
+                            DataRow concepto = Almacen.PorClave(Almacen.Tabla("Conceptos"), grupo.Key).FirstOrDefault();
+                            lineas.Rows.Add((int)Importe(tipo.Key), concepto == null ? "" : concepto["ConNombre"], concepto == null ? "" : concepto[p.Logico(1) ? "ConConta2" : "ConConta"], t[0], t[1]);
+                        }
                     }
                     return Almacen.Empaqueta(lineas);
                 case "getDataSetSubCta":

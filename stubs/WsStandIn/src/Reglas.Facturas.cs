@@ -45,8 +45,8 @@ namespace WsStandIn
                 {
                     DataRow iva = Almacen.PorClave(Almacen.Tabla("TipoIva"), tipo.Key).FirstOrDefault();
                     decimal porcentaje = iva == null || iva["IvaValor"] == DBNull.Value ? 0m : Convert.ToDecimal(iva["IvaValor"]);
-                    decimal baseImponible = tipo.Sum(l => TotalesLinea(l)[0]);
-                    decimal cuota = tipo.Sum(l => TotalesLinea(l)[1]);
+                    decimal baseImponible = TotalesIva(tipo)[0];
+                    decimal cuota = TotalesIva(tipo)[1];
                     ds.Tables["Doc"].Rows.Add(doc["DocId"], doc["DocNum"], doc["DocFecha"], doc["DocTipoFac"], porcentaje.ToString(CultureInfo.InvariantCulture),
                         venta ? baseImponible : 0m, venta ? cuota : 0m, venta ? 0m : baseImponible, venta ? 0m : cuota);
                 }
@@ -91,10 +91,12 @@ namespace WsStandIn
                         ultima == null || ultima["DocFecha"] == DBNull.Value ? new XElement(Tempuri + "anyType", new XAttribute(Xsi + "nil", "true")) : Objeto("dateTime", ultima["DocFecha"]),
                         Objeto("int", numero), Objeto("int", numero + 1));
                 case "getSeriesFacturas":
-                    // The series as the client's SerieFactura objects (DoSTipo 1 sales, 2 purchases).
+                    // The series as the client's SerieFactura objects (DoSTipo 1 sales, 2 purchases); one saved with no section
+                    // (SeriesFra sends none) is the asking session's.
                     DataTable series = Almacen.Tabla("DocSeries");
                     return new XElement("r", series.Rows.Cast<DataRow>().Select(r => new XElement(Tempuri + "SerieFactura",
-                        series.Columns.Cast<DataColumn>().Where(c => r[c] != DBNull.Value).Select(c => new XElement(Tempuri + c.ColumnName, Respuesta.Escalar(r[c]))))));
+                        series.Columns.Cast<DataColumn>().Where(c => r[c] != DBNull.Value).Select(c => new XElement(Tempuri + c.ColumnName, Respuesta.Escalar(r[c]))),
+                        (series.Columns.Contains("DoSSeccion") && r["DoSSeccion"] != DBNull.Value) || string.IsNullOrEmpty(p.Cab("Seccion")) ? null : new XElement(Tempuri + "DoSSeccion", p.Cab("Seccion")))));
                 default:
                     return null;
             }
