@@ -15,7 +15,8 @@ namespace Tests.ValdaRio
         public void LaRectificativaPorDiferenciaFacturaLoQueCambia()
         {
             Factura(1, 1, 1, "Ana", 2, 30m);
-            _almacen.Agrega("DocSeries", "DoSId", 3, "DoSNombre", "Rectificativas", "DoSTipo", "1", "DoSTipoFactura", "RP", "DoSActivo", true, "DoSSeccion", 1);
+            // As SeriesFra saves it: with no section.
+            _almacen.Agrega("DocSeries", "DoSId", 3, "DoSNombre", "Rectificativas", "DoSTipo", "1", "DoSTipoFactura", "RP", "DoSActivo", true);
             global::DatosCompartidos.Aplicacion.SeccionActiva = new global::DatosCompartidos.Modelos.Seccion(WS.Servicios.MyWSSecciones.getDataSetSecciones(1).Tables[0].Rows[0]);
             global::DatosCompartidos.Caches.GetSeriesFactura(true);
             Modelo original;
