@@ -80,6 +80,7 @@ namespace WsStandIn
                 case "renvotec": return RenvoTec(p);
                 case "facturas": return Facturas(p);
                 case "alumnos": return Alumnos(p);
+                case "cartas": return Cartas(p);
                 case "examenes": return Examenes(p);
                 case "diario": return DiarioReglas(p);
                 case "maestras": return Maestras(p);
