@@ -204,20 +204,6 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void ElCargoElegidoEnUnaLineaDeTarifaSeGuarda()
-        {
-            // Under Mono the combo's choice reaches the row only when the form's edit ends through the bound controls.
-            using (var f = new global::ValdaRio.Tarifas.ModiTarifas(0, 1, "B", 0))
-            {
-                Muestra(f);
-                f.comboCargo.SelectedValue = "ACl";
-                f.Controls.Find("textDescripcion", true)[0].Text = "Clase práctica";
-                Llama(f, "toolStripAceptar_Click");
-            }
-            Assert.Equal("ACl", _almacen.Tabla("TarifasLineas").Rows.Cast<DataRow>().Single()["TaLCarId"]);
-        }
-
-        [Fact]
         public void ElNumeroDeValeDaElAlumnoYLosPendientesCuentanLasClases()
         {
             _almacen.Agrega("Alumnos", "AluId", 5, "AluNombre", "Ana", "AluNAlumno", "12", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);

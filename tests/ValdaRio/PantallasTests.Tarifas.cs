@@ -47,11 +47,12 @@ namespace Tests.ValdaRio
             using (var f = new global::ValdaRio.Tarifas.ModiTarifas(0, 1, "B", 0))
             {
                 Assert.Equal(new[] { "Alta de clase", "Clase impartida", "Examen teórico", "Examen maniobra", "Examen circulación", "Convocatoria pendiente", "Primer examen", "Tasa de examen" }, ((DataTable)f.comboCargo.DataSource).Rows.Cast<DataRow>().Select(r => r["Display"].ToString()).Where(t => t != ""));
-                DataRow linea = ((DataSet)Campo<BindingSource>(f, "bS").DataSource).Tables[0].Rows[0];
-                linea["TaLCarId"] = "ACl";
-                linea["TaLConId"] = 1;
-                linea["TaLNombre"] = "Clase práctica";
-                linea["TaLImporte"] = 30m;
+                // As a user fills it: under Mono the combo's choice reaches the row only when the edit ends through the bound controls.
+                Muestra(f);
+                f.comboCargo.SelectedValue = "ACl";
+                ((RalriRia.Combos.GnComboBox)f.Controls.Find("comboConcepto", true)[0]).SelectedValue = 1;
+                f.Controls.Find("textDescripcion", true)[0].Text = "Clase práctica";
+                f.Controls.Find("textImporte", true)[0].Text = "30";
                 Llama(f, "toolStripAceptar_Click");
             }
             DataRow guardada = _almacen.Tabla("TarifasLineas").Rows.Cast<DataRow>().Single();

@@ -170,7 +170,9 @@ namespace WsStandIn
                 return;
             }
             object convertido;
-            if (col.DataType != tipo && t.Rows.Cast<DataRow>().All(r => r[col] == DBNull.Value))
+            // A text the column's own type reads (a date or a number sent as JSON text) keeps that type.
+            if (col.DataType != tipo && t.Rows.Cast<DataRow>().All(r => r[col] == DBNull.Value)
+                && !(valor is string && Convierte(valor, col.DataType, out convertido)))
             {
                 col = Retipa(col, tipo);
             }
