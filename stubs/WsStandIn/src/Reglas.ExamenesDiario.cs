@@ -213,6 +213,15 @@ namespace WsStandIn
                                 .SelectMany(v => Almacen.PorClave(Almacen.Tabla("Vehiculos"), v)))
                                 matriculas.Rows.Add(1, prf["PrfId"], veh["VehId"], prf["PrfNombre"], prf["PrfApellido1"], prf["PrfApellido2"], prf["PrfDNI"], veh["VehMatricula"], veh["VehMarca"], veh["VehModelo"]);
                     return Almacen.Empaqueta(matriculas);
+                case "getDataSetExamenProfesoresSinMatriculasBCN":
+                    // (ExaId): a row (Id, PrfId) per instructor of the exam with no vehicle of his, with his names (the practical sheet's blocks by instructor alone).
+                    DataTable sinCoche = new DataTable("Table");
+                    foreach (string c in new[] { "Id:int", "PrfId:int", "PrfNombre:str", "PrfApellido1:str", "PrfApellido2:str", "PrfDNI:str" })
+                        sinCoche.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : typeof(string));
+                    foreach (DataRow ep in Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", p.Texto(0)))
+                        foreach (DataRow prf in Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Where(r => !Almacen.Filas(Almacen.Tabla("ProfesorVehiculos"), "PrVPrfId", Respuesta.Escalar(r["PrfId"])).Any()))
+                            sinCoche.Rows.Add(1, prf["PrfId"], prf["PrfNombre"], prf["PrfApellido1"], prf["PrfApellido2"], prf["PrfDNI"]);
+                    return Almacen.Empaqueta(sinCoche);
                 case "SetExamenExportar":
                     // (exam, PrfId[]): the exam just saved (same test, office and day) gets its exported copy (ExaExaId, as GetExaIdFromOrigen finds it) with those instructors.
                     DataRow exportar = p.DataSet(0).Tables[0].Rows[0];
