@@ -114,6 +114,27 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LasLineasDeLaTarifaSiguenAlRecargarElComboDeTarifas()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 1, "TaLNombre", "Clase práctica", "TaLImporte", 30m, "TaLUnidades", "1");
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var vales = new global::ValdaRio.Alumnos.Vales.PanelVales { Dock = System.Windows.Forms.DockStyle.Fill };
+                f.Controls.Add(vales);
+                Muestra(f);
+                var grid = Campo<System.Windows.Forms.DataGridView>(vales, "dataGridAdquirir");
+                vales.Alumno = ana;
+                Espera(() => grid.DataSource != null);
+                object primera = grid.DataSource;
+                // The rate combo's choice reloads the lines (comboTarifas_SelectedIndexChanged).
+                Llama(vales, "comboTarifas_SelectedIndexChanged");
+                Espera(() => grid.DataSource != primera);
+                Assert.Equal(new object[] { "Clase práctica" }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells["TaLNombre"].Value).ToArray());
+            }
+        }
+
+        [Fact]
         public void LaDisponibilidadYLaEsperaSonLasDelAlumno()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
