@@ -104,7 +104,8 @@ namespace WsStandIn
 
         /// <summary>
         /// The header's Doc* fields into Docs, its lines into DocLineas (replacing the invoice's old lines). A new
-        /// invoice gets its id, and without a number ([AUTO]) the next one of its series. DocTotal = units x amount.
+        /// invoice gets its id, and without a number ([AUTO]) the next one of its series. DocTotal = units x amount; a line
+        /// with no DoLPrecio takes its amount.
         /// The movements its lines invoice (IdsCaja) get CajDocId.
         /// </summary>
         private DataRow GuardaFactura(DataTable docs, DataTable lineas, Dictionary<string, object> factura)
@@ -138,6 +139,8 @@ namespace WsStandIn
                 {
                     Almacen.Asigna(linea, campo.Key, campo.Value, campo.Value == null ? typeof(string) : campo.Value.GetType());
                 }
+                // A line sent with no price (one typed in, or a charge with no CajImporte) keeps the one the invoice shows (Importe).
+                if (!lineas.Columns.Contains("DoLPrecio") || linea["DoLPrecio"] == DBNull.Value) Almacen.Asigna(linea, "DoLPrecio", linea["DoLImporte"], typeof(decimal));
                 linea["DoLId"] = Almacen.SiguienteId(lineas, "DoLId");
                 linea["DoLDocId"] = doc["DocId"];
                 lineas.Rows.Add(linea);
