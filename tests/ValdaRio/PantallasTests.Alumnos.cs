@@ -81,7 +81,7 @@ namespace Tests.ValdaRio
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
             _almacen.Agrega("TarifasLineas", "TaLId", 1, "TaLTarId", 1, "TaLConId", 1, "TaLNombre", "Clase práctica", "TaLImporte", 30m, "TaLUnidades", "1");
             DataRow linea = MyWSAlumnos.getDataSetValesAdquirir(ana.Id, -1).Tables[0].Rows[0];
-            int valId = MyWSAlumnos.setVales(ana.Id, 3, 90m, (int)linea["ConId"], (int)linea["TarId"], (int)linea["TaLId"], (string)linea["TaLNombre"]);
+            int valId = MyWSAlumnos.setVales(ana.Id, 3, 30m, (int)linea["ConId"], (int)linea["TarId"], (int)linea["TaLId"], (string)linea["TaLNombre"]);
                         Assert.Equal(3, MyWSAlumnos.getDataSetVales(valId).Tables[1].Rows.Count);
             DataRow comprados = MyWSAlumnos.getDataSetValesAdquiridos(ana.Id).Tables[0].Rows[0];
             // PanelVales paints the row from these: not yet printed, its charge standing.
@@ -99,7 +99,7 @@ namespace Tests.ValdaRio
         public void ElPagoDeUnCargoLoSaldaYSuReciboLoIncluye()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
-            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 50m, 1, "Matrícula", false, true);
+            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 25m, 2, "Matrícula", false, true);  // two units of 25
             DataSet ficha = MyWSAlumnos.getDataSetCajaResumen(ana.Id);
             Assert.Equal(-50m, ficha.Tables[0].Rows[0]["Saldo"]);
             DataRow cargo = ficha.Tables[2].Rows.Cast<DataRow>().Single();

@@ -39,6 +39,7 @@ namespace Tests.ValdaRio
                 Espera(() => pendientes.DataSource != null);
                 var ds = (DataSet)pendientes.DataSource;
                 Assert.Equal(2, ds.Tables[0].Rows.Count);
+                Assert.Equal(160m, Campo<DataGridView>(fraCli, "dataGridTotalPendiente").Rows[0].Cells[1].Value);  // 2 x 30 + 100
                 foreach (DataRow r in ds.Tables[0].Rows) r["Seleccionado"] = true;
                 // As toolStripAlta_Click opens the new invoice, accepted.
                 using (var nueva = new global::ValdaRio.Facturas.DocDetalle { Nueva = true, Editable = true, Id = 0, DocTipo = global::DatosCompartidos.Modelos.Factura.ModoFacturaEnum.Ingreso })
@@ -51,6 +52,7 @@ namespace Tests.ValdaRio
                 DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
                 Assert.IsType<DateTime>(factura["DocFecha"]);  // the listings and the VAT book take it by date
                 Assert.Equal(new[] { "2", "1" }, _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Select(l => l["DoLUnidades"].ToString()));
+                Assert.Equal(new[] { 30m, 100m }, _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Select(l => Convert.ToDecimal(l["DoLPrecio"])));  // the print's Precio
                 Assert.Equal(new[] { factura["DocId"], factura["DocId"] }, _almacen.Tabla("Caja").Rows.Cast<DataRow>().Select(c => c["CajDocId"]));
                 fraCli.CargaDatosAlumno();
                 Espera(() => Campo<BindingSource>(fraCli, "bSFacturado").Count == 2);

@@ -91,14 +91,16 @@ namespace Tests.ValdaRio
         {
             _almacen.Agrega("Caja", "CajId", 1, "CajSecId", 1, "CajNombre", "Pago clase", "CajPago", "30", "CajFAlta", DateTime.Now);
             _almacen.Agrega("Caja", "CajId", 2, "CajSecId", 2, "CajNombre", "Otra sección", "CajPago", "10", "CajFAlta", DateTime.Now);
+            _almacen.Agrega("Caja", "CajId", 3, "CajSecId", 1, "CajNombre", "Dos clases", "CajCargo", "33", "CajNumero", "2", "CajFAlta", DateTime.Now);
             using (var f = new global::ValdaRio.Caja.ArqueoLineas())
             {
                 f.VistaCajas = true;
                 f.CargarDatos();
                 Muestra(f);
                 var grid = Campo<DataGridView>(f, "dataGridLineas");
-                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("Pago clase", grid.Rows[0].Cells["Descripcion"].Value);
+                Assert.Equal(66m, Convert.ToDecimal(grid.Rows[1].Cells["Cargo"].Value, System.Globalization.CultureInfo.InvariantCulture));  // units x price
             }
         }
 

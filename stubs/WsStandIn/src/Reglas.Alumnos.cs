@@ -288,7 +288,7 @@ namespace WsStandIn
                     if (original == null) return "No existe el movimiento";
                     bool esCargo = Respuesta.Escalar(original["CajCargo"]) != "";
                     DataRow abono = AluApunte(p, original["CajAluId"] is int ? (int)original["CajAluId"] : 0, original["CajAgeId"] is int ? (int)original["CajAgeId"] : 0, original["CajConId"] is int ? (int)original["CajConId"] : 0,
-                        original["CajPagId"] is int ? (int)original["CajPagId"] : 0, esCargo ? -AluImporte(p.Texto(2)) : (decimal?)null, esCargo ? (decimal?)null : -AluImporte(p.Texto(2)), -p.Entero(1), p.Texto(3), 0,
+                        original["CajPagId"] is int ? (int)original["CajPagId"] : 0, esCargo ? -AluImporte(p.Texto(2)) / Math.Max(1, Math.Abs(p.Entero(1))) : (decimal?)null, esCargo ? (decimal?)null : -AluImporte(p.Texto(2)), -p.Entero(1), p.Texto(3), 0,
                         campo("CajFAlta") == "" ? DateTime.Now : (DateTime)AluFecha(campo("CajFAlta")));
                     abono["CajCajIdAbono"] = original["CajId"];
                     Almacen.Guarda();
@@ -659,6 +659,12 @@ namespace WsStandIn
             return Almacen.Empaqueta(t);
         }
 
+        /// <summary>The units a charge's per-unit amount is multiplied by (none or 0: one; a refund's negative units count as many).</summary>
+        private static decimal AluUnidades(DataRow caja)
+        {
+            return Math.Max(1, Math.Abs(AluImporte(caja["CajNumero"])));
+        }
+
         private static decimal AluImporte(object valor)
         {
             decimal d;
@@ -701,7 +707,8 @@ namespace WsStandIn
                 DataRow n = t.NewRow();
                 foreach (string c in new[] { "CajId", "CajAluId", "CajAgeId", "CajConId", "CajPagId", "CajFAlta", "CajNombre", "CajCajIdAbono" })
                     if (r.Table.Columns.Contains(c) && r[c] != DBNull.Value && Respuesta.Escalar(r[c]) != "" && Almacen.Convierte(r[c], t.Columns[c].DataType, out object v)) n[c] = v;
-                if (Respuesta.Escalar(r["CajCargo"]) != "") n["Cargo"] = AluImporte(r["CajCargo"]);
+                // A charge is kept per unit (CajCargo x CajNumero, as DocDetalle invoices it); Cargo is its total.
+                if (Respuesta.Escalar(r["CajCargo"]) != "") n["Cargo"] = AluImporte(r["CajCargo"]) * AluUnidades(r);
                 if (Respuesta.Escalar(r["CajPago"]) != "") n["Pago"] = AluImporte(r["CajPago"]);
                 n["CajNumero"] = (int)AluImporte(r["CajNumero"]);
                 if (r["CajCaRId"] != DBNull.Value) { n["CarId"] = r["CajCaRId"]; n["Rel"] = "R" + r["CajCaRId"]; }

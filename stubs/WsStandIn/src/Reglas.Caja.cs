@@ -47,8 +47,12 @@ namespace WsStandIn
                     DataSet movimientos = Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
                         : Almacen.Filas(cajas, "CajSecId", p.Texto(1)).Where(c => c["CajArqId"] == DBNull.Value));
                     movimientos.Tables[0].Columns.Add("PagNombre", typeof(string));
+                    // A charge's total: its per-unit amount x its units.
                     foreach (DataRow m in movimientos.Tables[0].Rows)
+                    {
                         m["PagNombre"] = Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(m["CajPagId"])).Select(g => g["PagNombre"]).FirstOrDefault() ?? DBNull.Value;
+                        if (Respuesta.Escalar(m["CajCargo"]) != "") Almacen.Asigna(m, "CajCargo", Respuesta.Escalar(Importe(m["CajCargo"]) * AluUnidades(m)), typeof(string));
+                    }
                     movimientos.AcceptChanges();
                     return movimientos;
                 case "insertArqueoCajas":
@@ -451,8 +455,8 @@ namespace WsStandIn
         }
 
         /// <summary>
-        /// (student, contact, kind, by payments): the student's (or contact's) charges, or payments, each with the invoice
-        /// that took it (CajDocId, set when an invoice is saved with the movement among its lines' IdsCaja, or a line's DoLCajId).
+        /// (student, contact, kind, by payments): the student's (or contact's) charges (CajCargo per unit, Cargo its total), or
+        /// payments, each with the invoice that took it (CajDocId, set when an invoice is saved with the movement among its lines' IdsCaja, or a line's DoLCajId).
         /// </summary>
         private DataSet MovimientosAFacturar(int alumno, int agenda, bool porPagos)
         {
@@ -473,7 +477,7 @@ namespace WsStandIn
                 r.Rows.Add(c["CajId"], c["CajAluId"], c.Table.Columns.Contains("CajAgeId") ? c["CajAgeId"] : DBNull.Value, c["CajSecId"], c["CajConId"] == DBNull.Value ? 0 : c["CajConId"], ivaId, c["CajFAlta"],
                     Almacen.PorClave(Almacen.Tabla("Secciones"), Respuesta.Escalar(c["CajSecId"])).Select(s => s["SecNombre"]).FirstOrDefault() ?? DBNull.Value,
                     c["CajNumero"].ToString() == "" ? 1 : (int)Importe(c["CajNumero"]), concepto == null ? DBNull.Value : concepto["ConNombre"], c["CajNombre"].ToString(), importe,
-                    c["CajImporte"], c["CajDto"].ToString() == "" ? DBNull.Value : (object)Importe(c["CajDto"]), importe,
+                    c["CajImporte"], c["CajDto"].ToString() == "" ? DBNull.Value : (object)Importe(c["CajDto"]), porPagos ? importe : importe * AluUnidades(c),
                     Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(c["CajPagId"])).Select(f => f["PagNombre"]).FirstOrDefault() ?? DBNull.Value,
                     doc == null ? DBNull.Value : doc["DocId"], doc == null ? DBNull.Value : (object)NumeroFactura(doc), campo("DocFecha"),
                     doc == null ? DBNull.Value : Almacen.PorClave(Almacen.Tabla("DocSeries"), Respuesta.Escalar(doc["DocDosId"])).Select(s => s["DoSNombre"]).FirstOrDefault() ?? DBNull.Value,
