@@ -142,9 +142,8 @@ namespace ValdaRio.Alumnos
 
                 this.BeginInvoke(new Action(() =>
                 {
-                    // Member first: Mono's grid keeps the rows of the DataSet's own list if the member comes after.
-                    bS.DataMember = "Table";
                     bS.DataSource = ds;
+                    bS.DataMember = "Table";
                     // The handler is attached here, after DataSource and DataMember are set, so
                     // only user edits on the loaded list count as changes.
                     bS.ListChanged += BS_ListChanged;
