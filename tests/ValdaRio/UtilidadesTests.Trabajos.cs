@@ -185,12 +185,16 @@ namespace Tests.ValdaRio
                 Assert.Equal("Laura Gómez", Rejilla(historial).Rows.Cast<DataRow>().Single()["PreNombre"]);
 
             _almacen.Agrega("Vales", "ValId", 7);
+            _almacen.Agrega("ValesLineas", "VLiId", 70, "VLiValId", 7, "VLiNumero", 1);
+            _almacen.Agrega("Clases", "ClaId", 70, "ClaVLIId", 70, "ClaFecha", new DateTime(2026, 12, 1), "ClaHora", "09:00");
             WS.Servicios.MyWSAlumnos.setValesImpresion(7);
             WS.Servicios.MyWSAlumnos.setValesImpresion(7);
             using (var vales = new global::ValdaRio.Alumnos.HistReImpVales(7, 0, 0))
             {
                 DataSet ds = (DataSet)Campo<BindingSource>(vales, "bS").DataSource;
                 Assert.Equal(new object[] { false, true }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["VImReImp"]).ToArray());
+                // Impartida: the class given with the voucher's number.
+                Assert.Equal("01/12/2026 09:00", ds.Tables[0].Rows[0]["Impartida"]);
             }
         }
 

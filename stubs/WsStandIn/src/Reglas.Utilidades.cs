@@ -169,7 +169,10 @@ namespace WsStandIn
                         ("AluNombre", r => UNombre("Alumnos", "AluNombre", UVale(r, "ValAluId"))), ("ConNombre", r => UNombre("Conceptos", "ConNombre", UVale(r, "ValConId"))),
                         ("CajNombre", r => UVale(r, "ValNombre")), ("TarNombre", r => UNombre("Tarifas", "TarNombre", UVale(r, "ValTarId"))),
                         ("CajFAlta:date", r => UDato("Caja", "CajFAlta", UVale(r, "ValCajId"))), ("UsuNombre", r => UNombreUsuario(UNombre("Caja", "CajUsuId", UVale(r, "ValCajId")))),
-                        ("VImFecha:date", r => r["VImFecha"]), ("VImUsuNombre", r => UNombreUsuario(r["VImUsuId"])), ("Impartida", r => ""),
+                        ("VImFecha:date", r => r["VImFecha"]), ("VImUsuNombre", r => UNombreUsuario(r["VImUsuId"])), ("Impartida", r => string.Join(", ",
+                            // the classes given with the voucher's numbers: their date and hour
+                            Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiValId", Respuesta.Escalar(r["VImValId"])).SelectMany(l => Almacen.Filas(Almacen.Tabla("Clases"), "ClaVLIId", Respuesta.Escalar(l["VLiId"])))
+                                .Select(c => (c["ClaFecha"] is DateTime ? ((DateTime)c["ClaFecha"]).ToString("dd/MM/yyyy") + " " : "") + c["ClaHora"]))),
                         ("CajActivo:bool", r => UNombre("Caja", "CajACtivo", UVale(r, "ValCajId")) != "False" && UNombre("Caja", "CajACtivo", UVale(r, "ValCajId")) != "0"));
 
                 // ---- Follow-ups: a row of Seguimientos names its owner in the column Seg<Origen>Id of its origin ----
