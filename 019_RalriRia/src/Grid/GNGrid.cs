@@ -356,6 +356,51 @@ namespace RalriRia.Grid
                 lista.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.Reset) typeof(DataGridView).GetMethod("ReBind", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.Invoke(this, null); };
         }
 
+        /// <summary>
+        /// Mono's combo cell neither shows the DisplayMember of its value (it shows the value) nor turns the chosen
+        /// text back into the ValueMember (the edit fails), and its editor opens on the list's first item. Under Mono
+        /// the combo columns take a cell that does the three.
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && e.Column is DataGridViewComboBoxColumn combo && !(combo.CellTemplate is CeldaComboMono))
+                combo.CellTemplate = new CeldaComboMono { DataSource = combo.DataSource, ValueMember = combo.ValueMember, DisplayMember = combo.DisplayMember, DisplayStyle = combo.DisplayStyle };
+            base.OnColumnAdded(e);
+        }
+
+        private class CeldaComboMono : DataGridViewComboBoxCell
+        {
+            private object Busca(object valor, string de, string a)
+            {
+                if (DataSource != null && valor != null && !string.IsNullOrEmpty(de) && !string.IsNullOrEmpty(a))
+                    foreach (object item in (System.Collections.IEnumerable)ListBindingHelper.GetList(DataSource))
+                        if (Equals(TypeDescriptor.GetProperties(item)[de].GetValue(item), valor)) return TypeDescriptor.GetProperties(item)[a].GetValue(item);
+                return null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return Busca(value, ValueMember, DisplayMember) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (DataSource != null && "".Equals(formattedValue)) return cellStyle.DataSourceNullValue;
+                return Busca(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox editor = DataGridView.EditingControl as ComboBox;
+                if (editor == null || DataSource == null)
+                    return;
+                // A bound list keeps its first item on the first -1, so it is set twice.
+                editor.SelectedIndex = editor.FindStringExact(initialFormattedValue as string);
+                editor.SelectedIndex = editor.FindStringExact(initialFormattedValue as string);
+            }
+        }
+
         public void fillDummyData()
         {
             // With no columns no rows are added. All five rows share one value array, and Rows[3]
