@@ -68,5 +68,25 @@ namespace Tests.ValdaRio
                 Assert.Equal(DBNull.Value, grid.dataSet.Tables[0].Rows[1]["ClaId"]);
             }
         }
+
+        [Fact]
+        public void LaColumnaConceptoMuestraElNombreYDevuelveElIdDelElegido()
+        {
+            Servidor.Almacen.Agrega("Horarios", "HorId", 1, "HorPrfId", 7, "HorHora", "08:00", "HorOrden", 1, "HorActivo", true);
+            Servidor.Almacen.Agrega("Clases", "ClaId", 1, "ClaPrfId", 7, "ClaFecha", new DateTime(2026, 3, 10), "ClaHora", "08:00", "ClaConID", 2);
+
+            using (var form = new System.Windows.Forms.Form())
+            using (var grid = new global::ValdaRio.Diario.GridDiario())
+            {
+                form.Controls.Add(grid);
+                form.CreateControl();
+                grid.Calendario = new DateTime(2026, 3, 10);
+                grid.Profesor = new global::ValdaRio.Diario.ProfesorDiario(7, "Luis");
+
+                var celda = grid.dataGridClases.Rows[0].Cells["Concepto"];
+                Assert.Equal("Matrícula", celda.FormattedValue);
+                Assert.Equal(1, celda.ParseFormattedValue("Clase práctica", celda.InheritedStyle, null, null));
+            }
+        }
     }
 }
