@@ -29,6 +29,22 @@ namespace Tests.addonADR
             if (fallo != null) throw new Exception("Fallo dentro de " + form.Name, fallo);
         }
 
+        /// <summary>Contesta el diálogo de carpeta (el de Mono) con la carpeta dada mientras dure el temporizador devuelto.</summary>
+        public static Timer ContestaCarpeta(string destino)
+        {
+            Timer carpeta = new Timer { Interval = 50 };
+            carpeta.Tick += (s, e) =>
+            {
+                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Browse For Folder");
+                if (dialogo == null) return;
+                var fbd = (FolderBrowserDialog)dialogo.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialogo);
+                fbd.SelectedPath = destino;
+                dialogo.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            };
+            carpeta.Start();
+            return carpeta;
+        }
+
         /// <summary>Lanza lo que abre un formulario de tipo T como diálogo; devuelve ese formulario, ya cerrado (o null).</summary>
         public static T AlAbrirse<T>(Action lanzar) where T : Form
         {

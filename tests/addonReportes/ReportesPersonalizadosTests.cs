@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using addonReportes;
 using ClosedXML.Excel;
@@ -73,18 +72,8 @@ namespace Tests.addonReportes
 
             var form = new ReportesPersonalizados();
             using (var avisos = new Avisos())
-            using (var carpeta = new Timer { Interval = 50 })
+            using (var carpeta = global::Tests.addonADR.Pantalla.ContestaCarpeta(destino))
             {
-                // El diálogo de carpeta (Mono) se contesta con la carpeta de destino.
-                carpeta.Tick += (s, e) =>
-                {
-                    Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Browse For Folder");
-                    if (dialogo == null) return;
-                    var fbd = (FolderBrowserDialog)dialogo.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
-                    fbd.SelectedPath = destino;
-                    dialogo.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                };
-                carpeta.Start();
                 Exception error = null;
                 form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                 {

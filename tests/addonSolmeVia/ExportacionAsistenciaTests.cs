@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using solmeVia;
 using Tests.addonAccesoManual;
@@ -26,18 +25,8 @@ namespace Tests.addonSolmeVia
             string destino = Path.Combine(Path.GetTempPath(), "boe_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(destino);
             using (var avisos = new Avisos())
-            using (var carpeta = new Timer { Interval = 50 })
+            using (var carpeta = global::Tests.addonADR.Pantalla.ContestaCarpeta(destino))
             {
-                // El diálogo de carpeta (Mono) se contesta con la carpeta de destino.
-                carpeta.Tick += (s, e) =>
-                {
-                    Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Browse For Folder");
-                    if (dialogo == null) return;
-                    var fbd = (FolderBrowserDialog)dialogo.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
-                    fbd.SelectedPath = destino;
-                    dialogo.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                };
-                carpeta.Start();
                 Pantalla.Abre(new AsistenciaClases(1221), f => Pantalla.Llama(f, "toolStripExportarTxt_Click"));
                 Assert.Contains("Datos exportados correctamente", avisos.Textos);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DatosCompartidos;
 using solmeVia;
@@ -39,17 +38,8 @@ namespace Tests.addonSolmeVia
             ParametrosConfig.setConfig("UDA", Path.Combine(dtd, "alumnos.dtd"));
             ParametrosConfig.setConfig("UDP", Path.Combine(dtd, "profesores.dtd"));
             using (var avisos = new Avisos())
-            using (var carpeta = new Timer { Interval = 50 })
+            using (var carpeta = global::Tests.addonADR.Pantalla.ContestaCarpeta(destino))
             {
-                carpeta.Tick += (s, e) =>
-                {
-                    Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Browse For Folder");
-                    if (dialogo == null) return;
-                    var fbd = (FolderBrowserDialog)dialogo.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
-                    fbd.SelectedPath = destino;
-                    dialogo.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                };
-                carpeta.Start();
                 Pantalla.Abre(new MecanicaCursos(), f =>
                 {
                     DataGridView cursos = Pantalla.Control<DataGridView>(f, "dgvCursos");
