@@ -181,6 +181,42 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LosPermisosSeEscribenEnLaRejillaDeOtrosDatosYSeBorran()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z"), luis = Alta("Luis", "Perez", "87654321X");
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelOtrosDatos();
+                f.Controls.Add(panel);
+                Muestra(f);
+                var grid = Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1");
+                panel.Alumno = ana;
+                Espera(() => Campo<bool>(panel, "loaded") && ((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Permiso"]).Items.Count > 1);
+                // As a user: enters the new row, chooses the licence and types both dates; leaving the row saves it.
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["Permiso"];
+                int fila = grid.CurrentCell.RowIndex;
+                Action<string, string> escribe = (columna, texto) => { grid.CurrentCell = grid.Rows[fila].Cells[columna]; grid.BeginEdit(true); grid.EditingControl.Text = texto; };
+                escribe("Permiso", "A");
+                escribe("FExpedicion", "01/01/2020");
+                escribe("FCaducidad", "01/01/2030");
+                grid.CurrentCell = grid.Rows[fila].Cells["Observaciones"];
+                Espera(() => grid.Rows.Count == 2 && "A".Equals(grid.Rows[0].Cells["Permiso"].Value));
+                panel.Alumno = luis;
+                Espera(() => grid.Rows.Count == 1);
+                panel.Alumno = ana;
+                Espera(() => grid.Rows.Count == 2);
+                Assert.Equal(new object[] { "A", new DateTime(2030, 1, 1) }, new[] { grid.Rows[0].Cells["Permiso"].Value, grid.Rows[0].Cells["FCaducidad"].Value });
+                Assert.Equal(new DateTime(2030, 1, 1), MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows.Cast<DataRow>().Single()["PeAFCaducidad"]);
+                // Choosing the blank licence deletes the row.
+                fila = 0;
+                escribe("Permiso", "");
+                grid.CurrentCell = grid.Rows[0].Cells["Observaciones"];
+                Espera(() => grid.Rows.Count == 1);
+            }
+            Assert.Equal(0, MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows.Count);
+        }
+
+        [Fact]
         public void LaProgramacionDeCursosEmpiezaConElPermisoDelAlumno()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

@@ -236,7 +236,9 @@ namespace ValdaRio.Alumnos
 						ShowWarning.Show("No se guardaron los datos correctamente");
 					}
 					// The grid is reloaded after every save attempt, including a failed one, so it
-					// shows what the service actually stored.
+					// shows what the service actually stored. Mono's EndEdit reads the current cell again after this
+					// handler, and the reload leaves none: under Mono it reloads once the edit has ended.
+					if (Type.GetType("Mono.Runtime") != null) BeginInvoke(new Action(CargarDatos)); else
 					CargarDatos();
 				}
                 catch (Exception ex)
@@ -268,9 +270,11 @@ namespace ValdaRio.Alumnos
 			// row is deleted on the service and the grid is reloaded.
 			if (loaded && dataGridView1.Rows[e.RowIndex].Cells["Permiso"].Value == DBNull.Value)
 			{
-				WSCliente.WS.Servicios.MyWSAlumnos.deletePermisosAlumnos(Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["PerId"].Value), _alumno.Id);
-				dataGridView1.Rows[e.RowIndex].Cells["FExpedicion"].Value = null;
-				dataGridView1.Rows[e.RowIndex].Cells["FCaducidad"].Value = null;
+				WSCliente.WS.Servicios.MyWSAlumnos.deletePermisosAlumnos(Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["Id"].Value), _alumno.Id);
+				// Mono's DataRow takes no null (.NET's stores DBNull), and its EndEdit needs the current cell the reload clears.
+				dataGridView1.Rows[e.RowIndex].Cells["FExpedicion"].Value = DBNull.Value;
+				dataGridView1.Rows[e.RowIndex].Cells["FCaducidad"].Value = DBNull.Value;
+				if (Type.GetType("Mono.Runtime") != null) BeginInvoke(new Action(CargarDatos)); else
 				CargarDatos();
 			}
 		}

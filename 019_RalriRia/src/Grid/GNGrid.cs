@@ -359,13 +359,42 @@ namespace RalriRia.Grid
         /// <summary>
         /// Mono's combo cell neither shows the DisplayMember of its value (it shows the value) nor turns the chosen
         /// text back into the ValueMember (the edit fails), and its editor opens on the list's first item. Under Mono
-        /// the combo columns take a cell that does the three.
+        /// the combo columns take a cell that does the three, and turns the empty choice into the null value as .NET does.
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             if (Type.GetType("Mono.Runtime") != null && e.Column is DataGridViewComboBoxColumn combo && !(combo.CellTemplate is CeldaComboMono))
                 combo.CellTemplate = new CeldaComboMono { DataSource = combo.DataSource, ValueMember = combo.ValueMember, DisplayMember = combo.DisplayMember, DisplayStyle = combo.DisplayStyle };
             base.OnColumnAdded(e);
+        }
+
+        private bool _anadiendo;
+
+        /// <summary>
+        /// Mono's DataGridView, entering the new row of a bound grid, takes the row holding the current cell away, counts
+        /// that as leaving the new row and enters it again, and a pending item in the last row shows no values: each entry
+        /// added rows. Under Mono the new row entered becomes an item of the list at once, with the new row under it.
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") == null || !(DataSource is BindingSource fuente))
+            {
+                base.OnUserAddedRow(e);
+                return;
+            }
+            if (_anadiendo)
+                return;
+            _anadiendo = true;
+            try
+            {
+                int columna = CurrentCell.ColumnIndex;
+                fuente.RaiseListChangedEvents = false;
+                (((IBindingList)fuente.List).AddNew() as IEditableObject)?.EndEdit();
+                fuente.RaiseListChangedEvents = true;
+                fuente.ResetBindings(false);
+                CurrentCell = Rows[NewRowIndex - 1].Cells[columna];
+            }
+            finally { _anadiendo = false; }
         }
 
         private class CeldaComboMono : DataGridViewComboBoxCell
@@ -385,7 +414,7 @@ namespace RalriRia.Grid
 
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
-                if (DataSource != null && "".Equals(formattedValue)) return cellStyle.DataSourceNullValue;
+                if ("".Equals(formattedValue)) return cellStyle.DataSourceNullValue;
                 return Busca(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
 

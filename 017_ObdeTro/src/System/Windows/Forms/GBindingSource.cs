@@ -105,11 +105,11 @@ namespace System.Windows.Forms {
 
         /// <summary>
         /// Mono's CurrencyManager keeps its old position when the list is replaced by a shorter one, and a grid bound to it
-        /// then moves to a row the new list lacks and throws; .NET moves to the last row.
+        /// then moves to a row the new list lacks and throws; .NET moves to the last row (none, -1, in an empty list).
         /// </summary>
         protected override void OnListChanged(ListChangedEventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null && Count > 0 && CurrencyManager.Position >= Count)
+            if (Type.GetType("Mono.Runtime") != null && CurrencyManager != null && CurrencyManager.Position >= Count)
                 typeof(CurrencyManager).GetField("listposition", Reflection.BindingFlags.Instance | Reflection.BindingFlags.NonPublic).SetValue(CurrencyManager, Count - 1);
             base.OnListChanged(e);
         }
