@@ -214,6 +214,8 @@ namespace RalriRia.ToolStripControls
 
         protected override void OnRenderSeparator(ToolStripSeparatorRenderEventArgs e)
         {
+            // .NET hands the item a Graphics clipped to it; Mono's is the whole bar's (only moved), and Clear wiped the items drawn before.
+            e.Graphics.IntersectClip(new Rectangle(Point.Empty, e.Item.Size));
             e.Graphics.Clear(Tema.ToolStripButtonBackColor.BeginColor);
             e.Graphics.FillRectangle(new SolidBrush(Tema.ToolStripButtonBackColor.BeginColor), e.Graphics.ClipBounds);
             // A 2 px line in the separator colour, drawn over the plain button background.
