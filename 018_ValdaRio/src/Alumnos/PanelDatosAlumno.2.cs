@@ -116,6 +116,8 @@ namespace ValdaRio.Alumnos
 
         public bool GuardaNuevoAlumno(bool importando)
         {
+            // .NET writes a bound value with no change event (the group combo's) when its control is left; Mono does not.
+            bS.EndEdit();
             // Validation comes first, so an invalid form never opens the options dialog and never
             // calls the service.
             if (!Validar(false)) return false; ;
