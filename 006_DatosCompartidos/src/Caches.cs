@@ -372,7 +372,7 @@ namespace DatosCompartidos
                     }
 
                     return ret;
-                });
+                }, refresh: refresh);
         }
         #endregion
         #region gruposalumnos
