@@ -98,6 +98,7 @@ namespace ValdaRio.Alumnos
 		private void toolStripBaja_Click(object sender, EventArgs e)
 		{
 			MyWSAlumnos.DeleteEspera(_alumno.Id);
+			SelectIndex = -1;
 			bS.DataSource = MyWSAlumnos.getDataSetEspera(ZonId);
 			CargaDatos(false);
 		}
@@ -146,6 +147,7 @@ namespace ValdaRio.Alumnos
 					// reloaded from the service.
 					bS.PositionSource -= 1;
 					dataGridLineas.Rows[bS.PositionSource].Selected = true;
+					SelectIndex = -1;
 					bS.DataSource = MyWSAlumnos.getDataSetEspera(ZonId);
 				}
 			}
@@ -162,6 +164,7 @@ namespace ValdaRio.Alumnos
 					bS.PositionSource += 1;
 					dataGridLineas.Rows[bS.PositionSource].Selected = true;
 
+					SelectIndex = -1;
 					bS.DataSource = MyWSAlumnos.getDataSetEspera(ZonId);
 				}
 			}
@@ -174,7 +177,9 @@ namespace ValdaRio.Alumnos
 		/// </summary>
 		private void dataGridLineas_SelectionChanged(object sender, EventArgs e)
 		{
-			if (_soloBusqueda)
+			// Mono's grid clears the selection of the rows it removes (a new list, or the grid disposed) and keeps a row selected again
+			// meanwhile after removing it, then throws: the lists are reloaded with no row to pin, and nothing is pinned while disposing.
+			if (_soloBusqueda || Disposing)
 				return;
 			try
 			{
@@ -279,6 +284,7 @@ namespace ValdaRio.Alumnos
 
 				_ = BeginInvoke(new Action(() =>
 				{
+					SelectIndex = -1;
 					bS.DataSource = ds;
 					bS.DataMember = "Table";
 

@@ -805,7 +805,7 @@ namespace WsStandIn
             {
                 DataRow n = t.Rows.Add(r.ItemArray);
                 DataRow alumno = Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(r["EspAluId"])).FirstOrDefault();
-                n["Orden"] = Respuesta.Escalar(r["EspOrden"]);
+                n["Orden"] = t.Rows.Count.ToString();  // the place in the list, with no gap where one left it
                 n["AluNAlumno"] = alumno == null ? "" : alumno["AluNAlumno"].ToString();
                 n["AluNombre"] = alumno == null ? "" : AluNombreCompleto(alumno);
                 n["UsuNombre"] = AluNombreDe("Usuarios", "UsuNombre", r["EspUsuId"]);
