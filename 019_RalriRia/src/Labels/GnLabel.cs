@@ -46,6 +46,10 @@ namespace RalriRia.Labels {
 
         public GnLabel() {
             InitializeComponent();
+            // Mono's label draws no line that its height doesn't hold whole (its text format has LineLimit), and the
+            // height below leaves less than a line; .NET draws the line clipped. Under Mono the flag is cleared.
+            if (Type.GetType("Mono.Runtime") != null)
+                ((StringFormat)typeof(Label).GetField("string_format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this)).FormatFlags &= ~StringFormatFlags.LineLimit;
             // Two pixels on each side horizontally and two pixels under the text, which OnResize
             // adds to the font height.
             Margin = new Padding(2, 0, 2, 0);
