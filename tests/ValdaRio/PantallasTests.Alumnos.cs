@@ -290,5 +290,20 @@ namespace Tests.ValdaRio
             // The DGT request reads the student as an object (Cartas.TrasladoAUES, AUESWrapper).
             Assert.Equal("12345678Z", MyWSAlumnos.getAlumnosById(ana.Id).AluDni);
         }
+
+        [Fact]
+        public void LaSolicitudDgtSeRellenaConLosDatosGuardadosDelAlumno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            // The answer the request form gets when Ctrl+Alt skip the DGT: every field empty, so all come from the store.
+            var respuesta = global::ObdeTro.Clases.AUES.respuestaTramitabilidadExtension.fakePopulation(new ConsultaAUESService.respuestaTramitabilidad());
+            using (var f = new global::ValdaRio.Examenes.AUESfolder.GenerarSolicitudAUES(ana.Id, respuesta, false))
+            {
+                IntPtr h = f.Handle;
+                for (int i = 0; i < 200 && respuesta.solicitud.datosPersonales.nombre == null; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+            }
+            var datos = respuesta.solicitud.datosPersonales;
+            Assert.Equal(new[] { "Ana", "Garcia", "Lopez" }, new[] { datos.nombre, datos.primerApellido, datos.segundoApellido });
+        }
     }
 }
