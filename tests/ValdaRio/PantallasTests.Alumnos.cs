@@ -299,8 +299,8 @@ namespace Tests.ValdaRio
             var respuesta = global::ObdeTro.Clases.AUES.respuestaTramitabilidadExtension.fakePopulation(new ConsultaAUESService.respuestaTramitabilidad());
             using (var f = new global::ValdaRio.Examenes.AUESfolder.GenerarSolicitudAUES(ana.Id, respuesta, false))
             {
-                IntPtr h = f.Handle;
-                for (int i = 0; i < 200 && respuesta.solicitud.datosPersonales.nombre == null; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                Muestra(f);
+                Espera(() => respuesta.solicitud.datosPersonales.nombre != null);
             }
             var datos = respuesta.solicitud.datosPersonales;
             Assert.Equal(new[] { "Ana", "Garcia", "Lopez" }, new[] { datos.nombre, datos.primerApellido, datos.segundoApellido });
