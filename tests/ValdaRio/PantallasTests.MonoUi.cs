@@ -1,11 +1,16 @@
+using System;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RalriRia.Botones;
 using Xunit;
+using Avisos = Tests.addonAccesoManual.Avisos;
 
 namespace Tests.ValdaRio
 {
-    /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row.</summary>
+    /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row,
+    /// a currency cell typed in.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -74,6 +79,39 @@ namespace Tests.ValdaRio
                 var total = Campo<DataGridView>(f, "dataGridTotal");
                 Assert.Equal("Total", total.Rows[0].Cells[0].Value);
             }
+        }
+
+        [Fact]
+        public void ElArqueoGuardaLoEscritoEnElCajonConSuMoneda()
+        {
+            _almacen.Agrega("Caja", "CajId", 1, "CajSecId", 1, "CajPagId", 1, "CajPago", "30", "CajNombre", "Pago clase", "CajFAlta", DateTime.Now.AddHours(-1));
+            using (var avisos = new Avisos(t => DialogResult.Cancel))
+            using (var busqueda = new global::ValdaRio.Caja.BusquedaArqueo())
+            {
+                Muestra(busqueda);
+                var entrada = ((DataSet)Campo<BindingSource>(busqueda, "bS").DataSource).Clone();
+                entrada.Tables[0].Rows.Add(new object[] { DBNull.Value });
+                using (var inicio = new global::ValdaRio.Caja.InicioArqueo { Id = 0 })
+                using (var arqueo = new global::ValdaRio.Caja.Arqueo { Id = 0 })
+                {
+                    inicio.bSCab.DataSource = entrada;
+                    inicio.bSCab.DataMember = "Table";
+                    inicio.CargarDatos();
+                    Llama(inicio, "toolStripAceptar_Click");
+                    arqueo.bSCab.DataSource = inicio.bSCab.DataSource;
+                    arqueo.bSCab.DataMember = "Table";
+                    arqueo.CargarDatos((DataSet)inicio.bS.DataSource);
+                    Muestra(arqueo);
+                    // Typed into the drawer's cell as the grid shows it: "30,00 €".
+                    var grid = Campo<DataGridView>(arqueo, "dataGridArqueo");
+                    grid.CurrentCell = grid.Rows[0].Cells["EnElCajon"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = 30m.ToString("C2");
+                    Llama(arqueo, "toolStripAceptar_Click");
+                }
+                Assert.DoesNotContain(avisos.Textos, t => t.StartsWith("Columna"));
+            }
+            Assert.Equal(30m, _almacen.Tabla("ArqueoLineas").Rows.Cast<DataRow>().Where(l => l["ArLPagId"].ToString() == "1").Select(l => Convert.ToDecimal(l["ArLDeclarado"], System.Globalization.CultureInfo.InvariantCulture)).Single());
         }
     }
 }

@@ -366,6 +366,8 @@ namespace RalriRia.Grid
             if (Type.GetType("Mono.Runtime") != null && e.Column is DataGridViewComboBoxColumn combo && !(combo.CellTemplate is CeldaComboMono))
                 combo.CellTemplate = new CeldaComboMono { DataSource = combo.DataSource, ValueMember = combo.ValueMember, DisplayMember = combo.DisplayMember, DisplayStyle = combo.DisplayStyle };
             base.OnColumnAdded(e);
+            if (Type.GetType("Mono.Runtime") != null && e.Column is DataGridViewTextBoxColumn texto && texto.CellTemplate?.GetType() == typeof(DataGridViewTextBoxCell))
+                texto.CellTemplate = new CeldaTextoMono { MaxInputLength = texto.MaxInputLength };
         }
 
         private bool _anadiendo;
@@ -427,6 +429,22 @@ namespace RalriRia.Grid
                 // A bound list keeps its first item on the first -1, so it is set twice.
                 editor.SelectedIndex = editor.FindStringExact(initialFormattedValue as string);
                 editor.SelectedIndex = editor.FindStringExact(initialFormattedValue as string);
+            }
+        }
+
+        /// <summary>
+        /// Mono parses a typed number back with its type's converter, which takes no currency sign nor group separator, so a
+        /// cell shown with a format such as "C2" (0,00 €) failed its edit; .NET parses it with NumberStyles.Any. Mono leaves a
+        /// bound column's ValueType unset (object), so the type is the cell value's.
+        /// </summary>
+        private class CeldaTextoMono : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                Type tipo = Value?.GetType() ?? ValueType;
+                object[] numero = { formattedValue, System.Globalization.NumberStyles.Any, cellStyle.FormatProvider, null };
+                var tryParse = tipo?.GetMethod("TryParse", new[] { typeof(string), typeof(System.Globalization.NumberStyles), typeof(IFormatProvider), tipo.MakeByRefType() });
+                return formattedValue is string && tryParse != null && (bool)tryParse.Invoke(null, numero) ? numero[3] : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
         }
 
