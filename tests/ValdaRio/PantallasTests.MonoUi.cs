@@ -10,7 +10,7 @@ using Avisos = Tests.addonAccesoManual.Avisos;
 namespace Tests.ValdaRio
 {
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row,
-    /// a currency cell typed in.</summary>
+    /// a currency cell typed in, boxes bound to a row changed in code.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -112,6 +112,23 @@ namespace Tests.ValdaRio
                 Assert.DoesNotContain(avisos.Textos, t => t.StartsWith("Columna"));
             }
             Assert.Equal(30m, _almacen.Tabla("ArqueoLineas").Rows.Cast<DataRow>().Where(l => l["ArLPagId"].ToString() == "1").Select(l => Convert.ToDecimal(l["ArLDeclarado"], System.Globalization.CultureInfo.InvariantCulture)).Single());
+        }
+
+        [Fact]
+        public void LaSerieCopiaLosDatosDeSuSeccionYGuardaLoQueMuestra()
+        {
+            using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(false) { Id = 0, Tipo = 1 })
+            {
+                f.CargarDatos();
+                Muestra(f);
+                Campo<Control>(f, "textBox1").Text = "Serie C";
+                Llama(f, "gnButton1_Click");
+                Assert.Equal("Sede central", Campo<Control>(f, "textNombreF").Text);
+                // As Aceptar ends the edit before it saves the row (its save reloads the shared series cache, which other tests read).
+                Campo<GBindingSource>(f, "bS").EndEdit();
+                DataRow serie = ((DataSet)Campo<GBindingSource>(f, "bS").DataSource).Tables[0].Rows[0];
+                Assert.Equal(new object[] { "Serie C", "Sede central", "Calle Mayor 1" }, new[] { serie["DoSNombre"], serie["DoSNombreFiscal"], serie["DoSDomicilioFiscal"] });
+            }
         }
     }
 }

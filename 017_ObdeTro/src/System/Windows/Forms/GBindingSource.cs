@@ -22,7 +22,8 @@ namespace System.Windows.Forms {
 
         /// <summary>
         /// Every binding to this source, also those made after its form loaded (a panel opened later), writes empty
-        /// values back as .NET does (see RalriRia.Clases.ValorNuloConverter).
+        /// values back as .NET does (see RalriRia.Clases.ValorNuloConverter), and first begins an edit of the current item
+        /// as .NET's binding does (Mono's wrote straight into the row, whose change then reset the other bound controls).
         /// </summary>
         private void NuloComoNet()
         {
@@ -33,9 +34,13 @@ namespace System.Windows.Forms {
                     {
                         b.Parse -= RalriRia.Clases.ValorNuloConverter.AlDevolver;
                         b.Parse += RalriRia.Clases.ValorNuloConverter.AlDevolver;
+                        b.Parse -= EditaComoNet;
+                        b.Parse += EditaComoNet;
                     }
                 };
         }
+
+        private void EditaComoNet(object sender, ConvertEventArgs e) => (Current as IEditableObject)?.BeginEdit();
 
         /// <summary>
         /// Maps the view position to the row's index in the underlying DataTable. The two differ
@@ -106,12 +111,16 @@ namespace System.Windows.Forms {
         /// <summary>
         /// Mono's CurrencyManager keeps its old position when the list is replaced by a shorter one, and a grid bound to it
         /// then moves to a row the new list lacks and throws; .NET moves to the last row (none, -1, in an empty list).
+        /// Mono's manager shows a change of the current item in its bound controls only while it holds an edit of that item
+        /// (which its EndCurrentEdit ends); .NET always does, so values set in code on the row reach the boxes.
         /// </summary>
         protected override void OnListChanged(ListChangedEventArgs e)
         {
             if (Type.GetType("Mono.Runtime") != null && CurrencyManager != null && CurrencyManager.Position >= Count)
                 typeof(CurrencyManager).GetField("listposition", Reflection.BindingFlags.Instance | Reflection.BindingFlags.NonPublic).SetValue(CurrencyManager, Count - 1);
             base.OnListChanged(e);
+            if (Type.GetType("Mono.Runtime") != null && e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == Position && CurrencyManager != null)
+                foreach (Binding b in CurrencyManager.Bindings) if (b.ControlUpdateMode == ControlUpdateMode.OnPropertyChanged) b.ReadValue();
         }
 
         private int _posicionAvisada = -1;
