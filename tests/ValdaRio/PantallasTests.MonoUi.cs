@@ -10,7 +10,7 @@ using Avisos = Tests.addonAccesoManual.Avisos;
 namespace Tests.ValdaRio
 {
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row,
-    /// a currency cell typed in, boxes bound to a row changed in code.</summary>
+    /// a currency cell typed in, a grid's edited row, boxes bound to a row changed in code.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -112,6 +112,24 @@ namespace Tests.ValdaRio
                 Assert.DoesNotContain(avisos.Textos, t => t.StartsWith("Columna"));
             }
             Assert.Equal(30m, _almacen.Tabla("ArqueoLineas").Rows.Cast<DataRow>().Where(l => l["ArLPagId"].ToString() == "1").Select(l => Convert.ToDecimal(l["ArLDeclarado"], System.Globalization.CultureInfo.InvariantCulture)).Single());
+        }
+
+        [Fact]
+        public void LaNumeracionEscritaEnSuGridSeGuarda()
+        {
+            using (var f = new global::ValdaRio.Maestras.Alumnos.Numeraciones { Id = int.MaxValue })
+            {
+                f.CargarDatos();
+                Muestra(f);
+                Campo<Control>(f, "textNombre").Text = "Permiso D";
+                var grid = Campo<DataGridView>(f, "dataGridNumeracion");
+                grid.CurrentCell = grid.Rows[0].Cells["NSeNumeracion"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2000";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            DataRow nueva = _almacen.Tabla("Numeraciones").Select("NumNombre = 'Permiso D'").Single();
+            Assert.Equal("2000", _almacen.Tabla("NumSecciones").Select("NSeNumId = " + nueva["NumId"]).Single()["NSeNumeracion"]);
         }
 
         [Fact]

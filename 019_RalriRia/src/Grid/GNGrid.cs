@@ -345,6 +345,19 @@ namespace RalriRia.Grid
         }
 
         /// <summary>
+        /// Mono's EndEdit, as the grid's leaving, ends the bound row's edit only when the cell's value fails (.NET's grid ends it
+        /// as it validates the row it leaves), and Mono's manager begins one on the first row it binds, so the values typed
+        /// there stayed proposed and were not saved. Under Mono it ends the row's edit too.
+        /// </summary>
+        public new bool EndEdit()
+        {
+            bool hecho = base.EndEdit();
+            if (Type.GetType("Mono.Runtime") != null && DataSource != null && BindingContext != null)
+                ((CurrencyManager)BindingContext[DataSource, DataMember]).EndCurrentEdit();
+            return hecho;
+        }
+
+        /// <summary>
         /// Mono's DataGridView binds its columns to the data's properties only when DataSource, DataMember or the
         /// BindingContext change, not when the bound list is reset (a BindingSource given its data later), so the cells
         /// read nothing. Under Mono it binds again on each reset.
