@@ -38,6 +38,21 @@ namespace Tests.ObdeTro
         }
 
         [Fact]
+        public void LaConfiguracionDeImpresionAbreLaPlantillaDelReporte()
+        {
+            Sesion.Inicia();
+            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
+            Directory.CreateDirectory(carpeta);
+            File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Frx", "VesGeneral.frx"), Path.Combine(carpeta, "VesGeneral.frx"), true);
+
+            // As Imprimir › Configuración impresión (its Tag "Diseño") does: the action Configuraciones opens DesingReportes
+            // on the template the report id's settings give.
+            var reporte = new ClsReportes(null) { AccionReporte = ClsReportes.AccionesReporte.Configuraciones };
+            Assert.NotNull(global::Tests.addonADR.Pantalla.AlAbrirse<global::ObdeTro.Utilidades.DesingReportes>(() => reporte.Vehiculos(0)));
+            Assert.EndsWith("VesGeneral.frx", reporte.MyFrxMaster.report.FileName);
+        }
+
+        [Fact]
         public void UnaCopiaPersonalizadaSeGuardaEnElServidorYSeRecuperaConSuNombre()
         {
             Sesion.Inicia();

@@ -13,6 +13,8 @@ namespace ObdeTro.Utilidades
         public DesingReportes(ClsReportes reporte)
         {
             this.reporte = reporte;
+            // ClsReportes.Accion leaves the template of the report id unloaded for this screen: it is loaded here.
+            if (reporte.Fichero == string.Empty) reporte.MyFrxMaster.CargaReporte("Frx\\" + reporte.NombreReporte + ".frx");
             var etiqueta = new Label { Dock = DockStyle.Top, Height = 40, Text = reporte.MyFrxMaster.report.FileName };
             var disenar = new Button { Text = "Diseñar", Dock = DockStyle.Top };
             var ver = new Button { Text = "Vista previa", Dock = DockStyle.Top };
