@@ -7,6 +7,13 @@ dotnet build stubs/WsStandIn/WsStandIn.csproj -v q -nologo
 dotnet build 018_ValdaRio/ValdaRio.csproj -v q -nologo
 # The program's dates are day-first (dd/MM/yyyy), as on the Spanish Windows it is written for.
 export LANG=es_ES.UTF-8
+# The printer's stand-in, where Debian's cups and printer-driver-cups-pdf are installed (as root): the CUPS queue PDF,
+# the default printer, writes each print into ~/PDF/*.pdf.
+if [ -x /usr/sbin/cupsd ] && [ -e /usr/lib/cups/backend/cups-pdf ] && [ "$(id -u)" = 0 ]; then
+    pidof cupsd >/dev/null || /usr/sbin/cupsd
+    /usr/sbin/lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
+    /usr/sbin/lpadmin -d PDF
+fi
 PORT=${WSSTANDIN_PORT:-8085}
 mono stubs/WsStandIn/bin/Debug/WsStandIn.exe --port "$PORT" &
 SERVIDOR=$!
