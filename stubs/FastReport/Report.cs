@@ -354,8 +354,9 @@ namespace FastReport
                 int n = 0;
                 doc.PrintPage += (s, e) =>
                 {
-                    e.Graphics.PageUnit = GraphicsUnit.Pixel;
-                    Dibuja(e.Graphics, report.PreparedPages[n], e.Graphics.DpiX / 96f, PointF.Empty);
+                    // In points: Mono's printer surface (libgdiplus) places text in points whatever the page unit.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    Dibuja(e.Graphics, report.PreparedPages[n], 72f / 96f, PointF.Empty);
                     n++;
                     e.HasMorePages = n < report.PreparedPages.Count;
                 };
