@@ -42,14 +42,18 @@ namespace ObdeTro
         {
             Rectangle margenes = documento.DefaultPageSettings.Bounds;
             Margins m = documento.DefaultPageSettings.Margins;
-            float izquierda = m.Left, y = m.Top;
-            float ancho = margenes.Width - m.Left - m.Right;
-            float fondo = margenes.Height - m.Bottom;
+            // In points (a hundredth of an inch, the page settings' unit, is 0.72 pt): Mono's printer surface
+            // (libgdiplus) places text in points whatever the page unit.
+            g.PageUnit = GraphicsUnit.Point;
+            const float k = 0.72f;
+            float izquierda = m.Left * k, y = m.Top * k;
+            float ancho = (margenes.Width - m.Left - m.Right) * k;
+            float fondo = (margenes.Height - m.Bottom) * k;
 
             var columnas = new System.Collections.Generic.List<DataGridViewColumn>();
             float total = 0;
             foreach (DataGridViewColumn c in grid.Columns)
-                if (c.Visible) { columnas.Add(c); total += c.Width; }
+                if (c.Visible) { columnas.Add(c); total += c.Width * k; }
             float escala = total > ancho ? ancho / total : 1f;
             if (centrar && total * escala < ancho)
                 izquierda += (ancho - total * escala) / 2;
@@ -59,7 +63,7 @@ namespace ObdeTro
                 using (var pincel = new SolidBrush(colorTitulo))
                 {
                     SizeF tam = g.MeasureString(titulo, fuenteTitulo);
-                    g.DrawString(titulo, fuenteTitulo, pincel, m.Left + (ancho - tam.Width) / 2, y);
+                    g.DrawString(titulo, fuenteTitulo, pincel, m.Left * k + (ancho - tam.Width) / 2, y);
                     y += tam.Height + 5;
                 }
             }
@@ -69,7 +73,7 @@ namespace ObdeTro
             float x = izquierda;
             foreach (var c in columnas)
             {
-                var celda = new RectangleF(x, y, c.Width * escala, alto);
+                var celda = new RectangleF(x, y, c.Width * k * escala, alto);
                 g.FillRectangle(Brushes.LightGray, celda);
                 g.DrawRectangle(Pens.Black, celda.X, celda.Y, celda.Width, celda.Height);
                 g.DrawString(c.HeaderText, fuente, Brushes.Black, celda);
@@ -85,7 +89,7 @@ namespace ObdeTro
                 x = izquierda;
                 foreach (var c in columnas)
                 {
-                    var celda = new RectangleF(x, y, c.Width * escala, alto);
+                    var celda = new RectangleF(x, y, c.Width * k * escala, alto);
                     g.DrawRectangle(Pens.Black, celda.X, celda.Y, celda.Width, celda.Height);
                     g.DrawString(Convert.ToString(fila.Cells[c.Index].FormattedValue), fuente, Brushes.Black, celda);
                     x += celda.Width;

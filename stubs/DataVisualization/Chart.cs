@@ -328,7 +328,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
             PrintDocument.Print();
         }
 
-        public void PrintPaint(Graphics graphics, Rectangle position) => _chart.Dibuja(graphics, position);
+        /// <summary>Drawn as a picture at the screen's resolution: Mono's printer surface (libgdiplus) places text in points
+        /// whatever the page unit.</summary>
+        public void PrintPaint(Graphics graphics, Rectangle position)
+        {
+            float porPixel = graphics.PageUnit == GraphicsUnit.Pixel ? graphics.DpiX / 96f : 1f;
+            using (var imagen = new Bitmap(Math.Max(1, (int)(position.Width / porPixel)), Math.Max(1, (int)(position.Height / porPixel))))
+            {
+                using (var g = Graphics.FromImage(imagen)) _chart.Dibuja(g, new Rectangle(Point.Empty, imagen.Size));
+                graphics.DrawImage(imagen, position);
+            }
+        }
     }
 
     /// <summary>Keeps and restores what the windows change while printing: the series' line widths.</summary>
