@@ -35,6 +35,24 @@ namespace FastReport.Export.Pdf
     {
         static string Escapa(string s) => s.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
 
+        /// <summary>A picture as a PDF image object: its JPEG (DCTDecode) on white, the bytes kept one to one as Latin-1 chars.</summary>
+        static string Jpeg(System.Drawing.Image imagen, Encoding enc)
+        {
+            var ms = new MemoryStream();
+            using (var bmp = new System.Drawing.Bitmap(imagen.Width, imagen.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp))
+                {
+                    g.Clear(System.Drawing.Color.White);
+                    g.DrawImage(imagen, 0, 0, imagen.Width, imagen.Height);
+                }
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            string datos = enc.GetString(ms.ToArray());
+            return string.Format(CultureInfo.InvariantCulture, "<< /Type /XObject /Subtype /Image /Width {0} /Height {1} /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length {2} >>\nstream\n",
+                imagen.Width, imagen.Height, ms.Length) + datos + "\nendstream";
+        }
+
         internal override void Exporta(Report report, Stream salida)
         {
             var enc = Encoding.GetEncoding(28591);
@@ -45,11 +63,23 @@ namespace FastReport.Export.Pdf
             objetos.Add("<< /Type /Pages /Kids [" + string.Join(" ", paginas.Select((p, i) => (5 + i * 2) + " 0 R")) + "] /Count " + paginas.Count + " >>");
             objetos.Add("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>");
             objetos.Add("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica-Bold /Encoding /WinAnsiEncoding >>");
+            // The pictures go after the pages, as JPEG image objects, numbered from there in page order.
+            var imagenes = new List<string>();
+            int primeraImagen = 5 + paginas.Count * 2;
             foreach (var p in paginas)
             {
                 float ancho = p.Width * 0.75f, alto = p.Height * 0.75f;
                 var c = new StringBuilder();
-                foreach (var o in p.Objects)
+                var recursos = new StringBuilder();
+                foreach (var o in p.Objects.Where(o => o.Imagen != null))
+                {
+                    var r = Report.Encaja(o.Imagen, o.Bounds);
+                    string nombre = "Im" + (imagenes.Count + 1);
+                    recursos.Append("/" + nombre + " " + (primeraImagen + imagenes.Count) + " 0 R ");
+                    c.AppendFormat(CultureInfo.InvariantCulture, "q {0:0.##} 0 0 {1:0.##} {2:0.##} {3:0.##} cm /{4} Do Q\n", r.Width * 0.75f, r.Height * 0.75f, r.X * 0.75f, alto - r.Bottom * 0.75f, nombre);
+                    imagenes.Add(Jpeg(o.Imagen, enc));
+                }
+                foreach (var o in p.Objects.Where(o => o.Imagen == null))
                 {
                     float y = alto - o.Bounds.Y * 0.75f - o.FontSize;
                     foreach (string linea in o.Text.Replace("\r", "").Split('\n'))
@@ -60,10 +90,11 @@ namespace FastReport.Export.Pdf
                     }
                 }
                 int n = objetos.Count + 2;
-                objetos.Add(string.Format(CultureInfo.InvariantCulture, "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {0:0.##} {1:0.##}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents {2} 0 R >>", ancho, alto, n));
+                objetos.Add(string.Format(CultureInfo.InvariantCulture, "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {0:0.##} {1:0.##}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> /XObject << {3}>> >> /Contents {2} 0 R >>", ancho, alto, n, recursos));
                 string contenido = c.ToString();
                 objetos.Add("<< /Length " + enc.GetByteCount(contenido) + " >>\nstream\n" + contenido + "endstream");
             }
+            objetos.AddRange(imagenes);
             var ms = new MemoryStream();
             void Escribe(string s) { var b = enc.GetBytes(s); ms.Write(b, 0, b.Length); }
             Escribe("%PDF-1.4\n");

@@ -31,13 +31,14 @@ namespace FastReport
         public string Version { get; set; } = "";
     }
 
-    /// <summary>One text placed on a prepared page (pixels at 96 dpi, from the paper's top left corner).</summary>
+    /// <summary>One text or picture placed on a prepared page (pixels at 96 dpi, from the paper's top left corner).</summary>
     public class PreparedObject
     {
         public RectangleF Bounds;
         public string Text;
         public float FontSize = 10f;
         public bool Bold;
+        public Image Imagen;
     }
 
     public class PreparedPage
@@ -250,45 +251,74 @@ namespace FastReport
                 ctx.Pagina.Objects.Add(new PreparedObject
                 {
                     Bounds = new RectangleF(ctx.Izquierda + Num(obj, "Left", 0), ctx.Y + Num(obj, "Top", 0), Num(obj, "Width", 100), Num(obj, "Height", 18)),
-                    Text = Evalua((string)obj.Attribute("Text"), ctx),
+                    Text = Evalua((string)obj.Attribute("Text"), ctx, (string)obj.Attribute("Format") == "Number" ? "N" + ((string)obj.Attribute("Format.DecimalDigits") ?? "2") : null),
                     FontSize = tam,
                     Bold = fuente.Contains("Bold")
+                });
+            }
+            // A PictureObject shows the picture (byte[] or Image) of its DataColumn, e.g. "Campos.Grafica".
+            foreach (var obj in banda.Elements("PictureObject"))
+            {
+                object v = Valor((string)obj.Attribute("DataColumn") ?? "", ctx);
+                Image imagen = v as Image;
+                if (v is byte[] b && b.Length > 0)
+                    try { imagen = Image.FromStream(new MemoryStream(b)); } catch (ArgumentException) { }
+                if (imagen == null) continue;
+                ctx.Pagina.Objects.Add(new PreparedObject
+                {
+                    Bounds = new RectangleF(ctx.Izquierda + Num(obj, "Left", 0), ctx.Y + Num(obj, "Top", 0), Num(obj, "Width", 100), Num(obj, "Height", 100)),
+                    Text = "",
+                    Imagen = imagen
                 });
             }
             ctx.Y += alto;
         }
 
-        string Evalua(string texto, Contexto ctx)
+        /// <summary>The text with its [expressions]; numbers in the text object's Format ("Number": "N" and its decimal digits).</summary>
+        string Evalua(string texto, Contexto ctx, string formato = null)
         {
+            // An expression holding columns, e.g. "[[Detalle.DoLUnidades] * [Detalle.DoLImporte]]": its arithmetic is computed.
+            texto = Regex.Replace(texto, @"\[((?:[^\[\]]*\[[^\[\]]+\])+[^\[\]]*)\]", m =>
+            {
+                string expr = Regex.Replace(m.Groups[1].Value, @"\[([^\[\]]+)\]", c => Convert.ToString(Valor(c.Groups[1].Value.Trim(), ctx), CultureInfo.InvariantCulture));
+                try { return Formatea(new DataTable().Compute(expr, ""), formato); } catch (Exception) { return ""; }
+            });
             return Regex.Replace(texto, @"\[([^\[\]]+)\]", m =>
             {
                 string expr = m.Groups[1].Value.Trim();
                 if (expr == "Page#") return PreparedPages.Count.ToString();
                 if (expr == "TotalPages#") return m.Value;
                 if (expr == "Date") return DateTime.Now.ToString(CultureInfo.CurrentCulture);
-                object v;
-                if (parametros.TryGetValue(expr, out v)) return Formatea(v);
-                int punto = expr.LastIndexOf('.');
-                if (punto > 0)
-                {
-                    string tabla = expr.Substring(0, punto);
-                    string columna = expr.Substring(punto + 1);
-                    DataRow fila;
-                    if (!ctx.Filas.TryGetValue(tabla, out fila))
-                    {
-                        DataTable t = BuscaTabla(tabla);
-                        if (t != null && ctx.Filas.TryGetValue(t.TableName, out fila)) { }
-                        else if (t != null && t.Rows.Count > 0) fila = t.Rows[0];
-                    }
-                    if (fila != null && fila.Table.Columns.Contains(columna)) return Formatea(fila[columna]);
-                }
-                return "";
+                return Formatea(Valor(expr, ctx), formato);
             });
         }
 
-        static string Formatea(object v)
+        /// <summary>The value of a parameter or of a column "Table.Column" (the current row of that table, else its first).</summary>
+        object Valor(string expr, Contexto ctx)
+        {
+            object v;
+            if (parametros.TryGetValue(expr, out v)) return v;
+            int punto = expr.LastIndexOf('.');
+            if (punto > 0)
+            {
+                string tabla = expr.Substring(0, punto);
+                string columna = expr.Substring(punto + 1);
+                DataRow fila;
+                if (!ctx.Filas.TryGetValue(tabla, out fila))
+                {
+                    DataTable t = BuscaTabla(tabla);
+                    if (t != null && ctx.Filas.TryGetValue(t.TableName, out fila)) { }
+                    else if (t != null && t.Rows.Count > 0) fila = t.Rows[0];
+                }
+                if (fila != null && fila.Table.Columns.Contains(columna)) return fila[columna];
+            }
+            return null;
+        }
+
+        static string Formatea(object v, string formato = null)
         {
             if (v == null || v == DBNull.Value) return "";
+            if (formato != null && (v is decimal || v is double || v is float || v is int || v is long)) return ((IFormattable)v).ToString(formato, CultureInfo.CurrentCulture);
             if (v is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
             if (v is byte[]) return "";
             return Convert.ToString(v, CultureInfo.CurrentCulture);
@@ -367,12 +397,25 @@ namespace FastReport
         {
             foreach (var o in pagina.Objects)
             {
+                if (o.Imagen != null)
+                {
+                    g.DrawImage(o.Imagen, Encaja(o.Imagen, new RectangleF(origen.X + o.Bounds.X * escala, origen.Y + o.Bounds.Y * escala, o.Bounds.Width * escala, o.Bounds.Height * escala)));
+                    continue;
+                }
                 using (var f = new Font("Arial", o.FontSize, o.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
                 {
                     var r = new RectangleF(origen.X + o.Bounds.X * escala, origen.Y + o.Bounds.Y * escala, o.Bounds.Width * escala, o.Bounds.Height * escala);
                     g.DrawString(o.Text, f, Brushes.Black, r);
                 }
             }
+        }
+
+        /// <summary>The picture's place inside its box, keeping its proportions (FastReport's SizeMode Zoom), centred.</summary>
+        internal static RectangleF Encaja(Image imagen, RectangleF caja)
+        {
+            float k = Math.Min(caja.Width / imagen.Width, caja.Height / imagen.Height);
+            float w = imagen.Width * k, h = imagen.Height * k;
+            return new RectangleF(caja.X + (caja.Width - w) / 2, caja.Y + (caja.Height - h) / 2, w, h);
         }
 
         /// <summary>Opens the template's XML for editing and saves it back to FileName.</summary>
