@@ -130,6 +130,9 @@ namespace ValdaRio.Diario
         private DataGridViewTextBoxColumn Concepto;
         private DataGridViewTextBoxColumn Estado;
         private RalriRia.Grid.GNGrid dataGridResumen;
+        private DataGridViewTextBoxColumn ResConcepto;
+        private DataGridViewTextBoxColumn ResEstado;
+        private DataGridViewTextBoxColumn ResClases;
         private TableLayoutPanel tableLayoutFiltro;
         private ObdeTro.Controles.Combos.CboProfesores comboProfesor;
         private RalriRia.DateTimePickers.GnDateTimePicker dateTimeDesde;
@@ -161,6 +164,9 @@ namespace ValdaRio.Diario
             this.Concepto = new DataGridViewTextBoxColumn();
             this.Estado = new DataGridViewTextBoxColumn();
             this.dataGridResumen = new RalriRia.Grid.GNGrid();
+            this.ResConcepto = new DataGridViewTextBoxColumn();
+            this.ResEstado = new DataGridViewTextBoxColumn();
+            this.ResClases = new DataGridViewTextBoxColumn();
             this.tableLayoutFiltro = new TableLayoutPanel();
             this.comboProfesor = new ObdeTro.Controles.Combos.CboProfesores();
             this.dateTimeDesde = new RalriRia.DateTimePickers.GnDateTimePicker();
@@ -224,13 +230,33 @@ namespace ValdaRio.Diario
             // 
             // dataGridResumen
             // 
+            this.dataGridResumen.AutoGenerateColumns = false;
             this.dataGridResumen.AllowUserToAddRows = false;
             this.dataGridResumen.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridResumen.Columns.AddRange(new DataGridViewColumn[] { this.ResConcepto, this.ResEstado, this.ResClases });
             this.dataGridResumen.Dock = DockStyle.Bottom;
             this.dataGridResumen.Name = "dataGridResumen";
             this.dataGridResumen.ReadOnly = true;
             this.dataGridResumen.Size = new System.Drawing.Size(800, 130);
             this.dataGridResumen.TabIndex = 1;
+            // 
+            // ResConcepto
+            // 
+            this.ResConcepto.DataPropertyName = "Concepto";
+            this.ResConcepto.HeaderText = "Concepto";
+            this.ResConcepto.Name = "ResConcepto";
+            // 
+            // ResEstado
+            // 
+            this.ResEstado.DataPropertyName = "Estado";
+            this.ResEstado.HeaderText = "Estado";
+            this.ResEstado.Name = "ResEstado";
+            // 
+            // ResClases
+            // 
+            this.ResClases.DataPropertyName = "Clases";
+            this.ResClases.HeaderText = "Clases";
+            this.ResClases.Name = "ResClases";
             // 
             // tableLayoutFiltro
             // 
