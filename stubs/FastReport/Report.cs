@@ -1,5 +1,5 @@
 // Stand-in for FastReport .NET (the report engine): loads a .frx template (XML), takes registered data
-// and parameters, prepares pages of positioned texts, previews, prints and exports them. Only what
+// and parameters, prepares pages of positioned texts and pictures, previews, prints and exports them. Only what
 // the callers use, kept small.
 using System;
 using System.Collections;
