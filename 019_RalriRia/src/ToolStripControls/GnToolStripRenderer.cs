@@ -214,7 +214,8 @@ namespace RalriRia.ToolStripControls
 
         protected override void OnRenderSeparator(ToolStripSeparatorRenderEventArgs e)
         {
-            // .NET hands the item a Graphics clipped to it; Mono's is the whole bar's (only moved), and Clear wiped the items drawn before.
+            // .NET hands the item a Graphics clipped to it; Mono's is the whole bar's (only moved), so Clear wiped the items drawn before and a clip left set hid those after.
+            GraphicsState estado = e.Graphics.Save();
             e.Graphics.IntersectClip(new Rectangle(Point.Empty, e.Item.Size));
             e.Graphics.Clear(Tema.ToolStripButtonBackColor.BeginColor);
             e.Graphics.FillRectangle(new SolidBrush(Tema.ToolStripButtonBackColor.BeginColor), e.Graphics.ClipBounds);
@@ -232,6 +233,7 @@ namespace RalriRia.ToolStripControls
                 // and 10 px on the right.
                 e.Graphics.DrawLine(pen, new System.Drawing.Point(e.Item.Bounds.X+5, e.Item.Bounds.Height / 2), new System.Drawing.Point(e.Item.Bounds.Width-10, e.Item.Bounds.Height / 2));
             }
+            e.Graphics.Restore(estado);
         }
 
         /// <summary>
