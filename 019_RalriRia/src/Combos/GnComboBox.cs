@@ -362,8 +362,10 @@ namespace RalriRia.Combos {
 			SetTheme();
 		}
 
+		// .NET's ListControl selects the bound list's current item when it is given its DataSource; Mono's leaves it at -1.
 		protected override void OnDataSourceChanged(EventArgs e) {
 			base.OnDataSourceChanged(e);
+			if (Type.GetType("Mono.Runtime") != null && DataManager != null) SelectedIndex = DataManager.Position;
 		}
 
 		protected override void OnDisplayMemberChanged(EventArgs e) {
