@@ -414,7 +414,8 @@ namespace RalriRia.Grid
 
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
-                if ("".Equals(formattedValue)) return cellStyle.DataSourceNullValue;
+                // Mono commits an editor left untouched: one showing no item (opened before its list had any) keeps the value.
+                if ("".Equals(formattedValue)) return (DataGridView?.EditingControl as ComboBox)?.SelectedIndex == -1 ? Value : cellStyle.DataSourceNullValue;
                 return Busca(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
 
