@@ -185,6 +185,29 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
+        public void GnToolStrip_DibujaLosBotonesTrasUnSeparador()
+        {
+            using (var form = new Form { ClientSize = new Size(600, 80) })
+            using (var bmp = new Bitmap(600, 80))
+            {
+                var barra = new GnToolStrip();
+                var imprimir = new GnToolStripButton { Text = "Imprimir" };
+                barra.Items.AddRange(new ToolStripItem[] { new GnToolStripButton { Text = "Aceptar" }, new ToolStripSeparator(), imprimir });
+                form.Controls.Add(barra);
+                form.Show();
+                Application.DoEvents();
+                barra.DrawToBitmap(bmp, new Rectangle(0, 0, 600, 80));
+
+                Rectangle sitio = imprimir.Bounds;
+                var colores = new System.Collections.Generic.HashSet<int>();
+                for (int x = sitio.Left; x < sitio.Right; x++)
+                    for (int y = sitio.Top; y < sitio.Bottom; y++)
+                        colores.Add(bmp.GetPixel(x, y).ToArgb());
+                Assert.True(colores.Count > 1);
+            }
+        }
+
+        [Fact]
         public void GNGrid_MuestraLasFilasDeUnaTabla()
         {
             var tabla = new DataTable();

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RalriRia.Botones;
@@ -5,7 +7,8 @@ using Xunit;
 
 namespace Tests.ValdaRio
 {
-    /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row.</summary>
+    /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row, a bound combo
+    /// with no item chosen, a grid's combo editor opened before its list.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -74,6 +77,36 @@ namespace Tests.ValdaRio
                 var total = Campo<DataGridView>(f, "dataGridTotal");
                 Assert.Equal("Total", total.Rows[0].Cells[0].Value);
             }
+        }
+
+        [Fact]
+        public void LaAutoliquidacionSeAbreEnLaPrimeraSeccion()
+        {
+            using (var f = new global::ValdaRio.Examenes.Liquidacion())
+            {
+                Muestra(f);
+                Assert.Equal(1, Campo<global::RalriRia.Combos.GnComboBox>(f, "comboSeccion").SelectedValue);
+            }
+        }
+
+        [Fact]
+        public void LosVehiculosDeUnProfesorGuardanElPermisoDeLaPrimeraFila()
+        {
+            _almacen.Agrega("Vehiculos", "VehId", 1, "VehMarca", "Seat", "VehMatricula", "1234ABC", "VehActivo", true);
+            _almacen.Agrega("Vehiculos", "VehId", 2, "VehMarca", "Renault", "VehMatricula", "5678DEF", "VehActivo", true);
+            _almacen.Agrega("ProfesorVehiculos", "PrVId", 1, "PrVPrfId", 7, "PrVVehId", 1, "PrVPerId", "A");
+            _almacen.Agrega("ProfesorVehiculos", "PrVId", 2, "PrVPrfId", 7, "PrVVehId", 2, "PrVPerId", "B");
+            using (var f = new Form())
+            {
+                // As the instructor's form: the vehicles load before it is shown, then the second row is clicked.
+                var vehiculos = new global::ObdeTro.Diario.ProfesorVehiculos { Dock = DockStyle.Fill, Id = 7 };
+                f.Controls.Add(vehiculos);
+                Muestra(f);
+                var grid = Campo<DataGridView>(vehiculos, "dataGridProfeVehi");
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                vehiculos.Guardar();
+            }
+            Assert.Equal("A", _almacen.Tabla("ProfesorVehiculos").Rows.Cast<DataRow>().Single(r => r["PrVId"].ToString() == "1")["PrVPerId"]);
         }
     }
 }
