@@ -208,8 +208,11 @@ namespace RalriRia.ToolStripControls
                 tmpColor = Tema.ToolStripButtonRollOverBackColor.BeginColor;
             }
             // Clear fills the whole drawing area of this Graphics with one colour, with no
-            // gradient.
+            // gradient: the item's own place (Mono's Graphics is the whole menu's, as for separators).
+            GraphicsState estado = e.Graphics.Save();
+            e.Graphics.IntersectClip(new Rectangle(Point.Empty, e.Item.Size));
             e.Graphics.Clear(tmpColor);
+            e.Graphics.Restore(estado);
         }
 
         protected override void OnRenderSeparator(ToolStripSeparatorRenderEventArgs e)
