@@ -241,10 +241,12 @@ namespace WsStandIn
                 case "getDataSetCajaResumen":
                     return AluCajaResumen(p.Texto(0));
                 case "getDataSetCajaDetalleV2":
-                    // (AluId, AgeId, expense, from, to as the client writes them, "1" with the cancelled): the movements, newest first, charges and payments as amounts.
+                    // (AluId, AgeId, expense, from, to as the client writes them, "1" with the cancelled): the movements, newest first, charges and payments as amounts;
+                    // with no student and no contact (a receipt, ClsReportes.ReciboPago) the fourth is the movements' ids.
                     DataTable caja = Almacen.Tabla("Caja");
-                    DataTable detalle = AluMovimientos(caja.Rows.Cast<DataRow>().Where(r => p.Entero(0) > 0 ? Respuesta.Escalar(r["CajAluId"]) == p.Texto(0) : Respuesta.Escalar(r["CajAgeId"]) == p.Texto(1))
-                        .Where(r => (p.Texto(3) == "" || (r["CajFAlta"] is DateTime && (DateTime)r["CajFAlta"] >= FechaCliente(p.Texto(3))))
+                    bool porIds = p.Entero(0) == 0 && p.Entero(1) == 0;
+                    DataTable detalle = AluMovimientos(caja.Rows.Cast<DataRow>().Where(r => porIds ? p.Texto(3).Split(',').Contains(Respuesta.Escalar(r["CajId"])) : p.Entero(0) > 0 ? Respuesta.Escalar(r["CajAluId"]) == p.Texto(0) : Respuesta.Escalar(r["CajAgeId"]) == p.Texto(1))
+                        .Where(r => (porIds || p.Texto(3) == "" || (r["CajFAlta"] is DateTime && (DateTime)r["CajFAlta"] >= FechaCliente(p.Texto(3))))
                             && (p.Texto(4) == "" || (r["CajFAlta"] is DateTime && ((DateTime)r["CajFAlta"]).Date <= FechaCliente(p.Texto(4))))
                             && (p.Texto(5) == "1" || Respuesta.Escalar(r["CajACtivo"]) != "false"))
                         .OrderByDescending(r => r["CajFAlta"] is DateTime ? (DateTime)r["CajFAlta"] : DateTime.MinValue));
@@ -320,7 +322,7 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return vale["ValId"];
                 case "getDataSetVales":
-                    // (ValId): the voucher with its charge's date, section and the student; its numbered lines.
+                    // (ValId): the voucher with its charge's date, section and the student; its numbered lines, each with its number as the user enters it (section/number) and its concept.
                     DataRow impreso = Almacen.PorClave(Almacen.Tabla("Vales"), p.Texto(0)).FirstOrDefault();
                     DataSet dsVales = Almacen.Resultado(Almacen.Tabla("Vales"), impreso == null ? new DataRow[0] : new[] { impreso });
                     DataTable cabecera = dsVales.Tables[0];
@@ -339,6 +341,13 @@ namespace WsStandIn
                     DataTable lineasImpresas = Almacen.Resultado(Almacen.Tabla("ValesLineas"), Almacen.Filas(Almacen.Tabla("ValesLineas"), "VLiValId", p.Texto(0))).Tables[0];
                     lineasImpresas.DataSet.Tables.Remove(lineasImpresas);
                     lineasImpresas.TableName = "Table1";
+                    lineasImpresas.Columns.Add("VLiNSerie", typeof(string));
+                    lineasImpresas.Columns.Add("ConNombre", typeof(string));
+                    foreach (DataRow l in lineasImpresas.Rows)
+                    {
+                        l["VLiNSerie"] = Respuesta.Escalar(cabecera.Rows[0]["CajSecId"]) + "/" + Respuesta.Escalar(l["VLiNumero"]);
+                        l["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", l["VLiConId"]);
+                    }
                     dsVales.Tables.Add(lineasImpresas);
                     dsVales.AcceptChanges();
                     return dsVales;
@@ -422,10 +431,18 @@ namespace WsStandIn
                     }
                     return Almacen.Empaqueta(nova);
                 case "getDataSetAlumnosCompleto":
-                    // (AluId): the student with the names of its type, section and rate; its cash movements.
+                    // (AluId): the student with the names of its type, section and rate; its cash movements, each with the DGT fee given to it (TasId, TasVersion).
                     DataSet completo = Almacen.Empaqueta(AluConNombres(alumnos, Almacen.PorClave(alumnos, p.Texto(0))));
                     DataTable movEco = AluMovimientos(Almacen.Filas(Almacen.Tabla("Caja"), "CajAluId", p.Texto(0)));
                     movEco.TableName = "Table1";
+                    movEco.Columns.Add("TasId", Almacen.Tabla("Tasas").Columns["TasId"].DataType);
+                    movEco.Columns.Add("TasVersion", typeof(string));
+                    foreach (DataRow m in movEco.Rows)
+                        foreach (DataRow t in Almacen.Filas(Almacen.Tabla("Tasas"), "TasCajId", Respuesta.Escalar(m["CajId"])).Take(1))
+                        {
+                            m["TasId"] = t["TasId"];
+                            m["TasVersion"] = t["TasVersion"];
+                        }
                     completo.Tables.Add(movEco);
                     completo.AcceptChanges();
                     return completo;
@@ -454,23 +471,28 @@ namespace WsStandIn
                     return Almacen.Resultado(restricciones, Almacen.Filas(restricciones, "ExRTMCId", p.Texto(0)).Where(r => (int)AluImporte(r["ExRConvocatoria"]) <= p.Entero(1))
                         .OrderByDescending(r => (int)AluImporte(r["ExRConvocatoria"])).Take(1));
                 case "getDataSetExamenesConvocatoria":
-                    // (TMC, from, ..., AluId, JptId 0 = any): the exam sessions of that kind from that day, with their candidates.
+                    // (TMC, from, ..., AluId, JptId 0 = any): the exam sessions of that kind from that day, with their candidates; a practical one once per
+                    // instructor of the exam (PrfId, as the exam day's list gives them), a theory one with PrfId 0; each with its type's fee kind (ETiTasa).
                     DataTable examenes = Almacen.Tabla("Examenes");
                     DataTable sesiones = examenes.Clone();
                     sesiones.TableName = "Table";
                     sesiones.ExtendedProperties.Clear();
-                    foreach (string c in new[] { "ETiNombre", "EGrNombre", "PrfNombre" }) sesiones.Columns.Add(c, typeof(string));
+                    foreach (string c in new[] { "ETiNombre", "EGrNombre", "PrfNombre", "ETiTasa" }) sesiones.Columns.Add(c, typeof(string));
                     sesiones.Columns.Add("Convocados", typeof(int));
+                    sesiones.Columns.Add("PrfId", typeof(int));
                     DateTime desdeExamen = (DateTime)AluFecha(p.Texto(1));
                     foreach (DataRow e in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == p.Texto(0) && e["ExaFecha"] is DateTime && ((DateTime)e["ExaFecha"]).Date >= desdeExamen.Date
                         && (p.Entero(5) == 0 || Respuesta.Escalar(e["ExaJptId"]) == p.Texto(5))).OrderBy(e => e["ExaFecha"]))
-                    {
-                        DataRow n = sesiones.Rows.Add(e.ItemArray);
-                        n["ETiNombre"] = AluNombreDe("ExamenTipo", "ETiNombre", e["ExaETiId"]);
-                        n["EGrNombre"] = AluNombreDe("ExamenGrupo", "EGrNombre", e["ExaEGrId"]);
-                        n["PrfNombre"] = AluNombreDe("Profesores", "PrfNombre", e["ExaPrfId"]);
-                        n["Convocados"] = Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAExaId", Respuesta.Escalar(e["ExaId"])).Count();
-                    }
+                        foreach (int prf in p.Texto(0) == "1" ? new[] { 0 } : Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", Respuesta.Escalar(e["ExaId"])).Select(ep => (int)ep["EPrPrfId"]).DefaultIfEmpty(0))
+                        {
+                            DataRow n = sesiones.Rows.Add(e.ItemArray);
+                            n["ETiNombre"] = AluNombreDe("ExamenTipo", "ETiNombre", e["ExaETiId"]);
+                            n["EGrNombre"] = AluNombreDe("ExamenGrupo", "EGrNombre", e["ExaEGrId"]);
+                            n["PrfNombre"] = (AluNombreDe("Profesores", "PrfNombre", prf) + " " + AluNombreDe("Profesores", "PrfApellido1", prf)).Trim();
+                            n["ETiTasa"] = AluNombreDe("ExamenTipo", "ETiTasa", e["ExaETiId"]);
+                            n["Convocados"] = Almacen.Filas(Almacen.Tabla("ExamenAlumnos"), "ExAExaId", Respuesta.Escalar(e["ExaId"])).Count();
+                            n["PrfId"] = prf;
+                        }
                     return Almacen.Empaqueta(sesiones);
                 case "getDataSetExamenOtraAutoexcuela":
                     DataTable otras = Almacen.Tabla("ExamenOtraAutoexcuela");
@@ -697,7 +719,7 @@ namespace WsStandIn
         private DataTable AluMovimientos(IEnumerable<DataRow> filas)
         {
             DataTable t = new DataTable("Table");
-            foreach (string c in new[] { "CajId:int", "CajAluId:int", "CajAgeId:int", "CajConId:int", "CajPagId:int", "CajFAlta:date", "CajNombre:str", "Cargo:dec", "Pago:dec", "CajNumero:int", "CarId:int", "Rel:str", "ConNombre:str", "CajCajIdAbono:int" })
+            foreach (string c in new[] { "CajId:int", "CajAluId:int", "CajAgeId:int", "CajConId:int", "CajPagId:int", "CajSecId:int", "CajFAlta:date", "CajNombre:str", "Cargo:dec", "Pago:dec", "CajNumero:int", "CarId:int", "Rel:str", "ConNombre:str", "CajCajIdAbono:int" })
             {
                 string[] nt = c.Split(':');
                 t.Columns.Add(nt[0], nt[1] == "int" ? typeof(int) : nt[1] == "date" ? typeof(DateTime) : nt[1] == "dec" ? typeof(decimal) : typeof(string));
@@ -705,7 +727,7 @@ namespace WsStandIn
             foreach (DataRow r in filas)
             {
                 DataRow n = t.NewRow();
-                foreach (string c in new[] { "CajId", "CajAluId", "CajAgeId", "CajConId", "CajPagId", "CajFAlta", "CajNombre", "CajCajIdAbono" })
+                foreach (string c in new[] { "CajId", "CajAluId", "CajAgeId", "CajConId", "CajPagId", "CajSecId", "CajFAlta", "CajNombre", "CajCajIdAbono" })
                     if (r.Table.Columns.Contains(c) && r[c] != DBNull.Value && Respuesta.Escalar(r[c]) != "" && Almacen.Convierte(r[c], t.Columns[c].DataType, out object v)) n[c] = v;
                 // A charge is kept per unit (CajCargo x CajNumero, as DocDetalle invoices it); Cargo is its total.
                 if (Respuesta.Escalar(r["CajCargo"]) != "") n["Cargo"] = AluImporte(r["CajCargo"]) * AluUnidades(r);

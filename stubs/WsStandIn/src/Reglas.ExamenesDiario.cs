@@ -323,7 +323,7 @@ namespace WsStandIn
 
         /// <summary>
         /// (TMC, día, PrfId 0 = all, SecId 0 = all, JptId): that day's exams of the test at the office, a row per section for the theory
-        /// test and per instructor for the others, with the type's, group's, instructor's and section's names.
+        /// test and per instructor for the others, with the type's, group's, instructor's and section's names and whether the section is active.
         /// </summary>
         private DataSet ExamenesDelDia(string tmc, DateTime dia, int prfId, int secId, string jpt)
         {
@@ -333,6 +333,7 @@ namespace WsStandIn
             t.ExtendedProperties.Clear();
             foreach (string c in new[] { "PrfId:int", "SecId:int", "ETiNombre:str", "EGrNombre:str", "PrfNombre:str", "SecNombre:str" })
                 t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : typeof(string));
+            t.Columns.Add("SecActivo", typeof(bool));
             Func<string, string, string, string> nombre = (tabla, id, columna) => Almacen.PorClave(Almacen.Tabla(tabla), id).Select(r => Respuesta.Escalar(r[columna])).FirstOrDefault();
             foreach (DataRow e in examenes.Rows.Cast<DataRow>().Where(e => Respuesta.Escalar(e["ExaTMCId"]) == tmc && Respuesta.Escalar(e["ExaJptId"]) == jpt && Entre(e["ExaFecha"], dia, dia)))
             {
@@ -349,6 +350,7 @@ namespace WsStandIn
                     fila["EGrNombre"] = nombre("ExamenGrupo", Respuesta.Escalar(e["ExaEGrId"]), "EGrNombre");
                     fila["PrfNombre"] = lado.Item1 == 0 ? null : (nombre("Profesores", lado.Item1.ToString(), "PrfNombre") + " " + nombre("Profesores", lado.Item1.ToString(), "PrfApellido1")).Trim();
                     fila["SecNombre"] = nombre("Secciones", lado.Item2.ToString(), "SecNombre");
+                    fila["SecActivo"] = Almacen.PorClave(Almacen.Tabla("Secciones"), lado.Item2.ToString()).Any(s => s["SecActivo"] is bool && (bool)s["SecActivo"]);
                 }
             }
             return Almacen.Empaqueta(t);
