@@ -43,18 +43,22 @@ namespace WsStandIn
                 case "getDataSetArqueoLineas":
                     // (count, section, pending, ...): the cash movements a count closed, or with count 0 the section's
                     // movements no Z count has closed yet.
-                    // Each with its payment method's name (ArqueoLineas shows it).
-                    DataSet movimientos = Almacen.Resultado(cajas, p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0))
-                        : Almacen.Filas(cajas, "CajSecId", p.Texto(1)).Where(c => c["CajArqId"] == DBNull.Value));
-                    movimientos.Tables[0].Columns.Add("PagNombre", typeof(string));
-                    // A charge's total: its per-unit amount x its units.
-                    foreach (DataRow m in movimientos.Tables[0].Rows)
+                    // Each with its payment method's name (ArqueoLineas shows it), the amounts as decimals (ArqueoLineas sums them).
+                    DataTable lineasCaja = cajas.Clone();
+                    lineasCaja.TableName = "Table";
+                    lineasCaja.ExtendedProperties.Clear();
+                    lineasCaja.Columns["CajCargo"].DataType = typeof(decimal);
+                    lineasCaja.Columns["CajPago"].DataType = typeof(decimal);
+                    lineasCaja.Columns.Add("PagNombre", typeof(string));
+                    foreach (DataRow c in p.Entero(0) != 0 ? Almacen.Filas(cajas, "CajArqId", p.Texto(0)) : Almacen.Filas(cajas, "CajSecId", p.Texto(1)).Where(c => c["CajArqId"] == DBNull.Value))
                     {
-                        m["PagNombre"] = Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(m["CajPagId"])).Select(g => g["PagNombre"]).FirstOrDefault() ?? DBNull.Value;
-                        if (Respuesta.Escalar(m["CajCargo"]) != "") Almacen.Asigna(m, "CajCargo", Respuesta.Escalar(Importe(m["CajCargo"]) * AluUnidades(m)), typeof(string));
+                        DataRow m = lineasCaja.Rows.Add(c.ItemArray.Select((v, i) => cajas.Columns[i].ColumnName == "CajCargo" || cajas.Columns[i].ColumnName == "CajPago" ? DBNull.Value : v).ToArray());
+                        m["PagNombre"] = Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(c["CajPagId"])).Select(g => g["PagNombre"]).FirstOrDefault() ?? DBNull.Value;
+                        // A charge's total: its per-unit amount x its units.
+                        if (Respuesta.Escalar(c["CajCargo"]) != "") m["CajCargo"] = Importe(c["CajCargo"]) * AluUnidades(c);
+                        if (Respuesta.Escalar(c["CajPago"]) != "") m["CajPago"] = Importe(c["CajPago"]);
                     }
-                    movimientos.AcceptChanges();
-                    return movimientos;
+                    return Almacen.Empaqueta(lineasCaja);
                 case "insertArqueoCajas":
                     // (type, count, section): a Z count closes the section's pending movements.
                     if (p.Texto(0) == "Z")
@@ -355,7 +359,7 @@ namespace WsStandIn
                 if (alumno == null) continue;
                 DataRow regla = reglas.FirstOrDefault(r => en(r, "FExTarId", alumno["AluTarId"]) && en(r, "FExTipId", alumno["AluTipId"]) && en(r, "FExPerId", alumno["AluPermiso"]) && en(r, "FExGruId", alumno["AluGruId"]));
                 List<DataRow> lista = regla == null ? new List<DataRow>() : cargos.Where(c => en(regla, "FExConId", c["CajConId"])).ToList();
-                if (lista.Count == 0 || lista.Sum(c => Importe(c["CajCargo"])) < Importe(regla["FExImporteMin"])) continue;
+                if (lista.Count == 0 || lista.Sum(c => Importe(c["CajCargo"]) * AluUnidades(c)) < Importe(regla["FExImporteMin"])) continue;
                 Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 },
                     { "DocFecha", Respuesta.Escalar(DateTime.Parse(p.Texto(0), CultureInfo.InvariantCulture).Date) }, { "DocAluId", alumno["AluId"] }, { "DocAnulada", false },
                     { "DocCliNombre", string.Join(" ", new[] { "AluNombre", "AluApellido1", "AluApellido2" }.Select(c => alumno[c].ToString()).Where(t => t != "")) },
