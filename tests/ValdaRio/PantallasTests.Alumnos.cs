@@ -249,6 +249,50 @@ namespace Tests.ValdaRio
             Assert.Equal(new object[] { 1, 1, ana.Id, "B", "General" }, new[] { completo.Tables[0].Rows[0]["AluTipId"], completo.Tables[0].Rows[0]["AluTarId"], completo.Tables[0].Rows[0]["AluId"], completo.Tables[0].Rows[0]["AluPermiso"], completo.Tables[0].Rows[0]["TarNombre"] });
             MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 50m, 1, "Matrícula", false, true);
             Assert.Equal(50m, MyWSAlumnos.getDataSetAlumnosCompleto(ana.Id).Tables[1].Rows[0]["Cargo"]);
+            // A DGT fee given to the charge (Tasas › Asignar alumno) goes with it: Cartas.Traslado writes a 4.1 one's number.
+            _almacen.Agrega("Tasas", "TasId", 1002, "TasVersion", "4.1", "TasImporte", 8.67m);
+            MyWSExamenes.AsignarTasaACaja(1002, (int)MyWSAlumnos.getDataSetAlumnosCompleto(ana.Id).Tables[1].Rows[0]["CajId"]);
+            DataRow movimiento = MyWSAlumnos.getDataSetAlumnosCompleto(ana.Id).Tables[1].Rows[0];
+            Assert.Equal("1002 4.1", movimiento["TasId"] + " " + movimiento["TasVersion"]);
+        }
+
+        /// <summary>The text of the PDF that a print of ClsReportes makes, as its screen starts it, with the template shipped in Frx (as arranca.sh puts it).</summary>
+        private static string Impreso(string plantilla, Action<global::ObdeTro.ClsReportes> imprime)
+        {
+            string carpeta = System.IO.Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', System.IO.Path.DirectorySeparatorChar), "Frx");
+            System.IO.Directory.CreateDirectory(carpeta);
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", plantilla), System.IO.Path.Combine(carpeta, plantilla), true);
+            var reporte = new global::ObdeTro.ClsReportes(null) { AccionReporte = global::ObdeTro.ClsReportes.AccionesReporte.None };
+            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() => imprime(reporte)));
+            string pdf = System.IO.Path.GetTempFileName();
+            reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
+            string texto = System.IO.File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591));
+            System.IO.File.Delete(pdf);
+            return texto;
+        }
+
+        [Fact]
+        public void LosValesSeImprimenConElNumeroDeCadaUno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            int valId = MyWSAlumnos.setVales(ana.Id, 2, 30m, 1, 1, 1, "Clase practica");
+            // As PanelVales.ImprimirVales: ValGeneral's lines give each voucher's number as the diary takes it (section/number).
+            string texto = Impreso("ValGeneral.frx", r => r.Vales(valId));
+            Assert.Contains("(1/1)", texto);
+            Assert.Contains("(1/2)", texto);
+        }
+
+        [Fact]
+        public void ElReciboDeUnPagoLlevaElPagoYElCargoQueSalda()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            MyWSAlumnos.setCajaCargoFecha(DateTime.Now, ana.Id, 0, 2, 0, 25m, 2, "Matricula", false, true);
+            int cargo = (int)MyWSAlumnos.getDataSetCajaResumen(ana.Id).Tables[2].Rows[0]["CajId"];
+            int pago = MyWSAlumnos.setCajaPago(ana.Id, 2, 1, 50m, "Pago matricula", MyWSAlumnos.SetCajasRel(ana.Id, cargo, 0));
+            // As Registro.RegistraPago prints it: the receipt asks for the movements by their ids (no "No hay datos en la ficha económica").
+            string texto = Impreso("RecGeneral.frx", r => r.ReciboPago(MyWSAlumnos.getStringRecibosCajId(pago), ana.Id));
+            Assert.Contains("(Pago matricula)", texto);
+            Assert.Contains("(Matricula)", texto);
         }
 
         [Fact]
@@ -268,6 +312,19 @@ namespace Tests.ValdaRio
             Assert.False(MyWSExamenes.agregaListaConvocados(ana.Id, 2, 0));
             MyWSAlumnos.AlumnosObtencion(ana.Id, 5, "Obtención permiso", false);
             Assert.Equal(new[] { "Ana" }, Busca(Filtro(f => f.Activo = 2)));
+        }
+
+        [Fact]
+        public void LasSesionesDeLaFichaDanElProfesorYLaTasaDeCadaUna()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("Profesores", "PrfId", 3, "PrfNombre", "Pedro", "PrfActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 5, "ExaTMCId", 2, "ExaFecha", DateTime.Today.AddDays(7), "ExaJptId", 1, "ExaETiId", 2, "ExaEGrId", 1);
+            _almacen.Agrega("ExamenProfesores", "EPrId", 1, "EPrExaId", 5, "EPrPrfId", 3);
+            _almacen.Tabla("ExamenTipo").Rows.Cast<DataRow>().Single(t => Convert.ToInt32(t["ETiId"]) == 2)["ETiTasa"] = "2.1";
+            DataRow sesion = MyWSExamenes.getDataSetExamenesConvocatoria(2, DateTime.Today, true, 0, ana.Id, 0).Tables[0].Rows.Cast<DataRow>().Single();
+            // Examenes.toolStripConvocarExamen_Click summons with the row's instructor and fee kind.
+            Assert.Equal(new object[] { 3, "Pedro", "2.1" }, new[] { sesion["PrfId"], sesion["PrfNombre"], sesion["ETiTasa"] });
         }
 
         [Fact]

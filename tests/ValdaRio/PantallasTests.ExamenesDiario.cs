@@ -69,6 +69,15 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaSesionTeoricaDelDiaDiceSiSuSeccionEstaActiva()
+        {
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today);
+            // Examen's Imprimir refuses an inactive section's theory list by this column.
+            DataRow sesion = global::WSCliente.WS.Servicios.MyWSExamenes.getDataSetExamenesConvocatoria(1, DateTime.Today, false, 0, 1, 1).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 1, true }, new[] { sesion["SecId"], sesion["SecActivo"] });
+        }
+
+        [Fact]
         public void BajarUnConvocadoLeCambiaElOrdenConElSiguiente()
         {
             _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);

@@ -17,7 +17,8 @@ namespace Tests.ValdaRio
             _almacen.Agrega("Alumnos", "AluId", 2, "AluNombre", "Luis", "AluTarId", 2, "AluSecID", 1, "AluActivo", true);
             foreach (int alumno in new[] { 1, 2 })
                 _almacen.Agrega("Caja", "CajId", alumno, "CajAluId", alumno, "CajSecId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "2", "CajNombre", "Clase", "CajFAlta", DateTime.Today);
-            _almacen.Agrega("FraExperto", "FExId", 1, "FExDoSId", 1, "FExMetodo", "Unidades", "FExTarId", "'1'", "FExConId", "", "FExTipId", "", "FExPerId", "", "FExGruId", "", "FExImporteMin", 0m);
+            // Two units of 30 reach the rule's minimum of 60.
+            _almacen.Agrega("FraExperto", "FExId", 1, "FExDoSId", 1, "FExMetodo", "Unidades", "FExTarId", "'1'", "FExConId", "", "FExTipId", "", "FExPerId", "", "FExGruId", "", "FExImporteMin", 60m);
             // The worker reports back through the UI thread's context, as in the program (a test thread may have none yet).
             var contexto = System.Threading.SynchronizationContext.Current;
             System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());

@@ -89,7 +89,7 @@ namespace Tests.ValdaRio
         [Fact]
         public void LosMovimientosDeCajaSonLosDeLaSeccion()
         {
-            _almacen.Agrega("Caja", "CajId", 1, "CajSecId", 1, "CajNombre", "Pago clase", "CajPago", "30", "CajFAlta", DateTime.Now);
+            _almacen.Agrega("Caja", "CajId", 1, "CajSecId", 1, "CajNombre", "Pago clase", "CajPago", "12.50", "CajFAlta", DateTime.Now);
             _almacen.Agrega("Caja", "CajId", 2, "CajSecId", 2, "CajNombre", "Otra sección", "CajPago", "10", "CajFAlta", DateTime.Now);
             _almacen.Agrega("Caja", "CajId", 3, "CajSecId", 1, "CajNombre", "Dos clases", "CajCargo", "33", "CajNumero", "2", "CajFAlta", DateTime.Now);
             using (var f = new global::ValdaRio.Caja.ArqueoLineas())
@@ -102,6 +102,15 @@ namespace Tests.ValdaRio
                 Assert.Equal("Pago clase", grid.Rows[0].Cells["Descripcion"].Value);
                 Assert.Equal(66m, Convert.ToDecimal(grid.Rows[1].Cells["Cargo"].Value, System.Globalization.CultureInfo.InvariantCulture));  // units x price
             }
+            // The totals, summed in the program's culture.
+            ConCulturaDelPrograma(() =>
+            {
+                using (var f = new global::ValdaRio.Caja.ArqueoLineas { VistaCajas = true })
+                {
+                    f.CargarDatos();
+                    Assert.Equal("Movimientos: 2   Cargos: 66,00   Pagos: 12,50", Campo<Control>(f, "labelTotales").Text);
+                }
+            });
         }
 
         [Fact]
