@@ -82,7 +82,7 @@ namespace DatosCompartidos
         /// </summary>
         public static object _getProfesoresLock = new object();
         /// <summary>
-        /// refresh is not passed on, so this list is only reloaded when the default 15-minute
+        /// refresh reloads the list at once; otherwise it is reloaded when the default 15-minute
         /// expiry passes.
         /// </summary>
         public static List<Profesor> getProfesores(bool refresh = false)
@@ -103,7 +103,7 @@ namespace DatosCompartidos
                         }
 
                         return ret;
-                    });
+                    }, refresh: refresh);
             }
         }
         #endregion
@@ -111,7 +111,7 @@ namespace DatosCompartidos
         #region vehiculos
         public static object _getVehiculosLock = new object();
         /// <summary>
-        /// refresh is not passed on, and this method relies on the default 15-minute expiry.
+        /// refresh reloads the list at once; otherwise it relies on the default 15-minute expiry.
         /// </summary>
         public static List<Vehiculo> GetVehiculos(bool refresh = false)
         {
@@ -131,7 +131,7 @@ namespace DatosCompartidos
                         }
 
                         return ret;
-                    });
+                    }, refresh: refresh);
             }
         }
         #endregion
@@ -340,8 +340,6 @@ namespace DatosCompartidos
         #region tiposAlumno
         public static List<TipoAlumno> GetTiposAlumno(bool refresh = false)
         {
-            // refresh is ignored here and in the methods below that use the default, so they
-            // reload only after the 15-minute default expiry.
             return GetItemCache("tipoAlumnos",
                 () =>
                 {
@@ -354,7 +352,7 @@ namespace DatosCompartidos
                     }
 
                     return ret;
-                });
+                }, refresh: refresh);
         }
         #endregion
         #region comonosconociste
@@ -390,7 +388,7 @@ namespace DatosCompartidos
                     }
 
                     return ret;
-                });
+                }, refresh: refresh);
         }
         #endregion
 
@@ -427,7 +425,7 @@ namespace DatosCompartidos
                     }
 
                     return ret;
-                });
+                }, refresh: refresh);
         }
         #endregion
 
@@ -466,7 +464,7 @@ namespace DatosCompartidos
                     }
 
                     return ret;
-                });
+                }, refresh: refresh);
         }
 
         #endregion
@@ -497,7 +495,7 @@ namespace DatosCompartidos
                     }
 
                     return ret;
-                });
+                }, refresh: refresh);
         }
 
         #endregion
@@ -518,7 +516,7 @@ namespace DatosCompartidos
                      }
 
                      return ret;
-                 });
+                 }, refresh: refresh);
         }
         #endregion
 

@@ -21,5 +21,16 @@ namespace Tests.DatosCompartidos
             Assert.DoesNotContain(Caches.getPermisos(), p => p.Id == "C1");
             Assert.Contains(Caches.getPermisos(refresh: true), p => p.Id == "C1");
         }
+
+        [Fact]
+        public void LosProfesoresSeRecarganAlPedirlo()
+        {
+            // The instructor's screen asks for the list again after a save, so the diary sees the first instructor made.
+            WsStandIn.Almacen almacen = Servidor.Arranca();
+            Caches.getProfesores();
+            almacen.Agrega("Profesores", "PrfId", 77, "PrfNombre", "Recargado", "PrfApellido1", "Ruiz", "PrfActivo", true);
+            Assert.DoesNotContain(Caches.getProfesores(), p => p.Nombre == "Recargado");
+            Assert.Contains(Caches.getProfesores(true), p => p.Nombre == "Recargado");
+        }
     }
 }
