@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using RalriRia.Botones;
 using RalriRia.Combos;
 using RalriRia.DateTimePickers;
 using RalriRia.TextBoxes;
@@ -73,6 +74,29 @@ namespace Tests.RalriRiaControles
             Assert.Equal(0, CambiosAlFinal(() => new GnDateTimePicker { Label = "Fecha" }));
             Assert.Equal(0, CambiosAlFinal(() => new GnDateTimePickerNullable { Label = "Fecha" }));
             Assert.Equal(0, CambiosAlFinal(() => new GnTextBoxNumerico { Label = "Precio" }));
+        }
+
+        [Fact]
+        public void UnInterruptorEscaladoConSuPanel_QuedaDentroDeSuCaja()
+        {
+            // Un panel diseñado con una letra menor que la suya escala sus controles al mostrarse
+            // (Configuración Nova › Configurar tests): bajo Mono el interruptor quedaba fuera de su caja.
+            using (Form form = new Form { ClientSize = new Size(800, 200) })
+            {
+                UserControl panel = new UserControl { Dock = DockStyle.Fill };
+                GnToggleButtonLabel interruptor = new GnToggleButtonLabel { Label = "Desordenar respuestas", Size = new Size(300, 40) };
+                panel.SuspendLayout();
+                panel.Controls.Add(interruptor);
+                panel.AutoScaleDimensions = new SizeF(4F, 9F);
+                panel.AutoScaleMode = AutoScaleMode.Font;
+                panel.ResumeLayout(false);
+                form.Controls.Add(panel);
+                form.Show();
+                Bombea(300);
+                Control boton = interruptor.Controls[0].Controls[0];
+                Assert.True(interruptor.Width > 300);
+                Assert.InRange(boton.Right, interruptor.Width / 2, interruptor.Width);
+            }
         }
     }
 }

@@ -116,7 +116,9 @@ namespace RalriRia.Botones
 
         protected override void OnLayout(LayoutEventArgs e)
         {
-            if (e.AffectedProperty == "Font" || e.AffectedProperty == "Bounds")
+            // Mono's auto scaling scales the children this control had just placed for its new size and lays it out
+            // with no "Bounds" after (the switch went past its box), so under Mono each layout places them.
+            if (e.AffectedProperty == "Font" || e.AffectedProperty == "Bounds" || Type.GetType("Mono.Runtime") != null)
                 OnResize(EventArgs.Empty);
             base.OnLayout(e);
         }
