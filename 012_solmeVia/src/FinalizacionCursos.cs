@@ -210,9 +210,10 @@ namespace solmeVia
 
         private void dgvAlumnos_SelectionChanged(object sender, EventArgs e)
         {
-            if (loaded)
+            // Mono's grid also raises this with no row selected: as it clears the old row before selecting the one
+            // clicked, and as it is disposed when the window closes. With MultiSelect off there is at most one.
+            if (loaded && dgvAlumnos.SelectedRows.Count > 0)
             {
-                // This assumes a selected row exists. With MultiSelect off there is at most one.
                 lblNombre.Text = dgvAlumnos.SelectedRows[0].Cells["AluNombre"].Value.ToString();
                 lblApellidos.Text = dgvAlumnos.SelectedRows[0].Cells["AluApellidos"].Value.ToString();
                 txtObservaciones.Text = dgvAlumnos.SelectedRows[0].Cells["CuaObservaciones"].Value.ToString();

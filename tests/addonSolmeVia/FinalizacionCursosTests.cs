@@ -39,5 +39,29 @@ namespace Tests.addonSolmeVia
             Assert.Equal(new object[] { 1, 0 }, almacen.Tabla("CursosAlumnos").Select("CuaCurId = 1211", "CuaAluId").Select(r => r["CuaP1"]));
             Assert.Equal("Finalizado", WsStandIn.Almacen.PorClave(almacen.Tabla("Cursos"), "1211").Single()["CurEstado"]);
         }
+
+        [Fact]
+        public void OtroAlumnoElegidoSeMuestraYCancelarCierraLaVentana()
+        {
+            WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
+            almacen.Agrega("Cursos", "CurId", 1221, "CurNombre", "CAP mercancías", "CurTicId", 2, "CurActivo", true, "CurEstado", "Iniciado");
+            foreach (int aluId in new[] { 1221, 1222 })
+            {
+                almacen.Agrega("Alumnos", "AluId", aluId, "AluNombre", "Alumno " + aluId, "AluApellido1", "Vega", "AluActivo", true);
+                almacen.Agrega("CursosAlumnos", "CuaId", aluId, "CuaCurId", 1221, "CuaAluId", aluId);
+            }
+            string nombre = null;
+            // As MecanicaCursos' Finalizar: the window shown as a dialog, then disposed once closed.
+            using (FinalizacionCursos finalizacion = new FinalizacionCursos { curid = 1221 })
+                Pantalla.Abre(finalizacion, f =>
+                {
+                    DataGridView grid = Pantalla.Control<DataGridView>(f, "dgvAlumnos");
+                    grid.CurrentCell = grid.Rows[1].Cells["AluNombre"];  // as a click on the second student
+                    nombre = Pantalla.Control<Control>(f, "lblNombre").Text;
+                    Pantalla.Pulsa(f, "gnToolStripButtonCancelar1");
+                });
+            Assert.Equal("Alumno 1222", nombre);
+            Assert.Equal("Iniciado", WsStandIn.Almacen.PorClave(almacen.Tabla("Cursos"), "1221").Single()["CurEstado"]);
+        }
     }
 }
