@@ -22,5 +22,20 @@ namespace Tests.ValdaRio
                 Assert.InRange(panel.gridWidgets.GetRowHeights()[0], 20, 28);
             }
         }
+
+        [Fact]
+        public void Cuadricula_EnLaVentanaMaximizada_RepartePantalla()
+        {
+            // La ventana principal se abre maximizada: bajo Mono sin gestor de ventanas (Xvfb) guardaba su tamaño de
+            // diseño, y las celdas quedaban tan estrechas que la tarjeta de usuario no cabía y el chat no tenía sitio.
+            using (Form form = new RalriRia.Formularios.GnFormBase { ClientSize = new Size(1000, 600), WindowState = FormWindowState.Maximized })
+            {
+                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Show();
+                DisposicionTests.Bombea(500);
+                Assert.InRange(panel.gridWidgets.GetColumnWidths()[0], Screen.FromControl(form).WorkingArea.Width / 25 - 5, Screen.FromControl(form).WorkingArea.Width / 25);
+            }
+        }
     }
 }

@@ -62,11 +62,17 @@ namespace RalriRia.Formularios
 
         /// <summary>
         /// The bindings the form holds when it loads write empty values back as .NET does (see ValorNuloConverter).
+        /// Mono's X11 driver leaves maximising to the window manager, and with none (Xvfb) a maximised window kept its
+        /// design size: under Mono it takes the screen's working area.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             if (Type.GetType("Mono.Runtime") != null)
+            {
                 NuloAlDevolver(this);
+                if (WindowState == FormWindowState.Maximized)
+                    Bounds = Screen.FromControl(this).WorkingArea;
+            }
             base.OnLoad(e);
         }
 
