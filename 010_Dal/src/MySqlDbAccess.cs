@@ -354,7 +354,7 @@ namespace Dal
         }
         public bool ExistTable(string Table)
         {
-            string sql = "SELECT 1 FROM sys.Objects WHERE  Object_id = OBJECT_ID(@P0) AND Type = N'U'";
+            string sql = "SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @P0 AND TABLE_TYPE = 'BASE TABLE'";
             log.Debug(sql);
             return SqlOneField(sql, new KeyValuePair<string, object>("@P0", Table)) != null;
         }

@@ -63,5 +63,15 @@ namespace Tests.Dal
                 Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
+
+        [Fact]
+        public void ExistTable_MiraElCatalogoDeMySql()
+        {
+            using (var db = CreaTabla("dal_existe"))
+            {
+                Assert.True(db.ExistTable("dal_existe"));
+                Assert.False(db.ExistTable("dal_no_existe"));
+            }
+        }
     }
 }
