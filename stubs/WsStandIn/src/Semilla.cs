@@ -124,7 +124,6 @@ namespace WsStandIn
             a.Agrega("Permisos", "PerId", "B", "PerNombre", "B", "PerActivo", true, "PerDefecto", true, "PerOrden", 1);
             a.Agrega("Permisos", "PerId", "A", "PerNombre", "A", "PerActivo", true, "PerDefecto", false, "PerOrden", 2);
             a.Agrega("Tarifas", "TarId", 1, "TarNombre", "General", "TarActivo", true, "TarDefecto", true);
-            a.Agrega("UsuariosTarifas", "UTaId", 1, "UTaUsuId", 1, "UTaTarId", 1);
             a.Agrega("TarifasOpciones", "TaOId", 1, "TaONombre", "Normal", "TaOActivo", true, "TaOOrden", 1);
             a.Agrega("TipoAlumnos", "TipId", 1, "TipNombre", "Normal", "TipActivo", true, "TipDefecto", true);
             a.Agrega("Grupos", "GruId", 1, "GruNombre", "General", "GruActivo", true, "GruDefecto", true);
