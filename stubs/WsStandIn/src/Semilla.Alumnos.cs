@@ -21,6 +21,9 @@ namespace WsStandIn
                 a.Agrega("ExamenRestricciones", "ExRId", 2 * tmc, "ExRTMCId", tmc, "ExRConvocatoria", 2, "ExRDias", 10, "ExRClases", 0);
             }
             a.Agrega("TipoVia", "TViId", "PZ", "TViNombre", "Plaza", "TViIne", "PZ", "TViActivo", true, "TViDefecto", false);
+            // The student's personal data that must be filled (the control that holds each); no screen edits them.
+            a.Agrega("DatosPersonalesObligatorios", "DaPeObId", 1, "DaPeObCampo", "textNombre", "DaPeObDescripcion", "Nombre", "DaPeObObligatorio", true);
+            a.Agrega("DatosPersonalesObligatorios", "DaPeObId", 2, "DaPeObCampo", "textApellido1", "DaPeObDescripcion", "Primer apellido", "DaPeObObligatorio", true);
         }
     }
 }
