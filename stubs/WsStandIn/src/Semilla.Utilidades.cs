@@ -20,6 +20,9 @@ namespace WsStandIn
                 new object[] { 6, "Alcobendas", "Alcobendas", 28100 }, new object[] { 6, "Alcobendas", "La Moraleja", 28100 } };
             for (int n = 0; n < poblaciones.Length; n++)
                 a.Agrega("Poblaciones", "PobId", n + 1, "UPCPRO", 28, "UPCMUM", poblaciones[n][0], "UPDMUN50", poblaciones[n][1], "UPNENTSI50", poblaciones[n][2], "RTCPOS", poblaciones[n][3]);
+            // The school's kinds of licence of El Portal del Alumno, in groups.
+            a.Agrega("LicenciasLanrizoGrupos", "LLGId", 1, "LLGNombre", "Permiso B", "LLGActivo", true);
+            a.Agrega("LicenciasLanrizo", "LLaId", 1, "LLaLLGId", 1, "LLaNombre", "Teórico B", "LLaActivo", true);
         }
     }
 }
