@@ -173,6 +173,10 @@ namespace WsStandIn
                 case "getTasasInfo":
                     // (TasId): that fee.
                     return Almacen.Resultado(tasas, Almacen.PorClave(tasas, p.Texto(0)));
+                case "getTasa":
+                    // (TasId): that fee, as getTasaExamenLibre gives it; none gives null.
+                    DataRow deCita = Almacen.PorClave(tasas, p.Texto(0)).FirstOrDefault();
+                    return deCita == null ? null : new[] { "TasId", "TasFecha", "TasImporte", "TasObs", "TasVersion" }.Where(c => deCita[c] != DBNull.Value).Select(c => new KeyValuePair<string, object>(c, deCita[c])).ToArray();
                 case "getTasasLibres":
                     // (version): how many fees of that kind are given to no charge or call.
                     return tasas.Rows.Cast<DataRow>().Count(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(0) && t["TasCajId"] == DBNull.Value && t["TasExaId"] == DBNull.Value);
