@@ -177,6 +177,13 @@ namespace WsStandIn
                     // (TasId): that fee, as getTasaExamenLibre gives it; none gives null.
                     DataRow deCita = Almacen.PorClave(tasas, p.Texto(0)).FirstOrDefault();
                     return deCita == null ? null : new[] { "TasId", "TasFecha", "TasImporte", "TasObs", "TasVersion" }.Where(c => deCita[c] != DBNull.Value).Select(c => new KeyValuePair<string, object>(c, deCita[c])).ToArray();
+                case "GetDataSetExamenEstados":
+                    // (ExaId, PrfId, AluId): the states of the student's call to that exam (common or manoeuvre, specific or traffic) and its result.
+                    DataTable estados = new DataTable("Table");
+                    foreach (string c in new[] { "ExAExaId", "ExAAluId", "ExAPrfId", "ExAEstado", "ExAEstado2", "ExAResultado" }) estados.Columns.Add(c, convocados.Columns[c].DataType);
+                    foreach (DataRow c in Almacen.Filas(convocados, "ExAExaId", p.Texto(0)).Where(c => Respuesta.Escalar(c["ExAAluId"]) == p.Texto(2)))
+                        estados.Rows.Add(c["ExAExaId"], c["ExAAluId"], c["ExAPrfId"], c["ExAEstado"], c["ExAEstado2"], c["ExAResultado"]);
+                    return Almacen.Empaqueta(estados);
                 case "getTasasLibres":
                     // (version): how many fees of that kind are given to no charge or call.
                     return tasas.Rows.Cast<DataRow>().Count(t => Respuesta.Escalar(t["TasVersion"]) == p.Texto(0) && t["TasCajId"] == DBNull.Value && t["TasExaId"] == DBNull.Value);
@@ -202,8 +209,9 @@ namespace WsStandIn
                     }
                     datos.AcceptChanges();
                     return datos;
+                case "getDataSetExamenProfesoresDatos":
                 case "getDataSetExamenProfesoresProfesores":
-                    // (ExaId): the exam's instructors with their data.
+                    // (ExaId): the exam's instructors with their data (a theory exam's print asks with 0: none).
                     DataTable profesores = Almacen.Tabla("Profesores");
                     return Almacen.Resultado(profesores, Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", p.Texto(0)).SelectMany(ep => Almacen.PorClave(profesores, Respuesta.Escalar(ep["EPrPrfId"]))));
                 case "getDataSetExamenProfesoresMatriculas":
