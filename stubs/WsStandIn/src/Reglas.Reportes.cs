@@ -1,4 +1,4 @@
-// Stand-in for the program's remote server: the report settings and the school's custom report templates, answered from the store.
+// Stand-in for the program's remote server: the report settings, the school's custom report templates and the letters' data (instructors, contract fields), answered from the store.
 using System;
 using System.Data;
 using System.Linq;
@@ -48,6 +48,17 @@ namespace WsStandIn
                     return ClasesEvaluacion(p.Texto(0));
                 case "getDataSetDocsDetalle":
                     return DetalleLibroIva(p.DataSet(0));
+                case "getDataSetDirectorProfesor":
+                    // (SecId): the section's director.
+                    return ProfesorCarta(null, null, p.Texto(0), "SecDirectorPrfId");
+                case "getDataSetTeoricaProfesorAlumno":
+                    // (AluId, SecId): the student's theory instructor, else the section's.
+                    return ProfesorCarta(p.Texto(0), "AluTeoricaPrfId", p.Texto(1), "SecTeoricaPrfId");
+                case "getDataSetPracticasProfesorAlumno":
+                    // (AluId, SecId): the student's practice instructor, else the section's.
+                    return ProfesorCarta(p.Texto(0), "AluPracticasPrfId", p.Texto(1), "SecPracticasPrfId");
+                case "getDataSetContratoCampos":
+                    return ContratoCampos(p);
                 default: return null;
             }
             Almacen.Guarda();
@@ -115,6 +126,36 @@ namespace WsStandIn
             DataSet ds = Almacen.Empaqueta(detalle);
             ds.Tables.Add(total);
             return ds;
+        }
+
+        /// <summary>The instructor a letter prints, with PrfFirma: the student's column's, else the section's (no rows where neither names one).</summary>
+        private DataSet ProfesorCarta(string aluId, string columnaAlumno, string secId, string columnaSeccion)
+        {
+            DataRow alumno = aluId == null ? null : Almacen.PorClave(Almacen.Tabla("Alumnos"), aluId).FirstOrDefault();
+            DataRow seccion = Almacen.PorClave(Almacen.Tabla("Secciones"), secId).FirstOrDefault();
+            string prfId = alumno != null && Respuesta.Escalar(alumno[columnaAlumno]) != "" ? Respuesta.Escalar(alumno[columnaAlumno])
+                : seccion == null ? "" : Respuesta.Escalar(seccion[columnaSeccion]);
+            DataTable profesores = Almacen.Tabla("Profesores");
+            return Almacen.Resultado(profesores, Almacen.PorClave(profesores, prfId));
+        }
+
+        /// <summary>(AluTipId, AluTarId, AluTaOId, Permiso, AluId): the contract's fields, one row with the columns of the student's type, rate, rate option and licence.</summary>
+        private DataSet ContratoCampos(Peticion p)
+        {
+            DataTable contrato = new DataTable("Table");
+            DataRow campos = contrato.Rows.Add();
+            string[] tablas = { "TipoAlumnos", "Tarifas", "TarifasOpciones", "Permisos" };
+            for (int n = 0; n < tablas.Length; n++)
+            {
+                DataTable t = Almacen.Tabla(tablas[n]);
+                DataRow fila = Almacen.PorClave(t, p.Texto(n)).FirstOrDefault();
+                foreach (DataColumn c in t.Columns)
+                {
+                    contrato.Columns.Add(c.ColumnName, c.DataType);
+                    if (fila != null) campos[c.ColumnName] = fila[c];
+                }
+            }
+            return Almacen.Empaqueta(contrato);
         }
     }
 }
