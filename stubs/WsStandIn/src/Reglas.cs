@@ -319,15 +319,23 @@ namespace WsStandIn
                     Almacen.Guarda();
                     return null;
                 case "GetDataSetAlumnosAcceso":
-                    // (Desde, Hasta, SecId, UsuId, AluId), 0 = any: the visits between the two dates.
+                    // (Desde, Hasta, SecId, UsuId, AluId), 0 = any: the visits between the two dates, with the student's, section's and user's names.
                     DateTime desde = DateTime.Parse(p.Texto(0), System.Globalization.CultureInfo.InvariantCulture);
                     DateTime hasta = DateTime.Parse(p.Texto(1), System.Globalization.CultureInfo.InvariantCulture);
                     DataTable visitas = Almacen.Tabla("AlumnosAcceso");
-                    return Almacen.Resultado(visitas, visitas.Rows.Cast<DataRow>().Where(r =>
+                    DataSet accesos = Almacen.Resultado(visitas, visitas.Rows.Cast<DataRow>().Where(r =>
                         (DateTime)r["AAcFecha"] >= desde && (DateTime)r["AAcFecha"] <= hasta
                         && (p.Entero(2) == 0 || Convert.ToInt32(r["AAcSecId"]) == p.Entero(2))
                         && (p.Entero(3) == 0 || Convert.ToInt32(r["AAcUsuId"]) == p.Entero(3))
                         && (p.Entero(4) == 0 || Convert.ToInt32(r["AAcAluId"]) == p.Entero(4))).ToList());
+                    foreach (string c in new[] { "AluNombre:Alumnos:AAcAluId", "AluApellido1:Alumnos:AAcAluId", "AluApellido2:Alumnos:AAcAluId", "SecNombre:Secciones:AAcSecId", "UsuNombre:Usuarios:AAcUsuId" })
+                    {
+                        string[] x = c.Split(':');
+                        accesos.Tables[0].Columns.Add(x[0], typeof(string));
+                        foreach (DataRow r in accesos.Tables[0].Rows) r[x[0]] = Almacen.PorClave(Almacen.Tabla(x[1]), Respuesta.Escalar(r[x[2]])).Select(f => f[x[0]]).FirstOrDefault() ?? DBNull.Value;
+                    }
+                    accesos.AcceptChanges();
+                    return accesos;
                 case "SetGruposAlumnos":
                     // (id, nombre, activo): id 0 = a new student group, else that group renamed / (de)activated.
                     DataRow grupo = p.Entero(0) == 0
