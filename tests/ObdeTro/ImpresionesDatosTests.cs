@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.IO;
+using global::ObdeTro;
+using WsStandIn;
+using Xunit;
+
+namespace Tests.ObdeTro
+{
+    /// <summary>
+    /// Prints whose tables come from their own web methods (issue 30): an exam date's instructors, a letter's
+    /// instructors and contract fields.
+    /// </summary>
+    [Collection("WsStandIn")]
+    public class ImpresionesDatosTests
+    {
+        [Fact]
+        public void LaFechaDeExamenImpresaSacaSusProfesores()
+        {
+            Almacen almacen = Sesion.Inicia();
+            almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Pedro", "PrfApellido1", "Ruiz", "PrfApellido2", "Sanz", "PrfActivo", true);
+            almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaJptId", 1, "ExaFecha", DateTime.Today, "ExaObs", "Pista norte");
+            almacen.Agrega("ExamenProfesores", "EPrId", 1, "EPrExaId", 1, "EPrPrfId", 1);
+            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
+            Directory.CreateDirectory(carpeta);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", "FExGeneral.frx"), Path.Combine(carpeta, "FExGeneral.frx"), true);
+
+            // AltaExamenes' Imprimir; no warning may open.
+            var reporte = new ClsReportes(null) { AccionReporte = ClsReportes.AccionesReporte.None };
+            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() => reporte.FechaExamen(1, 3)));
+            string pdf = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
+            reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
+            string texto = File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591));
+            File.Delete(pdf);
+
+            Assert.Contains("(Pista norte)", texto);
+            Assert.Contains("(Pedro)", texto);
+            Assert.Contains("(Sanz)", texto);
+        }
+
+        [Fact]
+        public void LaCartaLlevaLosProfesoresDelAlumnoODeLaSeccionYLosCamposDelContrato()
+        {
+            Almacen almacen = Sesion.Inicia();
+            almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Pedro", "PrfApellido1", "Ruiz", "PrfActivo", true);
+            almacen.Agrega("Profesores", "PrfId", 2, "PrfNombre", "Eva", "PrfApellido1", "Gil", "PrfActivo", true);
+            foreach (DataRow s in Almacen.PorClave(almacen.Tabla("Secciones"), Semilla.SecId.ToString())) s["SecPracticasPrfId"] = 2;
+            almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", Semilla.SecId, "AluActivo", true,
+                "AluTipId", 1, "AluTarId", 1, "AluTaOId", 1, "AluTeoricaPrfId", 1);
+
+            // Cartas e impresos: the student's letter, its tables without showing it.
+            DataTable alumno = global::WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnosCompleto(1).Tables[0];
+            DataSet carta = null;
+            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() =>
+                carta = new ClsReportes(null) { AccionReporte = ClsReportes.AccionesReporte.None }.Carta(alumno, false, null, false)));
+
+            Assert.Equal("Pedro", carta.Tables["ProfesorTeorica"].Rows[0]["PrfNombre"]);
+            Assert.Equal("Eva", carta.Tables["ProfesorPracticas"].Rows[0]["PrfNombre"]);
+            Assert.True(carta.Tables["ProfesorDirector"].Columns.Contains("PrfNombre"));
+            DataRow contrato = carta.Tables["Contrato"].Rows[0];
+            Assert.Equal("Normal General Normal B", contrato["TipNombre"] + " " + contrato["TarNombre"] + " " + contrato["TaONombre"] + " " + contrato["PerNombre"]);
+        }
+    }
+}
