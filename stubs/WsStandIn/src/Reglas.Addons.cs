@@ -126,7 +126,8 @@ namespace WsStandIn
             DataTable t = new DataTable("Table");
             // The callers add the test's marks (ExAManiobra, ExACirculacion) themselves; they read the instructor and vehicle as PrfId, VehId.
             string[] marcas = { "ExAManiobra", "ExACirculacion" };
-            foreach (DataColumn c in examenAlumnos.Columns) if (!marcas.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
+            // The list's Modificar casts the reservation mark to bool (Convocados.toolStripModificar_Click); the store keeps it as text.
+            foreach (DataColumn c in examenAlumnos.Columns) if (!marcas.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.ColumnName == "ExAReserva" ? typeof(bool) : c.DataType);
             foreach (DataColumn c in alumnos.Columns) if (!t.Columns.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName, c.DataType);
             t.Columns.Add("PrfId", typeof(int));
             t.Columns.Add("VehId", typeof(int));
