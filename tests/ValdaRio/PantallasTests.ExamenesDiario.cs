@@ -99,6 +99,26 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void BorrarUnConvocadoLoQuitaDeLaListaDelExamen()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(3));
+            // Called by the signed-in user, as ConvocarAlumno's Aceptar stores it.
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 0, "ExASecId", 1, "ExAOrden", 1, "ExAUsuId", global::WSCliente.AuthHeader.UserId);
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos(t => DialogResult.OK))
+            using (var f = new Form())
+            {
+                var convocados = new global::ValdaRio.Examenes.Convocados();
+                f.Controls.Add(convocados);
+                Muestra(f);
+                convocados.CargarDatos(1, 0, 1);
+                Llama(convocados, "toolStripBaja_Click");
+                Assert.Equal(0, convocados.GetConvocados());
+            }
+            Assert.Empty(_almacen.Tabla("ExamenAlumnos").Rows);
+        }
+
+        [Fact]
         public void ElResumenDeCitacionCuentaLosConvocadosDelDiaDePresentacion()
         {
             DateTime dia = DateTime.Today.AddDays(7);

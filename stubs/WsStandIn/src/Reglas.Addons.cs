@@ -132,6 +132,9 @@ namespace WsStandIn
             t.Columns.Add("PrfId", typeof(int));
             t.Columns.Add("VehId", typeof(int));
             t.Columns.Add("VehMatricula", typeof(string));
+            // The list's Borrar compares the user who made the call (UsuId) with the signed-in one; its grid shows that user's name.
+            t.Columns.Add("UsuId", typeof(int));
+            t.Columns.Add("UsuNombre", typeof(string));
             foreach (DataRow exa in Almacen.Filas(examenAlumnos, "ExAExaId", exaId.ToString()))
             {
                 if (prfId != 0 && Respuesta.Escalar(exa["ExAPrfId"]) != prfId.ToString()) continue;
@@ -141,6 +144,8 @@ namespace WsStandIn
                 fila["PrfId"] = exa["ExAPrfId"];
                 fila["VehId"] = exa["ExAVehId"];
                 fila["VehMatricula"] = Almacen.PorClave(Almacen.Tabla("Vehiculos"), Respuesta.Escalar(exa["ExAVehId"])).Select(v => v["VehMatricula"]).FirstOrDefault() ?? DBNull.Value;
+                fila["UsuId"] = exa["ExAUsuId"];
+                fila["UsuNombre"] = Almacen.PorClave(Almacen.Tabla("Usuarios"), Respuesta.Escalar(exa["ExAUsuId"])).Select(u => u["UsuNombre"]).FirstOrDefault() ?? DBNull.Value;
                 DataRow alumno = Almacen.PorClave(alumnos, Respuesta.Escalar(exa["ExAAluId"])).FirstOrDefault();
                 if (alumno != null)
                 {
