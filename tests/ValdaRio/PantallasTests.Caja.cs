@@ -59,6 +59,43 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void UnArqueoZQueNoCuadraSinMotivoNoSeCierraNiSeGuarda()
+        {
+            using (var avisos = new Avisos(t => DialogResult.OK))
+            using (var busqueda = new global::ValdaRio.Caja.BusquedaArqueo())
+            {
+                Muestra(busqueda);
+                var entrada = ((DataSet)Campo<BindingSource>(busqueda, "bS").DataSource).Clone();
+                entrada.Tables[0].Rows.Add(new object[] { DBNull.Value });
+                using (var inicio = new global::ValdaRio.Caja.InicioArqueo { Id = 0 })
+                using (var arqueo = new global::ValdaRio.Caja.Arqueo { Id = 0 })
+                {
+                    inicio.bSCab.DataSource = entrada;
+                    inicio.bSCab.DataMember = "Table";
+                    inicio.CargarDatos();
+                    Llama(inicio, "toolStripAceptar_Click");
+                    arqueo.bSCab.DataSource = inicio.bSCab.DataSource;
+                    arqueo.bSCab.DataMember = "Table";
+                    DataSet lineas = (DataSet)inicio.bS.DataSource;
+                    lineas.Tables[0].Rows[0]["ArLDeclarado"] = 50m;  // 50 in the drawer, nothing taken
+                    arqueo.CargarDatos(lineas);
+                    // Shown as BusquedaArqueo's Nuevo shows it (modal): Aceptar with no reason, then Cancelar.
+                    bool abierto = false;
+                    arqueo.Shown += (s, e) => arqueo.BeginInvoke(new Action(() =>
+                    {
+                        Llama(arqueo, "toolStripAceptar_Click");
+                        abierto = arqueo.Visible;
+                        Llama(arqueo, "toolStripCancelar_Click");
+                    }));
+                    arqueo.ShowDialog(busqueda);
+                    Assert.True(abierto);
+                }
+                Assert.Contains("El arqueo no cuadra, por lo tanto, es obligatorio explicar el motivo en observaciones", avisos.Textos);
+            }
+            Assert.Empty(_almacen.Tabla("Arqueos").Rows);
+        }
+
+        [Fact]
         public void ElCierreForzadoSigueAlArqueoZDeLosMovimientosDeAyer()
         {
             _almacen.Agrega("Caja", "CajId", 1, "CajSecId", 1, "CajPagId", 1, "CajPago", "30", "CajFAlta", DateTime.Today.AddDays(-1).AddHours(10));

@@ -80,6 +80,11 @@ namespace ValdaRio.Caja {
 
         private void toolStripAceptar_Click(object sender, EventArgs e) {
             this.DialogResult = DialogResult.OK;
+            // Mono raises a modal form's closing as DialogResult is set: one the closing handler cancelled (a Z that doesn't
+            // balance) leaves it at None, and Close() would then close the form unsaved. On .NET only Close() raises it.
+            if (Type.GetType("Mono.Runtime") != null && this.DialogResult == DialogResult.None) {
+                return;
+            }
             this.Close();
         }
 
