@@ -11,7 +11,7 @@ namespace Tests.ValdaRio
 {
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row, a bound combo
     /// with no item chosen, a grid's combo editor opened before its list, a currency cell typed in, a grid's edited row, boxes
-    /// bound to a row changed in code.</summary>
+    /// bound to a row changed in code, a window that closes itself as it loads.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -177,6 +177,24 @@ namespace Tests.ValdaRio
                 Campo<GBindingSource>(f, "bS").EndEdit();
                 DataRow serie = ((DataSet)Campo<GBindingSource>(f, "bS").DataSource).Tables[0].Rows[0];
                 Assert.Equal(new object[] { "Serie C", "Sede central", "Calle Mayor 1" }, new[] { serie["DoSNombre"], serie["DoSNombreFiscal"], serie["DoSDomicilioFiscal"] });
+            }
+        }
+
+        [Fact]
+        public void ElDiarioSinProfesoresSeCierraAlAbrirlo()
+        {
+            // As Horario clases opens it on a store with no instructor: its Load warns and closes it.
+            global::DatosCompartidos.Caches.getProfesores(true);
+            using (var avisos = new Avisos())
+            using (var main = new Form())
+            {
+                Muestra(main);
+                var diario = new global::ValdaRio.Diario.Diario { WindowState = FormWindowState.Maximized };
+                diario.Show(main);
+                for (int i = 0; i < 20 && !diario.IsDisposed; i++)
+                    Application.DoEvents();
+                Assert.True(diario.IsDisposed);
+                Assert.Contains(avisos.Textos, t => t.StartsWith("No hay profesores creados"));
             }
         }
     }

@@ -16,6 +16,8 @@ namespace RalriRia.Formularios
     {
         private GnPanel _panel;
         private PictureBox imgLoading1;
+        private bool _cargando;
+        private bool _cerrarAlCargar;
 
         /// <summary>
         /// Con true (por defecto) la tecla Escape cierra el formulario con DialogResult.Cancel.
@@ -63,7 +65,9 @@ namespace RalriRia.Formularios
         /// <summary>
         /// The bindings the form holds when it loads write empty values back as .NET does (see ValorNuloConverter).
         /// Mono's X11 driver leaves maximising to the window manager, and with none (Xvfb) a maximised window kept its
-        /// design size: under Mono it takes the screen's working area.
+        /// design size: under Mono it takes the screen's working area. A Close() inside Load disposed the form under Mono
+        /// while Show was still showing it, and Show threw ObjectDisposedException (.NET's form just closes): under Mono
+        /// that Close waits until Load ends, and the form then closes without raising Shown.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -72,8 +76,27 @@ namespace RalriRia.Formularios
                 NuloAlDevolver(this);
                 if (WindowState == FormWindowState.Maximized)
                     Bounds = Screen.FromControl(this).WorkingArea;
+                _cargando = true;
             }
             base.OnLoad(e);
+            _cargando = false;
+            if (_cerrarAlCargar)
+                BeginInvoke(new Action(Close));
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            // WM_CLOSE
+            if (_cargando && m.Msg == 0x10)
+                _cerrarAlCargar = true;
+            else
+                base.WndProc(ref m);
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            if (!_cerrarAlCargar)
+                base.OnShown(e);
         }
 
         private static void NuloAlDevolver(Control control)
