@@ -65,18 +65,10 @@ namespace Tests.ValdaRio
             using (var busqueda = new global::ValdaRio.Caja.BusquedaArqueo())
             {
                 Muestra(busqueda);
-                var entrada = ((DataSet)Campo<BindingSource>(busqueda, "bS").DataSource).Clone();
-                entrada.Tables[0].Rows.Add(new object[] { DBNull.Value });
                 using (var inicio = new global::ValdaRio.Caja.InicioArqueo { Id = 0 })
                 using (var arqueo = new global::ValdaRio.Caja.Arqueo { Id = 0 })
                 {
-                    inicio.bSCab.DataSource = entrada;
-                    inicio.bSCab.DataMember = "Table";
-                    inicio.CargarDatos();
-                    Llama(inicio, "toolStripAceptar_Click");
-                    arqueo.bSCab.DataSource = inicio.bSCab.DataSource;
-                    arqueo.bSCab.DataMember = "Table";
-                    DataSet lineas = (DataSet)inicio.bS.DataSource;
+                    DataSet lineas = NuevoArqueoZ(busqueda, inicio, arqueo);
                     lineas.Tables[0].Rows[0]["ArLDeclarado"] = 50m;  // 50 in the drawer, nothing taken
                     arqueo.CargarDatos(lineas);
                     // Shown as BusquedaArqueo's Nuevo shows it (modal): Aceptar with no reason, then Cancelar.
@@ -93,6 +85,20 @@ namespace Tests.ValdaRio
                 Assert.Contains("El arqueo no cuadra, por lo tanto, es obligatorio explicar el motivo en observaciones", avisos.Textos);
             }
             Assert.Empty(_almacen.Tabla("Arqueos").Rows);
+        }
+
+        /// <summary>A new Z count as BusquedaArqueo's Nuevo makes it: InicioArqueo accepted, its header given to Arqueo; the drawer's lines.</summary>
+        private DataSet NuevoArqueoZ(global::ValdaRio.Caja.BusquedaArqueo busqueda, global::ValdaRio.Caja.InicioArqueo inicio, global::ValdaRio.Caja.Arqueo arqueo)
+        {
+            var entrada = ((DataSet)Campo<BindingSource>(busqueda, "bS").DataSource).Clone();
+            entrada.Tables[0].Rows.Add(new object[] { DBNull.Value });
+            inicio.bSCab.DataSource = entrada;
+            inicio.bSCab.DataMember = "Table";
+            inicio.CargarDatos();
+            Llama(inicio, "toolStripAceptar_Click");
+            arqueo.bSCab.DataSource = inicio.bSCab.DataSource;
+            arqueo.bSCab.DataMember = "Table";
+            return (DataSet)inicio.bS.DataSource;
         }
 
         [Fact]

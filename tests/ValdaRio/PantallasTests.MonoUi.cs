@@ -120,18 +120,10 @@ namespace Tests.ValdaRio
             using (var busqueda = new global::ValdaRio.Caja.BusquedaArqueo())
             {
                 Muestra(busqueda);
-                var entrada = ((DataSet)Campo<BindingSource>(busqueda, "bS").DataSource).Clone();
-                entrada.Tables[0].Rows.Add(new object[] { DBNull.Value });
                 using (var inicio = new global::ValdaRio.Caja.InicioArqueo { Id = 0 })
                 using (var arqueo = new global::ValdaRio.Caja.Arqueo { Id = 0 })
                 {
-                    inicio.bSCab.DataSource = entrada;
-                    inicio.bSCab.DataMember = "Table";
-                    inicio.CargarDatos();
-                    Llama(inicio, "toolStripAceptar_Click");
-                    arqueo.bSCab.DataSource = inicio.bSCab.DataSource;
-                    arqueo.bSCab.DataMember = "Table";
-                    arqueo.CargarDatos((DataSet)inicio.bS.DataSource);
+                    arqueo.CargarDatos(NuevoArqueoZ(busqueda, inicio, arqueo));
                     Muestra(arqueo);
                     // Typed into the drawer's cell as the grid shows it: "30,00 €".
                     var grid = Campo<DataGridView>(arqueo, "dataGridArqueo");
