@@ -19,7 +19,7 @@ namespace Tests.ObdeTro
         {
             Almacen almacen = Sesion.Inicia();
             almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Pedro", "PrfApellido1", "Ruiz", "PrfApellido2", "Sanz", "PrfActivo", true);
-            almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaJptId", 1, "ExaFecha", DateTime.Today, "ExaObs", "Pista norte");
+            almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaJptId", 1, "ExaFecha", DateTime.Today, "ExaFPresentacion", new DateTime(2024, 3, 5), "ExaObs", "Pista norte");
             almacen.Agrega("ExamenProfesores", "EPrId", 1, "EPrExaId", 1, "EPrPrfId", 1);
             string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
             Directory.CreateDirectory(carpeta);
@@ -36,6 +36,7 @@ namespace Tests.ObdeTro
             Assert.Contains("(Pista norte)", texto);
             Assert.Contains("(Pedro)", texto);
             Assert.Contains("(Sanz)", texto);
+            Assert.Contains("(" + new DateTime(2024, 3, 5).ToShortDateString() + ")", texto);
         }
 
         [Fact]
