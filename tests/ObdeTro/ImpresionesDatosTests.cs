@@ -61,5 +61,31 @@ namespace Tests.ObdeTro
             DataRow contrato = carta.Tables["Contrato"].Rows[0];
             Assert.Equal("Normal General Normal B", contrato["TipNombre"] + " " + contrato["TarNombre"] + " " + contrato["TaONombre"] + " " + contrato["PerNombre"]);
         }
+
+        [Fact]
+        public void LaCartaImpresaSacaSuContratoYSusProfesores()
+        {
+            Almacen almacen = Sesion.Inicia();
+            almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Pedro", "PrfApellido1", "Ruiz", "PrfActivo", true);
+            almacen.Agrega("Profesores", "PrfId", 2, "PrfNombre", "Eva", "PrfApellido1", "Gil", "PrfActivo", true);
+            almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", Semilla.SecId, "AluActivo", true,
+                "AluTipId", 1, "AluTarId", 1, "AluTaOId", 1, "AluTeoricaPrfId", 1, "AluPracticasPrfId", 2);
+            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
+            Directory.CreateDirectory(carpeta);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", "CarGeneral.frx"), Path.Combine(carpeta, "CarGeneral.frx"), true);
+
+            // Cartas' Imprimir with the general letter selected.
+            DataTable alumno = global::WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnosCompleto(1).Tables[0];
+            var reporte = new ClsReportes(null) { Fichero = "Frx\\CarGeneral.frx", AccionReporte = ClsReportes.AccionesReporte.None };
+            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() => reporte.Carta(alumno, false)));
+            string pdf = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
+            reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
+            string texto = File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591));
+            File.Delete(pdf);
+
+            Assert.Contains("(General)", texto);
+            Assert.Contains("(Pedro)", texto);
+            Assert.Contains("(Gil)", texto);
+        }
     }
 }
