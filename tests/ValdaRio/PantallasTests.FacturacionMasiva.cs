@@ -34,7 +34,7 @@ namespace Tests.ValdaRio
             }
             System.Threading.SynchronizationContext.SetSynchronizationContext(contexto);
             DataRow factura = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new[] { "1", "1", "1" }, new[] { factura["DocAluId"], factura["DocDosId"], factura["DocNum"] }.Select(v => v.ToString()));
+            Assert.Equal(new[] { "1", "1", "1", "N" }, new[] { factura["DocAluId"], factura["DocDosId"], factura["DocNum"], factura["DocTipoFac"] }.Select(v => v.ToString()));
             Assert.Equal(new[] { factura["DocId"], DBNull.Value }, _almacen.Tabla("Caja").Rows.Cast<DataRow>().Select(c => c["CajDocId"]));
         }
     }

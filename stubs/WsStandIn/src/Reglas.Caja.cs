@@ -360,7 +360,7 @@ namespace WsStandIn
                 DataRow regla = reglas.FirstOrDefault(r => en(r, "FExTarId", alumno["AluTarId"]) && en(r, "FExTipId", alumno["AluTipId"]) && en(r, "FExPerId", alumno["AluPermiso"]) && en(r, "FExGruId", alumno["AluGruId"]));
                 List<DataRow> lista = regla == null ? new List<DataRow>() : cargos.Where(c => en(regla, "FExConId", c["CajConId"])).ToList();
                 if (lista.Count == 0 || lista.Sum(c => Importe(c["CajCargo"]) * AluUnidades(c)) < Importe(regla["FExImporteMin"])) continue;
-                Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 },
+                Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 }, { "DocTipoFac", "N" },
                     { "DocFecha", Respuesta.Escalar(DateTime.Parse(p.Texto(0), CultureInfo.InvariantCulture).Date) }, { "DocAluId", alumno["AluId"] }, { "DocAnulada", false },
                     { "DocCliNombre", string.Join(" ", new[] { "AluNombre", "AluApellido1", "AluApellido2" }.Select(c => alumno[c].ToString()).Where(t => t != "")) },
                     { "DocCliDni", alumno["AluDNI"].ToString() }, { "DocUsuId", Usuario(p) == null ? 0 : Usuario(p)["UsuId"] },
