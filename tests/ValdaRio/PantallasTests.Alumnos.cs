@@ -54,6 +54,14 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElAltaTomaElNumeroDeLaNumeracionDeSuSeccion()
+        {
+            // As Numeraciones saves 1000 for the section in the default numbering.
+            _almacen.Agrega("NumSecciones", "NSeNumId", 1, "NSeSecId", 1, "NSeNumeracion", "1000");
+            Assert.Equal(new[] { "1000", "1001" }, new[] { Alta("Ana", "Garcia", "12345678Z").Numero, Alta("Luis", "Perez", "87654321X").Numero });
+        }
+
+        [Fact]
         public void LaFichaModificadaGuardaGrupoHermanosYRepresentante()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z"), luis = Alta("Luis", "Garcia", "87654321X");

@@ -13,6 +13,16 @@ namespace Tests.ValdaRio
     public partial class PantallasTests
     {
         [Fact]
+        public void LaFacturaSinNumeroTomaLaNumeracionDeSuSerie()
+        {
+            // As SeriesFra saves the series numbered from 1000; DocDetalle saves an [AUTO] invoice with no number.
+            _almacen.Tabla("DocSeries").Rows[0]["DoSNumeracion"] = "1000";
+            Func<int?> nueva = () => Newtonsoft.Json.JsonConvert.DeserializeObject<global::DatosCompartidos.Modelos.Factura>(
+                WS.Servicios.MyWSConta.guardaFactura(Newtonsoft.Json.JsonConvert.SerializeObject(new global::DatosCompartidos.Modelos.Factura { IdSerie = 1 }))).Numero;
+            Assert.Equal(new int?[] { 1000, 1001 }, new[] { nueva(), nueva() });
+        }
+
+        [Fact]
         public void ElBorradoMasivoBorraSoloLasFacturasMarcadas()
         {
             for (int n = 1; n <= 3; n++)

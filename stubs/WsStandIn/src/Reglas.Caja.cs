@@ -219,7 +219,7 @@ namespace WsStandIn
                 case "ValidarNumeroFra":
                     // (series, number, invoice): 0 = [AUTO] gives the series' next number; a number another invoice of the
                     // series has gives 0 (taken); a free one comes back as it is.
-                    if (p.Entero(1) == 0) return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Select(NumeroFactura).DefaultIfEmpty(0).Max() + 1;
+                    if (p.Entero(1) == 0) return SiguienteFactura(docs, p.Texto(0));
                     return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Any(d => NumeroFactura(d) == p.Entero(1) && Respuesta.Escalar(d["DocId"]) != p.Texto(2)) ? 0 : p.Entero(1);
                 case "anulaFactura":
                     return AnulaFactura(docs, LeeJson(p.Texto(0)));

@@ -89,7 +89,7 @@ namespace WsStandIn
                     int numero = ultima == null ? 0 : NumeroFactura(ultima);
                     return new XElement("r",
                         ultima == null || ultima["DocFecha"] == DBNull.Value ? new XElement(Tempuri + "anyType", new XAttribute(Xsi + "nil", "true")) : Objeto("dateTime", ultima["DocFecha"]),
-                        Objeto("int", numero), Objeto("int", numero + 1));
+                        Objeto("int", numero), Objeto("int", SiguienteFactura(docs, p.Texto(0))));
                 case "getSeriesFacturas":
                     // The series as the client's SerieFactura objects (DoSTipo 1 sales, 2 purchases); one saved with no section
                     // (SeriesFra sends none) is the asking session's.
@@ -124,8 +124,10 @@ namespace WsStandIn
             }
             if (Respuesta.Escalar(doc["DocNum"]) == "")
             {
-                int siguiente = Almacen.Filas(docs, "DocDosId", Respuesta.Escalar(doc["DocDosId"])).Select(NumeroFactura).DefaultIfEmpty(0).Max() + 1;
+                int siguiente = SiguienteFactura(docs, Respuesta.Escalar(doc["DocDosId"]));
                 Almacen.Asigna(doc, "DocNum", siguiente, typeof(int));
+                // The series' Numeración moves on past the number given (SeriesFra's CompruebaDocNum warns of a given one).
+                foreach (DataRow serie in Almacen.PorClave(Almacen.Tabla("DocSeries"), Respuesta.Escalar(doc["DocDosId"]))) Almacen.Asigna(serie, "DoSNumeracion", siguiente + 1, typeof(int));
             }
             string docId = Respuesta.Escalar(doc["DocId"]);
             foreach (DataRow vieja in Almacen.Filas(lineas, "DoLDocId", docId).ToList()) lineas.Rows.Remove(vieja);
@@ -172,6 +174,14 @@ namespace WsStandIn
         private static Dictionary<string, object> LeeJson(string json)
         {
             return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(json);
+        }
+
+        /// <summary>The series' next number: its Numeración (DoSNumeracion, the next to give: SeriesFra numbers a new series from 1), never below its highest + 1.</summary>
+        private int SiguienteFactura(DataTable docs, string serie)
+        {
+            int numeracion;
+            int.TryParse(Almacen.PorClave(Almacen.Tabla("DocSeries"), serie).Select(s => Respuesta.Escalar(s["DoSNumeracion"])).FirstOrDefault(), out numeracion);
+            return Math.Max(numeracion, Almacen.Filas(docs, "DocDosId", serie).Select(NumeroFactura).DefaultIfEmpty(0).Max() + 1);
         }
 
         private static int NumeroFactura(DataRow doc)

@@ -260,7 +260,16 @@ namespace WsStandIn
                 string numero = prefijo + "NAlumno";
                 if (t.Columns.Contains(numero) && Respuesta.Escalar(fila[numero]) == "[AUTO]")
                 {
-                    Almacen.Asigna(fila, numero, Almacen.SiguienteId(t, numero).ToString(), typeof(string));
+                    // The default numbering's number for the student's section (NSeNumeracion, the next to give), never below the
+                    // highest of its type and section + 1 (ValidarNumeroAlumno); the numbering moves on past the one given.
+                    Func<DataRow, string> grupo = r => Respuesta.Escalar(r[prefijo + "SecID"]) + "|" + Respuesta.Escalar(r[prefijo + "TipId"]);
+                    DataRow numeracion = Almacen.Filas(Almacen.Tabla("NumSecciones"), "NSeSecId", Respuesta.Escalar(fila[prefijo + "SecID"])).FirstOrDefault(n =>
+                        Almacen.PorClave(Almacen.Tabla("Numeraciones"), Respuesta.Escalar(n["NSeNumId"])).Any(d => d["NumDefecto"] is bool && (bool)d["NumDefecto"]));
+                    int fijado;
+                    int.TryParse(numeracion == null ? "" : Respuesta.Escalar(numeracion["NSeNumeracion"]), out fijado);
+                    int siguiente = Math.Max(fijado, t.Rows.Cast<DataRow>().Where(r => grupo(r) == grupo(fila)).Select(r => { int n; return int.TryParse(Respuesta.Escalar(r[numero]), out n) ? n : 0; }).DefaultIfEmpty(0).Max() + 1);
+                    Almacen.Asigna(fila, numero, siguiente.ToString(), typeof(string));
+                    if (numeracion != null) Almacen.Asigna(numeracion, "NSeNumeracion", (siguiente + 1).ToString(), typeof(string));
                 }
                 t.Rows.Add(fila);
             }
