@@ -219,7 +219,7 @@ namespace WsStandIn
                 case "ValidarNumeroFra":
                     // (series, number, invoice): 0 = [AUTO] gives the series' next number; a number another invoice of the
                     // series has gives 0 (taken); a free one comes back as it is.
-                    if (p.Entero(1) == 0) return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Select(NumeroFactura).DefaultIfEmpty(0).Max() + 1;
+                    if (p.Entero(1) == 0) return SiguienteFactura(docs, p.Texto(0));
                     return Almacen.Filas(docs, "DocDosId", p.Texto(0)).Any(d => NumeroFactura(d) == p.Entero(1) && Respuesta.Escalar(d["DocId"]) != p.Texto(2)) ? 0 : p.Entero(1);
                 case "anulaFactura":
                     return AnulaFactura(docs, LeeJson(p.Texto(0)));
@@ -360,7 +360,7 @@ namespace WsStandIn
                 DataRow regla = reglas.FirstOrDefault(r => en(r, "FExTarId", alumno["AluTarId"]) && en(r, "FExTipId", alumno["AluTipId"]) && en(r, "FExPerId", alumno["AluPermiso"]) && en(r, "FExGruId", alumno["AluGruId"]));
                 List<DataRow> lista = regla == null ? new List<DataRow>() : cargos.Where(c => en(regla, "FExConId", c["CajConId"])).ToList();
                 if (lista.Count == 0 || lista.Sum(c => Importe(c["CajCargo"]) * AluUnidades(c)) < Importe(regla["FExImporteMin"])) continue;
-                Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 },
+                Dictionary<string, object> factura = new Dictionary<string, object> { { "DocId", 0 }, { "DocNum", null }, { "DocDosId", int.Parse(serie) }, { "DocTipo", 1 }, { "DocTipoFac", "N" },
                     { "DocFecha", Respuesta.Escalar(DateTime.Parse(p.Texto(0), CultureInfo.InvariantCulture).Date) }, { "DocAluId", alumno["AluId"] }, { "DocAnulada", false },
                     { "DocCliNombre", string.Join(" ", new[] { "AluNombre", "AluApellido1", "AluApellido2" }.Select(c => alumno[c].ToString()).Where(t => t != "")) },
                     { "DocCliDni", alumno["AluDNI"].ToString() }, { "DocUsuId", Usuario(p) == null ? 0 : Usuario(p)["UsuId"] },
