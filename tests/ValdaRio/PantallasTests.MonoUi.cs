@@ -11,7 +11,7 @@ namespace Tests.ValdaRio
 {
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row, a bound combo
     /// with no item chosen, a grid's combo editor opened before its list, a currency cell typed in, a grid's edited row, boxes
-    /// bound to a row changed in code, a window that closes itself as it loads.</summary>
+    /// bound to a row changed in code, a window that closes itself as it loads, a grid clicked after a modal dialog.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -187,6 +187,36 @@ namespace Tests.ValdaRio
                     Application.DoEvents();
                 Assert.True(diario.IsDisposed);
                 Assert.Contains(avisos.Textos, t => t.StartsWith("No hay profesores creados"));
+            }
+        }
+
+        [Fact]
+        public void UnCargoDobleClicadoTrasUnDialogoPasaSoloSuImporteAlPago()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Caja", "CajId", 1, "CajAluId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "1", "CajNombre", "Clase", "CajFAlta", DateTime.Now.AddHours(-1));
+            _almacen.Agrega("Caja", "CajId", 2, "CajAluId", 1, "CajConId", 2, "CajCargo", "45", "CajNumero", "1", "CajNombre", "Matrícula", "CajFAlta", DateTime.Now);
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var ficha = new global::ValdaRio.Alumnos.FichaEconomica { Dock = DockStyle.Fill };
+                f.Controls.Add(ficha);
+                Muestra(f);
+                ficha.Alumno = new global::DatosCompartidos.Modelos.Alumno { Id = 1 };
+                // As after Historial's Cargo dialog: the focus was in a modal window now closed.
+                using (var dialogo = new Form())
+                {
+                    var caja = new TextBox();
+                    dialogo.Controls.Add(caja);
+                    dialogo.Shown += (s, e) => { caja.Focus(); dialogo.Close(); };
+                    dialogo.ShowDialog(f);
+                }
+                // The user's double click on the second charge, as the window system hands it to the grid.
+                var fila = ficha.dataGridNoSalda.GetRowDisplayRectangle(1, true);
+                var punto = (IntPtr)((fila.Y + fila.Height / 2) << 16 | (fila.X + fila.Width / 2));
+                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })  // button down, up, double click, up
+                    wndProc.Invoke(ficha.dataGridNoSalda, new object[] { Message.Create(ficha.dataGridNoSalda.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
+                Assert.Equal("45", ficha.registro1.textImporte.Text);
             }
         }
     }

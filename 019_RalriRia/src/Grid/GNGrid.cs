@@ -383,6 +383,18 @@ namespace RalriRia.Grid
                 texto.CellTemplate = new CeldaTextoMono { MaxInputLength = texto.MaxInputLength };
         }
 
+        /// <summary>
+        /// Mono's click focuses a control only while its form holds the focus, which it doesn't after a modal dialog has closed,
+        /// so the grid took the clicked row unfocused and a grid that clears such a selection lost it before its DoubleClick.
+        /// Under Mono a click focuses the grid first.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && !Focused)
+                Focus();
+            base.OnMouseDown(e);
+        }
+
         private bool _anadiendo;
 
         /// <summary>
