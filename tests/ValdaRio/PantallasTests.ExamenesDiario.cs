@@ -256,5 +256,23 @@ namespace Tests.ValdaRio
                 Assert.Equal("3 1 2", fila["Adquiridas"] + " " + fila["Recibidas"] + " " + fila["Pendientes"]);
             }
         }
+
+        [Fact]
+        public void ElListadoDelExamenPracticoImprimeLosConvocadosDelProfesorNuevo()
+        {
+            // The instructor as its screen makes it, in the signed-in section: Practico casts that section to int.
+            using (new global::Tests.addonAccesoManual.Avisos())
+            using (var f = new global::ObdeTro.Diario.Profesores(0))
+            {
+                Muestra(f);
+                foreach (string c in new[] { "textBox1", "textBox11", "textBox12" }) Campo<RalriRia.TextBoxes.GnTextBox>(f, c).Text = "Pedro";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaJptId", 1, "ExaFecha", DateTime.Today);
+            _almacen.Agrega("ExamenProfesores", "EPrId", 1, "EPrExaId", 1, "EPrPrfId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 1, "ExASecId", 1, "ExAOrden", 1);
+            ConCulturaDelPrograma(() => Assert.Contains("(Ana)", Imprime("LPaGeneral.frx", r => r.Practico(1, 1, 3, 1))));
+        }
     }
 }

@@ -352,7 +352,7 @@ namespace WsStandIn
                 var lados = tmc == "1"
                     ? Almacen.Tabla("Secciones").Rows.Cast<DataRow>().Where(s => s["SecActivo"] is bool && (bool)s["SecActivo"]).Select(s => Tuple.Create(0, (int)s["SecId"]))
                     : Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", Respuesta.Escalar(e["ExaId"])).Select(ep => Tuple.Create((int)ep["EPrPrfId"],
-                        Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Select(r => { int s; return int.TryParse(Respuesta.Escalar(r["PrfSeccion"]), out s) ? s : Semilla.SecId; }).FirstOrDefault()));
+                        Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Select(r => r["PrfSeccion"] is int ? (int)r["PrfSeccion"] : Semilla.SecId).FirstOrDefault()));
                 foreach (var lado in lados.Where(l => (prfId == 0 || l.Item1 == prfId) && (secId == 0 || l.Item2 == secId)))
                 {
                     DataRow fila = t.Rows.Add(e.ItemArray);
