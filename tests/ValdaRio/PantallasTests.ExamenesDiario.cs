@@ -274,5 +274,24 @@ namespace Tests.ValdaRio
             _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 1, "ExASecId", 1, "ExAOrden", 1);
             ConCulturaDelPrograma(() => Assert.Contains("(Ana)", Imprime("LPaGeneral.frx", r => r.Practico(1, 1, 3, 1))));
         }
+
+        [Fact]
+        public void ElReconocimientoMedicoDeUnaConvocatoriaSaleEnLaSiguiente()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(30), "ExaFPresentacion", DateTime.Today.AddDays(20));
+            using (new global::Tests.addonAccesoManual.Avisos(t => DialogResult.Cancel))
+            using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1, Nuevo = true })
+            {
+                Muestra(f);
+                Campo<RalriRia.TextBoxes.GnTextBox>(f, "textBox12").Text = "RM-4711";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1 })
+            {
+                Muestra(f);
+                Assert.Equal("RM-4711", Campo<RalriRia.TextBoxes.GnTextBox>(f, "textBox12").Text);
+            }
+        }
     }
 }

@@ -519,6 +519,10 @@ namespace WsStandIn
             }
             foreach (DataColumn c in datos.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("ExA", StringComparison.Ordinal)))
                 Almacen.Asigna(fila, c.ColumnName, datos[c], c.DataType);
+            // The student's fields the form edits in the call (medical certificate, language, restrictions...) are saved on the student.
+            foreach (DataRow alumno in Almacen.PorClave(Almacen.Tabla("Alumnos"), alu))
+                foreach (string c in new[] { "AluNRecMedi", "AluIdiId", "AluCambioAuto", "AluRestriciones", "AluExcepciones", "AluOtros" })
+                    Almacen.Asigna(alumno, c, datos[c], datos.Table.Columns[c].DataType);
             if (nuevo)
             {
                 Almacen.Asigna(fila, "ExAOrden", Almacen.Filas(convocados, "ExAExaId", exa).Select(c => { int o; return int.TryParse(Respuesta.Escalar(c["ExAOrden"]), out o) ? o : 0; }).DefaultIfEmpty(0).Max() + 1, typeof(int));
