@@ -293,5 +293,20 @@ namespace Tests.ValdaRio
                 Assert.Equal("RM-4711", Campo<RalriRia.TextBoxes.GnTextBox>(f, "textBox12").Text);
             }
         }
+
+        [Fact]
+        public void IntroducirValesNombraAlAlumnoDeCadaClasePorRevisar()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 5, "AluNombre", "Ana", "AluApellido1", "Garcia", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Horarios", "HorId", 1, "HorPrfId", 7, "HorHora", "08:00", "HorActivo", true);
+            _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", 5, "ClaPrfId", 7, "ClaConID", 1, "ClaEstado", "4", "ClaFecha", DateTime.Today, "ClaHora", "08:00");
+            using (var f = new global::ValdaRio.Diario.IntroVales())
+            {
+                f.textPrf.Tag = 7;
+                f.textFecha.Tag = DateTime.Today;
+                Muestra(f);
+                Assert.Equal("Ana Garcia", f.dataGridClases.Rows[0].Cells["AluNombre"].Value);
+            }
+        }
     }
 }

@@ -18,6 +18,7 @@ namespace WsStandIn
 
             DataTable dia = new DataTable("Table");
             foreach (DataColumn c in Almacen.Tabla("Clases").Columns) dia.Columns.Add(c.ColumnName, c.DataType);
+            dia.Columns.Add("AluNombre", typeof(string));
             dia.Columns.Add("AluNombreTlf", typeof(string));
             dia.Columns.Add("AluPermiso", typeof(string));
             dia.Columns.Add("AluEmail", typeof(string));
@@ -48,6 +49,7 @@ namespace WsStandIn
                     DataRow alumno = clase["ClaAluId"] == DBNull.Value ? null : Almacen.PorClave(Almacen.Tabla("Alumnos"), Respuesta.Escalar(clase["ClaAluId"])).FirstOrDefault();
                     if (alumno != null)
                     {
+                        fila["AluNombre"] = AluNombreCompleto(alumno);
                         fila["AluNombreTlf"] = (Respuesta.Escalar(alumno["AluNombre"]) + " " + Respuesta.Escalar(alumno["AluApellido1"]) + " " + Respuesta.Escalar(alumno["AluTelefono1"])).Trim();
                         fila["AluPermiso"] = alumno["AluPermiso"];
                         fila["AluEmail"] = alumno["AluEMail"];
