@@ -256,5 +256,57 @@ namespace Tests.ValdaRio
                 Assert.Equal("3 1 2", fila["Adquiridas"] + " " + fila["Recibidas"] + " " + fila["Pendientes"]);
             }
         }
+
+        [Fact]
+        public void ElListadoDelExamenPracticoImprimeLosConvocadosDelProfesorNuevo()
+        {
+            // The instructor as its screen makes it, in the signed-in section: Practico casts that section to int.
+            using (new global::Tests.addonAccesoManual.Avisos())
+            using (var f = new global::ObdeTro.Diario.Profesores(0))
+            {
+                Muestra(f);
+                foreach (string c in new[] { "textBox1", "textBox11", "textBox12" }) Campo<RalriRia.TextBoxes.GnTextBox>(f, c).Text = "Pedro";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaJptId", 1, "ExaFecha", DateTime.Today);
+            _almacen.Agrega("ExamenProfesores", "EPrId", 1, "EPrExaId", 1, "EPrPrfId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 1, "ExASecId", 1, "ExAOrden", 1);
+            ConCulturaDelPrograma(() => Assert.Contains("(Ana)", Imprime("LPaGeneral.frx", r => r.Practico(1, 1, 3, 1))));
+        }
+
+        [Fact]
+        public void ElReconocimientoMedicoDeUnaConvocatoriaSaleEnLaSiguiente()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(30), "ExaFPresentacion", DateTime.Today.AddDays(20));
+            using (new global::Tests.addonAccesoManual.Avisos(t => DialogResult.Cancel))
+            using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1, Nuevo = true })
+            {
+                Muestra(f);
+                Campo<RalriRia.TextBoxes.GnTextBox>(f, "textBox12").Text = "RM-4711";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1 })
+            {
+                Muestra(f);
+                Assert.Equal("RM-4711", Campo<RalriRia.TextBoxes.GnTextBox>(f, "textBox12").Text);
+            }
+        }
+
+        [Fact]
+        public void IntroducirValesNombraAlAlumnoDeCadaClasePorRevisar()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 5, "AluNombre", "Ana", "AluApellido1", "Garcia", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Horarios", "HorId", 1, "HorPrfId", 7, "HorHora", "08:00", "HorActivo", true);
+            _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", 5, "ClaPrfId", 7, "ClaConID", 1, "ClaEstado", "4", "ClaFecha", DateTime.Today, "ClaHora", "08:00");
+            using (var f = new global::ValdaRio.Diario.IntroVales())
+            {
+                f.textPrf.Tag = 7;
+                f.textFecha.Tag = DateTime.Today;
+                Muestra(f);
+                Assert.Equal("Ana Garcia", f.dataGridClases.Rows[0].Cells["AluNombre"].Value);
+            }
+        }
     }
 }

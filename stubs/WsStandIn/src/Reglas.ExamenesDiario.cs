@@ -352,7 +352,7 @@ namespace WsStandIn
                 var lados = tmc == "1"
                     ? Almacen.Tabla("Secciones").Rows.Cast<DataRow>().Where(s => s["SecActivo"] is bool && (bool)s["SecActivo"]).Select(s => Tuple.Create(0, (int)s["SecId"]))
                     : Almacen.Filas(Almacen.Tabla("ExamenProfesores"), "EPrExaId", Respuesta.Escalar(e["ExaId"])).Select(ep => Tuple.Create((int)ep["EPrPrfId"],
-                        Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Select(r => { int s; return int.TryParse(Respuesta.Escalar(r["PrfSeccion"]), out s) ? s : Semilla.SecId; }).FirstOrDefault()));
+                        Almacen.PorClave(Almacen.Tabla("Profesores"), Respuesta.Escalar(ep["EPrPrfId"])).Select(r => r["PrfSeccion"] is int ? (int)r["PrfSeccion"] : Semilla.SecId).FirstOrDefault()));
                 foreach (var lado in lados.Where(l => (prfId == 0 || l.Item1 == prfId) && (secId == 0 || l.Item2 == secId)))
                 {
                     DataRow fila = t.Rows.Add(e.ItemArray);
@@ -519,6 +519,10 @@ namespace WsStandIn
             }
             foreach (DataColumn c in datos.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("ExA", StringComparison.Ordinal)))
                 Almacen.Asigna(fila, c.ColumnName, datos[c], c.DataType);
+            // The student's fields the form edits in the call (medical certificate, language, restrictions...) are saved on the student.
+            foreach (DataRow alumno in Almacen.PorClave(Almacen.Tabla("Alumnos"), alu))
+                foreach (string c in new[] { "AluNRecMedi", "AluIdiId", "AluCambioAuto", "AluRestriciones", "AluExcepciones", "AluOtros" })
+                    Almacen.Asigna(alumno, c, datos[c], datos.Table.Columns[c].DataType);
             if (nuevo)
             {
                 Almacen.Asigna(fila, "ExAOrden", Almacen.Filas(convocados, "ExAExaId", exa).Select(c => { int o; return int.TryParse(Respuesta.Escalar(c["ExAOrden"]), out o) ? o : 0; }).DefaultIfEmpty(0).Max() + 1, typeof(int));
