@@ -27,13 +27,17 @@ namespace Tests.ValdaRio
             Factura(2, 1, 2, "Luis", 1, 60.5m);
             Factura(3, 1, 3, "Ana", 2, 30m);
             Factura(4, 2, 1, "Ana", 1, 10m);
+            // As Acceso leaves the session's section: its sales series is Serie A (1).
+            global::DatosCompartidos.Aplicacion.SeccionActiva = new global::DatosCompartidos.Modelos.Seccion(global::WSCliente.WS.Servicios.MyWSSecciones.getDataSetSecciones(1).Tables[0].Rows[0]);
             using (var f = new global::ValdaRio.Facturas.DocListado())
             {
                 f.DocTipo = global::ValdaRio.Facturas.DocListado.TipoListado.Venta;
                 Muestra(f);
                 var grid = Campo<DataGridView>(f, "dataGridDocs");
-                Assert.Equal(4, grid.Rows.Count);
-                Campo<global::ObdeTro.Controles.Combos.CboSeriesFactura>(f, "comboSerie").Value = 1;
+                var combo = Campo<global::ObdeTro.Controles.Combos.CboSeriesFactura>(f, "comboSerie");
+                Espera(() => combo.Text == "Serie A");
+                Assert.Equal(3, grid.Rows.Count);  // the series its combo shows, once the combo has chosen it
+                combo.Value = 1;
                 Campo<Control>(f, "textNDesde").Text = "2";
                 Llama(f, "toolStripBuscar_Click");
                 Assert.Equal(new[] { "2", "3" }, Pantalla.Columna(grid, "DocNum"));

@@ -262,6 +262,7 @@ namespace ValdaRio.Facturas
             // 
             this.comboSerie.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             this.comboSerie.Name = "comboSerie";
+            this.comboSerie.ValueChanged += new EventHandler(this.toolStripBuscar_Click);
             // 
             // dateTimeDesde
             // 
