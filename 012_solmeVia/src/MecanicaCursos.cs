@@ -853,7 +853,7 @@ namespace solmeVia
                     // groups consecutive rows with the same code under one modulo element.
                     string codmants = dsP.Tables[0].Rows[0]["ModCodigo"].ToString();
 
-                    for (int i = 0; i < dsP.Tables[0].Rows.Count - 1; i++)
+                    for (int i = 0; i < dsP.Tables[0].Rows.Count; i++)
                     {
 
                         XmlNode moduloNode = xDocM.CreateElement("modulo");
@@ -867,7 +867,7 @@ namespace solmeVia
                         moduloNode.AppendChild(profesoresNode);
 
                         // This advances i through every row that shares the current module code
-                        // and stops at the last row.
+                        // and past the last row.
                         while (codmants == dsP.Tables[0].Rows[i]["ModCodigo"].ToString())
                         {
 
@@ -893,6 +893,7 @@ namespace solmeVia
 
                             if (i >= dsP.Tables[0].Rows.Count - 1)
                             {
+                                i++;
                                 break;
                             }
                             else
@@ -904,7 +905,7 @@ namespace solmeVia
                         // i is stepped back so the outer loop's increment lands on the first row
                         // of the next module. codmants then takes that row's code.
                         i--;
-                        if (i <= dsP.Tables[0].Rows.Count - 1)
+                        if (i < dsP.Tables[0].Rows.Count - 1)
                         {
                             codmants = dsP.Tables[0].Rows[i + 1]["ModCodigo"].ToString();
                         }

@@ -25,7 +25,7 @@ namespace Tests.addonSolmeVia
                     "AluFNaci", new DateTime(1990, 1, 1), "AluLugarNaci", "España", "AluProId", 28, "AluPueblo", "Madrid", "AluLocalidad", "Madrid", "AluDomicilio", "Sol");
                 almacen.Agrega("CursosAlumnos", "CuaId", id, "CuaCurId", 1231, "CuaAluId", id);
                 almacen.Agrega("Profesores", "PrfId", id, "PrfNombre", "Profesor " + id, "PrfApellido1", "Gil", "PrfDNI", id + "1111Z", "PrfActivo", true);
-                almacen.Agrega("CursosProfesores", "CupId", id, "CupCurId", 1231, "CupPrfId", id, "CupTipoClase", "M1");
+                almacen.Agrega("CursosProfesores", "CupId", id, "CupCurId", 1231, "CupPrfId", id, "CupTipoClase", id == 1231 ? "M1" : "M2");
             }
             // Las DTD del organismo se leen de la dirección que dan UDA y UDP; sin red, una copia local.
             string destino = Path.Combine(Path.GetTempPath(), "cap_" + Guid.NewGuid().ToString("N"));
@@ -54,6 +54,7 @@ namespace Tests.addonSolmeVia
             Assert.Contains("<dni>12310000Z</dni>", alumnos);
             Assert.Contains("<dni>12320000Z</dni>", alumnos);
             Assert.Contains("<modulo codigo=\"M1\">", profesores);
+            Assert.Contains("<modulo codigo=\"M2\">", profesores);  // the last module, with one instructor
         }
 
         private static string Dtd(string elementos, params string[] atributos)
