@@ -76,6 +76,11 @@ namespace WsStandIn
                     // A CAP course's teachers by module: the module code is the class kind each teacher was given.
                     DataSet modulos = ProfesoresDelCurso(p.Entero(0));
                     modulos.Tables[0].Columns["CupTipoClase"].ColumnName = "ModCodigo";
+                    // Ordered by module: the export groups consecutive rows of one module.
+                    modulos.Tables[0].DefaultView.Sort = "ModCodigo";
+                    DataTable porModulo = modulos.Tables[0].DefaultView.ToTable();
+                    modulos.Tables.Clear();
+                    modulos.Tables.Add(porModulo);
                     return modulos;
                 case "getDataSetCursosTipoCursosB":
                     return CursosDeTipo("B", "Todos", p.Texto(0), p.Texto(1), p.Texto(2), p.Texto(4));
