@@ -21,17 +21,9 @@ namespace Tests.ObdeTro
             almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Pedro", "PrfApellido1", "Ruiz", "PrfApellido2", "Sanz", "PrfActivo", true);
             almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaJptId", 1, "ExaFecha", DateTime.Today, "ExaFPresentacion", new DateTime(2024, 3, 5), "ExaObs", "Pista norte");
             almacen.Agrega("ExamenProfesores", "EPrId", 1, "EPrExaId", 1, "EPrPrfId", 1);
-            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
-            Directory.CreateDirectory(carpeta);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", "FExGeneral.frx"), Path.Combine(carpeta, "FExGeneral.frx"), true);
 
-            // AltaExamenes' Imprimir; no warning may open.
-            var reporte = new ClsReportes(null) { AccionReporte = ClsReportes.AccionesReporte.None };
-            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() => reporte.FechaExamen(1, 3)));
-            string pdf = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
-            reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
-            string texto = File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591));
-            File.Delete(pdf);
+            // AltaExamenes' Imprimir.
+            string texto = Impreso("FExGeneral.frx", new ClsReportes(null) { AccionReporte = ClsReportes.AccionesReporte.None }, r => r.FechaExamen(1, 3));
 
             Assert.Contains("(Pista norte)", texto);
             Assert.Contains("(Pedro)", texto);
@@ -70,22 +62,28 @@ namespace Tests.ObdeTro
             almacen.Agrega("Profesores", "PrfId", 2, "PrfNombre", "Eva", "PrfApellido1", "Gil", "PrfActivo", true);
             almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluPermiso", "B", "AluSecID", Semilla.SecId, "AluActivo", true,
                 "AluTipId", 1, "AluTarId", 1, "AluTaOId", 1, "AluTeoricaPrfId", 1, "AluPracticasPrfId", 2);
-            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
-            Directory.CreateDirectory(carpeta);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", "CarGeneral.frx"), Path.Combine(carpeta, "CarGeneral.frx"), true);
 
             // Cartas' Imprimir with the general letter selected.
             DataTable alumno = global::WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnosCompleto(1).Tables[0];
-            var reporte = new ClsReportes(null) { Fichero = "Frx\\CarGeneral.frx", AccionReporte = ClsReportes.AccionesReporte.None };
-            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() => reporte.Carta(alumno, false)));
-            string pdf = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
-            reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
-            string texto = File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591));
-            File.Delete(pdf);
+            string texto = Impreso("CarGeneral.frx", new ClsReportes(null) { Fichero = "Frx\\CarGeneral.frx", AccionReporte = ClsReportes.AccionesReporte.None }, r => r.Carta(alumno, false));
 
             Assert.Contains("(General)", texto);
             Assert.Contains("(Pedro)", texto);
             Assert.Contains("(Gil)", texto);
+        }
+
+        /// <summary>The text of the PDF a print makes with its template shipped in Frx (as arranca.sh puts it); no warning may open.</summary>
+        private static string Impreso(string plantilla, ClsReportes reporte, Action<ClsReportes> imprime)
+        {
+            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
+            Directory.CreateDirectory(carpeta);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", plantilla), Path.Combine(carpeta, plantilla), true);
+            Assert.Null(global::Tests.addonADR.Pantalla.AlAbrirse<global::RalriRia.ShowControl.ShowWarning>(() => imprime(reporte)));
+            string pdf = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
+            reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
+            string texto = File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591));
+            File.Delete(pdf);
+            return texto;
         }
     }
 }
