@@ -11,7 +11,8 @@ namespace Tests.ValdaRio
 {
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row, a bound combo
     /// with no item chosen, a grid's combo editor opened before its list, a currency cell typed in, a grid's edited row, boxes
-    /// bound to a row changed in code, a window that closes itself as it loads, a grid clicked after a modal dialog.</summary>
+    /// bound to a row changed in code, a window that closes itself as it loads, a grid clicked after a modal dialog, a grid's
+    /// row cleared as it loads unfocused.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -217,6 +218,27 @@ namespace Tests.ValdaRio
                 foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })  // button down, up, double click, up
                     wndProc.Invoke(ficha.dataGridNoSalda, new object[] { Message.Create(ficha.dataGridNoSalda.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
                 Assert.Equal("45", ficha.registro1.textImporte.Text);
+            }
+        }
+
+        [Fact]
+        public void UnaSesionCargadaSinElFocoNoDejaConvocarSinFila()
+        {
+            var ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(7), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
+            // Program sets the folder it scans for add-ons before anything asks for one; here a folder with none.
+            if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var examenes = new global::ValdaRio.Alumnos.Examenes { Dock = DockStyle.Fill };
+                f.Controls.Add(examenes);
+                Muestra(f);
+                examenes.Alumno = ana;
+                var sesiones = Campo<DataGridView>(examenes, "dataGridConvocatorias");
+                Espera(() => sesiones.Rows.Count > 0);
+                // The grid, unfocused, clears the row it selects as it loads, and Convocar (that summons SelectedRows[0]) goes off.
+                Assert.False(sesiones.Focused);
+                Assert.False(Campo<ToolStripItem>(examenes, "toolStripConvocarExamen").Enabled);
             }
         }
     }

@@ -461,10 +461,23 @@ namespace RalriRia.Grid
         /// <summary>
         /// Mono parses a typed number back with its type's converter, which takes no currency sign nor group separator, so a
         /// cell shown with a format such as "C2" (0,00 €) failed its edit; .NET parses it with NumberStyles.Any. Mono leaves a
-        /// bound column's ValueType unset (object), so the type is the cell value's.
+        /// bound column's ValueType unset (object), so the type is the cell value's. Mono, deselecting a cell of a selected row,
+        /// deselects the row but selects another cell of it, so a grid that clears a selection made unfocused
+        /// (SelectedCells[0].Selected = false) kept a cell and no row; .NET's full-row grid deselects the row.
         /// </summary>
         private class CeldaTextoMono : DataGridViewTextBoxCell
         {
+            public override bool Selected
+            {
+                get { return base.Selected; }
+                set
+                {
+                    if (!value && OwningRow != null && OwningRow.Selected)
+                        OwningRow.Selected = false;
+                    base.Selected = value;
+                }
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 Type tipo = Value?.GetType() ?? ValueType;
