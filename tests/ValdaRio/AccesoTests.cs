@@ -118,6 +118,27 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void UnUsuarioNuevoDeUsuariosIniciaLaSesionEnLaSeccion()
+        {
+            using (var acceso = Abre()) Entra(acceso, Semilla.Usuario, Semilla.UsuPassword);
+            using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
+            {
+                f.Show();
+                MaestrasTests.Pulsa<RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonNuevo>(f);
+                MaestrasTests.Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Label == "Usuario").Text = "secre1";
+                MaestrasTests.Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Label == "Contraseña nueva").Text = "clave1";
+                MaestrasTests.Pulsa<RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonModificar>(f);
+            }
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+            using (var acceso = Abre())
+            {
+                Entra(acceso, "secre1", "clave1");
+                Assert.Empty(avisos.Textos);
+                Assert.Equal("secre1", AuthHeader.Username);
+            }
+        }
+
+        [Fact]
         public void ElUsuarioSembradoIniciaLaSesion()
         {
             using (var acceso = Abre())

@@ -120,7 +120,14 @@ namespace ValdaRio.Usuarios
             var dal = new WSDal("Usuarios");
             dal.ReturnIdentity = true;
             int id = dal.setDataSet(ds);
-            if (_usuId == 0) _usuId = id;
+            if (_usuId == 0)
+            {
+                // A new user belongs to the section whose users this screen lists.
+                _usuId = id;
+                DataSet dsSeccion = MyWSUtilidades.getDataSetUsuariosSecciones(id);
+                dsSeccion.Tables[0].Rows.Add(null, id, Convert.ToInt32(AuthHeader.Seccion));
+                new WSDal("UsuariosSecciones").setDataSet(dsSeccion);
+            }
             privilegios.IdUsuario = _usuId;
             privilegios.GrabaDatos();
             DatosCompartidos.Caches.GetUsuarios(true);
