@@ -135,6 +135,7 @@ namespace Tests.ValdaRio
                 Entra(acceso, "secre1", "clave1");
                 Assert.Empty(avisos.Textos);
                 Assert.Equal("secre1", AuthHeader.Username);
+                Assert.True(global::ObdeTro.Memoria.ResultadoAuthUsuario.UsuAccesoGestion);
             }
         }
 

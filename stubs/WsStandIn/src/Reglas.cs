@@ -479,7 +479,8 @@ namespace WsStandIn
                 new KeyValuePair<string, object>("UsuId", usuario["UsuId"]),
                 new KeyValuePair<string, object>("ValidateVersion", ""),
                 new KeyValuePair<string, object>("IdMensajeria", ""),
-                new KeyValuePair<string, object>("UsuAccesoGestion", usuario["UsuAccesoGestion"] is bool && (bool)usuario["UsuAccesoGestion"]),
+                // a user made in the program's Usuarios (which leaves it unset) has access to it
+                new KeyValuePair<string, object>("UsuAccesoGestion", !(usuario["UsuAccesoGestion"] is bool) || (bool)usuario["UsuAccesoGestion"]),
                 new KeyValuePair<string, object>("UsuAccesoAula", usuario["UsuAccesoAula"] is bool && (bool)usuario["UsuAccesoAula"]),
             };
         }
