@@ -44,6 +44,17 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void UnaFechaDeCirculacionNuevaOfreceSoloLosTiposDeCirculacion()
+        {
+            using (var alta = new global::ObdeTro.Examenes.AltaExamenes { Id = 0, TMC = 3, Jefatura = 1 })
+            {
+                alta.CargarDatos(true);
+                var tipos = Campo<global::RalriRia.Combos.GnComboBox>(alta, "comboTipo").Items.Cast<DataRowView>().Select(t => t["Display"]);
+                Assert.Equal(new object[] { "Circulación" }, tipos);
+            }
+        }
+
+        [Fact]
         public void SinFechasDeExamenLaBusquedaSeAbreVacia()
         {
             using (var f = new global::ValdaRio.Examenes.BusquedaExamenes(false))
