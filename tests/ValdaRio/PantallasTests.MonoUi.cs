@@ -241,5 +241,25 @@ namespace Tests.ValdaRio
                 Assert.False(Campo<ToolStripItem>(examenes, "toolStripConvocarExamen").Enabled);
             }
         }
+
+        [Fact]
+        public void BorrarUnExamenRealizadoPorElMismoUsuarioLoQuitaTrasConfirmar()
+        {
+            var ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaFecha", DateTime.Today.AddDays(-7), "ExaJptId", 1, "ExaETiId", 3, "ExaEGrId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", ana.Id, "ExAPrfId", 0, "ExASecId", 1, "ExAOrden", 1, "ExAUsuId", global::WSCliente.AuthHeader.UserId);
+            if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos(t => DialogResult.OK))
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var examenes = new global::ValdaRio.Alumnos.Examenes { Dock = DockStyle.Fill };
+                f.Controls.Add(examenes);
+                Muestra(f);
+                examenes.Alumno = ana;
+                Llama(examenes, "toolStripBaja_Click");
+                Assert.Single(avisos.Textos, t => t.StartsWith("¿Está seguro de borrar"));
+            }
+            Assert.Empty(_almacen.Tabla("ExamenAlumnos").Rows);
+        }
     }
 }

@@ -613,7 +613,7 @@ namespace WsStandIn
 
         /// <summary>
         /// The student's exams, oldest first: the candidate's row with its session's kind (ExaTMCId), date and office, vehicle, instructor and
-        /// user, and the sitting of each test (Comun / Especifico for theory, Maniobra, Circulacion).
+        /// user (UsuId, UsuNombre), and the sitting of each test (Comun / Especifico for theory, Maniobra, Circulacion).
         /// </summary>
         private DataSet AluExamenes(string aluId)
         {
@@ -621,7 +621,7 @@ namespace WsStandIn
             DataTable t = candidatos.Clone();
             t.TableName = "Table";
             t.ExtendedProperties.Clear();
-            foreach (string c in new[] { "ExaTMCId:int", "ExaFecha:date", "ExaJptId:int", "ExaFPresentacion:date", "VehMatricula:str", "PrfNombre:str", "UsuNombre:str", "Comun:int", "Especifico:int", "Maniobra:int", "Circulacion:int" })
+            foreach (string c in new[] { "ExaTMCId:int", "ExaFecha:date", "ExaJptId:int", "ExaFPresentacion:date", "VehMatricula:str", "PrfNombre:str", "UsuId:int", "UsuNombre:str", "Comun:int", "Especifico:int", "Maniobra:int", "Circulacion:int" })
                 t.Columns.Add(c.Split(':')[0], c.EndsWith("int") ? typeof(int) : c.EndsWith("date") ? typeof(DateTime) : typeof(string));
             foreach (DataRow c in Almacen.Filas(candidatos, "ExAAluId", aluId))
             {
@@ -637,6 +637,7 @@ namespace WsStandIn
                 n["ExAEstado2"] = Respuesta.Escalar(c["ExAEstado2"]);
                 n["VehMatricula"] = AluNombreDe("Vehiculos", "VehMatricula", c["ExAVehId"]);
                 n["PrfNombre"] = AluNombreDe("Profesores", "PrfNombre", c["ExAPrfId"]);
+                n["UsuId"] = c["ExAUsuId"];
                 n["UsuNombre"] = AluNombreDe("Usuarios", "UsuNombre", c["ExAUsuId"]);
                 int sitting = Math.Max(1, (int)AluImporte(c["ExANCExa"]));
                 switch ((int)n["ExaTMCId"])
