@@ -56,6 +56,20 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LosValesPendientesImpresosNombranASuAlumno()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 5, "AluNombre", "Ana", "AluNAlumno", "12", "AluPermiso", "B", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Clases", "ClaId", 1, "ClaAluId", 5, "ClaConID", 1, "ClaEstado", "0", "ClaFecha", DateTime.Today, "ClaHora", "08:00");
+            using (var f = new global::ValdaRio.Diario.ValesPendientes())
+            {
+                Muestra(f);
+                Llama(f, "toolStripBuscar_Click");
+                string pdf = Imprime("VPeGeneral.frx", r => r.ValesPendientes((DataSet)Campo<BindingSource>(f, "bS").DataSource, (DataTable)Campo<DataGridView>(f, "dataGridResumenTotal").DataSource, ""));
+                Assert.Contains("(12 Ana)", pdf);
+            }
+        }
+
+        [Fact]
         public void LasEstadisticasImprimenSusColumnasYLaGrafica()
         {
             // As Graficas sends them: Campos, one row with the titles, the chart (PNG), title and filter; Datos, the figures.
