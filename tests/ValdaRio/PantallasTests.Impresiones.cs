@@ -16,14 +16,20 @@ namespace Tests.ValdaRio
         /// <summary>The report the builder fills, with its shipped template, as the PDF export writes it (Latin-1 text).</summary>
         private static string Imprime(string plantilla, Action<global::ObdeTro.ClsReportes> informe)
         {
-            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
-            Directory.CreateDirectory(carpeta);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", plantilla), Path.Combine(carpeta, plantilla), true);
+            Plantilla(plantilla);
             var reporte = new global::ObdeTro.ClsReportes(null) { AccionReporte = global::ObdeTro.ClsReportes.AccionesReporte.None };
             informe(reporte);
             var pdf = new MemoryStream();
             reporte.MyFrxMaster.report.Export(new FastReport.Export.Pdf.PDFExport(), pdf);
             return System.Text.Encoding.GetEncoding(28591).GetString(pdf.ToArray());
+        }
+
+        /// <summary>The shipped template put under FilesPath\Frx.</summary>
+        private static void Plantilla(string plantilla)
+        {
+            string carpeta = Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', Path.DirectorySeparatorChar), "Frx");
+            Directory.CreateDirectory(carpeta);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", plantilla), Path.Combine(carpeta, plantilla), true);
         }
 
         [Fact]
@@ -53,6 +59,29 @@ namespace Tests.ValdaRio
                     Assert.Contains("(77,00)", pdf);  // 2 x 38,50
                 }
             });
+        }
+
+        [Fact]
+        public void UnClicEnImprimirDelLibroDeIvaDaUnSoloImpreso()
+        {
+            Factura(1, 1, 1, "Ana", 2, 38.5m);
+            string impresora = Path.Combine(_datos, "impresora");
+            Plantilla("LivGeneral.frx");
+            Environment.SetEnvironmentVariable("IMPRESORA_PDF", impresora);
+            try
+            {
+                ConCulturaDelPrograma(() =>
+                {
+                    using (var f = new global::ValdaRio.Facturas.DocListadoIVA { DocTipo = 3 })
+                    {
+                        Muestra(f);
+                        f.CargarDatos();
+                        Campo<ToolStripSplitButton>(f, "gnToolStripButtonImprimir1").PerformButtonClick();
+                    }
+                });
+                Assert.Single(Directory.GetFiles(impresora, "*.pdf"));
+            }
+            finally { Environment.SetEnvironmentVariable("IMPRESORA_PDF", null); }
         }
 
         [Fact]

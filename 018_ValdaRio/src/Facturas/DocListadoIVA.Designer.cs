@@ -552,7 +552,6 @@ namespace ValdaRio.Facturas
             this.gnToolStripButtonImprimir1.MostrarXls = true;
             this.gnToolStripButtonImprimir1.Name = "gnToolStripButtonImprimir1";
             this.gnToolStripButtonImprimir1.Size = new System.Drawing.Size(158, 55);
-            this.gnToolStripButtonImprimir1.ButtonClick += new System.EventHandler(this.gnToolStripButtonImprimir1_ButtonClick);
             // 
             // tableLayoutPanel4
             // 
