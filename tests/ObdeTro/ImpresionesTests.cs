@@ -53,6 +53,18 @@ namespace Tests.ObdeTro
         }
 
         [Fact]
+        public void LosBotonesDeLaConfiguracionDeImpresionCabenSuTexto()
+        {
+            // Mono draws a button's text inside its bounds less 4 px a side, and none of it when the line doesn't fit there.
+            using (var f = new global::ObdeTro.Utilidades.DesingReportes(new ClsReportes(null) { Fichero = "VesGeneral.frx" }))
+            {
+                f.Show();
+                foreach (var boton in f.Controls.OfType<System.Windows.Forms.Button>())
+                    Assert.True(boton.Height - 8 >= System.Windows.Forms.TextRenderer.MeasureText(boton.Text, boton.Font).Height, boton.Text);
+            }
+        }
+
+        [Fact]
         public void UnaCopiaPersonalizadaSeGuardaEnElServidorYSeRecuperaConSuNombre()
         {
             Sesion.Inicia();

@@ -16,9 +16,9 @@ namespace ObdeTro.Utilidades
             // ClsReportes.Accion leaves the template of the report id unloaded for this screen: it is loaded here.
             if (reporte.Fichero == string.Empty) reporte.MyFrxMaster.CargaReporte("Frx\\" + reporte.NombreReporte + ".frx");
             var etiqueta = new Label { Dock = DockStyle.Top, Height = 40, Text = reporte.MyFrxMaster.report.FileName };
-            var disenar = new Button { Text = "Diseñar", Dock = DockStyle.Top };
-            var ver = new Button { Text = "Vista previa", Dock = DockStyle.Top };
-            var imprimir = new Button { Text = "Imprimir", Dock = DockStyle.Top };
+            var disenar = new Button { Text = "Diseñar", Dock = DockStyle.Top, AutoSize = true };
+            var ver = new Button { Text = "Vista previa", Dock = DockStyle.Top, AutoSize = true };
+            var imprimir = new Button { Text = "Imprimir", Dock = DockStyle.Top, AutoSize = true };
             disenar.Click += (s, e) => reporte.MyFrxMaster.DesignReport();
             ver.Click += (s, e) => reporte.MyFrxMaster.ShowReport();
             imprimir.Click += (s, e) => reporte.MyFrxMaster.PrintReport();
