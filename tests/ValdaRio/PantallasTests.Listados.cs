@@ -51,6 +51,18 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElListadoDeFacturasRepartePorSusColumnasVisiblesElAnchoDelGrid()
+        {
+            // Under Mono the grid's width was shared out among all the columns of the data, before most were hidden.
+            using (var f = new global::ValdaRio.Facturas.DocListado())
+            {
+                Muestra(f);
+                var grid = Campo<DataGridView>(f, "dataGridDocs");
+                Assert.True(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) > grid.ClientSize.Width * 3 / 4);
+            }
+        }
+
+        [Fact]
         public void ElLibroDeIvaSumaLoQueSumanLasFacturas()
         {
             Factura(1, 1, 1, "Ana", 2, 121m);

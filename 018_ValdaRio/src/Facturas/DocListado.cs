@@ -102,6 +102,11 @@ namespace ValdaRio.Facturas
                     c.HeaderText = columnas[i + 1];
                 c.ReadOnly = true;
             }
+            // The client's name takes a long name's room. Mono's grid shares its width out among the Fill columns as it lays
+            // out, not when a column is hidden as .NET's does: it lays out again once the columns are chosen.
+            if (dataGridDocs.Columns.Contains("DocCliNombre"))
+                dataGridDocs.Columns["DocCliNombre"].FillWeight = 295;
+            dataGridDocs.PerformLayout();
             labelTotales.Text = "Facturas: " + ds.Tables[0].Rows.Count;
         }
 
@@ -233,7 +238,7 @@ namespace ValdaRio.Facturas
             // 
             // Borrar
             // 
-            this.Borrar.FillWeight = 30F;
+            this.Borrar.FillWeight = 60F;
             this.Borrar.HeaderText = "Borrar";
             this.Borrar.Name = "Borrar";
             this.Borrar.Visible = false;
