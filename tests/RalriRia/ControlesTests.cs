@@ -208,6 +208,24 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
+        public void GnToolStrip_UnBotonQueNoCabeNoSePintaSobreOtro()
+        {
+            // Utilidades › SMS: la ventana es más estrecha que su barra.
+            using (var form = new Form { ClientSize = new Size(500, 200) })
+            {
+                var barra = new GnToolStrip();
+                var aceptar = new GnToolStripButton { Text = "Aceptar" };
+                var copiar = new GnToolStripButton { Text = "Copiar destinatarios al portapapeles" };
+                barra.Items.AddRange(new ToolStripItem[] { aceptar, new GnToolStripButton { Text = "Cancelar" }, copiar });
+                form.Controls.Add(barra);
+                form.Show();
+                Application.DoEvents();
+
+                Assert.False(copiar.Placement == ToolStripItemPlacement.Main && copiar.Bounds.IntersectsWith(aceptar.Bounds));
+            }
+        }
+
+        [Fact]
         public void GNGrid_MuestraLasFilasDeUnaTabla()
         {
             var tabla = new DataTable();

@@ -221,6 +221,23 @@ namespace RalriRia.ToolStripControls
             }
         }
 
+        /// <summary>
+        /// Mono measures an item moved to the overflow drop-down with the drop-down's font and image size, so on the next
+        /// layout it fits and comes back to the bar, where the drop-down's layout leaves it at its place there: a window
+        /// narrower than its bar drew its last button at the left, over the others, while a click there hit the first one.
+        /// Under Mono items that don't fit stay out of sight instead, as in GnToolStripPequeno, and no overflow button
+        /// is shown for a drop-down that stays empty.
+        /// </summary>
+        protected override void OnItemAdded(ToolStripItemEventArgs e)
+        {
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                e.Item.Overflow = ToolStripItemOverflow.Never;
+                CanOverflow = false;
+            }
+            base.OnItemAdded(e);
+        }
+
         public GnToolStrip()
         {
             // In the designer the bar is not subscribed to theme changes, so it keeps the theme it
