@@ -12,7 +12,7 @@ namespace Tests.ValdaRio
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row, a bound combo
     /// with no item chosen, a grid's combo editor opened before its list, a currency cell typed in, a grid's edited row, boxes
     /// bound to a row changed in code, a window that closes itself as it loads, a grid clicked after a modal dialog, a grid's
-    /// row cleared as it loads unfocused.</summary>
+    /// row cleared as it loads unfocused, a tool bar not docked that kept its default width.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -37,6 +37,18 @@ namespace Tests.ValdaRio
                 Muestra(f);
                 vales.adquirirToolStripMenuItem_Click(null, null);
                 Assert.Equal(Campo<ToolStripMenuItem>(vales, "adquirirToolStripMenuItem").Text, Campo<ToolStripSplitButton>(vales, "buttonImp").Text);
+            }
+        }
+
+        [Fact]
+        public void LaBarraDeClasesAAdquirirMuestraSusBotones()
+        {
+            using (var f = new Form { Width = 1600, Height = 800 })
+            {
+                var vales = new global::ValdaRio.Alumnos.Vales.PanelVales { Dock = DockStyle.Fill };
+                f.Controls.Add(vales);
+                Muestra(f);
+                Assert.Equal(ToolStripItemPlacement.Main, Campo<ToolStripItem>(vales, "toolStripConfigImp").Placement);
             }
         }
 

@@ -26,9 +26,17 @@ namespace RalriRia.ToolStripControls
         public new ToolStripRenderer Renderer { get { return base.Renderer; } private set { base.Renderer = value; } }
 
         /// <summary>
-        /// Always false and has no setter, so the bar never sizes itself to its content.
+        /// Reads false on .NET, whose setter changes the layout's auto-size flag only when the value differs from this
+        /// getter: a designer's AutoSize = false leaves the flag ToolStrip's constructor set, and the layout sizes the bar
+        /// to its items. Mono's setter compares with the flag itself and its layout reads this getter, so a bar not docked
+        /// (the vouchers' Adquirir) kept its 100 px default size and showed none of its items. Under Mono the setter is
+        /// skipped and the getter reads the flag, so the bar sizes to its items as on .NET.
         /// </summary>
-        public override bool AutoSize { get { return false; } }
+        public override bool AutoSize
+        {
+            get { return System.Type.GetType("Mono.Runtime") != null && base.AutoSize; }
+            set { if (System.Type.GetType("Mono.Runtime") == null) base.AutoSize = value; }
+        }
         private Size _size = new Size(815, STANDARD_TOOLBAR_HEIGHT);
         /// <summary>
         /// Hides the base Size: only the stored copy changes, the height is always forced to 32,

@@ -337,8 +337,10 @@ namespace ObdeTro.Controles.ToolStrips
             _gnComboBox.Location = new Point(coord_x, this.Height/2 - _gnComboBox.Height/2);
             _gnComboBox.Width = _anchoCombo;
 
-            // Height is always forced back to 36, whatever Size was assigned.
-            base.Size = new Size(coord_x + _anchoCombo + 3, 36);
+            // Height is always forced back to 36, whatever Size was assigned. Mono's item raises OnBoundsChanged on
+            // every Size set, an unchanged one too, which called this again without end: only a new size is set.
+            if (base.Size != new Size(coord_x + _anchoCombo + 3, 36))
+                base.Size = new Size(coord_x + _anchoCombo + 3, 36);
             this.Invalidate();
 
         }
