@@ -88,9 +88,7 @@ namespace Tests.ValdaRio
             string carpeta = System.IO.Path.Combine(_datos, "impresora");
             System.IO.Directory.CreateDirectory(carpeta);
             Environment.SetEnvironmentVariable("IMPRESORA_PDF", carpeta);
-            string frx = System.IO.Path.Combine(global::DatosCompartidos.Aplicacion.FilesPath.Replace('\\', System.IO.Path.DirectorySeparatorChar), "Frx");
-            System.IO.Directory.CreateDirectory(frx);
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Frx", "Do1General.frx"), System.IO.Path.Combine(frx, "Do1General.frx"), true);
+            Plantilla("Do1General.frx");
             try
             {
                 using (new Avisos())
