@@ -233,6 +233,16 @@ namespace Tests.ValdaRio
             }
         }
 
+        /// <summary>
+        /// The pool's free threads: the student's Exámenes tab loads in the background and each load waits for its handle,
+        /// so a tab closed before its loads end leaves them waiting for ever, and the pool that the server stand-in answers on runs short.
+        /// </summary>
+        private static int HilosLibres()
+        {
+            System.Threading.ThreadPool.GetAvailableThreads(out int libres, out _);
+            return libres;
+        }
+
         [Fact]
         public void UnaSesionCargadaSinElFocoNoDejaConvocarSinFila()
         {
@@ -240,6 +250,7 @@ namespace Tests.ValdaRio
             _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(7), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
             // Program sets the folder it scans for add-ons before anything asks for one; here a folder with none.
             if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            int libres = HilosLibres();
             using (var f = new Form { Width = 1400, Height = 900 })
             {
                 var examenes = new global::ValdaRio.Alumnos.Examenes { Dock = DockStyle.Fill };
@@ -251,6 +262,7 @@ namespace Tests.ValdaRio
                 // The grid, unfocused, clears the row it selects as it loads, and Convocar (that summons SelectedRows[0]) goes off.
                 Assert.False(sesiones.Focused);
                 Assert.False(Campo<ToolStripItem>(examenes, "toolStripConvocarExamen").Enabled);
+                Espera(() => HilosLibres() >= libres);
             }
         }
 
@@ -261,6 +273,7 @@ namespace Tests.ValdaRio
             _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 3, "ExaFecha", DateTime.Today.AddDays(-7), "ExaJptId", 1, "ExaETiId", 3, "ExaEGrId", 1);
             _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", ana.Id, "ExAPrfId", 0, "ExASecId", 1, "ExAOrden", 1, "ExAUsuId", global::WSCliente.AuthHeader.UserId);
             if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            int libres = HilosLibres();
             using (var avisos = new global::Tests.addonAccesoManual.Avisos(t => DialogResult.OK))
             using (var f = new Form { Width = 1400, Height = 900 })
             {
@@ -270,6 +283,7 @@ namespace Tests.ValdaRio
                 examenes.Alumno = ana;
                 Llama(examenes, "toolStripBaja_Click");
                 Assert.Single(avisos.Textos, t => t.StartsWith("¿Está seguro de borrar"));
+                Espera(() => HilosLibres() >= libres);
             }
             Assert.Empty(_almacen.Tabla("ExamenAlumnos").Rows);
         }
