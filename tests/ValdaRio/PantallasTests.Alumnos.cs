@@ -192,6 +192,7 @@ namespace Tests.ValdaRio
         public void LosPermisosSeEscribenEnLaRejillaDeOtrosDatosYSeBorran()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z"), luis = Alta("Luis", "Perez", "87654321X");
+            int libres = HilosLibres();
             using (var f = new RalriRia.Formularios.GnFormBase())
             {
                 var panel = new global::ValdaRio.Alumnos.PanelOtrosDatos();
@@ -220,6 +221,8 @@ namespace Tests.ValdaRio
                 escribe("Permiso", "");
                 grid.CurrentCell = grid.Rows[0].Cells["Observaciones"];
                 Espera(() => grid.Rows.Count == 1);
+                // The panel's loads, like the Exámenes tab's, wait for its handle: closed first, they would hold pool threads for ever.
+                Espera(() => HilosLibres() >= libres);
             }
             Assert.Equal(0, MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows.Count);
         }
