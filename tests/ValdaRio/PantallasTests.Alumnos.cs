@@ -199,8 +199,12 @@ namespace Tests.ValdaRio
                 f.Controls.Add(panel);
                 Muestra(f);
                 var grid = Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1");
+                var bS = Campo<System.Windows.Forms.BindingSource>(panel, "bS");
+                // Each change reloads the list in the background: a step waits for the new list, not for the grid's rows alone.
+                object lista = null;
+                Action<Func<bool>> recarga = filas => { Espera(() => bS.DataSource != null && bS.DataSource != lista && filas()); lista = bS.DataSource; };
                 panel.Alumno = ana;
-                Espera(() => Campo<bool>(panel, "loaded") && ((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Permiso"]).Items.Count > 1);
+                recarga(() => Campo<bool>(panel, "loaded") && ((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Permiso"]).Items.Count > 1);
                 // As a user: enters the new row, chooses the licence and types both dates; leaving the row saves it.
                 grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["Permiso"];
                 int fila = grid.CurrentCell.RowIndex;
@@ -209,20 +213,20 @@ namespace Tests.ValdaRio
                 escribe("FExpedicion", "01/01/2020");
                 escribe("FCaducidad", "01/01/2030");
                 grid.CurrentCell = grid.Rows[fila].Cells["Observaciones"];
-                Espera(() => grid.Rows.Count == 2 && "A".Equals(grid.Rows[0].Cells["Permiso"].Value));
+                recarga(() => grid.Rows.Count == 2 && "A".Equals(grid.Rows[0].Cells["Permiso"].Value));
                 panel.Alumno = luis;
-                Espera(() => grid.Rows.Count == 1);
+                recarga(() => grid.Rows.Count == 1);
                 panel.Alumno = ana;
-                Espera(() => grid.Rows.Count == 2);
+                recarga(() => grid.Rows.Count == 2);
                 Assert.Equal(new object[] { "A", new DateTime(2030, 1, 1) }, new[] { grid.Rows[0].Cells["Permiso"].Value, grid.Rows[0].Cells["FCaducidad"].Value });
                 Assert.Equal(new DateTime(2030, 1, 1), MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows.Cast<DataRow>().Single()["PeAFCaducidad"]);
                 // Choosing the blank licence deletes the row.
                 fila = 0;
                 escribe("Permiso", "");
                 grid.CurrentCell = grid.Rows[0].Cells["Observaciones"];
-                Espera(() => grid.Rows.Count == 1);
+                recarga(() => grid.Rows.Count == 1);
                 // The panel's loads, like the Exámenes tab's, wait for its handle: closed first, they would hold pool threads for ever.
-                Espera(() => HilosLibres() >= libres);
+                EsperaCargas(libres);
             }
             Assert.Equal(0, MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows.Count);
         }

@@ -243,6 +243,15 @@ namespace Tests.ValdaRio
             return libres;
         }
 
+        /// <summary>
+        /// Waits until the screen's loads end: those still queued on the pool have begun once a mark queued after them has run.
+        /// </summary>
+        private static void EsperaCargas(int libres)
+        {
+            var marca = System.Threading.Tasks.Task.Run(() => { });
+            Espera(() => marca.IsCompleted && HilosLibres() >= libres);
+        }
+
         [Fact]
         public void UnaSesionCargadaSinElFocoNoDejaConvocarSinFila()
         {
@@ -262,7 +271,7 @@ namespace Tests.ValdaRio
                 // The grid, unfocused, clears the row it selects as it loads, and Convocar (that summons SelectedRows[0]) goes off.
                 Assert.False(sesiones.Focused);
                 Assert.False(Campo<ToolStripItem>(examenes, "toolStripConvocarExamen").Enabled);
-                Espera(() => HilosLibres() >= libres);
+                EsperaCargas(libres);
             }
         }
 
@@ -283,7 +292,7 @@ namespace Tests.ValdaRio
                 examenes.Alumno = ana;
                 Llama(examenes, "toolStripBaja_Click");
                 Assert.Single(avisos.Textos, t => t.StartsWith("¿Está seguro de borrar"));
-                Espera(() => HilosLibres() >= libres);
+                EsperaCargas(libres);
             }
             Assert.Empty(_almacen.Tabla("ExamenAlumnos").Rows);
         }

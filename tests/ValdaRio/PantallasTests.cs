@@ -25,6 +25,9 @@ namespace Tests.ValdaRio
 
         public PantallasTests()
         {
+            // Under Mono a screen's background loads wait for their answers on pool threads, and the answers are read on the
+            // same pool, which starts with a thread a core and grows slowly past that: loads on a small machine then came late.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
             Servidor.Start(_puerto, _datos);
             WS.ServerForzado = Servidor.BaseUrl;
             WS.Servicios.SetServerDefecto(Servidor.BaseUrl);
