@@ -208,20 +208,24 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
-        public void GnToolStrip_UnBotonQueNoCabeNoSePintaSobreOtro()
+        public void GnToolStrip_UnBotonQueNoCabeQuedaEnElMenuDeDesbordamiento()
         {
-            // Utilidades › SMS: la ventana es más estrecha que su barra.
-            using (var form = new Form { ClientSize = new Size(500, 200) })
+            // Utilidades › SMS: la ventana es más estrecha que su barra; la barra pequeña, la de alumnos de un curso (013).
+            foreach (var (barra, ancho) in new (ToolStrip, int)[] { (new GnToolStrip(), 500), (new GnToolStripPequeno(), 300) })
+            using (var form = new Form { ClientSize = new Size(ancho, 200) })
             {
-                var barra = new GnToolStrip();
-                var aceptar = new GnToolStripButton { Text = "Aceptar" };
                 var copiar = new GnToolStripButton { Text = "Copiar destinatarios al portapapeles" };
-                barra.Items.AddRange(new ToolStripItem[] { aceptar, new GnToolStripButton { Text = "Cancelar" }, copiar });
+                barra.Items.AddRange(new ToolStripItem[] { new GnToolStripButton { Text = "Aceptar" }, new GnToolStripButton { Text = "Cancelar" }, copiar });
                 form.Controls.Add(barra);
                 form.Show();
                 Application.DoEvents();
-
-                Assert.False(copiar.Placement == ToolStripItemPlacement.Main && copiar.Bounds.IntersectsWith(aceptar.Bounds));
+                // Se queda en el menú de desbordamiento en cada reordenación, sin volver a la barra.
+                for (int i = 0; i < 2; i++)
+                {
+                    barra.PerformLayout();
+                    Assert.Equal(ToolStripItemPlacement.Overflow, copiar.Placement);
+                }
+                Assert.True(barra.OverflowButton.Visible);
             }
         }
 

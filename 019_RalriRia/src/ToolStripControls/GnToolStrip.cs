@@ -222,20 +222,19 @@ namespace RalriRia.ToolStripControls
         }
 
         /// <summary>
-        /// Mono measures an item moved to the overflow drop-down with the drop-down's font and image size, so on the next
-        /// layout it fits and comes back to the bar, where the drop-down's layout leaves it at its place there: a window
-        /// narrower than its bar drew its last button at the left, over the others, while a click there hit the first one.
-        /// Under Mono items that don't fit stay out of sight instead, as in GnToolStripPequeno, and no overflow button
-        /// is shown for a drop-down that stays empty.
+        /// Mono measures an item with the font and image size of the strip it stands on, and an item in the overflow
+        /// drop-down stands on the drop-down: with the drop-down's own smaller ones it fitted again on the next layout and
+        /// came back to the bar at its drop-down place, drawn over the other buttons. Under Mono the drop-down takes the
+        /// bar's font and image size, so an item is measured the same on both and stays in the overflow menu, as on .NET.
         /// </summary>
-        protected override void OnItemAdded(ToolStripItemEventArgs e)
+        protected override void OnLayout(LayoutEventArgs e)
         {
             if (System.Type.GetType("Mono.Runtime") != null)
             {
-                e.Item.Overflow = ToolStripItemOverflow.Never;
-                CanOverflow = false;
+                OverflowButton.DropDown.Font = Font;
+                OverflowButton.DropDown.ImageScalingSize = ImageScalingSize;
             }
-            base.OnItemAdded(e);
+            base.OnLayout(e);
         }
 
         public GnToolStrip()

@@ -122,14 +122,17 @@ namespace RalriRia.ToolStripControls
 
         #region Constructores
         /// <summary>
-        /// Mono's layout of the overflow drop-down enumerates the items it is moving and throws (an item's text set or
-        /// the bar disposed while items overflow); there items that don't fit stay out of sight instead.
+        /// Under Mono the overflow drop-down takes the bar's font and image size, so an item that overflows is measured
+        /// the same there and stays in the overflow menu (see GnToolStrip.OnLayout).
         /// </summary>
-        protected override void OnItemAdded(ToolStripItemEventArgs e)
+        protected override void OnLayout(LayoutEventArgs e)
         {
             if (System.Type.GetType("Mono.Runtime") != null)
-                e.Item.Overflow = ToolStripItemOverflow.Never;
-            base.OnItemAdded(e);
+            {
+                OverflowButton.DropDown.Font = Font;
+                OverflowButton.DropDown.ImageScalingSize = ImageScalingSize;
+            }
+            base.OnLayout(e);
         }
 
         public GnToolStripPequeno() : base()
