@@ -1,7 +1,12 @@
+using System;
 using System.Drawing;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using RalriRia.Widgets;
 using Tests.RalriRiaControles;
 using ValdaRio.Dashboard;
+using ValdaRio.Dashboard.Widgets;
 using Xunit;
 
 namespace Tests.ValdaRio
@@ -35,6 +40,50 @@ namespace Tests.ValdaRio
                 form.Show();
                 DisposicionTests.Bombea(500);
                 Assert.InRange(panel.gridWidgets.GetColumnWidths()[0], Screen.FromControl(form).WorkingArea.Width / 25 - 5, Screen.FromControl(form).WorkingArea.Width / 25);
+            }
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr nombre);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr pantalla);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr pantalla, uint boton, bool pulsado, IntPtr retraso);
+
+        [Fact]
+        public void MoverWidget_EmpiezaElArrastre()
+        {
+            // Bajo Mono el asa de mover arrastraba con ToolStripItem.DoDragDrop, que allí vuelve sin hacer nada: el widget no
+            // se movía. Un arrastre de verdad corre su bucle hasta que se suelta el ratón (aquí con XTest, desde un Timer).
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Show();
+                GnWidget widget = new ADAltaAlumno();
+                panel.gridWidgets.Controls.Add(widget, 0, 0);
+                DisposicionTests.Bombea(500);
+                bool vuelto = false, arrastrando = false;
+                using (Timer reloj = new Timer { Interval = 300 })
+                {
+                    reloj.Tick += (s, e) =>
+                    {
+                        if (vuelto || arrastrando) return;
+                        arrastrando = true;
+                        IntPtr pantalla = XOpenDisplay(IntPtr.Zero);
+                        XTestFakeButtonEvent(pantalla, 1, true, IntPtr.Zero);
+                        XTestFakeButtonEvent(pantalla, 1, false, IntPtr.Zero);
+                        XCloseDisplay(pantalla);
+                    };
+                    reloj.Start();
+                    MethodInfo mover = typeof(DashboardPanel).GetMethod("Mover_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                    // Desde DoEvents, como un clic: el Timer solo late en el bucle del arrastre si corre dentro de un bombeo.
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        mover.Invoke(panel, new object[] { widget.movePictureBox, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                        vuelto = true;
+                    }));
+                    DisposicionTests.Bombea(2000);
+                }
+                Assert.True(vuelto);
+                Assert.True(arrastrando);
             }
         }
     }

@@ -351,8 +351,11 @@ namespace ValdaRio.Dashboard
             // Usamos movingWidget para mover
             _widgetMoving = widget;            
             // The drag is started from the toolstrip button, with the placed widget as the data;
-            // the grid's DragEnter then picks it up as _widget.
-            gnToolStripButtonPequenoModificar1.DoDragDrop(widget, DragDropEffects.Copy);
+            // the grid's DragEnter then picks it up as _widget. Mono's ToolStripItem.DoDragDrop
+            // does nothing, so there the grid starts it and takes the mouse capture first: the
+            // move handle that holds it leaves the grid with the widget in DragOver.
+            if (System.Type.GetType("Mono.Runtime") != null) { gridWidgets.Capture = true; gridWidgets.DoDragDrop(widget, DragDropEffects.Copy); }
+            else gnToolStripButtonPequenoModificar1.DoDragDrop(widget, DragDropEffects.Copy);
         }
 
         /// <summary>
