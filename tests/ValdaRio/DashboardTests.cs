@@ -65,7 +65,8 @@ namespace Tests.ValdaRio
                 {
                     reloj.Tick += (s, e) =>
                     {
-                        if (vuelto || arrastrando) return;
+                        // Suelta el ratón en cada latido mientras el arrastre no haya vuelto.
+                        if (vuelto) return;
                         arrastrando = true;
                         IntPtr pantalla = XOpenDisplay(IntPtr.Zero);
                         XTestFakeButtonEvent(pantalla, 1, true, IntPtr.Zero);
