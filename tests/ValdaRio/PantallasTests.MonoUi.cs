@@ -12,9 +12,23 @@ namespace Tests.ValdaRio
     /// <summary>Windows that failed only under Mono: a new row's empty values bound, a list rebound shorter, a totals row, a bound combo
     /// with no item chosen, a grid's combo editor opened before its list, a currency cell typed in, a grid's edited row, boxes
     /// bound to a row changed in code, a window that closes itself as it loads, a grid clicked after a modal dialog, a grid's
-    /// row cleared as it loads unfocused, a tool bar not docked that kept its default width.</summary>
+    /// row cleared as it loads unfocused, a tool bar not docked that kept its default width, windows narrower than their bars.</summary>
     public partial class PantallasTests
     {
+        [Fact]
+        public void LasVentanasMuestranTodosLosBotonesDeSuBarra()
+        {
+            // Under Mono a button that doesn't fit is hidden: each window opens as wide as its bar.
+            foreach (var crea in new Func<Form>[] { () => new global::ValdaRio.Maestras.Autoescuelas.BusquedaConceptos(), () => new global::ValdaRio.Diario.BusquedaVehiculos(),
+                () => new global::ValdaRio.Examenes.Tasas(), () => new global::ValdaRio.Agenda.BusquedaAgenda(global::ValdaRio.Agenda.BusquedaAgenda.BusquedaAgendaTipo.Busqueda) })
+                using (var f = crea())
+                {
+                    Muestra(f);
+                    Assert.All(MaestrasTests.Todos<RalriRia.ToolStripControls.GnToolStrip>(f).Single().Items.Cast<ToolStripItem>().Where(i => i.Available),
+                        i => Assert.Equal(f.Text + " " + i.Text + " " + ToolStripItemPlacement.Main, f.Text + " " + i.Text + " " + i.Placement));
+                }
+        }
+
         [Fact]
         public void UnaFormaDePagoNuevaSeAbreConSusValoresVacios()
         {

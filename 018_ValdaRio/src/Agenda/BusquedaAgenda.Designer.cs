@@ -390,7 +390,7 @@ namespace ValdaRio.Agenda
             // BusquedaAgenda
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            ClientSize = new System.Drawing.Size(1013, 377);
+            ClientSize = new System.Drawing.Size(1170, 377);
             Controls.Add(tableLayoutPanel1);
             Controls.Add(gnToolStrip1);
             Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);

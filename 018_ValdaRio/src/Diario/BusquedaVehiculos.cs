@@ -247,7 +247,7 @@ namespace ValdaRio.Diario
             // 
             // BusquedaVehiculos
             // 
-            this.ClientSize = new System.Drawing.Size(700, 500);
+            this.ClientSize = new System.Drawing.Size(760, 500);
             this.Controls.Add(this.dataGridVehiculos);
             this.Controls.Add(this.panelFiltro);
             this.Controls.Add(this.gnToolStrip1);

@@ -295,7 +295,7 @@ namespace ValdaRio.Examenes
             // 
             // Tasas
             // 
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(1150, 500);
             this.Controls.Add(this.dataGridTasas);
             this.Controls.Add(this.labelTotales);
             this.Controls.Add(this.tableLayoutFiltro);

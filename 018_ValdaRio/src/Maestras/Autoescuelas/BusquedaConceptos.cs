@@ -44,7 +44,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             Controls.Add(textNombre);
             Controls.Add(barra);
             Text = "Conceptos";
-            ClientSize = new System.Drawing.Size(720, 500);
+            ClientSize = new System.Drawing.Size(1100, 500);
             toolStripBuscar_Click(null, null);
         }
 
