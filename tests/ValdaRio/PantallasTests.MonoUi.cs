@@ -18,13 +18,14 @@ namespace Tests.ValdaRio
         [Fact]
         public void LasVentanasMuestranTodosLosBotonesDeSuBarra()
         {
-            // Under Mono a button that doesn't fit is hidden: each window opens as wide as its bar.
+            // Each window that the added code sizes opens as wide as its bars, with no button in their overflow menus.
             foreach (var crea in new Func<Form>[] { () => new global::ValdaRio.Maestras.Autoescuelas.BusquedaConceptos(), () => new global::ValdaRio.Diario.BusquedaVehiculos(),
-                () => new global::ValdaRio.Examenes.Tasas(), () => new global::ValdaRio.Agenda.BusquedaAgenda(global::ValdaRio.Agenda.BusquedaAgenda.BusquedaAgendaTipo.Busqueda) })
+                () => new global::ValdaRio.Examenes.Tasas(), () => new global::ValdaRio.Agenda.BusquedaAgenda(global::ValdaRio.Agenda.BusquedaAgenda.BusquedaAgendaTipo.Busqueda),
+                () => new global::ValdaRio.Usuarios.BusquedaUsuarios() })
                 using (var f = crea())
                 {
                     Muestra(f);
-                    Assert.All(MaestrasTests.Todos<RalriRia.ToolStripControls.GnToolStrip>(f).Single().Items.Cast<ToolStripItem>().Where(i => i.Available),
+                    Assert.All(MaestrasTests.Todos<ToolStrip>(f).SelectMany(b => b.Items.Cast<ToolStripItem>()).Where(i => i.Available),
                         i => Assert.Equal(f.Text + " " + i.Text + " " + ToolStripItemPlacement.Main, f.Text + " " + i.Text + " " + i.Placement));
                 }
         }

@@ -56,7 +56,7 @@ namespace ValdaRio.Usuarios
             textEmail.DataBindings.Add(new Binding("Text", bSUsuario, "UsuEmail", true, DataSourceUpdateMode.OnPropertyChanged));
             checkActivo.DataBindings.Add(new Binding("Checked", bSUsuario, "UsuActivo", true, DataSourceUpdateMode.OnPropertyChanged));
 
-            var ficha = new Panel { Dock = DockStyle.Right, Width = 420 };
+            var ficha = new Panel { Dock = DockStyle.Right, Width = 460 };
             ficha.Controls.Add(privilegios);
             ficha.Controls.Add(checkActivo);
             ficha.Controls.Add(textPassword);
