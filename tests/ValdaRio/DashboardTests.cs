@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -85,6 +86,54 @@ namespace Tests.ValdaRio
                 }
                 Assert.True(vuelto);
                 Assert.True(arrastrando);
+            }
+        }
+
+        [Fact]
+        public void MoverWidget_AbreSuConfiguracionUnaVez()
+        {
+            // La suelta que acaba de mover un widget ya colocado le volvía a poner sus manejadores: tras moverlo, su
+            // icono de configuración abría el diálogo dos veces.
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Show();
+                GnWidget widget = new ADAltaAlumno();
+                typeof(DashboardPanel).GetField("_widget", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, widget);
+                MethodInfo soltar = typeof(DashboardPanel).GetMethod("gridWidgets_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic);
+                // Se coloca desde la lista y luego se mueve: dos sueltas del mismo widget.
+                for (int i = 0; i < 2; i++)
+                    soltar.Invoke(panel, new object[] { panel.gridWidgets, new DragEventArgs(new DataObject(widget), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+                int dialogos = 0;
+                using (Timer reloj = new Timer { Interval = 100 })
+                {
+                    reloj.Tick += (s, e) => { foreach (ConfigWidget f in Application.OpenForms.OfType<ConfigWidget>().Where(f => f.Visible).ToList()) { dialogos++; f.DialogResult = DialogResult.Cancel; } };
+                    reloj.Start();
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(widget.configPictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                }
+                Assert.Equal(1, dialogos);
+            }
+        }
+
+        [Fact]
+        public void RestaurarPorDefecto_EnVistaDeDiseno_MuestraLosWidgets()
+        {
+            // En la vista de diseño LoadWidgets volvía sin cargar (su guarda de diseñador es también la vista de diseño):
+            // restablecer dejaba la cuadrícula vacía y "Guardar cambios" guardaba [].
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            using (new Tests.addonAccesoManual.Avisos())
+            {
+                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Show();
+                DisposicionTests.Bombea(500);
+                panel.AlternarVista();
+                panel.RestaurarPorDefecto();
+                Assert.NotEmpty(panel.gridWidgets.Controls);
+                // Los widgets cargados quedan en el estado de la vista de diseño: se pueden mover y configurar.
+                FieldInfo diseno = typeof(GnWidget).GetField("_designMode", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.All(panel.gridWidgets.Controls.OfType<GnWidget>(), w => Assert.True((bool)diseno.GetValue(w)));
             }
         }
     }

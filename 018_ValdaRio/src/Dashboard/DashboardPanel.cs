@@ -231,9 +231,9 @@ namespace ValdaRio.Dashboard
 
                 // Set the position of the widget
                 _widget.Dock = DockStyle.Fill;
-                // Set widget events
-                _widget.movePictureBox.MouseDown += Mover_MouseDown;
-                _widget.configPictureBox.MouseClick += ConfigWidget_Click;
+                // Set widget events, once: a moved widget already has them
+                _widget.movePictureBox.MouseDown -= Mover_MouseDown; _widget.movePictureBox.MouseDown += Mover_MouseDown;
+                _widget.configPictureBox.MouseClick -= ConfigWidget_Click; _widget.configPictureBox.MouseClick += ConfigWidget_Click;
                 _widget.Enabled = true;
                 _widget.BringToFront();
 
@@ -550,7 +550,13 @@ namespace ValdaRio.Dashboard
                 // The current widgets are removed first so the default layout is not placed on top
                 // of them.
                 gridWidgets.Controls.Clear();
+                // LoadWidgets returns at once while _designMode is set, which is also the design view: the
+                // flag is cleared for the load and the loaded widgets take the view's state.
+                bool vista = _designMode;
+                _designMode = false;
                 LoadWidgets();
+                _designMode = vista;
+                foreach (GnWidget widget in gridWidgets.Controls) widget.setDesignMode(vista);
             }
         }
         
