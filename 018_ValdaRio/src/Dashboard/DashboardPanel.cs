@@ -232,8 +232,10 @@ namespace ValdaRio.Dashboard
                 // Set the position of the widget
                 _widget.Dock = DockStyle.Fill;
                 // Set widget events, once: a moved widget already has them
-                _widget.movePictureBox.MouseDown -= Mover_MouseDown; _widget.movePictureBox.MouseDown += Mover_MouseDown;
-                _widget.configPictureBox.MouseClick -= ConfigWidget_Click; _widget.configPictureBox.MouseClick += ConfigWidget_Click;
+                _widget.movePictureBox.MouseDown -= Mover_MouseDown;
+                _widget.movePictureBox.MouseDown += Mover_MouseDown;
+                _widget.configPictureBox.MouseClick -= ConfigWidget_Click;
+                _widget.configPictureBox.MouseClick += ConfigWidget_Click;
                 _widget.Enabled = true;
                 _widget.BringToFront();
 
