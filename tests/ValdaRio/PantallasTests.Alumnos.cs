@@ -364,6 +364,15 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElAlumnoLeidoPorSuIdOSuDniTraeSuIdNova()
+        {
+            Guid nova = Guid.NewGuid();
+            int id = JsonConvert.DeserializeObject<Alumno>(MyWSAlumnos.NuevoAlumno(JsonConvert.SerializeObject(new Alumno { Nombre = "Ana", Apellido1 = "Garcia", Dni = "12345678Z", Seccion = 1, NovaId = nova }))).Id;
+            // GridDiario.AbreFichaAlumno and PanelDatosAlumno.VuelcaDatos build the student from these rows.
+            Assert.Equal(new[] { nova, nova }, new[] { new Alumno(MyWSAlumnos.getDataSetAlumnos(id).Tables[0].Rows[0]).NovaId, new Alumno(MyWSAlumnos.getDataSetBuscarAlumnosDni("12345678Z").Tables[0].Rows[0]).NovaId });
+        }
+
+        [Fact]
         public void LaSolicitudDgtSeRellenaConLosDatosGuardadosDelAlumno()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

@@ -47,7 +47,10 @@ namespace WsStandIn
                     return Almacen.Empaqueta(AluConNombres(alumnos, AluBusca(p, alumnos).Skip((Math.Max(p.Entero(13), 1) - 1) * Math.Max(p.Entero(14), 1)).Take(Math.Max(p.Entero(14), 1))));
                 case "getDataSetBuscarAlumnosDni":
                     // (DNI): the students with that ID number.
-                    return p.Texto(0).Trim() == "" ? Almacen.Resultado(alumnos, new DataRow[0]) : Almacen.Resultado(alumnos, Almacen.Filas(alumnos, "AluDNI", p.Texto(0).Trim()));
+                    return p.Texto(0).Trim() == "" ? Almacen.Resultado(alumnos, new DataRow[0]) : Almacen.Empaqueta(AluConNombres(alumnos, Almacen.Filas(alumnos, "AluDNI", p.Texto(0).Trim())));
+                case "getDataSetAlumnos":
+                    // (AluId): the student, as the lists give it (AluNovaId a Guid); 0 the blank row of a new student.
+                    return p.Texto(0) == "" || p.Texto(0) == "0" ? Almacen.Plantilla(alumnos) : Almacen.Empaqueta(AluConNombres(alumnos, Almacen.PorClave(alumnos, p.Texto(0))));
                 case "NuevoAlumno":
                     // The client writes the "[AUTO]" number as Int32.MinValue (NumeroAlumnoConverter): the store numbers it.
                     Dictionary<string, object> nuevo = new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(p.Texto(0));
