@@ -97,6 +97,24 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
+        public void Formulario_ElNumeroEscritoEnUnNumericUpDownEsSuValor()
+        {
+            // As DatosCurso's Plazas: Maximum set after construction, and the text written as the user's typing does.
+            using (var form = new FormularioPrueba())
+            {
+                var numero = new NumericUpDown { Maximum = 1000 };
+                form.Controls.Add(numero);
+                form.Show();
+                Application.DoEvents();
+                TextBox texto = (TextBox)numero.Controls[1];
+                texto.Text = "3";
+                Assert.Equal(3, numero.Value);
+                texto.Text = "12";
+                Assert.Equal(12, numero.Value);
+            }
+        }
+
+        [Fact]
         public void CambioDeTema_AvisaYRecoloreaLosControles()
         {
             var label = new GnLabel();

@@ -3,6 +3,7 @@ using RalriRia.Paneles;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace RalriRia.Formularios
@@ -18,6 +19,7 @@ namespace RalriRia.Formularios
         private PictureBox imgLoading1;
         private bool _cargando;
         private bool _cerrarAlCargar;
+        private static readonly PropertyInfo EdicionDeUsuario = typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>
         /// Con true (por defecto) la tecla Escape cierra el formulario con DialogResult.Cancel.
@@ -67,7 +69,8 @@ namespace RalriRia.Formularios
         /// Mono's X11 driver leaves maximising to the window manager, and with none (Xvfb) a maximised window kept its
         /// design size: under Mono it takes the screen's working area. A Close() inside Load disposed the form under Mono
         /// while Show was still showing it, and Show threw ObjectDisposedException (.NET's form just closes): under Mono
-        /// that Close waits until Load ends, and the form then closes without raising Shown.
+        /// that Close waits until Load ends, and the form then closes without raising Shown. A number typed into a
+        /// NumericUpDown was lost under Mono unless Enter was pressed: there every change of its text counts as the user's.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -106,6 +109,10 @@ namespace RalriRia.Formularios
                 enlace.Parse -= ValorNuloConverter.AlDevolver;
                 enlace.Parse += ValorNuloConverter.AlDevolver;
             }
+            // Mono's UpDownBase keeps ChangingText set when the text it writes is already shown, and takes the next
+            // edit for its own (UserEdit stays false), so neither Value nor leaving the box read the typed number.
+            if (control is NumericUpDown numero)
+                numero.TextChanged += (s, e) => EdicionDeUsuario.SetValue(s, true);
             foreach (Control hijo in control.Controls)
                 NuloAlDevolver(hijo);
         }
