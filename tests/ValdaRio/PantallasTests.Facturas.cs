@@ -9,7 +9,7 @@ using Pantalla = Tests.addonADR.Pantalla;
 
 namespace Tests.ValdaRio
 {
-    /// <summary>The invoice screens: the mass deletion of the invoice list.</summary>
+    /// <summary>The invoice screens: the mass deletion of the invoice list, a new customer's manual movements.</summary>
     public partial class PantallasTests
     {
         [Fact]
@@ -48,6 +48,27 @@ namespace Tests.ValdaRio
             }
             Assert.Equal(new[] { 2 }, _almacen.Tabla("Docs").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DocId"])));
             Assert.Equal(new[] { 2 }, _almacen.Tabla("DocLineas").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DoLDocId"])));
+        }
+
+        [Fact]
+        public void UnClienteNuevoSeGuardaUnaVezYSusCargosYFacturasLlevanSuId()
+        {
+            // As Movimientos manuales › Nuevo: a new customer typed on Datos, Ficha económica opened (saves it), then Aceptar.
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+            using (var f = new global::ValdaRio.Facturas.DatosFacturacion.DatosFacturacion(global::ValdaRio.Facturas.DatosFacturacion.TipoDatosFacturacion.DatosFacturacionVenta))
+            {
+                Muestra(f);
+                var panel = Campo<global::ValdaRio.Agenda.PanelControlAgenda>(f, "controlAgenda1");
+                Campo<Control>(panel, "textNombre").Text = "Talleres Norte";
+                Campo<Control>(panel, "textDNI").Text = "B12345674";
+                f.ValidateChildren();
+                Llama(f, "gnColumnaOpcion1_Click");
+                int ageId = Convert.ToInt32(_almacen.Tabla("Agenda").Rows.Cast<DataRow>().Single()["AgeId"]);
+                Assert.Equal(new[] { ageId, ageId }, new[] { Campo<global::ValdaRio.Alumnos.Historial>(f, "historial1").AgeId, Campo<global::ValdaRio.Alumnos.FraCli>(f, "fraCli1").AgeId });
+                Llama(f, "toolStripAceptar_Click");
+                Assert.Empty(avisos.Textos);
+            }
+            Assert.Equal(new object[] { "Talleres Norte" }, _almacen.Tabla("Agenda").Rows.Cast<DataRow>().Select(r => r["AgeNombre"]));
         }
     }
 }

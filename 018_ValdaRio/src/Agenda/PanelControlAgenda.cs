@@ -512,7 +512,7 @@ namespace ValdaRio.Agenda
                 this.bS.EndEdit();
                 DataSet ds = new DataSet();
                 // A copy is sent so the AgeId and phone rewrites below do not reach the bound
-                // table or the controls.
+                // table or the controls; only the returned id is written back to the bound row.
                 ds.Tables.Add(((DataTable)this.bS.DataSource).Copy());
                 if (ds.Tables[0].Rows.Count == 0)
                     return;
@@ -528,9 +528,11 @@ namespace ValdaRio.Agenda
                     ds.Tables[0].Rows[0]["AgeTelefono2"] = "";
                 WSDal wSDal = new WSDal("Agenda");
                 // With ReturnIdentity the call returns the new or updated id, which becomes AgeId
-                // and is then linked to the student below.
+                // and the bound row's AgeId, so a later save updates that row, and is then linked
+                // to the student below.
                 wSDal.ReturnIdentity = true;
                 AgeId = wSDal.setDataSet(ds);
+                ((DataTable)this.bS.DataSource).Rows[0]["AgeId"] = AgeId;
             }
             // Only Representante and DatosFacturacionVenta are linked to the student. Other types
             // are saved to Agenda without any student link.

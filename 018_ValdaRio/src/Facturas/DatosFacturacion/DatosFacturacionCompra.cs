@@ -277,6 +277,8 @@ namespace ValdaRio.Facturas.DatosFacturacion
             if (_pestanaActual == 1)
             {
                 controlAgenda1.GuardaDatos();
+                historial1.AgeId = AgeId;
+                fraCli1.AgeId = AgeId;
             }
 
             panelFichaEconomica.Visible = (index == 0);
