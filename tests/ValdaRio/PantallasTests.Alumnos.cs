@@ -364,6 +364,30 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaConfiguracionDeTestsGuardaElLimiteDeRepeticionesDeCadaAlumno()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            Alumno luis = Alta("Luis", "Gomez", "87654321X");
+            using (var f = new global::ValdaRio.Alumnos.NovaCfg(ana.Id))
+            {
+                Muestra(f);
+                Campo<RalriRia.Botones.GnToggleButtonLabel>(f, "checkBoxRepTests").Checked = true;
+                Campo<System.Windows.Forms.NumericUpDown>(f, "numericUpDownRepTest").Value = 7;
+                Llama(f, "toolStripAceptar_Click");
+            }
+            // Opened again, each student's window shows that student's own limit: Ana's 7, none for Luis.
+            Func<int, object[]> limite = id =>
+            {
+                using (var f = new global::ValdaRio.Alumnos.NovaCfg(id))
+                {
+                    Muestra(f);
+                    return new object[] { Campo<RalriRia.Botones.GnToggleButtonLabel>(f, "checkBoxRepTests").Checked, Campo<System.Windows.Forms.NumericUpDown>(f, "numericUpDownRepTest").Value };
+                }
+            };
+            Assert.Equal(new object[] { true, 7m, false, 1m }, limite(ana.Id).Concat(limite(luis.Id)));
+        }
+
+        [Fact]
         public void ElAlumnoLeidoPorSuIdOSuDniTraeSuIdNova()
         {
             Guid nova = Guid.NewGuid();

@@ -16,17 +16,35 @@ namespace WsStandIn
             switch (p.Metodo)
             {
                 case "getDataSetConfigGrupos":
-                    // (grupos, id): the configuration keys of those groups, in their order.
+                    // (grupos, id): the configuration keys of those groups, in their order; with a student's id, the student's
+                    // own values, where the student has none -1 (the school's) for a Nova key and the key's own for the others.
                     List<string> grupos = Ids(p, 0);
                     DataTable config = Almacen.Tabla("Configuracion");
-                    return Almacen.Resultado(config, config.Rows.Cast<DataRow>().Where(r => grupos.Contains(Convert.ToString(r["GCfGrupo"])))
+                    DataSet leidas = Almacen.Resultado(config, config.Rows.Cast<DataRow>().Where(r => grupos.Contains(Convert.ToString(r["GCfGrupo"])))
                         .OrderBy(r => r["GCfOrden"] == DBNull.Value ? int.MaxValue : (int)r["GCfOrden"]).ToList());
+                    if (p.Entero(1) <= 0) return leidas;
+                    foreach (DataRow clave in leidas.Tables[0].Rows)
+                    {
+                        DataRow propio = ValorDelAlumno(p.Entero(1), clave["GCfId"]);
+                        if (propio != null) clave["CnfValor"] = propio["CnfValor"];
+                        else if (Convert.ToString(clave["GCfGrupo"]) == "Nova") clave["CnfValor"] = -1;
+                    }
+                    leidas.AcceptChanges();
+                    return leidas;
                 case "setDataSetConfig":
                 case "setDataSetConfigLANRIZO":
-                    // The rows sent (GCfId and its values) written over the stored keys.
+                    // The rows sent (GCfId and its values) written over the stored keys; with a student's id (AluId), the
+                    // student's own values.
                     DataTable claves = Almacen.Tabla("Configuracion");
                     foreach (DataRow fila in p.DataSet(0).Tables[0].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                     {
+                        if (p.Metodo == "setDataSetConfig" && p.Entero(1) > 0)
+                        {
+                            DataRow propio = ValorDelAlumno(p.Entero(1), fila["GCfId"]) ?? Almacen.Agrega("ConfigAlumnos", "CfAId", Almacen.SiguienteId(Almacen.Tabla("ConfigAlumnos"), "CfAId"),
+                                "CfAGCfId", Convert.ToString(fila["GCfId"]), "CfAAluId", p.Entero(1));
+                            Almacen.Asigna(propio, "CnfValor", fila["CnfValor"], fila.Table.Columns["CnfValor"].DataType);
+                            continue;
+                        }
                         foreach (DataRow destino in Almacen.PorClave(claves, Convert.ToString(fila["GCfId"])))
                         {
                             foreach (DataColumn c in fila.Table.Columns) Almacen.Asigna(destino, c.ColumnName, fila[c], c.DataType);
@@ -390,6 +408,12 @@ namespace WsStandIn
                 default:
                     return null;
             }
+        }
+
+        /// <summary>The student's own value of a configuration key, or null.</summary>
+        private DataRow ValorDelAlumno(int aluId, object clave)
+        {
+            return Almacen.Filas(Almacen.Tabla("ConfigAlumnos"), "CfAGCfId", Convert.ToString(clave)).FirstOrDefault(r => (int)r["CfAAluId"] == aluId);
         }
 
         private void Anota(int programado, string nombre, string texto)

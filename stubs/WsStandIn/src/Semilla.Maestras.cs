@@ -44,6 +44,13 @@ namespace WsStandIn
                 a.Agrega("Configuracion", "GCfId", nova[n][0], "GCfNombre", nova[n][1], "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Nova",
                     "GCfTipo", "Test", "GCfMedida", "Check", "GCfOrden", n + 1);
             }
+            // The keys only a student has (their Configuración de tests): the repetitions limit, 0 none, and the difficulties.
+            string[][] alumno = { new[] { "NLI", "Nº máximo repeticiones test" }, new[] { "ND0", "Sin dificultad" }, new[] { "ND1", "Fácil" }, new[] { "ND2", "Media" }, new[] { "ND3", "Difícil" } };
+            for (int n = 0; n < alumno.Length; n++)
+            {
+                a.Agrega("Configuracion", "GCfId", alumno[n][0], "GCfNombre", alumno[n][1], "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "NovaSoloAlu",
+                    "GCfTipo", "Test", "GCfMedida", "Check", "GCfOrden", nova.Length + n + 1);
+            }
             // Zenvomex's settings (the instructors' tablets), blank.
             a.Agrega("Configuracion", "GCfId", "ZSv", "GCfNombre", "Servidor de sincronización", "CnfValor", 0, "CnfValorStr", "", "GCfGrupo", "Zenvomex",
                 "GCfTipo", "Conexión", "GCfMedida", "String", "GCfOrden", 1);
