@@ -37,6 +37,9 @@ namespace Tests.ValdaRio
             // As Acceso saves it on registration: the school password bound to this machine.
             cfg.SetValue("Login", "AutPassword", global::Dal.Encryption.Encryption.EncryptData(Semilla.AutPassword + "||" + new ApiWindows().GetVolumeSerial()));
             Aplicacion.MyConfig = cfg;
+            // The dashboard widgets of other tests stay subscribed to the session start (a static event) after they are
+            // disposed: a login here would run them, and restart a disposed widget's refresh timer, against a server stopped.
+            typeof(Aplicacion).GetField("onIniciado", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         public void Dispose()
