@@ -14,15 +14,22 @@ namespace Tests.ValdaRio
 {
     public class DashboardTests
     {
+        /// <summary>The form shown with a dashboard panel filling it.</summary>
+        private static DashboardPanel Muestra(Form form)
+        {
+            DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
+            form.Controls.Add(panel);
+            form.Show();
+            return panel;
+        }
+
         [Fact]
         public void Cuadricula_TieneColumnasYFilasDeSuTamano()
         {
             // 25 columnas y 25 filas al 4 %: en 1000 x 600 cada celda mide unos 40 x 24 px.
             using (Form form = new Form { ClientSize = new Size(1000, 600) })
             {
-                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
-                form.Controls.Add(panel);
-                form.Show();
+                DashboardPanel panel = Muestra(form);
                 DisposicionTests.Bombea(500);
                 Assert.InRange(panel.gridWidgets.GetColumnWidths()[0], 35, 45);
                 Assert.InRange(panel.gridWidgets.GetRowHeights()[0], 20, 28);
@@ -36,9 +43,7 @@ namespace Tests.ValdaRio
             // diseño, y las celdas quedaban tan estrechas que la tarjeta de usuario no cabía y el chat no tenía sitio.
             using (Form form = new RalriRia.Formularios.GnFormBase { ClientSize = new Size(1000, 600), WindowState = FormWindowState.Maximized })
             {
-                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
-                form.Controls.Add(panel);
-                form.Show();
+                DashboardPanel panel = Muestra(form);
                 DisposicionTests.Bombea(500);
                 Assert.InRange(panel.gridWidgets.GetColumnWidths()[0], Screen.FromControl(form).WorkingArea.Width / 25 - 5, Screen.FromControl(form).WorkingArea.Width / 25);
             }
@@ -55,9 +60,7 @@ namespace Tests.ValdaRio
             // se movía. Un arrastre de verdad corre su bucle hasta que se suelta el ratón (aquí con XTest, desde un Timer).
             using (Form form = new Form { ClientSize = new Size(1000, 600) })
             {
-                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
-                form.Controls.Add(panel);
-                form.Show();
+                DashboardPanel panel = Muestra(form);
                 GnWidget widget = new ADAltaAlumno();
                 panel.gridWidgets.Controls.Add(widget, 0, 0);
                 DisposicionTests.Bombea(500);
@@ -96,9 +99,7 @@ namespace Tests.ValdaRio
             // icono de configuración abría el diálogo dos veces.
             using (Form form = new Form { ClientSize = new Size(1000, 600) })
             {
-                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
-                form.Controls.Add(panel);
-                form.Show();
+                DashboardPanel panel = Muestra(form);
                 GnWidget widget = new ADAltaAlumno();
                 typeof(DashboardPanel).GetField("_widget", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, widget);
                 MethodInfo soltar = typeof(DashboardPanel).GetMethod("gridWidgets_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -124,9 +125,7 @@ namespace Tests.ValdaRio
             using (Form form = new Form { ClientSize = new Size(1000, 600) })
             using (new Tests.addonAccesoManual.Avisos())
             {
-                DashboardPanel panel = new DashboardPanel { Dock = DockStyle.Fill };
-                form.Controls.Add(panel);
-                form.Show();
+                DashboardPanel panel = Muestra(form);
                 DisposicionTests.Bombea(500);
                 panel.AlternarVista();
                 panel.RestaurarPorDefecto();
