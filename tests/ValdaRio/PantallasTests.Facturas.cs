@@ -70,5 +70,29 @@ namespace Tests.ValdaRio
             }
             Assert.Equal(new object[] { "Talleres Norte" }, _almacen.Tabla("Agenda").Rows.Cast<DataRow>().Select(r => r["AgeNombre"]));
         }
+
+        [Fact]
+        public void ElCargoDeUnClienteNuevoSaleEnSusFacturasAlVerlasPorPrimeraVez()
+        {
+            // As Movimientos manuales › Nuevo: the customer saved on leaving Datos, a charge made on Ficha económica, then Facturas.
+            using (var f = new global::ValdaRio.Facturas.DatosFacturacion.DatosFacturacion(global::ValdaRio.Facturas.DatosFacturacion.TipoDatosFacturacion.DatosFacturacionVenta))
+            {
+                Muestra(f);
+                var panel = Campo<global::ValdaRio.Agenda.PanelControlAgenda>(f, "controlAgenda1");
+                Campo<Control>(panel, "textNombre").Text = "Talleres Sur";
+                f.ValidateChildren();
+                Llama(f, "gnColumnaOpcion1_Click");
+                _almacen.Agrega("Caja", "CajId", 1, "CajAgeId", _almacen.Tabla("Agenda").Rows[0]["AgeId"], "CajSecId", 1, "CajCargo", "60", "CajFAlta", DateTime.Now);
+                var fraCli = Campo<global::ValdaRio.Alumnos.FraCli>(f, "fraCli1");
+                var pendientes = Campo<BindingSource>(fraCli, "bS");
+                var filas = new System.Collections.Generic.List<int>();
+                pendientes.DataSourceChanged += (s, e) => filas.Add(((DataSet)pendientes.DataSource).Tables[0].Rows.Count);
+                Llama(f, "gnColumnaOpcion3_Click");
+                // Every load started so far binds, those started on leaving Datos and the one of this page: each with the charge.
+                for (DateTime fin = DateTime.Now.AddSeconds(10); filas.Count < 3 && DateTime.Now < fin; System.Threading.Thread.Sleep(20))
+                    Application.DoEvents();
+                Assert.Equal(new[] { 1 }, filas.Distinct());
+            }
+        }
     }
 }

@@ -18,8 +18,8 @@ namespace Tests.addonCursosRenvoTec
             WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
             almacen.Agrega("Cursos", "CurId", 1301, "CurTipo", "RenvoTec", "CurEstado", "Preparando", "CurActivo", true, "CurNumPlazas", 5, "CurTipoCurso", 1,
                 "CurFechaInicio", DateTime.Today, "CurFechaFin", DateTime.Today.AddDays(7));
-            almacen.Agrega("Alumnos", "AluId", 1301, "AluNombre", "Rosa", "AluApellido1", "Prieto", "AluActivo", true);
-            almacen.Agrega("Alumnos", "AluId", 1302, "AluNombre", "Juan", "AluApellido1", "Olmo", "AluActivo", true);
+            almacen.Agrega("Alumnos", "AluId", 1301, "AluNombre", "Rosa", "AluApellido1", "Prieto", "AluNAlumno", "7", "AluActivo", true);
+            almacen.Agrega("Alumnos", "AluId", 1302, "AluNombre", "Juan", "AluApellido1", "Olmo", "AluNAlumno", "8", "AluActivo", true);
             CursoRenvoTec curso = new CursoRenvoTec { Id = 1301, CurId = 1301, Estado = "Preparando" };
             CursoAlumno[] alumnos = null;
             using (var avisos = new Avisos())
@@ -50,7 +50,7 @@ namespace Tests.addonCursosRenvoTec
                 Assert.Equal(new string[0], avisos.Textos);
             }
 
-            Assert.Equal(new[] { "1301 Rosa 1", "1302 Juan 0" }, alumnos.Select(a => a.AluId + " " + a.AluNombre + " " + a.Estado));
+            Assert.Equal(new[] { "1301 7 Rosa 1", "1302 8 Juan 0" }, alumnos.Select(a => a.AluId + " " + a.AluNAlumno + " " + a.AluNombre + " " + a.Estado));
         }
 
         [Fact]

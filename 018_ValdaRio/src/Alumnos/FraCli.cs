@@ -448,6 +448,12 @@ namespace ValdaRio.Alumnos
         {
             Task.Run(() =>
             {
+                // BeginInvoke needs a window handle; this worker thread polls every 50 ms until
+                // the control has been created, and only then reads the movements, so a load
+                // started while the page is hidden binds what they are when it is shown.
+                while (!IsHandleCreated)
+                    Thread.Sleep(50);
+
                 DataSet ds = new DataSet();
                 DataTable dtDatosFacturacion = new DataTable();
 
@@ -513,11 +519,6 @@ namespace ValdaRio.Alumnos
                 foreach (DataRow dr in dsFacturadoFact.Tables[0].Rows)
                     dr["Seleccionado"] = false;
                 dsFacturadoFact.Tables[0].TableName = "Caj";
-
-                // BeginInvoke needs a window handle; this worker thread polls every 50 ms until
-                // the control has been created.
-                while (!IsHandleCreated)
-                    Thread.Sleep(50);
 
                 // Binding, totals and the _cargaCompletada flag are set on the UI thread only,
                 // after both data sets are fully built.

@@ -132,7 +132,11 @@ namespace WsStandIn
             yield return new XElement(Tempuri + "AluId", cua["CuaAluId"]);
             if (alu != null)
             {
-                foreach (string c in new[] { "AluNombre", "AluApellido1", "AluApellido2", "AluDni" }) yield return new XElement(Tempuri + c, Respuesta.Escalar(alu[c]));
+                foreach (string c in new[] { "AluNombre", "AluApellido1", "AluApellido2", "AluNAlumno", "AluDni" })
+                {
+                    // AluNAlumno is a number in CursoAlumno: a student without one sends none.
+                    if (c != "AluNAlumno" || alu[c] != DBNull.Value) yield return new XElement(Tempuri + c, Respuesta.Escalar(alu[c]));
+                }
             }
             yield return new XElement(Tempuri + "Id", cua["CuaId"]);
             yield return new XElement(Tempuri + "CurId", cua["CuaCurId"]);
