@@ -795,10 +795,9 @@ namespace addonReportes
                 }
                 else
                 {
-                    // If the folder dialog is cancelled, SelectedPath is empty and the file path
-                    // resolves to the drive root.
+                    // If the folder dialog is cancelled, nothing is exported.
                     var fbd = new FolderBrowserDialog();
-                    fbd.ShowDialog();
+                    if (fbd.ShowDialog() != DialogResult.OK) return;
                     var fileType = TMCId == 2 ? "CERRADO" : "ABIERTO";
 
                     // File name pattern: "<type> - <NAuto> -<section> - <teacher full name>.xlsm".
@@ -1137,14 +1136,13 @@ namespace addonReportes
                 if (Directory.Exists(Aplicacion.ConfigPath + "\\Frx\\temp\\")) Directory.Delete(Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
                 ruta = string.Empty;
 
-                // This comparison is case-sensitive and uses a lower-case "convocatoria no Aues",
-                // unlike the checks above.
-                if (cmbReporte.Text == "Teórica 2A convocatoria no Aues") Teorica2ConvocatoriaNoAUES(dsConvAlu, secTemp, seccionNAuto);
+                // This comparison ignores case.
+                if (string.Equals(cmbReporte.Text, "Teórica 2A Convocatoria No Aues", StringComparison.OrdinalIgnoreCase)) Teorica2ConvocatoriaNoAUES(dsConvAlu, secTemp, seccionNAuto);
             }
             else
             {
                 var fbd = new FolderBrowserDialog();
-                fbd.ShowDialog();
+                if (fbd.ShowDialog() != DialogResult.OK) return;
 
                 // One workbook is written per pass. nAlumnosNuevos and nAlumnosRepetidores carry
                 // the next unread row between passes.
@@ -1688,8 +1686,8 @@ namespace addonReportes
             catch (Exception ex)
             {
                 // Errors are sorted by message text. Temp-folder errors clear the workspace, a
-                // locked file gets a hint to close LibreOffice, and all other errors are dropped
-                // with no message.
+                // locked file gets a hint to close LibreOffice, and all other errors show a
+                // general message.
                 if (ex.Message.Contains("temp") || ex.Message.Contains("content.xml"))
                 {
                     Directory.Delete(Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
@@ -1700,13 +1698,17 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
 
         /// <summary>
         /// Same layout as RelacionPracticoCerrado, but the section number is written without
-        /// padding. The last vehicle is tracked across teachers.
+        /// padding. The last vehicle is tracked per teacher.
         /// </summary>
         private void RelacionPracticoCerradoV2(DataSet dsPractico, string secId, string NumProvincial, string fichero)
         {
@@ -1769,6 +1771,7 @@ namespace addonReportes
                 {
                     if (dr["PrfId"].ToString() != lastPrf)
                     {
+                        veh = string.Empty;
                         foreach (DataRow drprf in dsPractico.Tables["ProfesoresMatriculas"].Rows)
                         {
                             lastPrf = dr["PrfId"].ToString();
@@ -1909,6 +1912,10 @@ namespace addonReportes
                     if (ex.Message.Contains("El proceso no puede obtener acceso al archivo porque está siendo utilizado en otro proceso."))
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
+                    }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
                     }
                 }
             }
@@ -2072,9 +2079,9 @@ namespace addonReportes
                                     if (filaAl > 29)
                                     {
                                         primeraVez = true;
-                                        // Field<int> requires PrfId to be stored as int. Other
-                                        // types throw here.
-                                        var filtroProfesor = dsPractico.Tables["Nuevos"].AsEnumerable().Where(myRow => myRow.Field<int>("PrfId") == Convert.ToInt32(prfid));
+                                        // Field<int?> requires PrfId to be stored as int. Empty
+                                        // ids do not match.
+                                        var filtroProfesor = dsPractico.Tables["Nuevos"].AsEnumerable().Where(myRow => myRow.Field<int?>("PrfId") == Convert.ToInt32(prfid));
                                         DataView rowCollection = filtroProfesor.AsDataView();
                                         var filtroProfesor2 = rowCollection.Table.Clone();
                                         if (rowCollection.Count > 0)
@@ -2130,13 +2137,17 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
 
         /// <summary>
-        /// Road layout sorted by vehicle plate. The section's check value is always taken from the
-        /// first "Secciones" row, not from the candidate's section.
+        /// Road layout sorted by vehicle plate. The section's check value is taken from the
+        /// candidate's section.
         /// </summary>
         private void RelacionPracticoV1(DataSet dsPractico, string secid, string NumProvincial, string fichero)
         {
@@ -2268,7 +2279,7 @@ namespace addonReportes
                                             }
                                         }
                                         WriteCellOTS(xml, fila, filaAl, columnaAl + 3, numInt);
-                                        WriteCellOTS(xml, fila, filaAl, columnaAl + 4, dsPractico.Tables["Secciones"].Rows[0]["SecDC"].ToString());
+                                        WriteCellOTS(xml, fila, filaAl, columnaAl + 4, tas);
                                         WriteCellOTS(xml, fila, filaAl, columnaAl + 5, drAlu["VehMatricula"].ToString());
                                         filaAl++;
                                     }
@@ -2319,6 +2330,10 @@ namespace addonReportes
                     if (ex.Message.Contains("El proceso no puede obtener acceso al archivo porque está siendo utilizado en otro proceso."))
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
+                    }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
                     }
                 }
             }
@@ -2378,7 +2393,7 @@ namespace addonReportes
                         int columnaAl = 2;
                         bool primeraVez = true;
 
-                        if (fila > 15)
+                        if (fila > 10)
                         {
                             if (CumplFicheros)
                             {
@@ -2508,6 +2523,10 @@ namespace addonReportes
                     if (ex.Message.Contains("El proceso no puede obtener acceso al archivo porque está siendo utilizado en otro proceso."))
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
+                    }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
                     }
                 }
             }
@@ -2707,6 +2726,10 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
@@ -2905,6 +2928,10 @@ namespace addonReportes
                     if (ex.Message.Contains("El proceso no puede obtener acceso al archivo porque está siendo utilizado en otro proceso."))
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
+                    }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
                     }
                 }
             }
@@ -3117,6 +3144,10 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
@@ -3317,6 +3348,10 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
@@ -3431,6 +3466,10 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
@@ -3541,6 +3580,10 @@ namespace addonReportes
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
                     }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
+                    }
                 }
             }
         }
@@ -3593,7 +3636,7 @@ namespace addonReportes
                 {
                     if (dr["ExAExaId"].ToString() != string.Empty)
                     {
-                        if (Convert.ToInt32(dr["AluSecId"]) == Convert.ToInt32(secid) || sec == "0")
+                        if (Convert.ToInt32(dr["AluSecId"]) == Convert.ToInt32(dsFull.Tables["Seccion"].Rows[0]["SecId"]) || sec == "0")
                         {
                             doc = true;
                             var dniAlum = string.Empty;
@@ -3612,13 +3655,19 @@ namespace addonReportes
                             filaAL++;
 
                             // After row 23 the file is saved and the next file continues from row
-                            // 4 of a fresh template.
+                            // 15 of a fresh template with its own header.
                             if (filaAL > 23 & doc)
                             {
                                 SaveOTS(xml, ots, xmlPath, NumProvincial, Convert.ToInt32(sec) == 0 ? AuthHeader.Seccion : sec, nFichero, "EXP");
-                                filaAL = 4;
+                                filaAL = 15;
                                 nFichero++;
                                 LoadOTS(out ots, out xml, out xmlPath, fileName);
+                                WriteCellOTS(xml, fila, 9, 1, seccion.Rows[0]["SecNombre"].ToString());
+                                WriteCellOTS(xml, fila, 9, 2, seccion.Rows[0]["SecSecuencial"].ToString());
+                                WriteCellOTS(xml, fila, 9, 3, NumProvincial);
+                                WriteCellOTS(xml, fila, 9, 4, seccion.Rows[0]["Seccion"].ToString());
+                                WriteCellOTS(xml, fila, 9, 5, seccion.Rows[0]["SecDC"].ToString());
+                                WriteCellOTS(xml, fila, 10, 2, seccion.Rows[0]["SecJefatura"].ToString());
                             }
                         }
                     }
@@ -3647,6 +3696,10 @@ namespace addonReportes
                     if (ex.Message.Contains("El proceso no puede obtener acceso al archivo porque está siendo utilizado en otro proceso."))
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
+                    }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
                     }
                 }
             }
@@ -3835,6 +3888,10 @@ namespace addonReportes
                     if (ex.Message.Contains("El proceso no puede obtener acceso al archivo porque está siendo utilizado en otro proceso."))
                     {
                         ShowWarning.Show("El archivo está siendo utilizado en otro proceso" + Environment.NewLine + "Cierre la aplicación LibreOffice y vuelva a intentarlo.");
+                    }
+                    else
+                    {
+                        ShowWarning.Show("Los documentos no se exportaron");
                     }
                 }
             }
