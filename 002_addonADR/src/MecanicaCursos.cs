@@ -1025,9 +1025,11 @@ namespace addonADR
 
                 ShowWarning.Show("Documentos exportados correctamente");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                Directory.Delete(Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
+                ShowWarning.Show(ex.Message);
+                if (Directory.Exists(Aplicacion.ConfigPath + "\\Frx\\temp\\"))
+                    Directory.Delete(Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
             }
         }
 
@@ -1265,7 +1267,7 @@ namespace addonADR
 
                     if (this.dgvCursos.Rows[i].Selected)
                     {
-                        i = i + 1;
+                        i = i >= this.dgvCursos.Rows.Count - 1 ? 0 : i + 1;
                         // Wraps from the last row back to row 0 until a row with the clicked date
                         // is found. The outer loop has already found at least one such row, so the
                         // search ends.
