@@ -93,7 +93,7 @@ namespace UareUsdk
         public bool StartCaptureAsync(Reader.CaptureCallback OnCaptured)
         {
 
-            this.currentReader.On_Captured += new Reader.CaptureCallback(OnReaded);
+            this.currentReader.On_Captured += OnCaptured;
             if (!CaptureFingerAsync())
             {
                 return false;
