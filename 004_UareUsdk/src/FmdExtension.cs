@@ -148,7 +148,7 @@ namespace UareUsdk
         public void StartReaderOne()
         {
             Refresh();
-            if (_sender.CurrentReader != null)
+            if (_sender.CurrentReader != null && _sender.CurrentReader != ((_readers != null && _readers.Count > 0) ? _readers[0] : null))
             {
                 _sender.CurrentReader.Dispose();
                 _sender.CurrentReader = null;
