@@ -84,6 +84,11 @@ namespace UareUsdk
 
             DataResult<Fmd> resultConversion = FeatureExtraction.CreateFmdFromFid(captureResult.Data, Constants.Formats.Fmd.ANSI);
 
+            if (resultConversion.ResultCode != Constants.ResultCode.DP_SUCCESS || resultConversion.Data == null)
+            {
+                return -1;
+            }
+
             anyFinger = resultConversion.Data;
 
             FmdExtension.GetFmdFromBytes(FmdExtension.GetBytes(resultConversion.Data));

@@ -73,6 +73,23 @@ namespace Tests.UareUsdk
             Assert.Equal(4, new Identify { _sender = fp }.CheckFingerPrintAluId(PonDedo(4, 1), huellas));
         }
 
+        [Fact]
+        public void HuellaSinPlantillaDevuelveMenosUno()
+        {
+            Registra(1, PonDedo(1, 0));
+            // An image too small for a template: the extraction fails and gives no Fmd.
+            using (Bitmap bmp = new Bitmap(8, 8, PixelFormat.Format24bppRgb))
+            {
+                string temporal = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+                bmp.Save(temporal, ImageFormat.Png);
+                File.Move(temporal, Path.Combine(carpeta, (puestos++).ToString("D3") + ".png"));
+            }
+            CaptureResult captura;
+            Assert.True(capturas.TryTake(out captura, 10000), "el lector no capturó la huella");
+
+            Assert.Equal(-1, new Identify { _sender = fp }.CheckFingerPrintAluId(captura, huellas));
+        }
+
         private void Registra(int aluId, CaptureResult captura)
         {
             Fmd fmd = FeatureExtraction.CreateFmdFromFid(captura.Data, Constants.Formats.Fmd.ANSI).Data;
