@@ -29,7 +29,7 @@ namespace DatosCompartidos
                             continue;
 
                         object name = subkey.GetValue("DisplayName");
-                        object manufacturer = subkey.GetValue("Manufacturer");
+                        object manufacturer = subkey.GetValue("Publisher");
 
                         // Entries without DisplayName are skipped, so they never match.
                         if (name == null)
