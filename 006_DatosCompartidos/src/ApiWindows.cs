@@ -353,9 +353,9 @@ namespace DatosCompartidos
                 _outputMessage = _outputTask.Result;
                 _process.WaitForExit();
 
-                // ReadToEnd returns an empty string, not null, so this branch cannot run and a
-                // non-zero exit with no stderr output still reports success.
-                if (_process.ExitCode != 0 && _errorMessage == null)
+                // ReadToEnd returns an empty string, not null, so a non-zero exit with no stderr
+                // output reports the standard output as the error.
+                if (_process.ExitCode != 0 && String.IsNullOrEmpty(_errorMessage))
                 {
                     _errorMessage = _outputMessage;
                 }
