@@ -25,7 +25,7 @@ namespace DatosCompartidos
         static public bool ApAutoescuela(ApAutoescuela AppId)
         {
             
-            // Only the first call contacts the web service; the list is never reloaded afterwards.
+            // Calls contact the web service until one succeeds; the list is never reloaded afterwards.
             LoadAppAutoescuelas();
             return _ApAutoescuela.Contains(AppId);
             
@@ -42,17 +42,17 @@ namespace DatosCompartidos
             {
                 if (_ApAutoescuela == null)
                 {
-                    // The list is assigned before it is filled, so if the service call throws an
-                    // empty list stays cached and every application reads as inactive until
-                    // restart.
-                    _ApAutoescuela = new List<ApAutoescuela>();
+                    // The list is assigned only after it is filled, so if the service call throws
+                    // nothing is cached and the next call tries again.
+                    List<ApAutoescuela> lista = new List<ApAutoescuela>();
                     foreach (DataRow dr in MyWSGeneral.getApAutoescuela().Tables[0].Rows)
                     {
                         // The first column of each row holds the numeric application id, cast
                         // directly to the enum; ids with no enum member are still stored.
-                        _ApAutoescuela.Add((ApAutoescuela)Convert.ToInt32(dr[0]));
+                        lista.Add((ApAutoescuela)Convert.ToInt32(dr[0]));
 
                     }
+                    _ApAutoescuela = lista;
                 }
             }
         }
