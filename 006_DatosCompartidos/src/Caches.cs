@@ -244,12 +244,11 @@ namespace DatosCompartidos
         public static List<Tarifa> getTarifasUsuario(bool refresh = false)
         {
             return GetItemCache(
-                "tarifasusuario",
+                "tarifasusuario_" + AuthHeader.UserId,
                 () =>
                 {
-                    // The result depends on AuthHeader.UserId, but the key is fixed. After a user
-                    // change, the previous user's list is served until it expires after 2 minutes
-                    // or a refresh call is made.
+                    // The result depends on AuthHeader.UserId, so the key includes it and each
+                    // user gets their own entry.
                     DataTable dt = MyWSUtilidades.getDataSetUsuariosTarifasDatos(AuthHeader.UserId).Tables[0];
 
                     List<Tarifa> ret = new List<Tarifa>();
@@ -291,7 +290,7 @@ namespace DatosCompartidos
         public static List<int> getPrivilegiosUsuario(bool refresh = false)
         {
             return GetItemCache(
-                "privilegiosUsuario",
+                "privilegiosUsuario_" + AuthHeader.UserId,
                 () => MyWSUtilidades.getPrivilegiosUsuario().ToList(), minutes: 2, refresh: refresh);
         }
         #endregion
@@ -299,9 +298,8 @@ namespace DatosCompartidos
         #region seccionesUsuario
         public static List<int> getSeccionesUsuario(bool refresh = false)
         {
-            // The key does not include Aplicacion.UsuId, so it holds the sections of whichever
-            // user loaded it last.
-            return GetItemCache("seccionesUsuario",
+            // The key includes Aplicacion.UsuId, so each user has their own entry.
+            return GetItemCache("seccionesUsuario_" + Aplicacion.UsuId,
                 () =>
                  {
                      DataSet ds = MyWSUtilidades.getDataSetUsuariosSecciones(Aplicacion.UsuId);

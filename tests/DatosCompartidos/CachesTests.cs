@@ -23,6 +23,26 @@ namespace Tests.DatosCompartidos
         }
 
         [Fact]
+        public void OtroUsuarioVeSusSecciones()
+        {
+            WsStandIn.Almacen almacen = Servidor.Arranca();
+            int usuario = Aplicacion.UsuId;
+            DataRow suya = almacen.Agrega("UsuariosSecciones", "USeId", 90, "USeUsuId", 90, "USeSecId", 77);
+            try
+            {
+                Aplicacion.UsuId = 1;
+                Assert.DoesNotContain(77, Caches.getSeccionesUsuario());
+                Aplicacion.UsuId = 90;
+                Assert.Equal(new[] { 77 }, Caches.getSeccionesUsuario());
+            }
+            finally
+            {
+                Aplicacion.UsuId = usuario;
+                almacen.Tabla("UsuariosSecciones").Rows.Remove(suya);
+            }
+        }
+
+        [Fact]
         public void LosProfesoresSeRecarganAlPedirlo()
         {
             // The instructor's screen asks for the list again after a save, so the diary sees the first instructor made.
