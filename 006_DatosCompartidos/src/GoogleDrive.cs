@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using Google.Apis.Drive.v3.Data;
 using Google.Apis.Services;
 using Google.Apis.Upload;
+using Google.Apis.Download;
 using System.Data;
 using System.Threading.Tasks;
 using DatosCompartidos;
@@ -154,7 +155,7 @@ namespace DatosCompartidos
                 var result = request.Execute();
                 files = result.Files.ToList();
                 // With several folders of that name, the first one returned wins. The result is
-                // cached in _appFolder and not checked again for the rest of the process.
+                // cached in _appFolder and not checked again until Desvincular clears it.
                 if (files.Count > 0)
                     _appFolder = files[0];
                 else
@@ -179,8 +180,8 @@ namespace DatosCompartidos
             // Si la seccion ya ha sido recuperada la devuelve de memoria
             if (_seccionTipoAluFolders.ContainsKey(seccion))
             {
-                // This cache is process-wide and is never cleared, including by Desvincular, so
-                // folder ids from a previous account stay in use until restart.
+                // This cache is process-wide and is cleared only when Desvincular revokes the
+                // credential.
                 return _seccionTipoAluFolders[seccion];
             }
 
@@ -457,6 +458,8 @@ namespace DatosCompartidos
             {
                 _credential = null;
                 _configurado = false;
+                _appFolder = null;
+                _seccionTipoAluFolders.Clear();
                 return true;
             }
             return false;
@@ -471,7 +474,9 @@ namespace DatosCompartidos
 
             // The stream is returned positioned at its end, so callers must reset Position to 0
             // before reading it.
-            request.Download(stream);
+            var progress = request.Download(stream);
+            if (progress.Status == DownloadStatus.Failed)
+                throw progress.Exception ?? new IOException("No se pudo descargar el documento " + id);
             return stream;
         }
 

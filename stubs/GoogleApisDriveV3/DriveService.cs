@@ -1,5 +1,6 @@
 // Stand-in for Google.Apis.Drive.v3 (the Google Drive API v3 client): DriveService with Files
-// (List with a query, Create, Create with media upload, Get with Download, Delete) and About.Get.
+// (List with a query, Create, Create with media upload, Get with Download and its progress, Delete)
+// and About.Get.
 // Files are kept in a local folder: one <id>.json (name, MIME type, parents) and one <id>.dat
 // (content) per file, under %LOCALAPPDATA%/GoogleDriveStandIn/<ApplicationName> or the folder named
 // by the GOOGLE_DRIVE_STANDIN_DIR environment variable.
@@ -8,6 +9,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Google.Apis.Download;
 using Google.Apis.Services;
 using Newtonsoft.Json;
 
@@ -159,11 +161,29 @@ namespace Google.Apis.Drive.v3
 
             internal GetRequest(DriveService servicio, string id) { _servicio = servicio; _id = id; }
 
-            public void Download(Stream stream)
+            // As the real client, a failed download is told by the progress it returns, not thrown.
+            public IDownloadProgress Download(Stream stream)
             {
-                using (var fs = System.IO.File.OpenRead(_servicio.RutaDatos(_id)))
-                    fs.CopyTo(stream);
+                var inicio = stream.Position;
+                try
+                {
+                    using (var fs = System.IO.File.OpenRead(_servicio.RutaDatos(_id)))
+                        fs.CopyTo(stream);
+                    return new Progreso(DownloadStatus.Completed, null, stream.Position - inicio);
+                }
+                catch (IOException ex)
+                {
+                    return new Progreso(DownloadStatus.Failed, ex, stream.Position - inicio);
+                }
             }
+        }
+
+        private class Progreso : IDownloadProgress
+        {
+            public Progreso(DownloadStatus status, Exception exception, long bytes) { Status = status; Exception = exception; BytesDownloaded = bytes; }
+            public DownloadStatus Status { get; private set; }
+            public Exception Exception { get; private set; }
+            public long BytesDownloaded { get; private set; }
         }
 
         public class DeleteRequest
