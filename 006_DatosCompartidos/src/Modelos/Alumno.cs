@@ -295,6 +295,10 @@ namespace DatosCompartidos.Modelos
             {
                 return (string)reader.Value;
             }
+            if (reader.TokenType == JsonToken.Null)
+            {
+                return null;
+            }
             throw new JsonSerializationException($"Valor inesperado para StringToIntConverter: {reader.Value}");
         }
         /// <summary>
