@@ -278,6 +278,8 @@ namespace DatosCompartidos
                                 TCPCliente = new TcpClient();
                                 TCPCliente.Connect("127.0.0.1", Port);
                             }
+                            else
+                                throw;
                         }
                         if (threadTCPListener != null)
                             threadTCPListener.Abort();
@@ -436,9 +438,9 @@ namespace DatosCompartidos
         }
 
         /// <summary>
-        /// Every Read starts a new buffer, so a message split across reads or several messages in
-        /// one read are not reassembled. Only the text before the first '|' and the part after it
-        /// are used.
+        /// Every Read starts a new buffer, so a message split across reads is not reassembled;
+        /// each newline-terminated message in one read is handled. Only the text before the first
+        /// '|' and the part after it are used.
         /// </summary>
         private void TCPListener()
         {
@@ -457,15 +459,18 @@ namespace DatosCompartidos
                 if (i>0)
                 {
                     Buffer.Append(System.Text.Encoding.UTF8.GetString(Bytes, 0, i));
-                    if (Buffer.ToString().Contains("\n"))
+                    string[] Mensajes = Buffer.ToString().Split('\n');
+                    for (int m = 0; m < Mensajes.Length - 1; m++)
                     {
-                        string[] Partes = Buffer.ToString().Replace("\n", "").Split('|');
+                        string[] Partes = Mensajes[m].Split('|');
                         if (Partes.Length > 1)
                             MyMailSlot_OnReceivedData(Partes[0], Partes[1]);
                         else
                             MyMailSlot_OnReceivedData(Partes[0], "");
                     }
                 }
+                else
+                    break;
             }
         }
 
@@ -707,12 +712,14 @@ namespace DatosCompartidos
         }
 
         /// <summary>
-        /// Accepts only a server clock within ±5 minutes of local time. Convert.ToDateTime uses the
-        /// current culture and throws on text it cannot parse.
+        /// Accepts only a server clock within ±5 minutes of local time. The text is parsed with the
+        /// current culture, and text it cannot parse is rejected.
         /// </summary>
         public bool FechaNovaCorrecta(string strFecha)
         {
-            DateTime fecha = Convert.ToDateTime(strFecha);
+            DateTime fecha;
+            if (!DateTime.TryParse(strFecha, out fecha))
+                return false;
             if (fecha < DateTime.Now.AddMinutes(-5) | fecha > DateTime.Now.AddMinutes(+5))
                 return false;
 
