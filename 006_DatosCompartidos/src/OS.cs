@@ -9,7 +9,7 @@ namespace DatosCompartidos
         [DllImport("ntdll.dll", SetLastError = true)]
         private static extern int RtlGetVersion(ref OSVERSIONINFOEX versionInfo);
 
-        [StructLayout(LayoutKind.Sequential)]
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         public struct OSVERSIONINFOEX
         {
             public int dwOSVersionInfoSize;
