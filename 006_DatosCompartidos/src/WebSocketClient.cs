@@ -2,6 +2,7 @@ using DatosCompartidos.Modelos;
 using log4net;
 using Newtonsoft.Json;
 using System;
+using System.IO;
 using System.Linq;
 using System.Net.WebSockets;
 using System.Text;
@@ -64,7 +65,7 @@ namespace DatosCompartidos
                 _ = ListenAsync();
                 // Keeps the connection alive with a "ping" every 60 seconds, first one 60 seconds
                 // after start; it sends nothing while the socket is not open.
-                _pingTimer = new Timer(async _ => await SendPingAsync(),
+                _pingTimer = new Timer(async _ => { try { await SendPingAsync(); } catch (Exception ex) { logger.Error("Error al enviar ping WebSocket", ex); } },
                           null,
                           TimeSpan.FromSeconds(60),  // delay inicial
                           TimeSpan.FromSeconds(60)); // intervalo
@@ -103,8 +104,8 @@ namespace DatosCompartidos
         // 3) ListenAsync: usa siempre el campo _ws interno
         private async Task ListenAsync()
         {
-            // Messages longer than 4096 bytes arrive in several reads and each read is handled as
-            // its own message, so a long JSON is split and fails to parse.
+            // Messages longer than 4096 bytes arrive in several reads, which are joined until the
+            // end of the message.
             var buffer = new byte[4096];
             while (!_cts.IsCancellationRequested)
             {
@@ -117,6 +118,13 @@ namespace DatosCompartidos
                     }
 
                     WebSocketReceiveResult result = await _ws.ReceiveAsync(new ArraySegment<byte>(buffer), _cts.Token);
+                    var ms = new MemoryStream();
+                    ms.Write(buffer, 0, result.Count);
+                    while (!result.EndOfMessage && result.MessageType != WebSocketMessageType.Close)
+                    {
+                        result = await _ws.ReceiveAsync(new ArraySegment<byte>(buffer), _cts.Token);
+                        ms.Write(buffer, 0, result.Count);
+                    }
                     if (result.MessageType == WebSocketMessageType.Close)
                     {
                         OnDisconnected?.Invoke();
@@ -124,7 +132,7 @@ namespace DatosCompartidos
                         continue;
                     }
 
-                    string msg = Encoding.UTF8.GetString(buffer, 0, result.Count);
+                    string msg = Encoding.UTF8.GetString(ms.ToArray());
                     // Not awaited; the handler catches its own errors, so a bad message does not
                     // stop the loop.
                     procesaMensaje(msg);
