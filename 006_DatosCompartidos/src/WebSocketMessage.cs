@@ -65,6 +65,7 @@ namespace DatosCompartidos
             serializer.Populate(jo.CreateReader(), message);
             return message;
         }
+        public override bool CanWrite => false;
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer) =>
             serializer.Serialize(writer, value);
     }
