@@ -148,6 +148,11 @@ namespace webcamCapture
                 MessageBox.Show("No de puede localizar el dispositivo " + deviceName);
                 return;
             }
+            if (videoSource != null)
+            {
+                videoSource.NewFrame -= video_NewFrame;
+                if (videoSource.IsRunning) videoSource.Stop();
+            }
             videoSource = new VideoCaptureDevice(device.MonikerString);
             videoSource.NewFrame += video_NewFrame;
             videoSource.Start();
