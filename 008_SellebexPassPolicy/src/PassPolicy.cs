@@ -517,8 +517,8 @@ namespace Sellebex.PassPolicy
             intentos++;
             DateTime? limiteBloqueo = null;
             if (intentos > MaxReintentos){
-                int segundosEspera = intentos-1 - MaxReintentos;
-                segundosEspera = (int)Math.Pow(2, segundosEspera);
+                double segundosEspera = intentos-1 - MaxReintentos;
+                segundosEspera = Math.Pow(2, segundosEspera);
                 segundosEspera = segundosEspera * TiempoEsperaExponencial;
                 if (segundosEspera > MaxMinutosBloqueo * 60){
                     segundosEspera = MaxMinutosBloqueo * 60;
@@ -591,7 +591,7 @@ namespace Sellebex.PassPolicy
             }
             //Compruebo en el caso de que mi Default sea la contraseña (que también se puede dar), cuando SaveInChecksum=false
             if (!CaseSensitive){
-                password = password.ToUpper();
+                return GetDefaultPass(false).ToUpper() == password.ToUpper();
             }
             return GetDefaultPass(false) == password;
         }

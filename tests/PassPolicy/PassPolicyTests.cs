@@ -70,6 +70,13 @@ namespace Tests.PassPolicy
         }
 
         [Fact]
+        public void ValidatePass_SinDistinguirMayusculasDetectaLaContraseñaPorDefecto()
+        {
+            var p = new Politica("CaseSensitive=False,DefaultPass=Inicio2024", null);
+            Assert.Equal("Contraseña por defecto, es obligatorio cambiarla", p.ValidatePass("Inicio2024"));
+        }
+
+        [Fact]
         public void ValidatePass_CaducaTrasElPlazo()
         {
             var p = new Politica("ExpiredPassDays=30", null);
