@@ -64,7 +64,7 @@ namespace Dal
         {
             lock (CacheDataTables)
             {
-                CacheDataTables = new Dictionary<string, DataTable>();
+                CacheDataTables.Clear();
             }
             GC.Collect();
         }
@@ -346,7 +346,7 @@ namespace Dal
                 if (value.GetType() == typeof(KeyValuePair<string, object>))
                 {
                     var itm = (KeyValuePair<string, object>)value;
-                    AddParam(itm.Key, itm);
+                    AddParam(itm.Key, itm.Value);
                 }
                 else
                 {
@@ -451,7 +451,7 @@ namespace Dal
                 sqlSelect = "SELECT ";
                 foreach (object DataCell in DataFils)
                 {
-                    sqlSelect += "'" + DataCell.ToString().Replace("'", "''") + "',";
+                    sqlSelect += (DataCell == null || DataCell == DBNull.Value) ? "NULL," : "'" + DataCell.ToString().Replace("'", "''") + "',";
                 }
                 sqlSelect = sqlSelect.Remove(sqlSelect.Length - 1, 1);
                 sqlScipt.AppendLine(sqlSelect);
@@ -615,7 +615,7 @@ namespace Dal
                         }
                         else if (ds.Tables[0].Columns[k].DataType == Type.GetType("System.DateTime"))
                         {
-                            MySql.AddParam(ds.Tables[0].Columns[k].ColumnName, Convert.ToDateTime(((DateTime)ds.Tables[0].Rows[n][k]).ToString("dd/MM/yyyy HH:mm:ss")));
+                            MySql.AddParam(ds.Tables[0].Columns[k].ColumnName, DateTime.ParseExact(((DateTime)ds.Tables[0].Rows[n][k]).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
 
                         }
                         else
