@@ -122,7 +122,7 @@ namespace Dal
         
         public void CloseDb()
         {
-            if (!inTransaction)
+            if (inTransaction)
                 EndTransaction();
 
             //cerrar la conexion con la base de datos
@@ -194,6 +194,7 @@ namespace Dal
             }
             finally
             {
+                dbTrans = null;
                 CloseDbConnection();
             }
 
@@ -222,6 +223,7 @@ namespace Dal
             }
             finally
             {
+                dbTrans = null;
                 CloseDbConnection();
             }
 
@@ -1667,7 +1669,7 @@ namespace Dal
             else
             {
                 Accion = "S";
-                table = stSql.Split(' ')[1].ToString();
+                table = stSql.Split(' ').Length > 1 ? stSql.Split(' ')[1].ToString() : string.Empty;
             }
 
             if (Accion == "S")

@@ -65,6 +65,19 @@ namespace Tests.Dal
         }
 
         [Fact]
+        public void CloseDb_GuardaLaTransaccionAbierta()
+        {
+            using (var db = CreaTabla("dal_cerrar"))
+            {
+                Assert.True(db.BeginTransaction());
+                db.SqlExecNonQuery("INSERT INTO dal_cerrar (Nombre) VALUES (@P0)", "Eva");
+                db.CloseDb();
+            }
+            using (var db = new MySqlDbAccess(Conexion))
+                Assert.Equal(3L, Convert.ToInt64(db.SqlOneField("SELECT COUNT(*) FROM dal_cerrar")));
+        }
+
+        [Fact]
         public void ExistTable_MiraElCatalogoDeMySql()
         {
             using (var db = CreaTabla("dal_existe"))
