@@ -129,8 +129,7 @@ namespace Dal
         {
             try
             {
-                SqlOneField("select * from " + Table);
-                return true;
+                return SqlSelectDT("select * from " + Table) != null;
             }
             catch { return false; }
 
@@ -140,8 +139,7 @@ namespace Dal
         {
             try
             {
-                SqlOneField("select " + FieldName + " from " + Table);
-                return true;
+                return SqlSelectDT("select " + FieldName + " from " + Table) != null;
             }
             catch { return false; }
         }
@@ -260,7 +258,7 @@ namespace Dal
 
                 string stSql = "UPDATE " + tbName + " SET ";
                 for (int i = 0; i < tbFields.Count; i++)
-                    stSql = stSql + tbFields[i] + "=@P" + AddValor(tbValues[i]) + i + ",";
+                    stSql = stSql + tbFields[i] + "=" + AddValor(tbValues[i]) + ",";
                 stSql = stSql.Substring(0, stSql.Length - 1);
                 if (tbWhere != string.Empty) stSql = stSql + " WHERE " + tbWhere;
 
@@ -387,9 +385,9 @@ namespace Dal
 
 
                 for (int i = 0; i < (count - 1); i++)
-                    ss = ss + AddValor(tbValues[i]) + i + ",";
+                    ss = ss + AddValor(tbValues[i]) + ",";
 
-                stSql = stSql + ss + AddValor(tbValues[(count - 1)]) + (count - 1) + ")";
+                stSql = stSql + ss + AddValor(tbValues[(count - 1)]) + ")";
 
                 if (ReturnIdentity)
                 {
