@@ -271,7 +271,7 @@ namespace Dal
         /// <returns>Object con el dato recupetado</returns>
         public Object SqlOneField(string stSql, params object[] values)
         {
-            DataTable Temporal = this.SqlSelectDT(stSql);
+            DataTable Temporal = this.SqlSelectDT(stSql, values);
             if (Temporal.Rows.Count > 1)
             {
                 throw (new System.Exception("more rows return"));
@@ -325,6 +325,8 @@ namespace Dal
             {
                 OleDbCommand orderCommand = new OleDbCommand(stSql, this.dbConnection);
                 orderCommand.CommandType = CommandType.Text;
+                for (int i = 0; values != null && i < values.Length; i++)
+                { orderCommand.Parameters.AddWithValue("P" + i, values[i] ?? DBNull.Value); }
 
                 OleDbDataAdapter daUsTbl = new OleDbDataAdapter();
                 daUsTbl.SelectCommand = orderCommand;
@@ -377,7 +379,7 @@ namespace Dal
                 }
                 for (int i = 0; i < Rows.Rows.Count; i++)
                 {
-                    dtPDT.Columns.Add("col_" + i, Rows.Columns[0].DataType);
+                    dtPDT.Columns.Add("col_" + i, typeof(object));
                 }
                 for (int j = 0; j < Rows.Columns.Count; j++)
                 {
@@ -416,6 +418,8 @@ namespace Dal
             {
                 OleDbCommand orderCommand = new OleDbCommand(stSql, this.dbConnection);
                 orderCommand.CommandType = CommandType.Text;
+                for (int i = 0; values != null && i < values.Length; i++)
+                { orderCommand.Parameters.AddWithValue("P" + i, values[i] ?? DBNull.Value); }
 
                 OleDbDataAdapter daUsTbl = new OleDbDataAdapter();
                 daUsTbl.SelectCommand = orderCommand;
@@ -561,7 +565,7 @@ namespace Dal
                 {
                     if (tbValues[i] as string == "")
                     {
-                        orderCommand.Parameters.AddWithValue("P" + i, null);
+                        orderCommand.Parameters.AddWithValue("P" + i, DBNull.Value);
                     }
                     else
                     {
@@ -683,6 +687,8 @@ namespace Dal
             {
                 OleDbCommand orderCommand = new OleDbCommand(stSql, this.dbConnection);
                 orderCommand.CommandType = CommandType.Text;
+                for (int i = 0; valores != null && i < valores.Length; i++)
+                { orderCommand.Parameters.AddWithValue("P" + i, valores[i] ?? DBNull.Value); }
 
                 try
                 {
@@ -778,6 +784,16 @@ namespace Dal
                         orderCommand.Transaction = this.dbTrans;
                     }
                     Filas = orderCommand.ExecuteNonQuery();
+                    if (ReturnIdentity)
+                    {
+                        OleDbCommand identityCommand = new OleDbCommand("SELECT @@IDENTITY", this.dbConnection);
+                        identityCommand.Transaction = orderCommand.Transaction;
+                        object identity = identityCommand.ExecuteScalar();
+                        if (identity != null && identity != DBNull.Value)
+                        {
+                            Filas = Convert.ToInt32(identity);
+                        }
+                    }
                 }
                 catch (Exception e)
                 {//excepcion al Ejecutar la consulta
@@ -802,7 +818,7 @@ namespace Dal
             int oReturn = -1;
             try
             {
-                oReturn = this.ExecuteSP(spName, this.spParamNamesComun);
+                oReturn = this.ExecuteSP(spName, this.spParamValuesComun.ConvertAll(v => v == null ? null : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
             }
             finally
             {
@@ -865,7 +881,7 @@ namespace Dal
             System.Data.DataSet dReturn = null;
             try
             {
-                dReturn = this.SqlSProcedureDS(spName, this.spParamNamesComun);
+                dReturn = this.SqlSProcedureDS(spName, this.spParamValuesComun.ConvertAll(v => v == null ? null : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
             }
             finally
             {
@@ -923,7 +939,7 @@ namespace Dal
             System.Data.DataTable dReturn = null;
             try
             {
-                dReturn = this.SqlSProcedureDT(spName, this.spParamNamesComun);
+                dReturn = this.SqlSProcedureDT(spName, this.spParamValuesComun.ConvertAll(v => v == null ? null : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
             }
             finally
             {
