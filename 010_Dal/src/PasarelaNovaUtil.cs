@@ -116,7 +116,8 @@ namespace Dal
         public bool Desconectar()
         {
             EnviaComando("desconectar", "");
-            EnviaComando("exit", "");
+            // The gateway closes the connection after exit without sending the closing tag
+            try { EnviaComando("exit", ""); } catch (IOException) { }
             _Conectado = false;
             return true;
         }
@@ -218,6 +219,11 @@ namespace Dal
                 while (true)
                 {
                     SeLeido = networkStream.Read(Buffer, CadenaBytes, BufferReserva);
+                    // La pasarela cerro la conexion sin completar la respuesta
+                    if (SeLeido == 0)
+                    {
+                        throw new IOException("Conexión cerrada por la pasarela");
+                    }
                     CadenaBytes += SeLeido;
                     TamCad = 20;
                     if (TamCad > CadenaBytes)
@@ -271,7 +277,14 @@ namespace Dal
 
         private void ComandoThread(object Entrada)
         {
-            this.ExecuteShellCommand("\"" + NovaPath + @"\" + PasarelaExe + "\"", Entrada.ToString());
+            try
+            {
+                this.ExecuteShellCommand("\"" + NovaPath + @"\" + PasarelaExe + "\"", Entrada.ToString());
+            }
+            catch (Exception Ex)
+            {
+                Debug.WriteLine(Ex.Message);
+            }
         }
 
         private string Comando(string Cmd, string Paramatro = "")
@@ -327,9 +340,10 @@ namespace Dal
                 procInfo.StandardOutputEncoding = System.Text.Encoding.GetEncoding(850);
                 _CmdProcess.StartInfo = procInfo;
                 _CmdProcess.Start();
-                RespuestaError = _CmdProcess.StandardError.ReadToEnd();
-                _CmdProcess.WaitForExit();
+                Thread ErrorThread = new Thread(() => { RespuestaError = _CmdProcess.StandardError.ReadToEnd(); });
+                ErrorThread.Start();
                 Respuesta = _CmdProcess.StandardOutput.ReadToEnd();
+                ErrorThread.Join();
                 _CmdProcess.WaitForExit();
                 if (_CmdProcess.ExitCode != 0 && RespuestaError == null)
                 {
