@@ -63,7 +63,14 @@ namespace Dal
         }
         ~SqlDbAccess()
         {
-            DoCheckTransactions(true);
+            try
+            {
+                DoCheckTransactions(true);
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex);
+            }
         }
 
         private void DoCheckTransactions(bool noTransaction)
@@ -201,6 +208,7 @@ namespace Dal
             }
             finally
             {
+                dbTrans = null;
                 CloseDbConnection();
             }
 
@@ -228,6 +236,7 @@ namespace Dal
             }
             finally
             {
+                dbTrans = null;
                 CloseDbConnection();
             }
 
@@ -243,8 +252,8 @@ namespace Dal
                 foreach (string field in tbFields)
                     SystemAccessControl(field);
             if (tbValues != null)
-                foreach (string value in tbValues)
-                    SystemAccessControl(value);
+                foreach (object value in tbValues)
+                    SystemAccessControl(Convert.ToString(value));
         }
 
         private void SystemAccessControl(string Sql)
@@ -555,7 +564,7 @@ namespace Dal
                 }
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
-                    dt2.Columns.Add("col_" + i, dt1.Columns[0].DataType);
+                    dt2.Columns.Add("col_" + i, typeof(object));
                 }
                 for (int x = 0; x < dt1.Columns.Count; x++)
                 {
@@ -651,6 +660,8 @@ namespace Dal
                 for (int i = 0; i < selects.Length; i++)
                 {
                     dbCommand = new SqlCommand(selects[i], dbConnection);
+                    if (this.inTransaction)
+                        dbCommand.Transaction = dbTrans;
                     dbCommand.CommandType = CommandType.Text;
                     di = new SqlDataAdapter();
                     log.Debug(stSql);
@@ -1373,12 +1384,13 @@ namespace Dal
                 {
                     tablaLog = lg.BBDD + ".dbo." + tablaLog;
                 }
+                string tablaDestino = tablaLog;
                 if (Accion.Length > 1)
                 {
                     Accion = "S";
-                    tablaLog = lg.BBDD + ".dbo." + "LogsSel";
+                    tablaDestino = lg.BBDD + ".dbo." + "LogsSel";
                 }
-                cadenaInsert = "INSERT INTO " + tablaLog + " (Fecha, Usuario, Accion, Tabla, Campos, Seccion, Time";
+                cadenaInsert = "INSERT INTO " + tablaDestino + " (Fecha, Usuario, Accion, Tabla, Campos, Seccion, Time";
 
                 if(lg.Maquina != null && lg.Maquina!=string.Empty)
                     cadenaInsert = cadenaInsert + ", Maquina";
@@ -1550,7 +1562,7 @@ namespace Dal
             else
             {
                 Accion = "S";
-                Tabla = stSql.Split(' ')[1].ToString();
+                Tabla = stSql.Split(' ').Length > 1 ? stSql.Split(' ')[1].ToString() : string.Empty;
             }
 
             string Condicion = null;
@@ -1612,10 +1624,12 @@ namespace Dal
                 {
                     // We suppose that the table doesn't already exist
                     SqlCommand dropCommand = new SqlCommand(createTableQuery, dbConnection);
+                    if (this.inTransaction)
+                        dropCommand.Transaction = dbTrans;
                     dropCommand.ExecuteNonQuery();
 
                     // We insert the data into a temporary table
-                    SqlBulkCopy bulkCopy = new SqlBulkCopy(dbConnection);
+                    SqlBulkCopy bulkCopy = new SqlBulkCopy(dbConnection, SqlBulkCopyOptions.Default, this.inTransaction ? dbTrans : null);
                     bulkCopy.DestinationTableName = "#Temp_" + tableName;
                     bulkCopy.WriteToServer(dataTable);
 
@@ -1624,11 +1638,15 @@ namespace Dal
                     string insertQuery = $"INSERT INTO {tableName} ({columnNames}) SELECT {columnNames} FROM #Temp_" + tableName;
 
                     SqlCommand mergCommand = new SqlCommand(insertQuery, dbConnection);
+                    if (this.inTransaction)
+                        mergCommand.Transaction = dbTrans;
                     mergCommand.ExecuteNonQuery();
 
                     // We drop the temporary table
                     string dropTempTable = "DROP TABLE #Temp_" + tableName;
                     SqlCommand dropTempTableCommand = new SqlCommand(dropTempTable, dbConnection);
+                    if (this.inTransaction)
+                        dropTempTableCommand.Transaction = dbTrans;
                     dropTempTableCommand.ExecuteNonQuery();
                 }
             }
