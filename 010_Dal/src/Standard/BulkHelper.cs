@@ -108,9 +108,11 @@ namespace Dal.Standard
             // Enteros
             if (dataType == typeof(int) ||
                 dataType == typeof(short) ||
-                dataType == typeof(long) ||
                 dataType == typeof(byte))
                 return "INT";
+
+            if (dataType == typeof(long))
+                return "BIGINT";
 
             // Decimales
             if (dataType == typeof(float) || dataType == typeof(double))
@@ -128,6 +130,7 @@ namespace Dal.Standard
             {
                 if (CheckDateTimeFormat(value) == "STRING")
                     return "VARCHAR(MAX)";  // Se ajusta según la BBDD
+                return CheckDateTimeFormat(value);
             }
             else
             {
