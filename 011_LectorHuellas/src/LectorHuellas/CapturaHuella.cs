@@ -88,7 +88,7 @@ namespace LectorHuellas
                 else
                 {
                     ShowControl.ShowWarning.Show("No se ha podido iniciar el dispositivo" + Environment.NewLine + "Asegurese de que esta bien conectado y vuelva a acceder al reconocimiento dactilar");
-                    Close();
+                    Load += (s, e) => Close();
                 }
             }
             catch (Exception ex)
@@ -98,7 +98,7 @@ namespace LectorHuellas
                 string mensajeerror = ex.Message;
                 // Abort lets the caller tell a missing device apart from a normal close.
                 DialogResult = DialogResult.Abort;
-                Close();
+                Load += (s, e) => Close();
             }
 
         }
@@ -147,8 +147,8 @@ namespace LectorHuellas
                 if (fp.CurrentReader != null)
                 {
                     fp.Reset = true;
-                    // Teardown runs only if reset, stop streaming and cancel all succeed, in that
-                    // order; short-circuiting skips the later calls once one fails.
+                    // Reset, stop streaming and cancel run in that order; short-circuiting skips the
+                    // later calls once one fails, and the reader is then released directly.
                     if (
                     (fp.CurrentReader.Reset() == Constants.ResultCode.DP_SUCCESS) &&
                     (fp.CurrentReader.StopStreaming() == Constants.ResultCode.DP_SUCCESS) &&
@@ -159,20 +159,35 @@ namespace LectorHuellas
                         fp.CloseIdentification();
                         fp.CancelCaptureAndCloseReader(Fp_CurrentReaderOnCapturedResult);
 
-                    };
+                    }
+                    else
+                    {
+                        timer1.Stop();
+                        fp.CurrentReader.Dispose();
+                        fp.CloseIdentification();
+                        fp.CancelCaptureAndCloseReader(Fp_CurrentReaderOnCapturedResult);
+                    }
                 }
                 // The pause and DoEvents let pending reader callbacks and UI messages drain after
                 // teardown.
                 Thread.Sleep(1000);
                 Application.DoEvents();
+                Close();
 
 
             }
             catch (Exception ex)
             {
-                fp.CurrentReader.Dispose();
-                fp.CloseIdentification();
-                fp.CancelCaptureAndCloseReader(Fp_CurrentReaderOnCapturedResult);
+                try
+                {
+                    fp.CurrentReader?.Dispose();
+                    fp.CloseIdentification();
+                    fp.CancelCaptureAndCloseReader(Fp_CurrentReaderOnCapturedResult);
+                }
+                catch
+                {
+                }
+                Close();
             }
 
 
@@ -189,9 +204,13 @@ namespace LectorHuellas
             int d;
             if (CucId == 0)
             {
+                if (captureResult.ResultCode != Constants.ResultCode.DP_SUCCESS || captureResult.Data == null)
+                {
+                    return;
+                }
                 // The timer is stopped while enrolling so the three-tick reset does not clear the
                 // screen during the server calls.
-                timer1.Stop();
+                if (InvokeRequired) Invoke(new MethodInvoker(() => timer1.Stop()));
                 if (label1.InvokeRequired)
                 {
                     label1.Invoke(new MethodInvoker(() =>
@@ -212,6 +231,11 @@ namespace LectorHuellas
                 // The template is extracted in ANSI format; the same format is what is serialized
                 // and sent to the server.
                 DataResult<Fmd> resultConversion = FeatureExtraction.CreateFmdFromFid(captureResult.Data, Constants.Formats.Fmd.ANSI);
+                if (resultConversion.ResultCode != Constants.ResultCode.DP_SUCCESS || resultConversion.Data == null)
+                {
+                    if (InvokeRequired) Invoke(new MethodInvoker(() => timer1.Start()));
+                    return;
+                }
 
                 System.Drawing.ImageConverter converter = new System.Drawing.ImageConverter();
                 _ = (byte[])converter.ConvertTo(Bitmaps[0], typeof(byte[])); ;
@@ -228,7 +252,7 @@ namespace LectorHuellas
                 byte[] array2 = serializaFmd(resultConversion.Data);
                 WSCliente.WS.Servicios.MyWSCursos.SetFingerPrintBitmap(AluId, array2);
                 ReLoad(WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnos(AluId).Tables[0], true);
-                timer1.Start();
+                if (InvokeRequired) Invoke(new MethodInvoker(() => timer1.Start()));
 
                 return;
             }
