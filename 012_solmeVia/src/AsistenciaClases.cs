@@ -371,6 +371,7 @@ namespace solmeVia
 
             // Hours are matched by text, so both this string and dtCal use the same
             // CucHora.ToString() conversion that filled the list.
+            if (listBox1.SelectedItem == null) return;
             Hora = listBox1.SelectedItem.ToString();
             for (int i = 0; i < dtCal.Rows.Count; i++)
             {
@@ -558,7 +559,7 @@ namespace solmeVia
                         codigoNaut = codigoNaut.PadLeft(10, '0');
 
                         // Concatenar los valores con padding adecuado
-                        var cadena = codigoNaut.Trim() + codigoCurso.Trim() + dniAlumno.Trim() + fechaBuena.Trim() + horaBuena.Trim() + tipoAcceso.Trim() + observaciones.Trim();
+                        var cadena = codigoNaut.Trim() + codigoCurso.Trim() + dniAlumno + fechaBuena.Trim() + horaBuena.Trim() + tipoAcceso.Trim() + observaciones.Trim();
 
                         // Escribir la línea en el archivo
                         writer.WriteLine(cadena.Trim());
