@@ -56,7 +56,12 @@ namespace solmeVia
                 var sFecha = oDia.ToShortDateString();
                 // Date and time are joined as text and parsed in the current culture, e.g.
                 // "15/03/2024 09:30".
-                var oFecha = Convert.ToDateTime(sFecha + " " + txtDesde.Text);
+                DateTime oFecha;
+                if (!DateTime.TryParse(sFecha + " " + txtDesde.Text, out oFecha))
+                {
+                    ShowWarning.Show("Debe escribir una hora válida para agregar la clase");
+                    return;
+                }
                 if (!WSCliente.WS.Servicios.MyWSCursos.SetCalendarioCurso(oFecha, this.CurId))
                 {
                     bTodoCorrecto = false;
