@@ -184,6 +184,8 @@ namespace solmeVia
         {
             // All five periods are set, including hidden ones, so the save and the finish check
             // see decided values everywhere.
+            if (dgvAlumnos.SelectedRows.Count == 0)
+                return;
             dgvAlumnos.SelectedRows[0].Cells["CuaApto"].Value = 1;
             dgvAlumnos.SelectedRows[0].Cells["CuaP1"].Value = 1;
             dgvAlumnos.SelectedRows[0].Cells["CuaP2"].Value = 1;
@@ -197,6 +199,8 @@ namespace solmeVia
         private void btnNoApto_Click(object sender, EventArgs e)
         {
             // This marks every period, including hidden ones, as failed (0).
+            if (dgvAlumnos.SelectedRows.Count == 0)
+                return;
             dgvAlumnos.SelectedRows[0].Cells["CuaApto"].Value = 0;
             dgvAlumnos.SelectedRows[0].Cells["CuaP1"].Value = 0;
             dgvAlumnos.SelectedRows[0].Cells["CuaP2"].Value = 0;
@@ -307,13 +311,14 @@ namespace solmeVia
         {
             // Remarks typed here reach the grid only when focus leaves the box, or when Aceptar
             // copies them.
-            dgvAlumnos.SelectedRows[0].Cells["CuaObservaciones"].Value = txtObservaciones.Text;
+            if (dgvAlumnos.SelectedRows.Count > 0)
+                dgvAlumnos.SelectedRows[0].Cells["CuaObservaciones"].Value = txtObservaciones.Text;
         }
 
         private void dgvAlumnos_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Header rows have a negative index and have no bound data row.
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex != dgvAlumnos.Columns["CuaApto"].Index)
                 return;
 
             // The icon is taken from the APTO column of the bound data row, not from the grid
@@ -342,13 +347,13 @@ namespace solmeVia
                 }
                 if (Convert.ToInt32(rowView["CuaP1"]) == 0)
                 {
-                    if (Convert.ToInt32(rowView["CuaP2"]) == 1 || dgvAlumnos.Columns[8].Visible == false)
+                    if (Convert.ToInt32(rowView["CuaP2"]) == 0 || dgvAlumnos.Columns[8].Visible == false)
                     {
-                        if (Convert.ToInt32(rowView["CuaP3"]) == 1 || dgvAlumnos.Columns[9].Visible == false)
+                        if (Convert.ToInt32(rowView["CuaP3"]) == 0 || dgvAlumnos.Columns[9].Visible == false)
                         {
-                            if (Convert.ToInt32(rowView["CuaP4"]) == 1 || dgvAlumnos.Columns[10].Visible == false)
+                            if (Convert.ToInt32(rowView["CuaP4"]) == 0 || dgvAlumnos.Columns[10].Visible == false)
                             {
-                                if (Convert.ToInt32(rowView["CuaP5"]) == 1 || dgvAlumnos.Columns[11].Visible == false)
+                                if (Convert.ToInt32(rowView["CuaP5"]) == 0 || dgvAlumnos.Columns[11].Visible == false)
                                 {
                                     e.Value = _svgNoApto;
                                     return;

@@ -63,5 +63,19 @@ namespace Tests.addonSolmeVia
             Assert.Equal("Alumno 1222", nombre);
             Assert.Equal("Iniciado", WsStandIn.Almacen.PorClave(almacen.Tabla("Cursos"), "1221").Single()["CurEstado"]);
         }
+
+        [Fact]
+        public void UnAlumnoYaAptoSeVeConSuNombre()
+        {
+            WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
+            almacen.Agrega("Cursos", "CurId", 1251, "CurNombre", "CAP viajeros", "CurTicId", 2, "CurActivo", true, "CurEstado", "Iniciado");
+            almacen.Agrega("Alumnos", "AluId", 1251, "AluNombre", "Alumno 1251", "AluApellido1", "Vega", "AluActivo", true);
+            almacen.Agrega("CursosAlumnos", "CuaId", 1251, "CuaCurId", 1251, "CuaAluId", 1251, "CuaP1", 1);
+            object nombre = null;
+            using (new Avisos())
+                Pantalla.Abre(new FinalizacionCursos { curid = 1251 }, f =>
+                    nombre = Pantalla.Control<DataGridView>(f, "dgvAlumnos").Rows[0].Cells["AluNombre"].FormattedValue);
+            Assert.Equal("Alumno 1251", nombre);
+        }
     }
 }
