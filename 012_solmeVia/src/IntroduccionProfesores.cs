@@ -56,10 +56,11 @@ namespace solmeVia
             {
                 returnValue = Servicios.MyWSCursos.deleteProfesorModuloHorasCurso(mohid, prfNoSel[i],curso,cmoid);
                 // A negative result stops the deletes and skips every save, leaving the links
-                // partly removed; the form still closes.
+                // partly removed; the user is told and the form stays open.
                 if (returnValue < 0)
                 {
-                    break;
+                    RalriRia.ShowControl.ShowWarning.Show("No se pudieron actualizar los profesores del módulo.");
+                    return;
                 }
             }
             if (returnValue >= 0)
