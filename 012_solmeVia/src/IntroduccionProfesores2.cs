@@ -129,8 +129,8 @@ namespace solmeVia
                     btnSelTodo.Text = "Seleccionar disponibles";
                 }
                 
-                // Tooltips are filled on a separate thread, so CargarDatos returns before they are
-                // set.
+                // The tooltip pass is started from a separate thread and runs on the UI thread, so
+                // CargarDatos returns before they are set.
                 Thread th = new Thread(CellTooltip);
                 th.Start();
             }
@@ -148,6 +148,11 @@ namespace solmeVia
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.Invoke((MethodInvoker)CellTooltip);
+                    return;
+                }
                 if (this.dgvProfesores.Rows.Count > 0)
                 {
                     for (int x = 0; x < dgvProfesores.Rows.Count; x++)
@@ -305,7 +310,7 @@ namespace solmeVia
             if (estaSeleccionado)
             {
                 // Verificamos que se pueda seleccionar (ej: campos obligatorios no estén vacíos)
-                bool cumpleRequisitos = new[] { "CRM2", "CRV2", "MEI2", "FVM2", "FVV2", "LM2", "LV2", "PA2", "PM2" }.All(col =>
+                bool cumpleRequisitos = new[] { "CRM2", "CRV2", "MEI2", "FVM2", "FVV2", "LM2", "LV2", "PA2", "PM2" }.Any(col =>
                     dgvProfesores.Columns.Contains(col) && row.Cells[col].Value != null && row.Cells[col].Value.ToString() != string.Empty
                 );
 
