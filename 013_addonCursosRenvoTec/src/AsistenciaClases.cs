@@ -363,6 +363,7 @@ namespace addonCursosRenvoTec
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             ClearTxtObs();
+            if (listBox1.SelectedItem == null) return;
             // The class is identified by the text before the first '-' of the list entry, so this
             // assumes CucHora itself contains no hyphen; only the start hour is compared against
             // the loaded classes.
