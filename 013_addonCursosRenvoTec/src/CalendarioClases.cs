@@ -94,6 +94,15 @@ namespace addonCursosRenvoTec
                 return;
             }
                         
+            DateTime horaDesde;
+            TimeSpan horaHasta;
+            if (!DateTime.TryParse(DateTime.Today.ToShortDateString() + " " + txtDesde.Text, out horaDesde) ||
+                !TimeSpan.TryParse(txtHasta.Text, out horaHasta))
+            {
+                ShowControl.ShowWarning.Show("La hora escrita no es válida");
+                return;
+            }
+
             // One asynchronous save is started per selected day. Each completion replaces _curso
             // and redraws, so the highlighted days and the list reflect whichever reply arrives
             // last.
@@ -107,9 +116,8 @@ namespace addonCursosRenvoTec
                     return;
                 }
 
-                // Both conversions throw a FormatException if the masked time cannot be parsed;
-                // their results are discarded. An exception on a later selected day stops the loop
-                // after earlier days were already sent.
+                // Both times were checked before the loop, so these conversions parse;
+                // their results are discarded.
                 Convert.ToDateTime(d.ToShortDateString() + " " + txtDesde.Text);
                 Convert.ToDateTime(d.Date.Add(TimeSpan.Parse(txtHasta.Text)));
  
