@@ -82,7 +82,7 @@ namespace addonCursosRenvoTec.Controles
 
             set
             {
-                SelectedIndex = (int)value;
+                SelectedIndex = (int)value + (_opcionTodos ? 1 : 0);
             }
         }
         /// <summary>
