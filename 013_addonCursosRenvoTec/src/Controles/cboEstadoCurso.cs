@@ -83,9 +83,9 @@ namespace addonCursosRenvoTec.Controles
 
             set
             {
-                // The list is filled with plain strings and no ValueMember, so setting
-                // SelectedValue here has no matching value member to look up.
-                SelectedValue = value;
+                // The list is filled with plain strings and no ValueMember, so the item
+                // is selected by matching its displayed name.
+                SetEstado(value.ToString());
 
             }
         }
