@@ -63,12 +63,21 @@ namespace addonCursosRenvoTec
         }
 
         /// <summary>
-        /// The base constructor runs first, so the buttons are chosen before soloBuscar is stored.
+        /// The base constructor runs first, so the buttons are set again once soloBuscar is stored.
         /// </summary>
         public CursosRenvoTec(bool soloBuscar)
             : this()
         {
             this._soloBuscar = soloBuscar;
+
+            if (_soloBuscar)
+            {
+                gnToolStripButtonCancelar1.Visible = true;
+                gnToolStripButtonNuevo1.Visible = false;
+                gnToolStripButtonModificar1.Visible = false;
+                gnToolStripButtonBaja1.Visible = false;
+                toolStripAsistencia.Visible = false;
+            }
         }
 
         private List<CursoRenvoTec> cursos = new List<CursoRenvoTec>();
