@@ -264,8 +264,11 @@ namespace addonCursosA
             datProfesores.Tables.Add(MyWSCursos.GetCursosProfesores(curid));
             bsProfesores.DataSource = datProfesores;
             bsProfesores.DataMember = "Table";
-            dtpCursoFechaInicio.Value = Ahora.Now;
-            dtpCursoFechaFin.Value = Ahora.Now;
+            if (curid == 0)
+            {
+                dtpCursoFechaInicio.Value = Ahora.Now;
+                dtpCursoFechaFin.Value = Ahora.Now;
+            }
         }
 
         private void VentanaNuevoCurso()
