@@ -266,8 +266,8 @@ namespace addonCursosB
             foreach (DataRow dr in dt.Rows)
             {
                 String dni = dr["AluDni"].ToString();
-                // The DNI is right-padded with spaces only when it is shorter than 9 characters.
-                if (dni.Length < 9)
+                // The DNI is right-padded with spaces to 10 characters.
+                if (dni.Length < 10)
                 {
                     for (int x = dni.Length; x < 10; x++)
                     {
@@ -538,7 +538,7 @@ namespace addonCursosB
                             txtObsSalida.Text = row["AcuObservaciones"].ToString();
                             if (row["AcuTipo"].ToString().Contains("M"))
                             {
-                                txtObsEntrada.Enabled = false;
+                                txtObsSalida.Enabled = false;
                             }
                         }
                     }
