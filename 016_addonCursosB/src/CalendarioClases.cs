@@ -37,7 +37,8 @@ namespace addonCursosB
                 ShowWarning.Show(@"Debe seleccionar un día antes de agregar la hora");
                 return;
             }
-            if (txtDesde.Text == string.Empty)
+            DateTime horaComprobada;
+            if (txtDesde.Text == string.Empty || !DateTime.TryParse(DateTime.Now.ToShortDateString() + " " + txtDesde.Text, out horaComprobada))
             {
                 ShowWarning.Show(@"Debe escribir una hora para agregar la clase");
                 return;
@@ -49,8 +50,7 @@ namespace addonCursosB
                     string diaSeleccionado = MyDateTime.ToShortDateString();
                     // The date part is rendered with the current culture's short date format and
                     // parsed back with the same culture, so the round-trip holds only while both
-                    // use one culture. If txtDesde still has mask placeholders, such as "__:__",
-                    // the parse throws.
+                    // use one culture. txtDesde was checked above, so the time part parses.
                     DateTime diaHoraSeleccionado = Convert.ToDateTime(diaSeleccionado + " " + txtDesde.Text);
                     if (!WSCliente.WS.Servicios.MyWSCursos.SetCalendarioCurso(diaHoraSeleccionado, CurId))
                     {
