@@ -439,7 +439,7 @@ namespace addonCursosB
                     }
                     if (dgvCursos.Rows[i].Selected)
                     {
-                        i++;
+                        i = (i >= dgvCursos.Rows.Count - 1) ? 0 : i + 1;
                         // The loop always ends because row i2 is known to match the date.
                         while (Convert.ToDateTime(dgvCursos.Rows[i].Cells["CurFechaInicio"].Value.ToString()).ToShortDateString() != Fecha.ToShortDateString())
                         {

@@ -102,5 +102,24 @@ namespace Tests.addonCursosB
                 Assert.Equal(Color.LimeGreen, color);
             }
         }
+
+        [Fact]
+        public void PulsarElDiaDelUltimoCursoElegidoLoDejaElegido()
+        {
+            WsStandIn.Almacen almacen = Prepara();
+            DateTime dia = DateTime.Today.AddDays(200);
+            almacen.Agrega("Cursos", "CurId", 1651, "CurNombre", "B otoño", "CurTicId", 3, "CurActivo", true, "CurEstado", "Iniciado", "CurFechaInicio", dia);
+            string elegido = null;
+            using (new Avisos())
+                Pantalla.Abre(new MecanicaCursos(), f =>
+                {
+                    DataGridView grid = Pantalla.Control<DataGridView>(f, "dgvCursos");
+                    grid.Rows[grid.Rows.Count - 1].Selected = true;
+                    var dayClick = f.GetType().GetMethod("monthCalendar1_DayClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    dayClick.Invoke(f, new[] { null, Activator.CreateInstance(dayClick.GetParameters()[1].ParameterType, dia.ToShortDateString(), MouseButtons.Left) });
+                    elegido = ((DataRowView)grid.SelectedRows[0].DataBoundItem)["CurNombre"].ToString();
+                });
+            Assert.Equal("B otoño", elegido);
+        }
     }
 }
