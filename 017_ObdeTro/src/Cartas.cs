@@ -145,12 +145,16 @@ namespace ObdeTro
                 listBoxPersonalizado.Tag = true;
                 for (int i = 0; i < dtPersonalizado.Rows.Count; i++)
                 {
-                    // Rows with a null name get no list entry, and the list index is used directly
-                    // as the row index elsewhere, so a null name before a named row shifts the
-                    // mapping.
+                    // Rows with a null name get no list entry and are removed from the table, since
+                    // the list index is used directly as the row index elsewhere.
                     if (dtPersonalizado.Rows[i]["RPeNombre"] != System.DBNull.Value)
                     {
                         listBoxPersonalizado.Items.Add((string)dtPersonalizado.Rows[i]["RPeNombre"]);
+                    }
+                    else
+                    {
+                        dtPersonalizado.Rows.RemoveAt(i);
+                        i--;
                     }
                 }
             }
