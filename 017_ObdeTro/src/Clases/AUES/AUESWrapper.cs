@@ -37,6 +37,7 @@ using System.Xml.Linq;
 using HtmlAgilityPack;
 using System.Net.Http.Headers;
 using System.ServiceModel;
+using System.Globalization;
 
 namespace ObdeTro.Clases.AUES
 {
@@ -639,14 +640,14 @@ namespace ObdeTro.Clases.AUES
 
                 int userId = AuthHeader.UserId;
                 double _tasa = 0;
-                // The fee comes as text. If it does not parse, the method returns false even
-                // though AUES has already accepted the application, and the local record is not
-                // written. Parsing uses the current culture, and the value is truncated to a whole
-                // number, so 94.05 is stored as 94.
-                if (!Double.TryParse(request.solicitud.datosSolicitud?.tasa, out _tasa))
+                // The fee comes as text. If it does not parse, a warning is shown and the local
+                // record is not written, but the method returns true because AUES has already
+                // accepted the application. Parsing uses the invariant culture, and the value is
+                // truncated to a whole number, so 94.05 is stored as 94.
+                if (!Double.TryParse(request.solicitud.datosSolicitud?.tasa, NumberStyles.Float, CultureInfo.InvariantCulture, out _tasa))
                 {
                     ShowWarning.Show("Error: El valor de la tasa no es válido.");
-                    return false;
+                    return true;
                 }
 
                 WSCliente.WS.Servicios.MyWSExamenes.SetSolicitudAues(DateTime.Now, tram.documento, userId, (long)_tasa, true, _identificacion.codigoSecAutoescuela,
@@ -1227,8 +1228,8 @@ namespace ObdeTro.Clases.AUES
             catch (AggregateException excAggregate)
             {
                 // Only a refused connection gets the specific "cannot connect" message. Every
-                // other AggregateException falls through silently and the method returns
-                // default(T) with no warning.
+                // other AggregateException shows the inner error message, and the method returns
+                // default(T).
                 if (excAggregate.InnerException != null &&
                     excAggregate.InnerException.GetType() == typeof(System.Net.Http.HttpRequestException) &&
                     excAggregate.InnerException.InnerException != null &&
@@ -1237,6 +1238,10 @@ namespace ObdeTro.Clases.AUES
                 {
                     ShowWarning.Show("No se puede conectar con el servidor de DGT. Revisa tu conexión a internet y confirma que el servicio AUES esté funcionando.");
                    
+                }
+                else
+                {
+                    ShowWarning.Show("Se ha recibido el siguiente error desde el servidor de AUES: " + (excAggregate.InnerException ?? excAggregate).Message);
                 }
                
             }
