@@ -140,9 +140,9 @@ namespace ObdeTro.Clases
                 fcollection = store.Certificates.Find(X509FindType.FindBySubjectName, SubjectName, false);
                 if (fcollection.Count > 0)
                 {
-                    // reportFail is false so that no warning is shown during loading. This call
-                    // happens before _certificado is set, so extendedInfo may still be empty.
-                    string DNITitular = GetDni(false);
+                    // Only a DNI already known is sent here. This happens before _certificado is
+                    // set, so extendedInfo may still be empty.
+                    string DNITitular = _dni;
                     MyWSGeneral.SetCertificado(SubjectName, IssuerName, DateTime.Parse(NotAfter), FriendlyName, fcollection[0].SerialNumber, DNITitular);
                 }
             }
