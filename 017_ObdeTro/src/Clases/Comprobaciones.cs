@@ -307,9 +307,12 @@ namespace ObdeTro.Clases
             string CifraPrimera = "0";
             if (Primera.ToUpper() == "Y") CifraPrimera = "1";
             if (Primera.ToUpper() == "Z") CifraPrimera = "2";
-            // Throws if there are no digits at all, or if the digit string is too large for
+            // Returns null, which matches no typed letter, if the digit string is too large for
             // UInt32.
-            return Comun.letra_nif(Convert.ToUInt32(CifraPrimera + numeros));
+            uint numeroDNI;
+            if (!UInt32.TryParse(CifraPrimera + numeros, out numeroDNI))
+                return null;
+            return Comun.letra_nif(numeroDNI);
         }
 
         public static bool EsNumero(string ch)
