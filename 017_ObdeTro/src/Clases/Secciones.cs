@@ -46,11 +46,11 @@ namespace ObdeTro.Clases
             if (row != null)
             {
                 string NAUTO = row["SecNAuto"].ToString();
-                // An empty number opens the section editor. The return value is null if the user
-                // cancels, and the regex then throws on null.
+                // An empty number opens the section editor. If the user cancels, the number
+                // stays empty and fails the match below.
                 if (string.IsNullOrEmpty(NAUTO))
                 {
-                    NAUTO = editaSeccion(SecId);
+                    NAUTO = editaSeccion(SecId) ?? string.Empty;
                 }
                 // One or two capital letters, with optional spaces and an optional hyphen,
                 // followed by 1 to 4 digits. Only the first match in the string is used.
@@ -58,9 +58,10 @@ namespace ObdeTro.Clases
                 var match = rg.Match(NAUTO);
                 if (!match.Success || match.Groups.Count < 3)
                 {
-                    // The editor's result is not used and match is not re-evaluated, so a failed
-                    // match still reaches the conversion below.
-                    editaSeccion(SecId);
+                    // The editor's result is matched again; if it still fails, no code can be built.
+                    match = rg.Match(editaSeccion(SecId) ?? string.Empty);
+                    if (!match.Success || match.Groups.Count < 3)
+                        throw new Exception(string.Format("El número de autoescuela de la sección con Id {0} no es correcto", SecId));
                 }
                 string numNAUTO = match.Groups[1].Value.Trim().PadRight(2) + Convert.ToInt32(match.Groups[2].Value).ToString("D4");
                 int numSeccion = Convert.ToInt32(row["Seccion"]);
