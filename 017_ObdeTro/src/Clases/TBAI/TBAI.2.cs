@@ -190,10 +190,9 @@ namespace ObdeTro.Clases.TBAI
                 System.IO.File.Delete(filePath);
 
 
-                // These bytes use the system's default code page, while GenerarXML uses UTF-8.
-                // Non-ASCII text is therefore stored with different bytes for cancellations.
-                byte[] xmlDocument = Encoding.Default.GetBytes(tbai.docu.OuterXml);
-                byte[] xmlCodigoHuella = Encoding.Default.GetBytes(SignatureValue);
+                // These bytes use UTF-8, as in GenerarXML.
+                byte[] xmlDocument = Encoding.UTF8.GetBytes(tbai.docu.OuterXml);
+                byte[] xmlCodigoHuella = Encoding.UTF8.GetBytes(SignatureValue);
 
                 if (rutaxml != string.Empty)
                 {
