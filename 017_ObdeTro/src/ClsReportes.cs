@@ -221,7 +221,7 @@ namespace ObdeTro
                                 NombreReporte = NombreReporteAptos;
                             }
 
-                            if (NombreReporte== "FAsLibro_de_Registro" && (((ToolStripItem)sender).Tag == null || ((ToolStripItem)sender).Tag.ToString()!="Diseño"))
+                            if (NombreReporte== "FAsLibro_de_Registro" && (!(sender is ToolStripItem) || ((ToolStripItem)sender).Tag == null || ((ToolStripItem)sender).Tag.ToString()!="Diseño"))
                             {
                                 if (NombreReporte == "FAsLibro_de_Registro")
                                 {
@@ -667,6 +667,7 @@ namespace ObdeTro
                 // 5. Si no hay AluId, salir después de mostrar la ficha
                 if (AluId == 0)
                 {
+                    Accion();
                     return;
                 }
 
@@ -1511,7 +1512,7 @@ namespace ObdeTro
                     // Mismo con matriculas BCN
                     foreach (DataRow drMat in dsMatBCN.Tables[0].Rows)
                     {
-                        cont1++;
+                        cont2++;
 
                         int cont = 0;
                         int numBloque = 1;
