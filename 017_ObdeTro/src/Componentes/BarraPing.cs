@@ -311,6 +311,7 @@ namespace ObdeTro.Componentes
             // The worker, which may be stuck, is abandoned rather than waited on, so a new ping
             // can start. If the old worker completes later, its completion event no longer reaches
             // this control.
+            backgroundWorker1.RunWorkerCompleted -= new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
             backgroundWorker1.Dispose();
             backgroundWorker1 = null;
             backgroundWorker1 = new BackgroundWorker();
