@@ -271,6 +271,7 @@ namespace ObdeTro.Componentes
                 // so later CargaFoto calls for this Id can pick it up.
                 CacheImagenes.SetImage(Id, Prefijo, pho.Imagen);
                 BackgroundImage = pho.Imagen;
+                _FotoModificada = true;
 
                 this.Invalidate();
             }
