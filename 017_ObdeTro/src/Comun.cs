@@ -273,13 +273,15 @@ namespace ObdeTro
         }
 
         /// <summary>
-        /// Returns Defecto only when Entrada is null. A failed parse makes TryParse write 0,
-        /// overwriting the default.
+        /// Returns Defecto when Entrada is null or cannot be parsed.
         /// </summary>
         public static int StrToInt(object Entrada, int Defecto = 0)
         {
             int entrada = Defecto;
-            int.TryParse((Entrada != null ? Entrada.ToString() : null), out entrada);
+            if (!int.TryParse((Entrada != null ? Entrada.ToString() : null), out entrada))
+            {
+                entrada = Defecto;
+            }
             return entrada;
         }
 
@@ -505,7 +507,7 @@ namespace ObdeTro
                 {
                     for (int K = 0; K < ds1.Tables[I].Rows.Count; K++)
                     {
-                        if (ds1.Tables[I].Rows[K][J].ToString() != ds2.Tables[I].Rows[K][J].ToString())
+                        if (I >= ds2.Tables.Count || J >= ds2.Tables[I].Columns.Count || K >= ds2.Tables[I].Rows.Count || ds1.Tables[I].Rows[K][J].ToString() != ds2.Tables[I].Rows[K][J].ToString())
                         {
                             return false;
                         }
@@ -530,7 +532,7 @@ namespace ObdeTro
                 Combo.Items.Add(item);
 
 
-                if (dt.Columns.IndexOf("Defecto") > -1 && (bool)dr["Defecto"])
+                if (dt.Columns.IndexOf("Defecto") > -1 && dr["Defecto"] != DBNull.Value && (bool)dr["Defecto"])
                 {
                     Posicion = Fila;
                 }
@@ -713,6 +715,10 @@ namespace ObdeTro
                 System.Data.DataRow drTodos = dt.NewRow();
                 drTodos[0] = 0;
                 drTodos[1] = Todos;
+                if (dt.Columns.Contains("Activo"))
+                {
+                    drTodos["Activo"] = true;
+                }
                 dt.Rows.InsertAt(drTodos, 0);
             }
 
@@ -1224,6 +1230,7 @@ namespace ObdeTro
         private string _Path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\Sellebex\GestionNet";
         System.IO.FileSystemWatcher fsw;
         public event MessageReceivedHandler MessageReceived;
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(ComxFichero));
 
         static bool SoloUno;
 
@@ -1285,7 +1292,8 @@ namespace ObdeTro
                     }
                     if (Mensaje == null)
                     {
-                        throw new Exception("ComxFichero no pudo leer " + e.FullPath, e1);
+                        log.Error("ComxFichero no pudo leer " + e.FullPath, e1);
+                        return;
                     }
                     // The file is deleted only after the handler returns. If the handler throws,
                     // the file is left in place.
@@ -1294,7 +1302,14 @@ namespace ObdeTro
 
                 // Deleting the file lets the sender write its next message, since SendMessage
                 // waits until the file is gone.
-                Borrar(e.FullPath);
+                try
+                {
+                    Borrar(e.FullPath);
+                }
+                catch (System.Exception ex)
+                {
+                    log.Error(ex.Message, ex);
+                }
             }
         }
 
