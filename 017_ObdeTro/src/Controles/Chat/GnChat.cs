@@ -179,8 +179,8 @@ namespace ObdeTro.Controles.Chat
             int mensajesNuevos = 0;
 
             // Only a change in the server's unread count counts as news. For example, a local 2
-            // and a server 5 add 3 and notify; a server 1 against a local 3 adds -2, which can
-            // cancel news from other users in the sum.
+            // and a server 5 add 3 and notify; a server 1 against a local 3 adds -2, which the
+            // poll leaves out of its sum.
             if (row["Nuevos"] != DBNull.Value && Convert.ToInt32(row["Nuevos"]) != usuario.MensajesNuevos)
             {
                 mensajesNuevos += Convert.ToInt32(row["Nuevos"]) - usuario.MensajesNuevos;
@@ -225,7 +225,15 @@ namespace ObdeTro.Controles.Chat
                 }
 
 
-                mensajesNuevos += ActualizaUsuario(usuChat, row, usuariosNotificados);
+                int nuevosUsuario = ActualizaUsuario(usuChat, row, usuariosNotificados);
+                if (nuevosUsuario < 0)
+                {
+                    usuariosNotificados.Remove(usuChat);
+                }
+                else
+                {
+                    mensajesNuevos += nuevosUsuario;
+                }
 
             }
 
@@ -253,7 +261,10 @@ namespace ObdeTro.Controles.Chat
             {
                 this.BeginInvoke(new Action(() =>
                 {
-                    usuario.Mensajes.Add(m);
+                    if (!usuario.Mensajes.Any(x => x.Id == m.Id))
+                    {
+                        usuario.Mensajes.Add(m);
+                    }
                 }));
             }
 
@@ -353,10 +364,17 @@ namespace ObdeTro.Controles.Chat
             {
                 var ds = Servicios.MyWSChat.GetDataSetMensajes(ctlChat1.Usuario.Id, true);
                 var mensajes = ConvertirLista(ds);
+                var usuario = ctlChat1.Usuario;
 
                 this.BeginInvoke(new Action(() =>
                 {
-                    ctlChat1.AgregaMensajesAnteriores(mensajes);
+                    foreach (var m in mensajes)
+                    {
+                        if (!usuario.Mensajes.Any(x => x.Id == m.Id))
+                        {
+                            usuario.Mensajes.Add(m);
+                        }
+                    }
                 }));
             }
         }
@@ -378,7 +396,7 @@ namespace ObdeTro.Controles.Chat
                     {
                         Id = Convert.ToInt32(row["ID"]),
                         De = ctlChat1.Usuarios.FirstOrDefault(u => u.Id == Convert.ToInt32(row["Usuario"])),
-                        Para = ctlChat1.Usuarios.FirstOrDefault(u => u.Id == Convert.ToInt32(row["Destinatario"])),
+                        Para = row["Destinatario"] != DBNull.Value ? ctlChat1.Usuarios.FirstOrDefault(u => u.Id == Convert.ToInt32(row["Destinatario"])) : null,
                         Texto = row["Texto"].ToString(),
                         Fecha = Convert.ToDateTime(row["Fecha"]),
                         Leido = true
