@@ -135,7 +135,7 @@ namespace ObdeTro.Controles.Combos
         private void RellenaDatos()
         {
             int posDefecto = 0;
-            int posSeleccionada = 0;
+            int posSeleccionada = -1;
             int pos = 0;
 
             Items.Clear();
@@ -155,12 +155,12 @@ namespace ObdeTro.Controles.Combos
                 pos++;
             }
             if (_mostrarTodos)
-                SelectedIndex = 0;
+                SelectedIndex = posSeleccionada >= 0 ? posSeleccionada : 0;
             else if (Items.Count > 0)
             {
-                // Index 0 means "not found" here, so a selected group at index 0 falls back to the
-                // default, which is also 0 when no group is flagged Defecto.
-                if (posSeleccionada > 0)
+                // -1 means "not found" here, so an unmatched id falls back to the default, which
+                // is 0 when no group is flagged Defecto.
+                if (posSeleccionada >= 0)
                     SelectedIndex = posSeleccionada;
                 else
                     SelectedIndex = posDefecto;
