@@ -141,11 +141,10 @@ namespace ObdeTro.Controles.Combos
             {
                 if (_selectedId != value)
                 {
-                    // Ids set before the load ends are dropped, not stored, so a bound value given
-                    // early is lost.
+                    // Ids set before the load ends are stored and applied by the first fill.
+                    _selectedId = value;
                     if (!_controlCargado)
                         return;
-                    _selectedId = value;
                     setItemId(value);
                 }
             }
@@ -220,6 +219,7 @@ namespace ObdeTro.Controles.Combos
 
         private void RellenaDatos()
         {
+            int idPedido = _selectedId;
             Items.Clear();
             int selIndex = 0;
             int currentIndex = 0;
@@ -246,11 +246,11 @@ namespace ObdeTro.Controles.Combos
                 this.SelectedIndex = selIndex;
             if (_conceptos != null)
             {
-                if (_selectedId != -1)
+                if (idPedido != -1)
                 {
                     foreach (DatosCompartidos.Modelos.Concepto tm in Items)
                     {
-                        if (tm.Id == _selectedId)
+                        if (tm.Id == idPedido)
                         {
                             SelectedItem = tm;
                             break;
