@@ -19,9 +19,10 @@ namespace ObdeTro.Controles.Combos
         #region Variables y Propiedades
         /// <summary>
         /// Static, so every instance clears and refills the same dictionary on its own worker
-        /// thread.
+        /// thread; every access holds _estudiosLock.
         /// </summary>
         private static Dictionary<int, string> _estudios = new Dictionary<int, string>();
+        private static readonly object _estudiosLock = new object();
 
         private bool _controlCargado = false;
         private int _selectedId = 0;
@@ -88,7 +89,10 @@ namespace ObdeTro.Controles.Combos
             _selectedId = id;
             // Before the items load this selection has no effect; RellenaDatos selects _selectedId
             // again afterwards.
-            SelectedItem = _estudios.FirstOrDefault(r => r.Key == id);
+            lock (_estudiosLock)
+            {
+                SelectedItem = _estudios.FirstOrDefault(r => r.Key == id);
+            }
         }
 
         private void cargaDatos()
@@ -97,13 +101,16 @@ namespace ObdeTro.Controles.Combos
                 return;
             try
             {
-                _estudios.Clear();
-                // Every enum member needs a DescriptionAttribute; the exception is swallowed below
-                // and the combo stays empty.
-                Enum.GetValues(typeof(Estudios)).Cast<Estudios>().ToList().ForEach(operador =>
+                lock (_estudiosLock)
                 {
-                    _estudios.Add((int)operador, operador.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
-                });
+                    _estudios.Clear();
+                    // Every enum member needs a DescriptionAttribute; the exception is swallowed below
+                    // and the combo stays empty.
+                    Enum.GetValues(typeof(Estudios)).Cast<Estudios>().ToList().ForEach(operador =>
+                    {
+                        _estudios.Add((int)operador, operador.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
+                    });
+                }
 
                 // Filling Items has to run on the UI thread, so it is queued with BeginInvoke.
                 BeginInvoke((Delegate)(Action)(() =>
@@ -121,10 +128,13 @@ namespace ObdeTro.Controles.Combos
             int i = 0;
             Items.Clear();
 
-            foreach (var item in _estudios)
+            lock (_estudiosLock)
             {
-                Items.Add(item);
-                i++;
+                foreach (var item in _estudios)
+                {
+                    Items.Add(item);
+                    i++;
+                }
             }
 
                 int x = _selectedId;
