@@ -178,10 +178,11 @@ namespace ObdeTro.Controles.Combos
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            if (!_controlCargado) return;
+            if (!_controlCargado || SelectedItem == null) return;
             // Assumes a Filtro is selected; the blank entry gives Id 0.
             _selectedId = ((Filtro)SelectedItem).Id;
             onCambio?.Invoke(this, new PropertyChangedEventArgs("Value"));
+            ValueChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
         }
         #endregion
     }
