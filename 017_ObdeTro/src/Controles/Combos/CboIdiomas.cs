@@ -52,8 +52,7 @@ namespace ObdeTro.Controles.Combos {
                 if (_dgt != value) {
                     _dgt = value;
                     // Before the load only the flag is stored, and the first fill applies the
-                    // filter; the display member, though, stays "Nombre" until DGT changes again
-                    // after loading.
+                    // filter and the display member.
                     if (IsDesignMode || !_controlCargado) return;
                     if (_dgt) {
                         DisplayMember = "NombreDGT";
@@ -89,10 +88,12 @@ namespace ObdeTro.Controles.Combos {
         #region Metodos publicos
         public void setItemId(string id) {
             _selectedId = id;
-            // Items are added directly, so DataSource is usually null and the id is applied on the
-            // next fill.
+            // Items are added directly, so DataSource is usually null and the id is looked up in
+            // Items; before the load it is applied on the next fill.
             if (DataSource != null) {
                 SelectedItem = ((List<Idioma>)DataSource).FirstOrDefault(i => i.Id.Equals(id));
+            } else if (Items.Count > 0) {
+                SelectedItem = Items.Cast<Idioma>().FirstOrDefault(i => i.Id.Equals(id));
             }
         }
         #endregion
@@ -118,6 +119,8 @@ namespace ObdeTro.Controles.Combos {
         private void RellenaDatos() {
             int itemCont = 0;
 
+            // Set on every fill, since the designer may assign DisplayMember after DGT.
+            DisplayMember = _dgt ? "NombreDGT" : "Nombre";
             Items.Clear();
             
             // Listed in Orden order, not by name.
@@ -152,8 +155,8 @@ namespace ObdeTro.Controles.Combos {
         protected override void OnSelectedIndexChanged(EventArgs e) {
             base.OnSelectedIndexChanged(e);
 
-            if (!_controlCargado) return;
-            // Assumes an item is selected.
+            // Changes that leave no item selected (such as clearing for a refill) keep the stored id.
+            if (!_controlCargado || SelectedItem == null) return;
             _selectedId = ((Idioma)SelectedItem).Id;
             ValueChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
         }
