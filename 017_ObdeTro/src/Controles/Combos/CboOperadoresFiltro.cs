@@ -77,8 +77,8 @@ namespace ObdeTro.Controles.Combos
         }
 
         /// <summary>
-        /// Looks up through DataSource; items here are added to Items, so with no DataSource only
-        /// the field is stored.
+        /// Looks up through DataSource when set; otherwise selects the matching entry in Items once
+        /// they have been filled.
         /// </summary>
         public void setItemId(Operador operador)
         {
@@ -86,6 +86,11 @@ namespace ObdeTro.Controles.Combos
             if (this.DataSource != null)
             {
                 this.SelectedItem = ((Dictionary<Operador, string>)this.DataSource)
+                    .FirstOrDefault(i => i.Key == operador);
+            }
+            else if (Items.Count > 0)
+            {
+                this.SelectedItem = Items.Cast<KeyValuePair<Operador, string>>()
                     .FirstOrDefault(i => i.Key == operador);
             }
         }
