@@ -150,9 +150,9 @@ namespace ObdeTro.Controles.Combos {
 
                     if (_alpha3 != null)
                     {
-                        // Countries without an Alpha3 code throw here, since Equals is called on
-                        // each item's code.
-                        var pais = Items.Cast<Pais>().FirstOrDefault(p => p.Alpha3.Equals(_alpha3));
+                        // Countries without an Alpha3 code never match, since the codes are
+                        // compared with the string equality operator.
+                        var pais = Items.Cast<Pais>().FirstOrDefault(p => p.Alpha3 == _alpha3);
                         if (pais != null)
                         {
                             SelectedItem = pais;
