@@ -91,7 +91,8 @@ namespace ObdeTro.Controles.Combos
                     // later.
                     if (DesignMode || !_cargado) return;
 
-                    SelectedValue = _idProfesor;
+                    var profesor = Items.Cast<Profesor>().FirstOrDefault(p => p.Id == _idProfesor);
+                    if (profesor != null) SelectedItem = profesor;
                 }
             }
         }
