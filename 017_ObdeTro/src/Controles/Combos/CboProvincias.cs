@@ -97,7 +97,7 @@ namespace ObdeTro.Controles.Combos
             _selectedId = id;
             if (_provincias != null)
             {
-                var item = _provincias.FirstOrDefault(r => r.Id.Equals(id));
+                var item = Items.OfType<Provincia>().FirstOrDefault(r => r.Id.Equals(id));
                 SelectedItem = item;
             }
         }
