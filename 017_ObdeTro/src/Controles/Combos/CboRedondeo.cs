@@ -19,7 +19,7 @@ namespace ObdeTro.Controles.Combos
         #region Variables y Propiedades
         /// <summary>
         /// Static, so every instance clears and refills the same dictionary on its own worker
-        /// thread.
+        /// thread; every access holds a lock on the dictionary.
         /// </summary>
         private static Dictionary<int, string> _redondeos = new Dictionary<int, string>();
 
@@ -90,7 +90,10 @@ namespace ObdeTro.Controles.Combos
             _selectedId = id;
             // Before the items load this selection has no effect; RellenaDatos selects _selectedId
             // again afterwards.
-            SelectedItem = _redondeos.FirstOrDefault(r => r.Key == id);
+            lock (_redondeos)
+            {
+                SelectedItem = _redondeos.FirstOrDefault(r => r.Key == id);
+            }
         }
 
         private void cargaDatos()
@@ -99,13 +102,16 @@ namespace ObdeTro.Controles.Combos
                 return;
             try
             {
-                _redondeos.Clear();
-                // Every enum member needs a DescriptionAttribute; the exception is swallowed below
-                // and the combo stays empty.
-                Enum.GetValues(typeof(Redondeos)).Cast<Redondeos>().ToList().ForEach(operador =>
+                lock (_redondeos)
                 {
-                    _redondeos.Add((int)operador, operador.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
-                });
+                    _redondeos.Clear();
+                    // Every enum member needs a DescriptionAttribute; the exception is swallowed below
+                    // and the combo stays empty.
+                    Enum.GetValues(typeof(Redondeos)).Cast<Redondeos>().ToList().ForEach(operador =>
+                    {
+                        _redondeos.Add((int)operador, operador.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
+                    });
+                }
 
                 // Filling Items has to run on the UI thread, so it is queued with BeginInvoke.
                 BeginInvoke((Delegate)(Action)(() =>
@@ -123,10 +129,13 @@ namespace ObdeTro.Controles.Combos
             int i = 0;
             Items.Clear();
 
-            foreach (var item in _redondeos)
+            lock (_redondeos)
             {
-                Items.Add(item);
-                i++;
+                foreach (var item in _redondeos)
+                {
+                    Items.Add(item);
+                    i++;
+                }
             }
 
             int x = _selectedId;
