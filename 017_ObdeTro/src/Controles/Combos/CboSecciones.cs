@@ -169,12 +169,13 @@ namespace ObdeTro.Controles.Combos
             // Rebuilds the shared list from the cached rows at most every 300 seconds.
             if (_secciones == null || (_fechaUltUpdate.AddSeconds(300) < DateTime.Now))
             {
-                _secciones = new List<Seccion>();
+                List<Seccion> nuevas = new List<Seccion>();
                 foreach (DataRow dr in DatosCompartidos.Caches.getSecciones(false).Rows)
                 {
                     Seccion seccion = new Seccion(dr);
-                    _secciones.Add(seccion);
+                    nuevas.Add(seccion);
                 }
+                _secciones = nuevas;
                 _fechaUltUpdate = DateTime.Now;
             }
             _cargado = true;
