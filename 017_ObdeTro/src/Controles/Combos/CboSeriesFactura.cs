@@ -142,10 +142,13 @@ namespace ObdeTro.Controles.Combos {
         #region Metodos publicos
         public void setItemId(int id) {
             _selectedId = id;
-            // Items are added directly rather than bound, so DataSource is usually null and this
-            // only stores the id for the next RellenaDatos.
+            // Items are added directly rather than bound, so DataSource is usually null and the id
+            // is looked up in Items; before the load it is only stored for the next RellenaDatos.
             if (DataSource != null) {
                 SelectedItem = ((List<SerieFactura>)DataSource).FirstOrDefault(i => i.Id == id);
+            } else {
+                SerieFactura encontrado = Items.Cast<SerieFactura>().FirstOrDefault(i => i.Id == id);
+                if (encontrado != null) SelectedItem = encontrado;
             }
         }
         #endregion
@@ -226,6 +229,7 @@ namespace ObdeTro.Controles.Combos {
             // Ignores changes made during the fill itself because _controlCargado is still false
             // then.
             _selectedId = ((SerieFactura)SelectedItem).Id;
+            ValueChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
             onCambio?.Invoke(this, new PropertyChangedEventArgs("Value"));
         }
     }
