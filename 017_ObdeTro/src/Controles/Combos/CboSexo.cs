@@ -95,9 +95,8 @@ namespace ObdeTro.Controles.Combos
             }
             else
             {
-                // This assigns the string "Hombre", not a KeyValuePair item, unlike the other
-                // branch.
-                this.SelectedItem = _sexos["H"];
+                // This assigns the "H" KeyValuePair item, like the other branch.
+                this.SelectedItem = _sexos.FirstOrDefault(r => r.Key == "H");
             }
         }
 
