@@ -89,6 +89,8 @@ namespace ObdeTro.Controles.Combos
 
         private void Bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (_tasas == null)
+                return;
             int selIndex = 0;
             int currentIndex = 0;
             foreach (DataRow r in _tasas.AsEnumerable().OrderBy(t => t["Value"].ToString()))
@@ -150,6 +152,17 @@ namespace ObdeTro.Controles.Combos
             {
                 DataRow r = ((DataTable)DataSource).AsEnumerable().FirstOrDefault(r2 => r2.Field<string>("TasId") == id);
                 base.SelectedItem = r;
+            }
+            else
+            {
+                foreach (ItemComboStr t in Items)
+                {
+                    if (t.Value == id)
+                    {
+                        base.SelectedItem = t;
+                        break;
+                    }
+                }
             }
         }
         #endregion 
