@@ -137,8 +137,8 @@ namespace ObdeTro.Controles.Combos {
         }
         public void setItemIdIne(string id) {
             _selectedIne = id;
-            // Items without an INE code throw here, since Equals is called on each item's Ine.
-            SelectedItem = Items.Cast<TipoVia>().FirstOrDefault(t => t.Ine.Equals(_selectedIne));
+            // Items without an INE code never match.
+            SelectedItem = Items.Cast<TipoVia>().FirstOrDefault(t => string.Equals(t.Ine, _selectedIne));
             _selectedId = ((TipoVia)SelectedItem)?.Id;
         }
         #endregion
@@ -184,9 +184,9 @@ namespace ObdeTro.Controles.Combos {
                 itemCont++;
             }
 
-            // The id starts as an empty string, not null, so the INE branch runs only after
+            // An empty id gives way to a pending INE code; otherwise the INE branch runs only after
             // setItemId finds no match and sets the id to null.
-            if (_selectedId != null) {
+            if (_selectedId != null && (_selectedId != "" || string.IsNullOrEmpty(_selectedIne))) {
                 foreach (TipoVia item in Items) {
                     if (item.Id.Equals(_selectedId)) {
                         SelectedItem = item;
@@ -196,7 +196,7 @@ namespace ObdeTro.Controles.Combos {
                 }
             } else if (_selectedIne != null) {
                 foreach (TipoVia item in Items) {
-                    if (item.Ine.Equals(_selectedIne)) {
+                    if (string.Equals(item.Ine, _selectedIne)) {
                         SelectedItem = item;
                         _selectedId = item.Id;
                         break;
