@@ -89,7 +89,8 @@ namespace ObdeTro.Controles.Combos
                     // the list exists.
                     if (DesignMode || !_cargado) return;
 
-                    SelectedValue = _idVehiculo;
+                    var vehiculo = Items.Cast<Vehiculo>().FirstOrDefault(v => v.Id == _idVehiculo);
+                    if (vehiculo != null) SelectedItem = vehiculo;
                 }
             }
         }
@@ -230,6 +231,7 @@ namespace ObdeTro.Controles.Combos
             {
                 _idVehiculo = ((Vehiculo)SelectedItem)?.Id ?? 0;
                 IdProfesorChanged?.Invoke(this, new PropertyChangedEventArgs("IdVehiculo"));
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("IdVehiculo"));
                 // Changes made during the initial fill update the id but do not raise onCambio.
                 if (!_cargado) return;
                 onCambio?.Invoke(this, new EventArgs());
