@@ -184,8 +184,9 @@ namespace ObdeTro.Controles.Combos
             if (!_controlCargado)
                 return;
 
-            // Requires a selected Aula; a null item throws here.
-            _idAula = ((Aula)SelectedItem).Id;
+            // With no selected Aula the stored id is kept as it is.
+            if (SelectedItem is Aula aula)
+                _idAula = aula.Id;
             IdAulaChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs("IdAula"));
         }
 
