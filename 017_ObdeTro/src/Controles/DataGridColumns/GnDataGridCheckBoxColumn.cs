@@ -155,11 +155,11 @@ namespace ObdeTro.Controles.DataGridColumns
             // Paint order matters: base content first, then the background fill over it, then the
             // icon, then the border on top.
             graphics.FillRectangle(new SolidBrush(cellBackground), cellBounds);
-            // A null or non-string value skips the icon, and so does the error SVG given to new
-            // rows.
-            if(value as string != null)
+            // A null value, or one that is neither a string nor an integer, skips the icon, and so
+            // does the error SVG given to new rows.
+            if(value is string || value is int)
             {
-                string estado = (string)value;
+                string estado = Convert.ToString(value, CultureInfo.InvariantCulture);
                 Image img;
                 img = column.GetImagenEstado(estado,cellBounds.Size);
                 // The side is the smaller dimension minus one, so a 30x30 cell gets a 29-pixel
