@@ -235,18 +235,22 @@ namespace ObdeTro.Controles
                 // "08001", so the cache key and province prefix match typed codes.
                 this.Text = TextCodPos.CodigoPostal.PadLeft(5, '0');
                 this._poblacion = TextCodPos.Poblacion;
-                lock (CacheCP)
+                try
                 {
-                    if (!CacheCP.ContainsKey(this.gnTextBoxWithButton1.Text))
+                    lock (CacheCP)
                     {
-                        CacheCP.Add(this.gnTextBoxWithButton1.Text, MunicipioPoblacion.ConvertDataSet(WSCliente.WS.Servicios.MyWSGeneral.getDataSetPoblaciones(this.gnTextBoxWithButton1.Text)));
+                        if (!CacheCP.ContainsKey(this.gnTextBoxWithButton1.Text))
+                        {
+                            CacheCP.Add(this.gnTextBoxWithButton1.Text, MunicipioPoblacion.ConvertDataSet(WSCliente.WS.Servicios.MyWSGeneral.getDataSetPoblaciones(this.gnTextBoxWithButton1.Text)));
+                        }
                     }
+                    this._municipiosPoblaciones = CacheCP[this.gnTextBoxWithButton1.Text];
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Text"));
+                    cambiaComboProvincia();
+                    cambiaMunicipios();
+                    cambiaPoblaciones();
                 }
-                this._municipiosPoblaciones = CacheCP[this.gnTextBoxWithButton1.Text];
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Text"));
-                cambiaComboProvincia();
-                cambiaMunicipios();
-                cambiaPoblaciones();
+                catch { }
                 Cambio?.Invoke(this, new EventArgs());
             }
             TextCodPos.Close();
