@@ -68,17 +68,14 @@ namespace ObdeTro.Controles.Listas
 
         private void setFiltroNova()
         {
-            // Each item's Tag is matched against the comma-separated list. Items are only checked
-            // here, never unchecked, so previous ticks stay in place.
-            string[] nova = _accesos.Split(',');
+            // Each item's Tag is matched against the comma-separated list. Items are checked or
+            // unchecked here so the ticks match the current value.
+            string[] nova = (_accesos ?? String.Empty).Split(',');
             foreach (ListViewItem x in listViewNovas.Items)
             {
                 if (x.Tag != null)
                 {
-                    if (nova.Contains(x.Tag))
-                    {
-                        x.Checked = true;
-                    }
+                    x.Checked = nova.Contains(x.Tag);
                 }
             }
         }
