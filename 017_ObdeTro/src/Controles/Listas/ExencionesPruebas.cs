@@ -137,10 +137,14 @@ namespace ObdeTro.Controles.Listas
                 _value = "";
 
             
-            gnNewCheckedListBox1.SetItemChecked(0, _value.Length > 0 && _value[0] == '1');
-            gnNewCheckedListBox1.SetItemChecked(1, _value.Length > 1 && _value[1] == '1');
-            gnNewCheckedListBox1.SetItemChecked(2, _value.Length > 2 && _value[2] == '1');
-            gnNewCheckedListBox1.SetItemChecked(3, _value.Length > 3 && _value[3] == '1');
+            _teoricoComun = _value.Length > 0 && _value[0] == '1';
+            _especifico = _value.Length > 1 && _value[1] == '1';
+            _destreza = _value.Length > 2 && _value[2] == '1';
+            _circulacion = _value.Length > 3 && _value[3] == '1';
+            gnNewCheckedListBox1.SetItemChecked(0, _teoricoComun);
+            gnNewCheckedListBox1.SetItemChecked(1, _especifico);
+            gnNewCheckedListBox1.SetItemChecked(2, _destreza);
+            gnNewCheckedListBox1.SetItemChecked(3, _circulacion);
 
             // Cleared only after all four items are set. If SetItemChecked throws, the guard stays
             // on and later user ticks are ignored.
