@@ -135,6 +135,10 @@ namespace ObdeTro.Controles.Listas
                 nextChecked.Add(2);
 
 
+            _lentes = nextChecked.Contains(0);
+            _condicionesRestrictivas = nextChecked.Contains(1);
+            _validezLimitada = nextChecked.Contains(2);
+
             gnNewCheckedListBox1.SetCheckedItems(nextChecked, true);
 
             // Reset only after SetCheckedItems returns. If that call throws, the guard stays on.
