@@ -32,5 +32,22 @@ namespace Tests.ValdaRio
                 Assert.Equal(new[] { "Alcobendas", "La Moraleja" }, municipio.Poblaciones);
             }
         }
+
+        [Fact]
+        public void UnCodigoPostalDeDosProvinciasConElMismoCodigoDeMunicipioTraeAmbosMunicipios()
+        {
+            _almacen.Agrega("Poblaciones", "PobId", 101, "UPCPRO", 28, "UPCMUM", 6, "UPDMUN50", "Villa de Madrid", "UPNENTSI50", "Villa", "RTCPOS", 28990);
+            _almacen.Agrega("Poblaciones", "PobId", 102, "UPCPRO", 45, "UPCMUM", 6, "UPDMUN50", "Villa de Toledo", "UPNENTSI50", "Aldea", "RTCPOS", 28990);
+            using (var ventana = new Form())
+            {
+                var codigo = new global::ObdeTro.Controles.GnCodigoPostal();
+                ventana.Controls.Add(codigo);
+                ventana.Show();
+                codigo.Text = "28990";
+                codigo.CargaMunicipiosPoblaciones();
+                Assert.Equal(new[] { "28 Villa de Madrid Villa", "45 Villa de Toledo Aldea" },
+                    codigo.MunicipiosPoblaciones.Select(m => m.CodProvincia + " " + m.Municipio + " " + string.Join(",", m.Poblaciones)));
+            }
+        }
     }
 }

@@ -39,10 +39,11 @@ namespace ObdeTro.Controles
             foreach (System.Data.DataRow row in ds.Tables[0].Rows)
             {
                 int CodMunicipio = Convert.ToInt32(row["UPCMUM"]);
-                // Rows are grouped by UPCMUM alone, so each municipality code appears once and its
-                // later rows only add localities, trimmed and without duplicates. Province and
-                // postal code come from the first row of each group.
-                var Municipio = list.FirstOrDefault(m => m.CodMunicipio == CodMunicipio);
+                int CodProvincia = Convert.ToInt32(row["UPCPRO"]);
+                // Rows are grouped by UPCPRO and UPCMUM, so each province and municipality pair
+                // appears once and its later rows only add localities, trimmed and without
+                // duplicates. Postal code comes from the first row of each group.
+                var Municipio = list.FirstOrDefault(m => m.CodProvincia == CodProvincia && m.CodMunicipio == CodMunicipio);
                 if (Municipio != null)
                 {
                     string poblacion = row["UPNENTSI50"].ToString().Trim();
