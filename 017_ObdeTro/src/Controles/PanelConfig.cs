@@ -509,7 +509,7 @@ namespace ObdeTro.Controles
 
             if (valor1.GetType() == typeof(bool)) { return (bool)valor1 == Convert.ToBoolean(valor2); }
 
-            if (valor1.GetType() == typeof(int)) { return (int)valor1 == Convert.ToInt32(valor2); }
+            if (valor1.GetType() == typeof(int)) { return valor2 != DBNull.Value && (int)valor1 == Convert.ToInt32(valor2); }
 
             // Any editor value of another type stops the whole read-back with this exception.
             throw new Exception("Tipo no controlado");
