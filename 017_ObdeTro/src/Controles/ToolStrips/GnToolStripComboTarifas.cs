@@ -230,7 +230,7 @@ namespace ObdeTro.Controles.ToolStrips
             AutoSize = false;
             this.Padding = new Padding(0, 0, 0, 0);
 
-            // Static event subscription; it is removed in the finalizer, so the item stays
+            // Static event subscription; it is removed in Dispose, so the item stays
             // referenced by Theme while subscribed.
             Theme.ThemeChanged += Theme_ThemeChanged;
         
@@ -247,6 +247,13 @@ namespace ObdeTro.Controles.ToolStrips
         ~GnToolStripComboTarifas()
         {
             Theme.ThemeChanged -= Theme_ThemeChanged;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            base.Dispose(disposing);
         }
 
         /// <summary>
