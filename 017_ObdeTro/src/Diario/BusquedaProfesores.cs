@@ -94,6 +94,7 @@ public class BusquedaProfesores : GnFormBase
 		InitializeComponent();
 		_modoBusqueda = modoBusqueda;
 		ConfigurarVista();
+		SeguimientostoolStripButton.Click -= SeguimientostoolStripButton_Click;
 		SeguimientostoolStripButton.Click += SeguimientostoolStripButton_Click;
 		gnToolStripButtonImprimir1.AsignaProcedimientoImpresion(toolStripImprimir_Click);
 		// The section list must be loaded before index 0 is selected. The first search right after
