@@ -53,7 +53,8 @@ namespace ObdeTro.Diario
             DataSet ds = (DataSet)bS.DataSource;
             if (dataGridHorario.SelectedRows.Count > 0)
             {
-                int id = Convert.ToInt32((dataGridHorario.SelectedRows[0].DataBoundItem as DataRowView)["HorId"]);
+                object horId = (dataGridHorario.SelectedRows[0].DataBoundItem as DataRowView)["HorId"];
+                int id = horId == DBNull.Value ? 0 : Convert.ToInt32(horId);
                 // Deletion is refused while the server still reports classes booked at this slot.
                 if (id > 0 && WS.Servicios.MyWSDiario.getCountHorId(id) > 0)
                 {
