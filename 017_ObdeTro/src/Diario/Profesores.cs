@@ -289,8 +289,8 @@ namespace ObdeTro.Diario
    comboMunicipio.Items.Clear();
    foreach (var municipio in municipios)
     comboMunicipio.Items.Add(municipio);
-   // Selects the first municipality for the code; an empty list leaves no index 0 to select.
-   comboMunicipio.SelectedIndex = 0;
+   // Selects the first municipality for the code; an empty list leaves nothing selected.
+   comboMunicipio.SelectedIndex = municipios.Length > 0 ? 0 : -1;
    // The province is taken from the first two digits of the postal code, e.g. "28001" gives 28; a
    // code shorter than two characters throws here.
    var prov = Convert.ToInt32(gnCodigoPostal1.Text.Substring(0,2));
@@ -314,7 +314,7 @@ namespace ObdeTro.Diario
   /// Saves the whole record with a null EventArgs and without closing, so the change made under
   /// Accesos is stored at once.
   /// </summary>
-  private void profesorAccesos1_ContrasenaRestaurada(object sender, EventArgs e) { toolStripAceptar_Click(sender, null); }
+  private void profesorAccesos1_ContrasenaRestaurada(object sender, EventArgs e) { toolStripAceptar_Click(null, null); }
 
   #endregion Accesos Contraseña restaurada
 
