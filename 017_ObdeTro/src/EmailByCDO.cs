@@ -2,6 +2,7 @@ using System.Linq;
 using System.Text;
 using System.Net;
 using System.Net.Mail;
+using System.IO;
 
 namespace ObdeTro;
 
@@ -67,10 +68,38 @@ public class EmailByCDO
         objMail.Subject = mailMessage.Subject;  //主题  
         objMail.Body = mailMessage.Body;   //正文  
         objMail.BodyEncoding = Encoding.UTF8;     //编码  
+        if (mailMessage.ReplyToList.Count > 0)
+        {
+            objMail.Headers["Reply-To"] = string.Join(",", mailMessage.ReplyToList.Select(a => a.Address).ToArray());
+        }
+        string tempDir = null;
+        if (mailMessage.Attachments.Count > 0)
+        {
+            tempDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            int index = 0;
+            foreach (Attachment item in mailMessage.Attachments)
+            {
+                string dir = Path.Combine(tempDir, (index++).ToString());
+                Directory.CreateDirectory(dir);
+                string file = Path.Combine(dir, string.IsNullOrEmpty(item.Name) ? "attachment" : Path.GetFileName(item.Name));
+                using (FileStream fs = File.Create(file))
+                {
+                    item.ContentStream.CopyTo(fs);
+                }
+                objMail.Attachments.Add(new System.Web.Mail.MailAttachment(file, System.Web.Mail.MailEncoding.Base64));
+            }
+        }
 
         // SmtpServer is static, so this sets the host for every later SmtpMail.Send in the
         // process.
         System.Web.Mail.SmtpMail.SmtpServer = smtpClient.Host; 
-        System.Web.Mail.SmtpMail.Send(objMail);  
+        try
+        {
+            System.Web.Mail.SmtpMail.Send(objMail);  
+        }
+        finally
+        {
+            if (tempDir != null) Directory.Delete(tempDir, true);
+        }
     }
 }
