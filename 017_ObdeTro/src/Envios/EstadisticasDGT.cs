@@ -853,11 +853,11 @@ namespace ObdeTro.Envios
                         string colVal = ComparadoTabla.Rows[r][0].ToString();
                         string colNom = ComparadoTabla.Columns[0].ColumnName;
                         var query = (from dr in dt.AsEnumerable()
-                                     where dr.Field<string>(colNom) == colVal
+                                     where dr[colNom].ToString() == colVal
                                      select dr).ToList();
                         if (query.Count() > 0)
                             if (ComparadoTabla.Rows[r][0].ToString() == (query[0].ItemArray[0]).ToString())
-                                dt.Rows[r][3] = (ComparadoTabla.Rows[r][1]).ToString();
+                                query[0][3] = (ComparadoTabla.Rows[r][1]).ToString();
                             else
                             {
                                 DataRow Rowtemp = dt.NewRow();
@@ -931,8 +931,9 @@ namespace ObdeTro.Envios
                         int totalcol = 0;
 
                         ColsOrig = ColsOrigTot - tablas;
-                        for (int i = (ColsOrig - totalColumnsOrig) + 1; i < ds.Tables[tablas].Columns.Count + 1; i++)
+                        for (int i = 1 + ColsOrig; i < ds.Tables[tablas].Columns.Count + 1; i++)
                         {
+                            totalcol = 0;
                             foreach (DataRow dr in ds.Tables[tablas].Rows)
                             {
                                 totalcol += Comun.StrToInt(dr[i - ColsOrig], 0);
@@ -945,7 +946,6 @@ namespace ObdeTro.Envios
                                     dr[i - 1] = System.Convert.ToDecimal(0);
                                 dr[i - 1] = Math.Round(System.Convert.ToDecimal(dr[i - 1]), 2);
                             }
-                            ColsOrig -= tablas;
                         }
                     }
                 }
