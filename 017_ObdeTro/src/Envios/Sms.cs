@@ -120,7 +120,8 @@ namespace ObdeTro.Envios
                 Telefonos.Name = "Telefonos";
                 Telefonos.TextChanged += new System.EventHandler(this.Telefonos_TextChanged);
 
-                this.tableLayoutPanel1.Controls.Add(Telefonos, 0, 1);
+                Telefonos.Dock = DockStyle.Fill;
+                this.gnGroupBox1.Controls.Add(Telefonos);
                 
                 gnGroupBox1.Text += " (Separados por comas)";
                 
