@@ -43,5 +43,34 @@ namespace Tests.ObdeTro
                 Assert.Equal("Febrero", chart.Series[0].Points[1].AxisLabel);
             }
         }
+
+        [Fact]
+        public void LaGraficaDeFranquiciasPoneLasCifrasDeCadaAutoescuelaEnSusColumnas()
+        {
+            // Two schools' figures keyed by month: the second school's columns follow the first's in the same row.
+            var ds = new DataSet();
+            DataTable t0 = ds.Tables.Add("Table");
+            t0.Columns.Add("Mes");
+            t0.Columns.Add("Aprobados", typeof(int));
+            t0.Columns.Add("Suspensos", typeof(int));
+            t0.Rows.Add("Enero", 4, 1);
+            t0.Rows.Add("Febrero", 6, 2);
+            DataTable t1 = ds.Tables.Add("Table1");
+            t1.Columns.Add("Mes");
+            t1.Columns.Add("Aprobados2", typeof(int));
+            t1.Columns.Add("Suspensos2", typeof(int));
+            t1.Rows.Add("Enero", 9, 5);
+            t1.Rows.Add("Febrero", 7, 3);
+            using (var f = new Graficas())
+            {
+                f.CargaDatos(ds, true);
+                f.Show();
+                Application.DoEvents();
+                var chart = (Chart)typeof(Graficas).GetField("chart1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Assert.Equal(new[] { "Aprobados", "Suspensos", "Aprobados2", "Suspensos2" }, chart.Series.Select(s => s.LegendText.Trim()));
+                Assert.Equal(new[] { 6.0, 2.0, 7.0, 3.0 }, chart.Series.Select(s => s.Points[1].YValues[0]));
+                Assert.Equal(new[] { 4.0, 1.0, 9.0, 5.0 }, chart.Series.Select(s => s.Points[0].YValues[0]));
+            }
+        }
     }
 }

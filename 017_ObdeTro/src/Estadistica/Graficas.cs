@@ -449,9 +449,10 @@ namespace ObdeTro.Estadistica
                                     else
                                     {
                                         // A key that is not in table 0 yet becomes a new row. Its
-                                        // figures go to index Count-1+c, just past the columns of
-                                        // table 0. With 4 columns per table, c=1 lands at 4.
-                                        dr2[ds.Tables[t].Columns.Count - 1 + c] = row[c];
+                                        // figures go to the columns added for this table, the last
+                                        // ones of the merged table. With 4 columns per table,
+                                        // table 1 puts c=1 at 4.
+                                        dr2[Cruzar ? c : table.Columns.Count - ds.Tables[t].Columns.Count + c] = row[c];
                                     }
                                 }
                                 table.Rows.Add(dr2);
@@ -472,13 +473,14 @@ namespace ObdeTro.Estadistica
                                 {
                                     for (int i = 0; i < matches.Length; i++)
                                     {
-                                        for (int z = 1; z < ds.Tables[t].Columns.Count - 1; z++)
+                                        for (int z = 1; z < ds.Tables[t].Columns.Count; z++)
                                         {
                                             int p = table.Rows.IndexOf(matches[i]);
-                                            // The offset z+(t*4-1) assumes every table has 4
-                                            // columns. Table 1 writes z=1 to index 4, and table 2
-                                            // writes it to index 8.
-                                            table.Rows[p][z + (t * 4 - 1)] = row[z];
+                                            // The figures go to the columns added for this table,
+                                            // the last ones of the merged table. With 4 columns per
+                                            // table, table 1 writes z=1 to index 4, and table 2
+                                            // writes it to index 7.
+                                            table.Rows[p][table.Columns.Count - ds.Tables[t].Columns.Count + z] = row[z];
                                         }
                                     }
                                 }
@@ -537,7 +539,20 @@ namespace ObdeTro.Estadistica
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
                     string valor = dr[0].ToString();
-                    DataRow drArea = dsTmp.Tables[0].Rows.Find(valor);
+                    DataRow drArea = null;
+                    if (DosClaves)
+                    {
+                        foreach (DataRow drBus in dsTmp.Tables[0].Rows)
+                        {
+                            if (drBus[0].ToString() == valor)
+                            {
+                                drArea = drBus;
+                                break;
+                            }
+                        }
+                    }
+                    else
+                        drArea = dsTmp.Tables[0].Rows.Find(valor);
                     if (drArea == null)
                     {
                         drArea = dsTmp.Tables[0].NewRow();
@@ -688,7 +703,7 @@ namespace ObdeTro.Estadistica
                 else
                 {
                     // en porcentaje por filas.
-                    for (int i = columnas - l + 1; i < columnas + (columnas + l); i++)
+                    for (int i = 1 + columnas; i < columnas + (columnas + l); i++)
                     {
                         // calculamos los totales.
                         int total = 0;
