@@ -146,7 +146,7 @@ namespace ObdeTro.Estadistica
             {
                 // Reaching the login page means the session is gone, so the window closes, which
                 // also triggers the logout request.
-                this.Close();
+                this.BeginInvoke((MethodInvoker)(() => this.Close()));
             }
         }
 
