@@ -31,6 +31,11 @@ namespace ObdeTro.Facturacion
             DataSet dsDoc = WSCliente.WS.Servicios.MyWSConta.getDataSetDoc(factura.Id);
             if (factura.IdHacienda != null)
             {
+                if (dsDoc == null)
+                {
+                    ShowWarning.Show("No es posible generar el reporte");
+                    return;
+                }
                 // The destination is read only after CheckEnvio; when it stays null the report
                 // prints with an empty identifier and a blank 128x128 QR.
                 EnvioHacienda.GetInstance().CheckEnvio();
