@@ -25,6 +25,8 @@ namespace ObdeTro.Facturacion
 
         private void gnToolStripButtonAceptar1_Click(object sender, EventArgs e)
         {
+            if (this.gnComboProvincia.SelectedItem == null)
+                return;
             this.DialogResult = DialogResult.OK;
             // Hide keeps the form alive so the caller can read Value after the dialog closes.
             this.Hide();
