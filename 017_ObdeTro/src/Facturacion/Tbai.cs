@@ -11,6 +11,7 @@ using DatosCompartidos.Modelos.Facturacion;
 using System.IO;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using static WSCliente.WS;
 using System.Security.Cryptography.X509Certificates;
 using ObdeTro.Controles.Certificados;
@@ -405,10 +406,10 @@ namespace ObdeTro.Facturacion
             string paramS = "&s=" + factura.Serie.Nombre.Replace(" ", "+");
             string paramNF = "&nf=" + factura.Numero.ToString();
             decimal totalOperacion = factura.Total;
-            // Rounds the total to two decimals and swaps the comma for a dot before it goes into
-            // the i parameter.
-            totalOperacion = Convert.ToDecimal((totalOperacion.ToString("N2")).Replace(",", "."));
-            string paramI = "&i=" + totalOperacion.ToString();
+            // Rounds the total to two decimals and writes it with a dot as the decimal separator
+            // in the i parameter.
+            totalOperacion = Math.Round(totalOperacion, 2, MidpointRounding.AwayFromZero);
+            string paramI = "&i=" + totalOperacion.ToString("0.00", CultureInfo.InvariantCulture);
             // Substring(4) strips the four characters of "?id=", leaving only the TicketBAI
             // identifier.
             Base = paramId.Substring(4, paramId.Length - 4);
