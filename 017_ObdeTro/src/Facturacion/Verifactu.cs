@@ -80,9 +80,8 @@ namespace ObdeTro.Facturacion
                     f.ShowDialog();
                     f.Close();
                 }
-                // This check assumes the dialog left Comun.certificado non-null. If it is still
-                // null, this line throws a NullReferenceException, since this method has no catch.
-                if (Comun.certificado.Certificado == null)
+                // The dialog may leave Comun.certificado null if nothing was selected.
+                if (Comun.certificado == null || Comun.certificado.Certificado == null)
                 {
                     ShowWarning.Show("No dispone de un certificado válido para reportar la factura a Verifactu");
                     return false;
@@ -390,9 +389,9 @@ namespace ObdeTro.Facturacion
             _registroFacturacionAlta.DescripcionOperacion = "Factura Verifactu";
 
             _registroFacturacionAlta.Encadenamiento = new RegistroFacturacionAltaTypeEncadenamiento();
-            // When TBX is off, every record is sent as the first in its chain. When it is on, the
-            // record chains to factura.IdAnterior, which must then have a value.
-            if (!ParametrosConfig.getBoolConfig("TBX"))
+            // When TBX is off, or there is no previous invoice, the record is sent as the first in
+            // its chain. Otherwise the record chains to factura.IdAnterior.
+            if (!ParametrosConfig.getBoolConfig("TBX") || !factura.IdAnterior.HasValue)
             {
                 _registroFacturacionAlta.Encadenamiento.Item = PrimerRegistroCadenaType.S;
             }
@@ -416,10 +415,8 @@ namespace ObdeTro.Facturacion
                 }
                 else
                 {
-                    // If no stored hash exists for the previous invoice, 64 'x' characters are
-                    // sent. That is the length of a SHA-256 hex hash, so the field keeps its
-                    // expected size.
-                    _encadenamientoFacturaAnterior.Huella = new string('x', 64);
+                    // Without a stored hash for the previous invoice the chain cannot be built.
+                    throw new Exception("No se puede localizar la huella de la factura anterior");
                 }
 
                 _registroFacturacionAlta.Encadenamiento.Item = _encadenamientoFacturaAnterior;
@@ -597,7 +594,7 @@ namespace ObdeTro.Facturacion
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(RegistroFacturacionAltaType));
                 serializer.Serialize(writer, _registroFacturacionAlta);
-                xml = Encoding.Default.GetBytes(writer.ToString());
+                xml = Encoding.UTF8.GetBytes(writer.ToString());
             }
 
             var huellabd = Encoding.Default.GetBytes(_registroFacturacionAlta.Huella);
