@@ -61,6 +61,7 @@ namespace ObdeTro
 
         private void textBox1_TextChanged(object sender, System.EventArgs e)
         {       
+            MaxMin();
             if (!base.DesignMode)
             {
                 ValueChanged?.Invoke(this, e);
@@ -68,7 +69,7 @@ namespace ObdeTro
         }
 
         /// <summary>
-        /// Forces the text into the range 0 to Maximum. Nothing in this class calls it.
+        /// Forces the text into the range 0 to Maximum. Called whenever the text changes.
         /// </summary>
         private void MaxMin()
         {
@@ -100,9 +101,9 @@ namespace ObdeTro
             {
                 return;
             }
-            // Apart from the editing and arrow keys above, only numeric keypad digits get through;
-            // the top-row digit keys are suppressed.
-            if ((e.KeyValue < 96) || (e.KeyValue > 105))
+            // Apart from the editing and arrow keys above, only numeric keypad digits and
+            // unshifted top-row digit keys get through.
+            if (((e.KeyValue < 96) || (e.KeyValue > 105)) && (e.Shift || (e.KeyValue < 48) || (e.KeyValue > 57)))
             {
                 e.SuppressKeyPress = true;
                 return;
