@@ -16,7 +16,7 @@ namespace ObdeTro
             _path = path;
             //Descomprimir plantilla
             zf = new Ionic.Zip.ZipFile(filePath);            
-            zf.ExtractAll(_tempFolder);
+            zf.ExtractAll(_tempFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
         }
 
         public string XmlContent
@@ -34,7 +34,7 @@ namespace ObdeTro
 
         public void Save()
         {
-            zf.UpdateFile(XmlContent);
+            zf.UpdateFile(XmlContent,@"");
             zf.Save();
             System.IO.Directory.Delete(_tempFolder, true);
         }
