@@ -57,9 +57,9 @@ namespace System.Windows.Forms {
                 }
 
                 DataTable source;
-                // Only an exact DataSet matches. Any other source, including DataSet subclasses,
+                // A DataSet, including DataSet subclasses, matches. Any other source
                 // is cast to DataTable below.
-                if (DataSource.GetType() == typeof(DataSet))
+                if (DataSource is DataSet)
                 {
                     DataSet ds = (DataSet)DataSource;
                     if (ds.Tables.Count == 0)
