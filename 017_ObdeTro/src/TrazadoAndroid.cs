@@ -66,9 +66,10 @@ namespace ObdeTro
                     }
                     else if (p[0].Trim() == "1")
                     {
-                        // x and y change only on type 0, so consecutive type-1 lines all start
-                        // from the same point.
+                        // Each type-1 line starts where the previous line or move ended.
                         graph.DrawLine(miPen, x, y, r[0], r[1]);
+                        x = r[0];
+                        y = r[1];
                     }
                     else if (p[0].Trim() == "2")
                     {
