@@ -20,7 +20,9 @@ namespace ObdeTro.Utilidades {
             // DateTime.Parse throws if NotAfter is not a date in the current culture.
             MyWSGeneral.SetCertificado ( Comun.certificado.SubjectName, Comun.certificado.IssuerName, DateTime.Parse ( Comun.certificado.NotAfter ), Comun.certificado.FriendlyName, Comun.certificado.SerialNumber, txtDni.Text );
             Comun.certificado.Dni = txtDni.Text;
-            Comun.ConfigAues.Dni = txtDni.Text;
+            if (Comun.ConfigAues != null) {
+                Comun.ConfigAues.Dni = txtDni.Text;
+            }
 
             // Setting DialogResult closes the modal dialog.
             DialogResult = DialogResult.OK;
