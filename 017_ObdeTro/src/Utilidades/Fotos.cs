@@ -123,7 +123,7 @@ namespace ObdeTro.Utilidades
                 // The image is fitted inside a 585x720 frame before it is measured, so the size
                 // limits apply to the scaled result and not to the file on disk.
                 var Tamano = RalriRia.Clases.ImageTools.AjustaTamanoImagen(Imagen, new Rectangle(0, 0, 585, 720));
-                Imagen = RedimensionarImagen(Imagen, Tamano.Width, Tamano.Height);
+                using (var Original = Imagen) Imagen = RedimensionarImagen(Original, Tamano.Width, Tamano.Height);
                 var Largo = Comun.Image2Bytes(Imagen).Length;
                 // The limits are decimal bytes, but the message shows binary KB. For example,
                 // 1,050,000 bytes is rejected and shown as 1,025 Kb.
@@ -165,7 +165,7 @@ namespace ObdeTro.Utilidades
 
         private void gnToolStripButtonGrabar_Click(object sender, EventArgs e)
         {
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (pictureBox2.Image != null && saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // FilterIndex is 1-based. Index 1 is the "Jpg" entry, and any other choice is
                 // saved as PNG.
