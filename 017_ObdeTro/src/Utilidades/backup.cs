@@ -178,7 +178,7 @@ namespace ObdeTro.Utilidades
 
                     // The offset advances by the rows actually returned, not a fixed page size, so
                     // the loop ends once the accumulated count reaches the NumeroRegistros
-                    // captured before the run started.
+                    // captured before the run started, or when a page comes back empty.
                     while (offset < table.NumeroRegistros)
                     {
                         // Obtener datos para exportar
@@ -214,6 +214,11 @@ namespace ObdeTro.Utilidades
                             e.Cancel = true;
                             return;
                         }
+
+                        if (ds.Tables[0].Rows.Count == 0)
+                        {
+                            break;
+                        }
                     }
 
                     //Escribir el fichero para cada tabla
@@ -248,7 +253,11 @@ namespace ObdeTro.Utilidades
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled)
+            if (e.Error != null)
+            {
+                Final("Error al realizar la copia de seguridad");
+            }
+            else if (e.Cancelled)
             {
                 Final("Copia de seguridad cancelada por el usuario");
             }
