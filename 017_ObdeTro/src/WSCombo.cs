@@ -211,6 +211,8 @@ namespace ObdeTro
                 // cached; adding a duplicate name to the DataSet would throw.
                 if (!Memoria.dsWSCombos.Tables.Contains(ComboClonado.TableName))
                     Memoria.dsWSCombos.Tables.Add(ComboClonado);
+                else if (AutIdOrigen > 0)
+                    return ComboClonado;
             }
 
             // Callers always get their own copy, so binding or editing a combo never changes the
