@@ -19,8 +19,7 @@ namespace ValdaRio.Alumnos
         public int AluId { get { return _aluId; } }
 
         /// <summary>
-        /// Set as soon as the import search closes, even when it returns no rows, and then passed
-        /// to GuardaNuevoAlumno on save.
+        /// Set when the import search returns rows, and then passed to GuardaNuevoAlumno on save.
         /// </summary>
         public bool importando = false;
         public int autId = 0;
@@ -102,12 +101,13 @@ namespace ValdaRio.Alumnos
             Busqueda bus = new Busqueda(true);
             bus.ShowDialog();
             DataSet dsAlu = bus.dsAlu;
-            this.autId = bus.autId;
-            importando = true;
+            int busAutId = bus.autId;
             bus.Close();
             bus.Dispose();
             if (dsAlu != null && dsAlu.Tables.Count > 0 && dsAlu.Tables[0].Rows.Count > 0)
             {
+                this.autId = busAutId;
+                importando = true;
                 // Every table with AluNovaId gets fresh Guids so the imported rows never keep the
                 // other branch's identifiers.
                 foreach (DataTable dt in dsAlu.Tables)
