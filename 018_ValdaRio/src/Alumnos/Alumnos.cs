@@ -678,11 +678,15 @@ namespace ValdaRio.Alumnos
                 // Answering yes enables the licence combo in the personal-data panel; any other
                 // answer disables it. This uses _panelDatosAlumno, which is only created the first
                 // time the personal-data page is opened.
-                _panelDatosAlumno.EstadoComboPermiso(true);
+                if (_panelDatosAlumno == null)
+                {
+                    MostrarPanel(PaginaAlumnos.DatosPersonales);
+                }
+                _panelDatosAlumno?.EstadoComboPermiso(true);
             }
             else
             {
-                _panelDatosAlumno.EstadoComboPermiso(false);
+                _panelDatosAlumno?.EstadoComboPermiso(false);
             }
         }
 
@@ -1001,6 +1005,8 @@ namespace ValdaRio.Alumnos
 
         private void gnToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            if (_alumnoSeleccionado == null)
+                return;
             var fotos = new FotoAlumno(_alumnoSeleccionado.Id);
             fotos.ShowDialog();
         }
