@@ -128,22 +128,22 @@ namespace ValdaRio.Alumnos
             if (panelBusqueda1._alumnoSeleccionado != null)
             {
                 strInfo += panelBusqueda1._alumnoSeleccionado.TipoAlumno.Nombre.ToString().Substring(0, 1);
+
+                // Only the first character of the section and student type is shown, ahead of number,
+                // permit, name and observations.
+                strInfo += panelBusqueda1._alumnoSeleccionado.Seccion.ToString().Substring(0, 1) + " / ";
+                strInfo += panelBusqueda1._alumnoSeleccionado.Numero + "  [";
+                strInfo += panelBusqueda1._alumnoSeleccionado.Permiso.Nombre.ToString() + "]  ";
+                strInfo += panelBusqueda1._alumnoSeleccionado.NombreCompleto + "          OBS: ";
+                strInfo += panelBusqueda1._alumnoSeleccionado.Observaciones + " ";
+
+                // autIdOrigen keeps its last value when the new selection has none.
+                if (panelBusqueda1._alumnoSeleccionado.AutIdOrigen.HasValue)
+                    autIdOrigen = Convert.ToInt32(panelBusqueda1._alumnoSeleccionado.AutIdOrigen);
+
+                txtAluSelected.Text = strInfo;
+                gFoto1.CargaFoto(panelBusqueda1._alumnoSeleccionado.Id);
             }
-
-            // Only the first character of the section and student type is shown, ahead of number,
-            // permit, name and observations.
-            strInfo += panelBusqueda1._alumnoSeleccionado.Seccion.ToString().Substring(0, 1) + " / ";
-            strInfo += panelBusqueda1._alumnoSeleccionado.Numero + "  [";
-            strInfo += panelBusqueda1._alumnoSeleccionado.Permiso.Nombre.ToString() + "]  ";
-            strInfo += panelBusqueda1._alumnoSeleccionado.NombreCompleto + "          OBS: ";
-            strInfo += panelBusqueda1._alumnoSeleccionado.Observaciones + " ";
-
-            // autIdOrigen keeps its last value when the new selection has none.
-            if (panelBusqueda1._alumnoSeleccionado.AutIdOrigen.HasValue)
-                autIdOrigen = Convert.ToInt32(panelBusqueda1._alumnoSeleccionado.AutIdOrigen);
-
-            txtAluSelected.Text = strInfo;
-            gFoto1.CargaFoto(panelBusqueda1._alumnoSeleccionado.Id);
 
             if (panelBusqueda1._alumnoSeleccionado != null)
             {
@@ -168,6 +168,8 @@ namespace ValdaRio.Alumnos
         {
             // Opens the enlarged photo of the currently selected student from the photo's context
             // menu.
+            if (panelBusqueda1._alumnoSeleccionado == null)
+                return;
             FotoAlumno frm = new FotoAlumno(panelBusqueda1._alumnoSeleccionado.Id);
             frm.ShowDialog();
         }
