@@ -19,6 +19,8 @@ namespace ValdaRio.Alumnos
 
         private Alumno _alumno;
 
+        private int _cargaActual;
+
         private bool IsDesignMode
         {
             get { return LicenseManager.UsageMode == LicenseUsageMode.Designtime || DesignMode; }
@@ -54,6 +56,7 @@ namespace ValdaRio.Alumnos
         {
             // The web service call runs off the UI thread; the grid is updated back on it through
             // BeginInvoke.
+            int carga = ++_cargaActual;
             System.Threading.Tasks.Task.Run(() =>
             {
                 bool haySolmeVia = AddonManager.Manager.HayAddon("SolmeVia");
@@ -73,6 +76,7 @@ namespace ValdaRio.Alumnos
 
                 BeginInvoke(new Action(() =>
                 {
+                    if (carga != _cargaActual) return;
                     dataGridView1.DataSource = ds;
                     dataGridView1.DataMember = "Table";
                 }));
