@@ -32,5 +32,25 @@ namespace Tests.ValdaRio
             var cargos = _almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(c => WsStandIn.Respuesta.Escalar(c["CajExaId"]) == "1").ToList();
             Assert.Equal(new[] { "Examen teórico 30", "Primer examen 20" }, cargos.Select(c => c["CajNombre"] + " " + WsStandIn.Respuesta.Escalar(c["CajCargo"])).OrderBy(c => c));
         }
+
+        [Fact]
+        public void UnCargoManualConLaFechaDeHoySeApuntaHoyALaHoraActual()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            // The signed-in user holds 103, "Cargos: fecha del cargo": the chosen day is kept with the current time of day.
+            global::DatosCompartidos.Caches.getPrivilegiosUsuario(true);
+            using (var f = new global::ValdaRio.Alumnos.CargoManual { AluId = 1 })
+            {
+                f.Cargo_o_Pago(global::ValdaRio.Alumnos.CargoManual.eTipoMovimiento.Cargo);
+                Muestra(f);
+                // The date box left on the day it opened with, whose value keeps the time it opened at.
+                f.textUnitario.Text = "20";
+                f.textUnidades.Text = "1";
+                Llama(f, "toolStripAceptar_Click");
+            }
+            DateTime apunte = (DateTime)_almacen.Tabla("Caja").Rows.Cast<DataRow>().Single(c => WsStandIn.Respuesta.Escalar(c["CajAluId"]) == "1")["CajFAlta"];
+            Assert.Equal(DateTime.Today, apunte.Date);
+            Assert.InRange((DateTime.Now.TimeOfDay - apunte.TimeOfDay).TotalMinutes, -1, 5);
+        }
     }
 }

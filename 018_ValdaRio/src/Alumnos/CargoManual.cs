@@ -85,6 +85,11 @@ namespace ValdaRio.Alumnos
                 // payment in that order.
                 if (TipoMovimiento != eTipoMovimiento.Pago)
                 {
+                    if (textUnidades.Text == string.Empty)
+                    {
+                        RalriRia.ShowControl.ShowWarning.Show("El campo unidades no puede estar vacío");
+                        return;
+                    }
                     importe = Convert.ToDecimal(textUnitario.Text);
                     DateTime hora = DateTime.Now;
                     // With privilege 103 the chosen day is kept and the current time of day is
@@ -92,9 +97,9 @@ namespace ValdaRio.Alumnos
                     if (DatosPrivilegios.CheckPrivilegio(103))
                     {
                         TimeSpan hs = DateTime.Now.TimeOfDay;
-                        // The picker's own time of day is not cleared first, so any time it
-                        // already holds is added to the current clock time.
-                        hora = dateFecha.Value.Add(hs);
+                        // The picker's own time of day is cleared first, so only the current
+                        // clock time is added to the chosen day.
+                        hora = dateFecha.Value.Date.Add(hs);
                     }
                     // The charge is sent as unit price times units; the total shown in textImporte
                     // is not passed here.
@@ -108,7 +113,7 @@ namespace ValdaRio.Alumnos
                     if (DatosPrivilegios.CheckPrivilegio(104))
                     {
                         TimeSpan hs = DateTime.Now.TimeOfDay;
-                        hora = dateFecha.Value.Add(hs);
+                        hora = dateFecha.Value.Date.Add(hs);
                     }
 
                     importe = Convert.ToDecimal(textImporte.Text);
