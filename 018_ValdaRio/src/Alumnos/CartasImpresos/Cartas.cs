@@ -240,15 +240,13 @@ namespace ValdaRio.Alumnos.CartasImpresos
         /// </summary>
         private void listViewGeneral_SelectedIndexChanged(object sender, EventArgs e)
         {
-            toolStripPropagar.Enabled = false;
-            listViewPersonalizado.SelectedItems.Clear();
-
-
             if (listViewGeneral.SelectedItems.Count <= 0)
             {
                 _reporteSeleccionado = null;
                 return;
             }
+            listViewPersonalizado.SelectedItems.Clear();
+            toolStripPropagar.Enabled = false;
             // General templates can only be opened in the designer when forced design is enabled,
             // and are never deletable.
             toolStripModificar.Enabled = _forzarDiseno;
@@ -264,12 +262,12 @@ namespace ValdaRio.Alumnos.CartasImpresos
             toolStripBaja.Enabled = true;
             toolStripPropagar.Enabled = true;
 
-            listViewGeneral.SelectedItems.Clear();
             if (listViewPersonalizado.SelectedItems.Count <= 0)
             {
                 _reporteSeleccionado = null;
                 return;
             }
+            listViewGeneral.SelectedItems.Clear();
 
             Reporte rp = listViewPersonalizado.SelectedItems[0].Tag as Reporte;
             _reporteSeleccionado = rp;
@@ -419,6 +417,8 @@ namespace ValdaRio.Alumnos.CartasImpresos
             listViewPersonalizado.Items.Clear();
             Task.Run(() =>
             {
+                try
+                {
 
                 _reportesGenerales = new List<Reporte>();
 
@@ -490,6 +490,16 @@ namespace ValdaRio.Alumnos.CartasImpresos
                     listViewPersonalizado.EndUpdate();
 
                 }));
+                }
+                catch (Exception ex)
+                {
+                    log.Error("Cartas: error cargando reportes", ex);
+                    BeginInvoke(new Action(() =>
+                    {
+                        listViewPersonalizado.EndUpdate();
+                        RalriRia.ShowControl.ShowWarning.Show("No se han podido cargar los reportes");
+                    }));
+                }
             });
         }
         public void RecargarCarta()
@@ -785,7 +795,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             catch (Exception ex)
             {
                 // Only failures whose message mentions the working folder or content.xml trigger
-                // cleanup; every other exception is swallowed without a message.
+                // cleanup; every other exception is logged and reported to the user.
                 if (ex.Message.Contains("temp") || ex.Message.Contains("content.xml"))
                 {
                     if (Directory.Exists(DatosCompartidos.Aplicacion.ConfigPath + "\\Frx\\temp\\"))
@@ -796,6 +806,11 @@ namespace ValdaRio.Alumnos.CartasImpresos
                     {
                         Directory.Delete(path + "\\temp\\", true);
                     }
+                }
+                else
+                {
+                    log.Error("Cartas: error exportando traslado", ex);
+                    RalriRia.ShowControl.ShowWarning.Show("No se ha podido exportar el documento");
                 }
             }
         }
@@ -894,11 +909,11 @@ namespace ValdaRio.Alumnos.CartasImpresos
 
                     path = fold.SelectedPath;
 
-                    string date = DateTime.Now.ToString("ddMMyy");
-                    // This first name, with an .ots extension, is used only to detect an existing
-                    // file; the name actually saved below is rebuilt with SecId and an .ods
-                    // extension, so the two may not match.
-                    string filename = "ANU" + date + '_' + nauto + '_' + ds.Tables["Seccion"].Rows[0]["Seccion"].ToString() + ".ots";
+                    DataTable dt = MyWSSecciones.getDataSetSecciones(Convert.ToInt32(AuthHeader.Seccion)).Tables[0];
+                    string date = (int)dt.Rows[0]["SecProId"] == Convert.ToInt32(ApProvincias._08) ? DateTime.Now.ToString("yyMMdd") : DateTime.Now.ToString("ddMMyy");
+                    // This first name is used to detect an existing file; it matches the name
+                    // saved below, so a file from earlier the same day is reopened and extended.
+                    string filename = "ANU" + date + '_' + nauto + '_' + ds.Tables["Seccion"].Rows[0]["SecId"].ToString() + ".ods";
 
                     var manager = new OTSManager("", "");
 
@@ -1023,7 +1038,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
 
                     path = fold.SelectedPath;
 
-                    DataTable dt = MyWSSecciones.getDataSetSecciones(Convert.ToInt32(AuthHeader.Seccion)).Tables[0];
+                    dt = MyWSSecciones.getDataSetSecciones(Convert.ToInt32(AuthHeader.Seccion)).Tables[0];
 
                     // Same province rule as in transfers: province _08 gets year-first dates in
                     // the file name.
@@ -1063,6 +1078,11 @@ namespace ValdaRio.Alumnos.CartasImpresos
                     {
                         Directory.Delete(path + "\\temp\\", true);
                     }
+                }
+                else
+                {
+                    log.Error("Cartas: error exportando anulación", ex);
+                    RalriRia.ShowControl.ShowWarning.Show("No se ha podido exportar el documento");
                 }
             }
         }
