@@ -20,6 +20,7 @@ namespace ValdaRio.Alumnos
         private TableLayoutPanel tableLayoutPanel2;
         private TableLayoutPanel tableLayoutPanel1;
         private RalriRia.Paneles.GnPanel gnPanel1;
+        private string claveGuardada = "";
 
         public CfgTPV(BindingSource dataSource, int tipo)
         {
@@ -38,6 +39,7 @@ namespace ValdaRio.Alumnos
                 using (AES256 lEncoder = new AES256(ds.Tables[0].Rows[0]["PagTPVWebComercio"].ToString()))
                 {
                     textBoxClave.Text = lEncoder.DecryptText(ds.Tables[0].Rows[0]["PagTPVWebClave"].ToString());
+                    claveGuardada = textBoxClave.Text;
                 }
             }
 
@@ -74,14 +76,15 @@ namespace ValdaRio.Alumnos
             // row before the fields are read below.
             this.ActiveControl.Parent.SelectNextControl(this.ActiveControl, true, true, true, true);
 
-            // With either field empty the stored key is left unchanged, so clearing the key box
-            // does not erase it.
-            if (textBoxNumComercio.Text != "" && textBoxClave.Text != "")
+            // An empty key box keeps the key loaded at open, re-encrypted with the current number,
+            // so clearing the key box does not erase it.
+            string clave = textBoxClave.Text != "" ? textBoxClave.Text : claveGuardada;
+            if (textBoxNumComercio.Text != "" && clave != "")
             {
                 try
                 {
                     // Only checks that the text is valid Base64; the decoded bytes are discarded.
-                    System.Convert.FromBase64String(textBoxClave.Text);
+                    System.Convert.FromBase64String(clave);
                 }
                 catch
                 {
@@ -93,7 +96,7 @@ namespace ValdaRio.Alumnos
                 // back with the same number; line 38 decrypts with the stored number.
                 using (AES256 lEncoder = new AES256(textBoxNumComercio.Text))
                 {
-                    ds.Tables[0].Rows[0]["PagTPVWebClave"] = lEncoder.EncryptText(textBoxClave.Text);
+                    ds.Tables[0].Rows[0]["PagTPVWebClave"] = lEncoder.EncryptText(clave);
                 }
             }
 
