@@ -291,6 +291,32 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LasSesionesDeUnAlumnoSinExamenesEmpiezanHoyTrasOtroConExamen()
+        {
+            var ana = Alta("Ana", "Garcia", "12345678Z");
+            var luis = Alta("Luis", "Perez", "87654321X");
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(7), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
+            _almacen.Agrega("Examenes", "ExaId", 2, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(20), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 2, "ExAAluId", ana.Id, "ExAEstado", "", "ExANCExa", "1");
+            if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            int libres = HilosLibres();
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var examenes = new global::ValdaRio.Alumnos.Examenes { Dock = DockStyle.Fill };
+                f.Controls.Add(examenes);
+                Muestra(f);
+                examenes.Alumno = ana;
+                EsperaCargas(libres);
+                // Luis has no exam: his sessions start today, not after Ana's exam, so the one in a week is offered.
+                examenes.Alumno = luis;
+                var sesiones = Campo<DataGridView>(examenes, "dataGridConvocatorias");
+                Espera(() => sesiones.Rows.Count > 0);
+                EsperaCargas(libres);
+                Assert.Contains(sesiones.Rows.Cast<DataGridViewRow>(), r => ((DataRowView)r.DataBoundItem)["ExaFecha"].Equals(DateTime.Today.AddDays(7)));
+            }
+        }
+
+        [Fact]
         public void BorrarUnExamenRealizadoPorElMismoUsuarioLoQuitaTrasConfirmar()
         {
             var ana = Alta("Ana", "Garcia", "12345678Z");

@@ -43,6 +43,7 @@ namespace ValdaRio.Alumnos
                 if (_alumno != value)
                 {
                     _alumno = value;
+                    TMC = 0;
                     CargarDatos();
                 }
             }
@@ -887,13 +888,11 @@ namespace ValdaRio.Alumnos
             bS.DataSource = ds;
             bS.DataMember = "Table";
             // This order matters. CalculaTMC sets TMC, which RestriccionConvocatoria reads.
-            // CalculaProximaFecha reads the wait days from textBoxDiasEspera, but
-            // RestriccionConvocatoria fills that box asynchronously, so on this pass it can still
-            // hold the previous value.
+            // CalculaProximaFecha reads the wait days from textBoxDiasEspera, so
+            // RestriccionConvocatoria calls it once it has filled that box.
             ActualizaCalendario(ds);
             CalculaTMC(ds, dsPruebas);
             RestriccionConvocatoria(ds);
-            CalculaProximaFecha(ds);
         }
 
         private void RestriccionConvocatoria(DataSet ds)
@@ -918,6 +917,7 @@ namespace ValdaRio.Alumnos
                     // thread.
                     textBoxDiasEspera.Text = dsExamenRestriConvocatoria.Tables[0].Rows[0]["ExRDias"].ToString();
                     textBoxClasesObligatorias.Text = dsExamenRestriConvocatoria.Tables[0].Rows[0]["ExRClases"].ToString();
+                    CalculaProximaFecha(ds);
                 }
                 ));
             }));
@@ -932,10 +932,11 @@ namespace ValdaRio.Alumnos
             DateTime Hoy = ObdeTro.Ahora.Today;
 
             dataGridConvocatorias.Tag = new DateTime(1900, 1, 1);
+            // FechaInicioExamenes starts from today and moves forward to the day after the
+            // last exam session. Later session queries start from that date.
+            FechaInicioExamenes = ObdeTro.Ahora.Today;
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
-                // FechaInicioExamenes only moves forward, to the day after the last exam session.
-                // Later session queries start from that date.
                 if ((DateTime)ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1]["ExaFecha"] >= FechaInicioExamenes)
                 {
                     FechaInicioExamenes = ((DateTime)ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1]["ExaFecha"]).AddDays(1);
