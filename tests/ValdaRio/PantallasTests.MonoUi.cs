@@ -248,6 +248,30 @@ namespace Tests.ValdaRio
             }
         }
 
+        [Fact]
+        public void UnCargoDobleClicadoEnLaListaOrdenadaPasaElImporteDeSuFila()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Caja", "CajId", 1, "CajAluId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "1", "CajNombre", "Clase", "CajFAlta", DateTime.Now.AddHours(-1));
+            _almacen.Agrega("Caja", "CajId", 2, "CajAluId", 1, "CajConId", 2, "CajCargo", "45", "CajNumero", "1", "CajNombre", "Matrícula", "CajFAlta", DateTime.Now);
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var ficha = new global::ValdaRio.Alumnos.FichaEconomica { Dock = DockStyle.Fill };
+                f.Controls.Add(ficha);
+                Muestra(f);
+                ficha.Alumno = new global::DatosCompartidos.Modelos.Alumno { Id = 1 };
+                // The pending charges sorted newest first, as a click on a column header leaves them: the 45 charge is shown first.
+                ((DataTable)ficha.dataGridNoSalda.DataSource).DefaultView.Sort = "CajFAlta DESC";
+                // The user's double click on the first row shown.
+                var fila = ficha.dataGridNoSalda.GetRowDisplayRectangle(0, true);
+                var punto = (IntPtr)((fila.Y + fila.Height / 2) << 16 | (fila.X + fila.Width / 2));
+                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })  // button down, up, double click, up
+                    wndProc.Invoke(ficha.dataGridNoSalda, new object[] { Message.Create(ficha.dataGridNoSalda.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
+                Assert.Equal("45", ficha.registro1.textImporte.Text);
+            }
+        }
+
         /// <summary>
         /// The pool's free threads: the student's Exámenes tab loads in the background and each load waits for its handle,
         /// so a tab closed before its loads end leaves them waiting for ever, and the pool that the server stand-in answers on runs short.

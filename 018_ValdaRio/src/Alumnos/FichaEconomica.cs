@@ -83,9 +83,10 @@ namespace ValdaRio.Alumnos
         private void dataGridResumen_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             if (IsInDesignMode) return;
-            if ((decimal)((DataTable)dataGridResumen.DataSource).Rows[e.RowIndex]["Saldo"] == (decimal)(0))
+            DataRow Wrow = ((DataRowView)dataGridResumen.Rows[e.RowIndex].DataBoundItem).Row;
+            if ((decimal)Wrow["Saldo"] == (decimal)(0))
                 dataGridResumen.Rows[e.RowIndex].Cells["Saldo"].Style.ForeColor = Color.Black;
-            else if ((decimal)((DataTable)dataGridResumen.DataSource).Rows[e.RowIndex]["Saldo"] < (decimal)(0))
+            else if ((decimal)Wrow["Saldo"] < (decimal)(0))
                 dataGridResumen.Rows[e.RowIndex].Cells["Saldo"].Style.ForeColor = Color.Red;
             else
                 dataGridResumen.Rows[e.RowIndex].Cells["Saldo"].Style.ForeColor = Color.Green;
@@ -198,7 +199,7 @@ namespace ValdaRio.Alumnos
             if (dataGridResumen.SelectedRows.Count == 1)
             {
                 var dt = (DataTable)dataGridResumen.DataSource;
-                DataRow Wrow = dt.Rows[dataGridResumen.SelectedRows[0].Index];
+                DataRow Wrow = ((DataRowView)dataGridResumen.SelectedRows[0].DataBoundItem).Row;
                 if ((decimal)Wrow["Saldo"] < (decimal)(0))
                 {
                     if (!(bool)Wrow["Seleccionado"])
@@ -228,7 +229,7 @@ namespace ValdaRio.Alumnos
             if (dataGridNoSalda.SelectedRows.Count == 1)
             {
                 var dt = (DataTable)dataGridNoSalda.DataSource;
-                DataRow Wrow = dt.Rows[dataGridNoSalda.SelectedRows[0].Index];
+                DataRow Wrow = ((DataRowView)dataGridNoSalda.SelectedRows[0].DataBoundItem).Row;
 
 
                 if ((decimal)Wrow["Cargo"] > (decimal)(0))
@@ -448,15 +449,14 @@ namespace ValdaRio.Alumnos
 
 
 
-            // The default index is searched in the unfiltered table but applied to the filtered
-            // combo, so it points to the intended method only when no method before it was
-            // filtered out. With no default, the first entry is chosen.
+            // The default index is searched in the filtered table that fills the combo, so it
+            // points to the intended method. With no default, the first entry is chosen.
             int PosDefecto = -1;
-            for (int Q = 0; Q < _dtPago.Rows.Count; Q++)
+            for (int Q = 0; Q < tmpPago.Rows.Count; Q++)
             {
-                if (_dtPago.Rows[Q]["Defecto"] != DBNull.Value)
+                if (tmpPago.Rows[Q]["Defecto"] != DBNull.Value)
                 {
-                    if ((bool)_dtPago.Rows[Q]["Defecto"] == true)
+                    if ((bool)tmpPago.Rows[Q]["Defecto"] == true)
                     {
                         PosDefecto = Q;
                         break;
