@@ -114,9 +114,18 @@ namespace ValdaRio.Alumnos
             // Establecemos el modo de facturación
             Task.Run(() =>
             {
-                // Reads the default invoicing mode off the UI thread; the flag may change after a
-                // load has already read the old value.
-                _facturacionPorPagos = AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.FraCliConPagosEnFacturas);
+                // Reads the default invoicing mode off the UI thread and applies it on the UI
+                // thread, refreshing the menu and the data when the mode changes.
+                bool porPagos = AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.FraCliConPagosEnFacturas);
+                BeginInvoke(new Action(() =>
+                {
+                    if (_facturacionPorPagos == porPagos)
+                        return;
+                    _facturacionPorPagos = porPagos;
+                    if (toolStripDropModoFra.Visible)
+                        CambioModoFra();
+                    CargarDatos();
+                }));
             });
         }
 
