@@ -388,6 +388,20 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaConfiguracionDeTestsAceptadaSinCambiosSigueLaDeLaAutoescuela()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            using (var f = new global::ValdaRio.Alumnos.NovaCfg(ana.Id))
+            {
+                Muestra(f);
+                Llama(f, "toolStripAceptar_Click");
+            }
+            // The random tests key stays -1 (the school's), as the help keys do.
+            DataTable claves = MyWSUtilidades.getDataSetConfigGrupos(new[] { "Nova", "NovaSoloAlu" }, ana.Id).Tables[0];
+            Assert.Equal(new object[] { -1, -1 }, claves.Rows.Cast<DataRow>().Where(r => new[] { "NAA", "NAL" }.Contains(r["GCfId"])).Select(r => (object)Convert.ToInt32(r["CnfValor"])));
+        }
+
+        [Fact]
         public void ElAlumnoLeidoPorSuIdOSuDniTraeSuIdNova()
         {
             Guid nova = Guid.NewGuid();

@@ -245,7 +245,14 @@ namespace ValdaRio.Alumnos
                 }
                 else if (dr["GCfId"].ToString() == "NAL")
                 {
-                    dr["CnfValor"] = checkBoxTestRnd.Checked;
+                    if (TestRndDefault)
+                    {
+                        dr["CnfValor"] = -1;
+                    }
+                    else
+                    {
+                        dr["CnfValor"] = checkBoxTestRnd.Checked;
+                    }
                 }
                 else if (dr["GCfId"].ToString() == "ND0")
                 {
@@ -483,6 +490,7 @@ namespace ValdaRio.Alumnos
             this.checkBoxTestRnd.TipoColorFondo = RalriRia.Clases.TipoColorFondo.Claro;
             this.toolTip1.SetToolTip(this.checkBoxTestRnd, "Permite realizar test de preguntas aleatorias");
             this.checkBoxTestRnd.UseGradient = false;
+            this.checkBoxTestRnd.CheckedChanged += new System.EventHandler(this.checkBoxTestRnd_Click);
             this.checkBoxTestRnd.CheckedChanged += new System.EventHandler(this.checkBoxTestRnd_CheckedChanged);
             // 
             // labelRepTest
