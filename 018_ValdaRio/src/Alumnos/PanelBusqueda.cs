@@ -281,7 +281,7 @@ namespace ValdaRio.Alumnos
             if (dataGridView1.Rows.Count > 0)
             {
                 //Miramos si está de baja
-                if (!(bool)dataGridView1.Rows[e.RowIndex].Cells["AluActivo"].Value)
+                if (dataGridView1.Rows[e.RowIndex].Cells["AluActivo"].Value is bool activo && !activo)
                 {
                     dataGridView1.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Red;
                     return;
