@@ -81,14 +81,6 @@ namespace ValdaRio.Alumnos
 
                 ValidedDatosPersonales = Validar(false);
 
-                // The Nova sync is forced only when the saved snapshot is non-empty and the ID
-                // number or any name part has changed. An empty snapshot skips it.
-                if (strCambiosNova != string.Empty && strCambiosNova != (_alumno.Dni + _alumno.Nombre + _alumno.Apellido1 + _alumno.Apellido2))
-                {
-                    WSCliente.WS.Servicios.MyWSConta.NovaFuerzaSincronismoAlumnoAsync(_alumno.Id);
-                    if (NucleoNovaSincronizador.Configurado) NucleoNovaSincronizador.GetInstancia().FuerzaSincronizado();
-                }
-
                 if (ValidedDatosPersonales)
                 {
                     ComoNosConociste como = (ComoNosConociste)ComboGrupo.SelectedItem;
@@ -103,6 +95,14 @@ namespace ValdaRio.Alumnos
                     _alumno = JsonConvert.DeserializeObject<Alumno>(adevolver);
                     bS.DataSource = _alumno;
                     bS.ResetBindings(false);
+
+                    // The Nova sync is forced only when the saved snapshot is non-empty and the ID
+                    // number or any name part has changed. An empty snapshot skips it.
+                    if (strCambiosNova != string.Empty && strCambiosNova != (_alumno.Dni + _alumno.Nombre + _alumno.Apellido1 + _alumno.Apellido2))
+                    {
+                        WSCliente.WS.Servicios.MyWSConta.NovaFuerzaSincronismoAlumnoAsync(_alumno.Id);
+                        if (NucleoNovaSincronizador.Configurado) NucleoNovaSincronizador.GetInstancia().FuerzaSincronizado();
+                    }
                 }
                 else
                 {
@@ -452,11 +452,12 @@ namespace ValdaRio.Alumnos
             }
 
             // The background worker for possible siblings is waited on before the base disposal.
-            // This blocks the calling thread in 500 ms steps until the worker finishes.
+            // This waits in 500 ms steps, processing pending messages, until the worker finishes.
             if (bgPosiblesHermanos != null)
             {
                 while (bgPosiblesHermanos.IsBusy)
                 {
+                    Application.DoEvents();
                     Thread.Sleep(500);
                 }
             }
