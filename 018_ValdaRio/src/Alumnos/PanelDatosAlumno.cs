@@ -487,6 +487,12 @@ namespace ValdaRio.Alumnos
             // electronic register; BloquearCampos and ControlesBloqueados both depend on this
             // flag.
             modificar = (_alumno == null) || (_alumno.LibroElectronico != true);
+            if (_alumno == null)
+            {
+                BloquearCampos(modificar);
+                log.Debug($"PanelDatosAlumno: Finalizada carga de datos en {sw.ElapsedMilliseconds}");
+                return;
+            }
             // Older records may hold only free-text LugarNacimiento with no country code; the text
             // is pushed straight into the combo so it is not shown blank.
             if (string.IsNullOrEmpty(_alumno.CodPaisNacimiento) && !string.IsNullOrEmpty(_alumno.LugarNacimiento))
