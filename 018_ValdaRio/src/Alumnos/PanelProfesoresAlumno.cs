@@ -104,6 +104,7 @@ namespace ValdaRio.Alumnos
 
             if (_alumno == null)
             {
+                dsOriginal = null;
                 bS.DataSource = null;
                 bS.ResetBindings(false);
             }
@@ -125,9 +126,6 @@ namespace ValdaRio.Alumnos
                 DataSet cpy = dsOriginal.Copy();
                 bS.DataSource = cpy;
                 bS.ResetBindings(false);
-                // Subscribed only after the new source is bound, so loading and the forced values
-                // below do not set _cambio.
-                bS.ListChanged += BS_ListChanged;
 
                 //              Activar combos
                 if (Convert.ToBoolean(dsOriginal.Tables[0].Rows[0]["AluTeoricaPrfIdDefecto"]) == false)
@@ -151,7 +149,11 @@ namespace ValdaRio.Alumnos
                     cpy.Tables[0].Rows[0]["AluPracticasPrfId"] = dsOriginal.Tables[0].Rows[0]["SecPracticasPrfId"];
                 }
                 ComboTeorica.SelectedIndex = 0;    // Necesario para que no marque cambios indedibidos
+                // Subscribed only after the new source is bound, so loading and the forced values
+                // above do not set _cambio.
+                bS.ListChanged += BS_ListChanged;
             }
+            _cambio = false;
         }
 
         void BS_ListChanged(object sender, ListChangedEventArgs e)
@@ -205,6 +207,7 @@ namespace ValdaRio.Alumnos
                 // Cleared after saving, so a second call returns early until CargaDatos loads
                 // again.
                 dsOriginal = null;
+                _cambio = false;
             }
         }
     }
