@@ -112,7 +112,7 @@ namespace ValdaRio.Alumnos
             // 
             this.PrCHTeoricaDesde.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             this.PrCHTeoricaDesde.DataPropertyName = "PrCHTeoricaDesde";
-            dataGridViewCellStyle2.Format = "d";
+            dataGridViewCellStyle2.Format = "";
             dataGridViewCellStyle2.NullValue = null;
             this.PrCHTeoricaDesde.DefaultCellStyle = dataGridViewCellStyle2;
             this.PrCHTeoricaDesde.FillWeight = 57.04294F;
