@@ -243,6 +243,30 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaProgramacionConFechaYSinHoraNoSeGuarda()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            int libres = HilosLibres();
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelProgramacionCursos { Dock = System.Windows.Forms.DockStyle.Fill };
+                f.Controls.Add(panel);
+                Muestra(f);
+                var grid = Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1");
+                panel.Alumno = ana;
+                Espera(() => grid.Rows.Count > 0 && "B".Equals(grid.Rows[0].Cells["PrCCurso"].Value));
+                // As a user: types the theory date only and leaves the cell.
+                grid.CurrentCell = grid.Rows[0].Cells["PrCFTeorica"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "01/03/2027";
+                grid.CurrentCell = grid.Rows[0].Cells["PrCHTeoricaHasta"];
+                EsperaCargas(libres);
+            }
+            // Nothing stored yet: the service still gives the new, unsaved row.
+            Assert.Equal(DBNull.Value, MyWSAlumnos.getDataSetProgramacionCursosAlumno(ana.Id).Tables[0].Rows.Cast<DataRow>().Single()["PrCId"]);
+        }
+
+        [Fact]
         public void LasFacturasDelAlumnoSonLasDeSusCargos()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

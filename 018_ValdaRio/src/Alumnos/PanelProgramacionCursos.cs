@@ -14,6 +14,7 @@ namespace ValdaRio.Alumnos
     public partial class PanelProgramacionCursos : GnControlBase, IPanelAlumno
     {
         private Alumno _alumno;
+        private int _carga;
 
         protected bool IsInDesignMode
         {
@@ -73,21 +74,43 @@ namespace ValdaRio.Alumnos
                 return;
             }
 
+            var alumno = _alumno;
+            int carga = ++_carga;
+            if (alumno == null)
+            {
+                bS.DataSource = null;
+                return;
+            }
+
             // The service is queried off the UI thread so the screen stays responsive while
             // loading.
             Task.Run(() =>
             {
-                var ds = MyWSAlumnos.getDataSetProgramacionCursosAlumno(_alumno.Id);
-                // The service call may finish before the panel has a window handle, and
-                // BeginInvoke needs one; this polls every 50 ms until it exists.
-                while (!this.IsHandleCreated)
-                    System.Threading.Thread.Sleep(50);
-                // The binding source is only touched on the UI thread.
-                this.BeginInvoke(new Action(() =>
+                try
                 {
-                    bS.DataSource = ds;
-                    bS.DataMember = "Table";
-                }));
+                    var ds = MyWSAlumnos.getDataSetProgramacionCursosAlumno(alumno.Id);
+                    // The service call may finish before the panel has a window handle, and
+                    // BeginInvoke needs one; this polls every 50 ms until it exists.
+                    while (!this.IsHandleCreated)
+                        System.Threading.Thread.Sleep(50);
+                    // The binding source is only touched on the UI thread.
+                    this.BeginInvoke(new Action(() =>
+                    {
+                        if (carga != _carga) return;
+                        bS.DataSource = ds;
+                        bS.DataMember = "Table";
+                    }));
+                }
+                catch (Exception)
+                {
+                    while (!this.IsHandleCreated)
+                        System.Threading.Thread.Sleep(50);
+                    this.BeginInvoke(new Action(() =>
+                    {
+                        if (carga != _carga) return;
+                        ShowControl.ShowWarning.Show("No se pudieron cargar los datos");
+                    }));
+                }
             });
         }
 
@@ -95,12 +118,12 @@ namespace ValdaRio.Alumnos
         {
             // A row with a date but no start time is left unsaved until the start time is filled
             // in, so typing the date first does not send a half-filled row.
-            if (dataGridView1.Rows[e.RowIndex].Cells["PrCFTeorica"].Value != null &&
-                dataGridView1.Rows[e.RowIndex].Cells["PrCHTeoricaDesde"].Value == null) return;
-            if (dataGridView1.Rows[e.RowIndex].Cells["PrcFManiobra"].Value != null &&
-                dataGridView1.Rows[e.RowIndex].Cells["PrCHManiobraDesde"].Value == null) return;
-            if (dataGridView1.Rows[e.RowIndex].Cells["PrcFCirculacion"].Value != null &&
-                dataGridView1.Rows[e.RowIndex].Cells["PrCHCirculacionDesde"].Value == null) return;
+            if (!Vacio(dataGridView1.Rows[e.RowIndex].Cells["PrCFTeorica"].Value) &&
+                Vacio(dataGridView1.Rows[e.RowIndex].Cells["PrCHTeoricaDesde"].Value)) return;
+            if (!Vacio(dataGridView1.Rows[e.RowIndex].Cells["PrcFManiobra"].Value) &&
+                Vacio(dataGridView1.Rows[e.RowIndex].Cells["PrCHManiobraDesde"].Value)) return;
+            if (!Vacio(dataGridView1.Rows[e.RowIndex].Cells["PrcFCirculacion"].Value) &&
+                Vacio(dataGridView1.Rows[e.RowIndex].Cells["PrCHCirculacionDesde"].Value)) return;
             // Empty date cells hold DBNull, not null, so the check is against DBNull; the save is
             // built from the row's current cell values, including cells not just edited.
             DateTime? fTeorica = dataGridView1.Rows[e.RowIndex].Cells["PrcFTeorica"].Value == DBNull.Value
@@ -161,6 +184,11 @@ namespace ValdaRio.Alumnos
             // pass without a warning.
             if (e.Exception.Message == "No se puede reconocer la cadena como valor DateTime válido.")
                 ShowControl.ShowWarning.Show("No se puede reconocer la cadena como una Fecha válida");
+        }
+
+        private static bool Vacio(object valor)
+        {
+            return valor == null || valor == DBNull.Value;
         }
 
         public void GuardaDatos()
