@@ -224,7 +224,7 @@ public class Registro : GnControlBase
             // id is passed on.
             foreach (DataRow rw in _dtNoSaldado.Rows)
                 if ((bool)rw["Seleccionado"] && Comun.StrToInt(rw["CaRId"], 0) > 0)
-                    RegistraPago((int)rw["CajConId"], (decimal)rw["Cargo"], textDes.Text + " " + (string)rw["CajNombre"],
+                    RegistraPago((int)rw["CajConId"], (decimal)rw["Cargo"], textDes.Text.Replace("Seleccione concepto", "Pago") + " " + (string)rw["CajNombre"],
                         Comun.StrToInt(rw["CaRId"], 0));
 
             foreach (DataRow rw in _dtNoSaldado.Rows)
