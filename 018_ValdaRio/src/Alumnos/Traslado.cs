@@ -1,5 +1,6 @@
 using RalriRia.Formularios;
 using System;
+using System.Windows.Forms;
 
 namespace ValdaRio.Alumnos
 {
@@ -7,9 +8,9 @@ namespace ValdaRio.Alumnos
     {
         #region ENUM
         /// <summary>
-        /// Defaults to Traslado (0) when the form is closed without pressing any option.
+        /// Stays Anulacion, on which callers do nothing, when the form is closed without pressing any option; DialogResult is then not OK.
         /// </summary>
-        public TipoAccion tipo;
+        public TipoAccion tipo = TipoAccion.Anulacion;
 
         public enum TipoAccion 
         {
@@ -32,21 +33,24 @@ namespace ValdaRio.Alumnos
         private void txtAnulacion_Click(object sender, EventArgs e)
         {
             tipo = TipoAccion.Anulacion;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
         /// <summary>
-        /// No DialogResult is set here, so callers can tell the choice only by reading tipo.
+        /// DialogResult is set to OK here, so callers can tell a choice from a plain close.
         /// </summary>
         private void trasladoOpenOffice_Click(object sender, EventArgs e)
         {
             tipo = TipoAccion.Traslado;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
         private void trasladoAUES_Click(object sender, EventArgs e)
         {
             tipo = TipoAccion.TrasladoAUES;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
         #endregion
