@@ -169,6 +169,11 @@ namespace ValdaRio.Alumnos.Vales
             // The voucher is created on the server before any printing or charge event; valId
             // drives printing only when it is above 0.
             var valId = MyWSAlumnos.setVales(_alumno.Id, Cantidad, Importe, IdConcepto, IdTarifa, IdTalLinea, Concepto);
+            if (valId <= 0)
+            {
+                ShowWarning.Show("No se han podido generar los vales de clases");
+                return;
+            }
 
             ShowWarning.Show("Vales de clases generados");
             if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.renvelio))
@@ -193,39 +198,39 @@ namespace ValdaRio.Alumnos.Vales
         {
             // When the menu always unfolds, picking an item performs the action at once. Otherwise
             // the item only sets the button's mode, which a later button click uses.
+            Imprimir = true;
+            Pagar = true;
             if (_configGeneral.MenuSiempreDespliege)
             {
                 imprimirCargarCobrar();
                 return;
             }
-            Imprimir = true;
-            Pagar = true;
             buttonImp.Text = CargoyPagotoolStripMenuItem.Text;
             buttonImp.Svg = CargoyPagotoolStripMenuItem.Svg;
         }
 
         public void imprimirYAdquirirToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Imprimir = true;
+            Pagar = false;
             if (_configGeneral.MenuSiempreDespliege)
             {
                 imprimirCargarCobrar();
                 return;
             }
-            Imprimir = true;
-            Pagar = false;
             buttonImp.Text = imprimirYAdquirirToolStripMenuItem.Text;
             buttonImp.Svg = imprimirYAdquirirToolStripMenuItem.Svg;
         }
 
         public void adquirirToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Imprimir = false;
+            Pagar = false;
             if (_configGeneral.MenuSiempreDespliege)
             {
                 imprimirCargarCobrar();
                 return;
             }
-            Imprimir = false;
-            Pagar = false;
             buttonImp.Text = adquirirToolStripMenuItem.Text;
             buttonImp.Svg = adquirirToolStripMenuItem.Svg;
         }
@@ -251,9 +256,9 @@ namespace ValdaRio.Alumnos.Vales
         {
             DataSet dsValAdq = (DataSet)dataGridValesAdquiridos.DataSource;
             if (dataGridValesAdquiridos.SelectedRows.Count == 0) return;
-            // The grid row index is used as the DataTable row index, which assumes the grid is not
-            // sorted differently from the table.
-            int fila = dataGridValesAdquiridos.SelectedRows[0].Index;
+            // The selected grid row's bound item is mapped back to its DataTable row, so sorting
+            // the grid does not change which voucher is used.
+            int fila = dsValAdq.Tables[0].Rows.IndexOf(((DataRowView)dataGridValesAdquiridos.SelectedRows[0].DataBoundItem).Row);
             int ValId;
             ValId = (int)dsValAdq.Tables[0].Rows[fila]["ValId"];
             // A non-null ValReImp means the voucher was printed before, so printing again marks it
@@ -274,7 +279,7 @@ namespace ValdaRio.Alumnos.Vales
 
             DataSet dsValAdq = (DataSet)dataGridValesAdquiridos.DataSource;
             if (dataGridValesAdquiridos.SelectedRows.Count == 0) return;
-            int fila = dataGridValesAdquiridos.SelectedRows[0].Index;
+            int fila = dsValAdq.Tables[0].Rows.IndexOf(((DataRowView)dataGridValesAdquiridos.SelectedRows[0].DataBoundItem).Row);
             int ValId;
             ValId = (int)dsValAdq.Tables[0].Rows[fila]["ValId"];
 
@@ -534,7 +539,7 @@ namespace ValdaRio.Alumnos.Vales
                     DataSet dsValAdq = (DataSet)dataGridValesAdquiridos.DataSource;
                     if (dsValAdq != null && dsValAdq.Tables.Count > 0 && dsValAdq.Tables[0].Rows.Count > 0)
                     {
-                        int rowIndex = dataGridValesAdquiridos.SelectedRows[0].Index;
+                        int rowIndex = dsValAdq.Tables[0].Rows.IndexOf(((DataRowView)dataGridValesAdquiridos.SelectedRows[0].DataBoundItem).Row);
 
                         if (rowIndex >= 0 && rowIndex < dsValAdq.Tables[0].Rows.Count)
                         {
@@ -690,15 +695,15 @@ namespace ValdaRio.Alumnos.Vales
                 }
                 string TConImp = string.Empty;
                 DataSet dsTarifasConceptos = new DataSet();
-                // This block reads row 0 of the class table, not the selected row, so TConImp,
-                // ClaEstado_ini and Conciliado come from the first class listed.
-                if (dsClases.Tables.Count > 0 && dsClases.Tables[0].Rows.Count > 0 && dsClases.Tables[0].Rows[0]["ClaAluId"].ToString() != "")
+                // This block reads the selected row of the class table, so TConImp,
+                // ClaEstado_ini and Conciliado come from the class being changed.
+                if (dsClases.Tables.Count > 0 && dsClases.Tables[0].Rows.Count > 0 && dsClases.Tables[0].Rows[fila]["ClaAluId"].ToString() != "")
                 {
-                    dsTarifasConceptos = MyWSDiario.getDataSetTarifasConceptosAlumno(Convert.ToInt32(dsClases.Tables[0].Rows[0]["ClaAluId"].ToString()));
-                    string ClaEstado_ini = dsClases.Tables[0].Rows[0]["ClaEstado"].ToString();
+                    dsTarifasConceptos = MyWSDiario.getDataSetTarifasConceptosAlumno(Convert.ToInt32(dsClases.Tables[0].Rows[fila]["ClaAluId"].ToString()));
+                    string ClaEstado_ini = dsClases.Tables[0].Rows[fila]["ClaEstado"].ToString();
                     foreach (DataRow row in dsTarifasConceptos.Tables[0].Rows)
                     {
-                        if (dsClases.Tables[0].Rows[0]["ClaConId"].ToString() == row["TalConId"].ToString())
+                        if (dsClases.Tables[0].Rows[fila]["ClaConId"].ToString() == row["TalConId"].ToString())
                         {
                             if (row["CarId"].ToString() == "ACl" || row["CarId"].ToString() == "Imp")
                             {
@@ -722,8 +727,8 @@ namespace ValdaRio.Alumnos.Vales
                 bool Conciliado = false;
                 if (dsClases.Tables[0].Rows.Count > 0)
                 {
-                    // Conciliado is true when the first row's state is neither "1" nor "2".
-                    if (dsClases.Tables[0].Rows[0]["ClaEstado"].ToString() != "1" && dsClases.Tables[0].Rows[0]["ClaEstado"].ToString() != "2")
+                    // Conciliado is true when the selected row's state is neither "1" nor "2".
+                    if (dsClases.Tables[0].Rows[fila]["ClaEstado"].ToString() != "1" && dsClases.Tables[0].Rows[fila]["ClaEstado"].ToString() != "2")
                     {
                         Conciliado = true;
                     }
@@ -736,7 +741,7 @@ namespace ValdaRio.Alumnos.Vales
                     {
                         if (TipoVale)
                         {
-                            if (dsClases.Tables[0].Rows[0]["NVale"].ToString() == "" || dsClases.Tables[0].Rows[0]["NVale"] == DBNull.Value)
+                            if (dsClases.Tables[0].Rows[fila]["NVale"].ToString() == "" || dsClases.Tables[0].Rows[fila]["NVale"] == DBNull.Value)
                                 tr = MyWSAlumnos.CargoAltaClase(Convert.ToInt32(AluId), Fecha, "Imp", TipoVale, ClaConId);
                         }
                     }
