@@ -87,6 +87,31 @@ namespace Tests.ValdaRio
             Assert.Empty(_almacen.Tabla("Arqueos").Rows);
         }
 
+        [Fact]
+        public void LoContadoEnLaRejillaOrdenadaCuadraSuFormaDePago()
+        {
+            using (var avisos = new Avisos(t => DialogResult.OK))
+            using (var busqueda = new global::ValdaRio.Caja.BusquedaArqueo())
+            {
+                Muestra(busqueda);
+                using (var inicio = new global::ValdaRio.Caja.InicioArqueo { Id = 0 })
+                using (var arqueo = new global::ValdaRio.Caja.Arqueo { Id = 0 })
+                {
+                    DataSet lineas = NuevoArqueoZ(busqueda, inicio, arqueo);
+                    lineas.Tables[0].Rows[1]["ArLSalidaAdelantada"] = 10m;  // an early withdrawal of the second payment method
+                    arqueo.CargarDatos(lineas);
+                    Muestra(arqueo);
+                    var grid = Campo<DataGridView>(arqueo, "dataGridArqueo");
+                    // Sorted by early withdrawal, as a click on its header does: the second method comes first.
+                    grid.Sort(grid.Columns["SalidaAdelantada"], System.ComponentModel.ListSortDirection.Descending);
+                    DataRow segunda = ((DataSet)arqueo.bS.DataSource).Tables[0].Rows[1];
+                    Assert.Same(segunda, ((DataRowView)grid.Rows[0].DataBoundItem).Row);
+                    grid.Rows[0].Cells["EnElCajon"].Value = 40m;  // 40 counted in the drawer
+                    Assert.Equal(50m, segunda["Descuadre"]);  // 40 counted + 10 withdrawn, nothing expected
+                }
+            }
+        }
+
         /// <summary>A new Z count as BusquedaArqueo's Nuevo makes it: InicioArqueo accepted, its header given to Arqueo; the drawer's lines.</summary>
         private DataSet NuevoArqueoZ(global::ValdaRio.Caja.BusquedaArqueo busqueda, global::ValdaRio.Caja.InicioArqueo inicio, global::ValdaRio.Caja.Arqueo arqueo)
         {

@@ -293,7 +293,7 @@ namespace ValdaRio.Caja {
         }
 
         private void dataGridArqueo_CellClick(object sender, DataGridViewCellEventArgs e) {
-            if (dataGridArqueo.Columns[e.ColumnIndex].Name == "BCal") {
+            if (dataGridArqueo.Columns[e.ColumnIndex].Name == "BCal" && e.RowIndex >= 0) {
                 DataSet ds1 = (DataSet)bS.DataSource;
 
                 if (ds1 == null)
@@ -304,7 +304,7 @@ namespace ValdaRio.Caja {
                         // The coin counter's total replaces the counted amount. The handler is
                         // then called by hand, because setting the value in code does not raise
                         // CellValueChanged.
-                        ds1.Tables[0].Rows[e.RowIndex]["ArLDeclarado"] = frm.Total;
+                        ((DataRowView)dataGridArqueo.Rows[e.RowIndex].DataBoundItem).Row["ArLDeclarado"] = frm.Total;
                         dataGridArqueo_CellValueChanged(sender, e);
                     }
                     frm.Close();
@@ -330,6 +330,9 @@ namespace ValdaRio.Caja {
 
             if (ds == null)
                 return;
+
+            // The grid row index follows the view, which can be sorted, so it is mapped to the table row.
+            indice = ds.Tables[0].Rows.IndexOf(((DataRowView)bS[indice]).Row);
 
             // Unless the school setting allows negative entries, a negative counted amount is
             // flipped to positive. For example, -30 becomes 30.
@@ -374,7 +377,7 @@ namespace ValdaRio.Caja {
         }
 
         private void dataGridFondo_CellClick(object sender, DataGridViewCellEventArgs e) {
-            if (dataGridFondo.Columns[e.ColumnIndex].Name == "BCal3") {
+            if (dataGridFondo.Columns[e.ColumnIndex].Name == "BCal3" && e.RowIndex >= 0) {
                 DataSet ds1 = (DataSet)bS.DataSource;
 
                 if (ds1 == null)
@@ -384,7 +387,7 @@ namespace ValdaRio.Caja {
                     if (frm.ShowDialog(this) == DialogResult.OK) {
                         // The coin counter's total replaces the float, and cash-out is
                         // recalculated straight away.
-                        ds1.Tables[0].Rows[e.RowIndex]["ArLFondo"] = frm.Total;
+                        ((DataRowView)dataGridFondo.Rows[e.RowIndex].DataBoundItem).Row["ArLFondo"] = frm.Total;
                         dataGridFondo_CellValueChanged(sender, e);
                     }
                     frm.Close();
@@ -399,6 +402,9 @@ namespace ValdaRio.Caja {
 
             if (ds == null || indice < 0)
                 return;
+
+            // The grid row index follows the view, which can be sorted, so it is mapped to the table row.
+            indice = ds.Tables[0].Rows.IndexOf(((DataRowView)bS[indice]).Row);
 
             try {
                 // A negative float is flipped to positive. Cash-out = counted - float, so 150
