@@ -495,6 +495,10 @@ namespace ValdaRio.Caja
                     return _svgMinus;
                 }
             }
+            else if (row["Descuadre"] == DBNull.Value)
+            {
+                return null;
+            }
             else if (Convert.ToDecimal(row["Descuadre"]) == 0)
             {
                 return _svgOk;
