@@ -186,6 +186,10 @@ namespace ValdaRio.Caja
 
         private void dataGridArqueo_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0 || e.RowIndex < 0)
+            {
+                return;
+            }
             if (dataGridArqueo.Columns[e.ColumnIndex].Name == "BCal") // si pulsamos el botón de la calculadora mostramos la forma de sacar la cantidad de monedas según el tipo
             {
                 var ds = (DataSet) bS.DataSource;
