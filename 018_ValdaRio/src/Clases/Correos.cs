@@ -17,9 +17,9 @@ namespace ValdaRio.Clases
             // whatever settings were applied.
             try
             {
-                smtp.Host = "smtp.etrasaonline.example";
+                smtp.Host = smtpHost;
                 smtp.Port = 587;
-                smtp.EnableSsl = false;
+                smtp.EnableSsl = true;
                 smtp.UseDefaultCredentials = false;
                 smtp.Credentials = new NetworkCredential(credentialsUser, credentialsPass);
                 mail.From = new MailAddress(sendFrom);
@@ -30,7 +30,7 @@ namespace ValdaRio.Clases
                 ShowWarning.Show("Asegúrese de que tiene correctamente configurado el servidor de correo");
             }
             
-            mail.ReplyToList.Add(new MailAddress(sendTo));
+            mail.To.Add(new MailAddress(sendTo));
             mail.Subject = subject;
             // Bcc.Add parses the text as addresses, so an empty or malformed value throws to the
             // caller.
