@@ -43,9 +43,12 @@ namespace ValdaRio.Clases
 
         public void MetodoPingCompleted(object sender, WSCliente.WSUtilidades.PingCompletedEventArgs e)
         {
-            // Rethrowing here raises the error from the completion callback.
+            // A failed ping shows its error message instead of a time.
             if (e.Error != null)
-                throw e.Error;
+            {
+                MyTextBox.Text = e.Error.Message;
+                return;
+            }
 
             numericUpDown1.Value++;
             // Since the day of the month is used, a reply that crosses into a new month gives a
