@@ -70,7 +70,7 @@ namespace ValdaRio.Dashboard.Widgets
         public override async System.Threading.Tasks.Task CargaDatos()
         {
             DataSet ds = null;
-            Task.Run(() =>
+            await Task.Run(() =>
             {
                 // Until MonthChanged has set the range both dates are MinValue, so nothing is
                 // queried, ds stays null and the calendar is still shown.
