@@ -67,6 +67,7 @@ namespace ValdaRio.Dashboard.Widgets
 
             // Repaints with the new colours and font whenever the application theme changes.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            this.Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             DatosCompartidos.Aplicacion.onIniciado += Aplicacion_onIniciado;
 
             SetTheme();
@@ -130,7 +131,7 @@ namespace ValdaRio.Dashboard.Widgets
 
             // Both lookups must finish before the repaint is queued, so the first paint shows the
             // name and the photo together.
-            Task.WaitAll(taskImagen, taskUsuario);
+            await Task.WhenAll(taskImagen, taskUsuario);
 
             #region GUI
 
@@ -168,7 +169,8 @@ namespace ValdaRio.Dashboard.Widgets
                 );
 
             // Drawing into _rectTexto bounds the name to the band to the right of the avatar.
-            e.Graphics.DrawString(this._info.Nombre, this._fontTexto, new SolidBrush(Theme.Tema.GnLabelForeColor), this._rectTexto);
+            using (var brushTexto = new SolidBrush(Theme.Tema.GnLabelForeColor))
+                e.Graphics.DrawString(this._info.Nombre, this._fontTexto, brushTexto, this._rectTexto);
         }
 
         private void DibujaAvatar(Graphics g)
@@ -201,6 +203,8 @@ namespace ValdaRio.Dashboard.Widgets
                     );
 
                 g.DrawImage(imgCortada, this._rectImagen);
+                imgCortada.Dispose();
+                imgEscalada.Dispose();
             } else
             {
                 TextRenderer.DrawText(
@@ -215,6 +219,7 @@ namespace ValdaRio.Dashboard.Widgets
             // Must reset before returning, otherwise the name drawn afterwards in OnPaint would be
             // clipped to the avatar circle.
             g.ResetClip();
+            circulo.Dispose();
         }
 
         #endregion
