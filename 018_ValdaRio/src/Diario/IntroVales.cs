@@ -467,7 +467,8 @@ namespace ValdaRio.Diario
                                             cli = rowClase;
                                         }
 
-                                        if ((int) rowClase["ClaConId"] == (int) dt.Rows[0]["ConId"])
+                                        if (rowClase["ClaConId"] != DBNull.Value &&
+                                            (int) rowClase["ClaConId"] == (int) dt.Rows[0]["ConId"])
                                         {
                                             cli = rowClase;
                                             cambioconcepto = "";
@@ -586,8 +587,14 @@ namespace ValdaRio.Diario
 
         private void Inicia(Image Imagen, bool EsWide = false)
         {
-            // A new webcam object is created on every start and subscribed again. Detener
-            // unsubscribes and clears it.
+            // A new webcam object is created on every start, after the previous one is stopped
+            // and unsubscribed. Detener unsubscribes and clears it.
+            if (webcam2 != null)
+            {
+                webcam2.Stop();
+                webcam2.imagenCapturada -= webcam2_imagenCapturada;
+            }
+
             webcam2 = new ObdeTro.Clases.AforgeWebCam();
             webcam2.InitializeVideoDevices();
             webcam2.Start();
