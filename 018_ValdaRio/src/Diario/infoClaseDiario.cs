@@ -42,6 +42,7 @@ namespace ValdaRio.Diario
             if (_designMode) return;
             // Suscribirse al evento estático para cambios de tema
             RalriRia.Clases.Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => RalriRia.Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
 
             Comun.CargaCombo(comboEstado, WS.Servicios.MyWSDiario.getDataSetEstados().Tables[0], "", -1);
             cargaConceptos();
@@ -70,6 +71,9 @@ namespace ValdaRio.Diario
                 // A null row clears every field and shows state 4 with no concept.
                 if (value == null)
                 {
+                    cargandoClase = true;
+                    _rowClase = null;
+                    _claId = -1;
                     setImagenTiempo(null);
                     textFecha.Text = "";
                     textHora.Text = "";
@@ -86,6 +90,7 @@ namespace ValdaRio.Diario
                     lblCreado.Text = "";
                     textObs.Text = "";
                     panelFirma1.Firma = null;
+                    cargandoClase = false;
                 }
                 else
                 {
@@ -245,18 +250,19 @@ namespace ValdaRio.Diario
         {
             // The web call runs off the UI thread. The result is put back on panelFirma1 through
             // BeginInvoke, because controls may only be touched on their own thread.
+            int claId = _claId;
             Task.Run(() =>
             {
                 string firma = null;
                 // With no valid class id, the panel is still set to a null signature, which clears
                 // the one shown before.
-                if (_claId > 0)
+                if (claId > 0)
                 {
-                    firma = WS.Servicios.MyWSDiario.getDiarioFirma(_claId);
+                    firma = WS.Servicios.MyWSDiario.getDiarioFirma(claId);
                 }
                 panelFirma1.BeginInvoke(new MethodInvoker(() =>
                 {
-                    panelFirma1.Firma = firma;
+                    if (claId == _claId) panelFirma1.Firma = firma;
                 }));
             });
         }
