@@ -98,8 +98,14 @@ namespace ValdaRio.Examenes.AUESfolder
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Files picked here get only the dialog's extension filter, not the 2 MB check
+                // Files picked here get the dialog's extension filter and the same 2 MB check
                 // applied to drops.
+                System.IO.FileInfo fileInfo = new System.IO.FileInfo(openFileDialog1.FileName);
+                if (fileInfo.Length > 1048576*2)
+                {
+                    RalriRia.ShowControl.ShowWarning.Show("El fichero es demasiado grande. El tamaño máximo es de 2MB");
+                    return;
+                }
                 Fichero = openFileDialog1.FileName;
                 label3.Text = Fichero;
             }
