@@ -98,7 +98,7 @@ namespace ValdaRio.Examenes.AUESfolder
             if (ParametrosConfig.getBoolConfig("AUD") && e.Button == MouseButtons.Right && dgvAlumnosConv.SelectedRows.Count > 0)
             {
                 DataGridViewRow rowSeleccionado = dgvAlumnosConv.SelectedRows[0];
-                ConsultaAUESService.citaciones fila = (ConsultaAUESService.citaciones)rowSeleccionado.DataBoundItem;
+                citaNuevaConsultaWS fila = (citaNuevaConsultaWS)rowSeleccionado.DataBoundItem;
                 // These status checks are case-sensitive substring matches against the state text
                 // from the service.
                 generarConvocatoriaToolStripMenuItem.Enabled = fila.estado.Contains("Pendiente Cita Jefatura");
@@ -141,7 +141,7 @@ namespace ValdaRio.Examenes.AUESfolder
         {
             if (this == null || IsDisposed)
             {
-                throw new NullReferenceException("ConsultaCitasCtrl ya no es válido");
+                return;
             }
 
             if (e.Error != null)
@@ -234,7 +234,7 @@ namespace ValdaRio.Examenes.AUESfolder
             // ones were handled above with the DWP template.
             if (resultados.Any(r => r.ExamenAlumno.ExAResultado != null && r.ExamenAlumno.ExAResultado.Equals("APTO") && !r.Finalizado) && AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.GnPostCorreos) && AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.GnPostProgramables))
             {
-                ResultadoProcesoConvocatorias[] ra = resultados.Where(r => r.ExamenAlumno.ExAResultado.Equals("APTO") && !r.Finalizado).ToArray();
+                ResultadoProcesoConvocatorias[] ra = resultados.Where(r => r.ExamenAlumno.ExAResultado != null && r.ExamenAlumno.ExAResultado.Equals("APTO") && !r.Finalizado).ToArray();
                 foreach (var r in ra)
                 {
                     // Si es un alumno comercial mandamos el correo de notificación.
