@@ -183,13 +183,13 @@ namespace ValdaRio.Examenes.AUESfolder
                 VehId = selProf.IdVehiculo.Value;
 
                 var profDs = MyWSDiario.getDataSetProfesores(PrfId);
-                if (profDs == null || profDs.Tables.Count == 0) { ShowWarning.Show("El profesor indicado no está registrado en la aplicación"); return; }
+                if (profDs == null || profDs.Tables.Count == 0 || profDs.Tables[0].Rows.Count == 0) { ShowWarning.Show("El profesor indicado no está registrado en la aplicación"); return; }
                 // Only the first row of each lookup is read. An empty DNI or plate stops the send,
                 // because the request carries both.
                 docConductor = profDs.Tables[0].Rows[0]["PrfDNI"].ToString();
                 if (String.IsNullOrEmpty(docConductor)) { ShowWarning.Show("El profesor especificado no tiene DNI. No se puede incluir en las solicitudes de DGT"); return; }
                 var vehDs = MyWSDiario.getDataSetVehiculos(VehId);
-                if (vehDs == null || vehDs.Tables.Count == 0) { throw new ArgumentException("El vehículo indicado no está registrado en la aplicación"); }
+                if (vehDs == null || vehDs.Tables.Count == 0 || vehDs.Tables[0].Rows.Count == 0) { ShowWarning.Show("El vehículo indicado no está registrado en la aplicación"); return; }
                 matVeh = vehDs.Tables[0].Rows[0]["VehMatricula"].ToString();
                 if (String.IsNullOrEmpty(matVeh)) { ShowWarning.Show("El vehículo especificado no tiene matrícula. No se puede incluir en las solicitudes de DGT"); return; }
             }
@@ -473,10 +473,10 @@ namespace ValdaRio.Examenes.AUESfolder
         private void setEnviarActivo()
         {
             var temp = (DataTable)bS.DataSource;
-            // Convocado=1 matches rows where the flag is true. The Send button is enabled only
+            // Convocado=true matches rows where the flag is true. The Send button is enabled only
             // while at least one student is marked. This needs the data source to be the table
             // from a search.
-            if (temp.Select("Convocado=1").Length == 0)
+            if (temp.Select("Convocado=true").Length == 0)
             {
                 toolStripAceptar.Enabled = false;
                 return;
