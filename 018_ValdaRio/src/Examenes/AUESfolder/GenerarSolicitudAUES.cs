@@ -196,7 +196,7 @@ namespace ValdaRio.Examenes.AUESfolder
             if (awr != null)
             {
                 //Recogo los datos de los datos de la solicitud
-                _respuesta.solicitud.datosSolicitud.idioma = comboIdiomas.Text;
+                _respuesta.solicitud.datosSolicitud.idioma = comboIdiomas.SelectedValue?.ToString();
 
                 if (cboProfesor.Profesor != null)
                 {
@@ -387,7 +387,7 @@ namespace ValdaRio.Examenes.AUESfolder
                 }
 
                 //Esto lo pasamos aquí, que es mas genérico
-                if((control.Name.Equals("cmbTasas")) && (String.IsNullOrEmpty(cmbTasas.Text)))
+                if((controlInterno.Name.Equals("cmbTasas")) && (String.IsNullOrEmpty(cmbTasas.Text)))
                     return false;
 
                 if (!compruebaCamposRequeridos(controlInterno))
