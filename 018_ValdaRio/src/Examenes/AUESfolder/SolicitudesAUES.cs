@@ -114,11 +114,11 @@ namespace ValdaRio.Examenes.AUESfolder
             // item.
             if (e.RowIndex >= 0)
             {
-                // The event reads the current selection rather than e.RowIndex; during RowEnter
-                // the selection may still point at the previous row.
-                if (onAlumnoSeleccionado != null && dataGridView1.SelectedRows.Count > 0)
+                // The event reads the entered row from e.RowIndex rather than the current
+                // selection; during RowEnter the selection may still point at the previous row.
+                if (onAlumnoSeleccionado != null)
                 {
-                    WSCliente.WSExamenes.SolicitudesPendientes lista = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.SelectedRows[0].DataBoundItem;
+                    WSCliente.WSExamenes.SolicitudesPendientes lista = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.Rows[e.RowIndex].DataBoundItem;
                     onAlumnoSeleccionado.Invoke(this, lista.CLEAluId);
                 }
                 // Tramitar stays disabled after each load until the user enters a row.
