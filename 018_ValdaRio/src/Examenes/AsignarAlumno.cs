@@ -63,12 +63,11 @@ namespace ValdaRio.Examenes
 					// stays numeric because numTasa is set from tasa.
 					long tasaId = Convert.ToInt64(numTasa.Text);
 					int ind = dataGridDetalles.SelectedRows[0].Index;
-					// The grid row index is used to read dsTasasLibres directly, so this relies on
-					// the grid rows being added in the same order as the table rows; sorting the
-					// grid would break that match.
+					// Each grid row carries its source table row in Tag, so the match holds even
+					// after the grid is sorted.
 					if(dsTasasLibres.Tables[0].Rows.Count> ind)
 					{
-						int cajId = Convert.ToInt32(dsTasasLibres.Tables[0].Rows[ind]["CajId"]);
+						int cajId = Convert.ToInt32(((DataRow)dataGridDetalles.SelectedRows[0].Tag)["CajId"]);
 						bool error = MyWSExamenes.AsignarTasaACaja(tasaId, cajId);
 						// AsignarTasaACaja returns true on success, so false here means the link
 						// failed.
@@ -128,6 +127,7 @@ namespace ValdaRio.Examenes
 			foreach (DataRow row in dsTasasLibres.Tables[0].Rows)
 			{
 				int indice = dataGridDetalles.Rows.Add();
+				dataGridDetalles.Rows[indice].Tag = row;
 				dataGridDetalles.Rows[indice].Cells["Fecha"].Value = row["CajFAlta"];
 				dataGridDetalles.Rows[indice].Cells["Seccion"].Value = row["CajSecId"];
 				dataGridDetalles.Rows[indice].Cells["Cantidad"].Value = row["CajNumero"];
