@@ -110,6 +110,26 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaFaltaSinJustificarDeLaBarraSeGuardaSinJustificar()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(3));
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 0, "ExASecId", 1, "ExAOrden", 1);
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos(t => DialogResult.OK))
+            using (var f = new Form())
+            {
+                var convocados = new global::ValdaRio.Examenes.Convocados();
+                f.Controls.Add(convocados);
+                Muestra(f);
+                convocados.CargarDatos(1, 0, 1);
+                // The toolbar's "Falta sin justificar", as its Click runs it.
+                var boton = Campo<global::RalriRia.ToolStripControls.GnToolStripMenuItem>(convocados, "toolStripButtonFaltaSinJusti");
+                convocados.GetType().GetMethod("toolStripButton1_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(convocados, new object[] { boton, EventArgs.Empty });
+            }
+            Assert.Equal("4", _almacen.Tabla("ExamenAlumnos").Rows[0]["ExAEstado"].ToString());
+        }
+
+        [Fact]
         public void BorrarUnConvocadoLoQuitaDeLaListaDelExamen()
         {
             _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);

@@ -391,7 +391,7 @@ namespace ValdaRio.Examenes
             this.toolStripButtonFaltaSinJusti.Name = "toolStripButtonFaltaSinJusti";
             this.toolStripButtonFaltaSinJusti.Size = new System.Drawing.Size(212, 24);
             this.toolStripButtonFaltaSinJusti.Svg = RalriRia.Clases.SvgFile.GetFrom("warning_yellow", ValdaRio.Properties.Resources.warning_yellow);
-            this.toolStripButtonFaltaSinJusti.Tag = "3";
+            this.toolStripButtonFaltaSinJusti.Tag = "4";
             this.toolStripButtonFaltaSinJusti.Text = "Falta sin justificar";
             this.toolStripButtonFaltaSinJusti.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 

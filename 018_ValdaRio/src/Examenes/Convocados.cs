@@ -668,8 +668,8 @@ namespace ValdaRio.Examenes
 
         /// <summary>
         /// Applies the state carried in the menu item's Tag to the current row. In the designer,
-        /// Tag "1" is Apto, "2" No apto, "3" Falta justificada, "4" Falta sin justificar (context
-        /// menu only) and "" Sin confirmar. The sender must be a GnToolStripMenuItem, because its
+        /// Tag "1" is Apto, "2" No apto, "3" Falta justificada, "4" Falta sin justificar and ""
+        /// Sin confirmar. The sender must be a GnToolStripMenuItem, because its
         /// Tag is read by casting. Theory tests (PrfId 0) go through the PruebasExamen dialog and
         /// can record the common and specific parts separately. Every other test records a single
         /// state and handles the licence-obtained outcome.
