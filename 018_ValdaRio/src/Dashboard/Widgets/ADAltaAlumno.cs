@@ -34,6 +34,7 @@ namespace ValdaRio.Dashboard.Widgets
             DatosCompartidos.Aplicacion.onIniciado += Aplicacion_onIniciado;
             // A theme change rebuilds the caption font from the new theme's font name.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            this.Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             SetTheme();
         }
 
