@@ -42,9 +42,9 @@ namespace RalriRia.Formularios {
             // Clears the inherited background image so only the theme colour shows.
             BackgroundImage = null;
             SetTema();
-            // Static event subscription keeps the control reachable, so the unsubscribing
-            // finalizer cannot run while it is attached.
+            // Static event subscription keeps the control reachable, so it is removed on Dispose.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         ~GnControlBase() => Theme.ThemeChanged -= Theme_ThemeChanged;

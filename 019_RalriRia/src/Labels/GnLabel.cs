@@ -57,9 +57,9 @@ namespace RalriRia.Labels {
             // With AutoSize off, the height set in SetTheme and OnResize stays in effect.
             AutoSize = false;
             SetTheme();
-            // Static event subscription keeps the label reachable, so the unsubscribing finalizer
-            // cannot run while it is attached.
+            // Static event subscription keeps the label reachable, so it is removed on Dispose.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         ~GnLabel() => Theme.ThemeChanged -= Theme_ThemeChanged;

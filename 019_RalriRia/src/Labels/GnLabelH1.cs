@@ -47,9 +47,10 @@ namespace RalriRia.Labels {
         public GnLabelH1() {
             InitializeComponent();
             SetTheme();
-            // Subscribes to a static event, so the event keeps this label reachable; the finalizer
-            // that unsubscribes cannot run while that subscription holds it.
+            // Subscribes to a static event, so the event keeps this label reachable; it is removed
+            // on Dispose.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         ~GnLabelH1() => Theme.ThemeChanged -= Theme_ThemeChanged;

@@ -60,9 +60,10 @@ namespace RalriRia.Labels {
         public GnLabelH2() {
             InitializeComponent();
             SetTheme();
-            // Static event subscription; the label stays reachable from it, so the finalizer never
-            // runs while subscribed.
+            // Static event subscription; the label stays reachable from it, so it is removed on
+            // Dispose.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         ~GnLabelH2() => Theme.ThemeChanged -= Theme_ThemeChanged;

@@ -29,9 +29,10 @@ namespace RalriRia.RadioButton
             // The height of 21 leaves room for the 18-pixel circle drawn in OnPaint.
             MinimumSize = new Size(0,21);
             Padding = new Padding(10, 0,0,0);
-            // Subscribes to a static event, which keeps this control reachable. The finalizer
-            // unsubscribes.
+            // Subscribes to a static event, which keeps this control reachable, so it is removed
+            // on Dispose.
             Clases.Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
             setTheme();
         }
 
