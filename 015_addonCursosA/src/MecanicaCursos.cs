@@ -1003,9 +1003,11 @@ namespace addonCursosA
 
                 ShowWarning.Show("Documentos exportados correctamente");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                Directory.Delete(Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
+                ShowWarning.Show(ex.Message);
+                if (Directory.Exists(Aplicacion.ConfigPath + "\\Frx\\temp\\"))
+                    Directory.Delete(Aplicacion.ConfigPath + "\\Frx\\temp\\", true);
             }
         }
 
@@ -1243,7 +1245,7 @@ namespace addonCursosA
 
                     if (this.dgvCursos.Rows[i].Selected)
                     {
-                        i = i + 1;
+                        i = i >= this.dgvCursos.Rows.Count - 1 ? 0 : i + 1;
                         // Wraps from the last row back to row 0 until a row with the clicked date
                         // is found. The outer loop has already found at least one such row, so the
                         // search ends.
