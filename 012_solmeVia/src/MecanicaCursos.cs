@@ -1137,7 +1137,7 @@ namespace solmeVia
                     }
                     if (this.dgvCursos.Rows[i].Selected)
                     {
-                        i++;
+                        i = i >= this.dgvCursos.Rows.Count - 1 ? 0 : i + 1;
                         // This scans forward, wrapping to row 0, until it reaches another row with
                         // the clicked date. If only one row matches, it comes back to that same
                         // row.
