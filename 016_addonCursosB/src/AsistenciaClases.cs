@@ -399,6 +399,7 @@ namespace addonCursosB
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             ClearTxtObs();
+            if (listBox1.SelectedItem == null) return;
             Hora = listBox1.SelectedItem.ToString();
 
             for (int i = 0; i < dtCal.Rows.Count; i++)
