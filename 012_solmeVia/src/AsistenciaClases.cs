@@ -242,9 +242,8 @@ namespace solmeVia
                 var dniAlumno = row["AluDni"].ToString();
 
 
-                // A DNI shorter than 9 characters is right-padded with spaces to 10: an
-                // 8-character DNI gets 2 spaces. A 9-character DNI stays at 9.
-                if (dniAlumno.Length < 9)
+                // The DNI is right-padded with spaces to 10 characters.
+                if (dniAlumno.Length < 10)
                 {
                     for (int n = dniAlumno.Length; n < 10; n++)
                     {
