@@ -242,9 +242,8 @@ namespace solmeVia
                 var dniAlumno = row["AluDni"].ToString();
 
 
-                // A DNI shorter than 9 characters is right-padded with spaces to 10: an
-                // 8-character DNI gets 2 spaces. A 9-character DNI stays at 9.
-                if (dniAlumno.Length < 9)
+                // The DNI is right-padded with spaces to 10 characters.
+                if (dniAlumno.Length < 10)
                 {
                     for (int n = dniAlumno.Length; n < 10; n++)
                     {
@@ -371,6 +370,7 @@ namespace solmeVia
 
             // Hours are matched by text, so both this string and dtCal use the same
             // CucHora.ToString() conversion that filled the list.
+            if (listBox1.SelectedItem == null) return;
             Hora = listBox1.SelectedItem.ToString();
             for (int i = 0; i < dtCal.Rows.Count; i++)
             {
@@ -558,7 +558,7 @@ namespace solmeVia
                         codigoNaut = codigoNaut.PadLeft(10, '0');
 
                         // Concatenar los valores con padding adecuado
-                        var cadena = codigoNaut.Trim() + codigoCurso.Trim() + dniAlumno.Trim() + fechaBuena.Trim() + horaBuena.Trim() + tipoAcceso.Trim() + observaciones.Trim();
+                        var cadena = codigoNaut.Trim() + codigoCurso.Trim() + dniAlumno + fechaBuena.Trim() + horaBuena.Trim() + tipoAcceso.Trim() + observaciones.Trim();
 
                         // Escribir la línea en el archivo
                         writer.WriteLine(cadena.Trim());

@@ -243,6 +243,30 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void LaProgramacionConFechaYSinHoraNoSeGuarda()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            int libres = HilosLibres();
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelProgramacionCursos { Dock = System.Windows.Forms.DockStyle.Fill };
+                f.Controls.Add(panel);
+                Muestra(f);
+                var grid = Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1");
+                panel.Alumno = ana;
+                Espera(() => grid.Rows.Count > 0 && "B".Equals(grid.Rows[0].Cells["PrCCurso"].Value));
+                // As a user: types the theory date only and leaves the cell.
+                grid.CurrentCell = grid.Rows[0].Cells["PrCFTeorica"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "01/03/2027";
+                grid.CurrentCell = grid.Rows[0].Cells["PrCHTeoricaHasta"];
+                EsperaCargas(libres);
+            }
+            // Nothing stored yet: the service still gives the new, unsaved row.
+            Assert.Equal(DBNull.Value, MyWSAlumnos.getDataSetProgramacionCursosAlumno(ana.Id).Tables[0].Rows.Cast<DataRow>().Single()["PrCId"]);
+        }
+
+        [Fact]
         public void LasFacturasDelAlumnoSonLasDeSusCargos()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");
@@ -385,6 +409,20 @@ namespace Tests.ValdaRio
                 }
             };
             Assert.Equal(new object[] { true, 7m, false, 1m }, limite(ana.Id).Concat(limite(luis.Id)));
+        }
+
+        [Fact]
+        public void LaConfiguracionDeTestsAceptadaSinCambiosSigueLaDeLaAutoescuela()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            using (var f = new global::ValdaRio.Alumnos.NovaCfg(ana.Id))
+            {
+                Muestra(f);
+                Llama(f, "toolStripAceptar_Click");
+            }
+            // The random tests key stays -1 (the school's), as the help keys do.
+            DataTable claves = MyWSUtilidades.getDataSetConfigGrupos(new[] { "Nova", "NovaSoloAlu" }, ana.Id).Tables[0];
+            Assert.Equal(new object[] { -1, -1 }, claves.Rows.Cast<DataRow>().Where(r => new[] { "NAA", "NAL" }.Contains(r["GCfId"])).Select(r => (object)Convert.ToInt32(r["CnfValor"])));
         }
 
         [Fact]

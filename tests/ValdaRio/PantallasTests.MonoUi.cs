@@ -248,6 +248,30 @@ namespace Tests.ValdaRio
             }
         }
 
+        [Fact]
+        public void UnCargoDobleClicadoEnLaListaOrdenadaPasaElImporteDeSuFila()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Caja", "CajId", 1, "CajAluId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "1", "CajNombre", "Clase", "CajFAlta", DateTime.Now.AddHours(-1));
+            _almacen.Agrega("Caja", "CajId", 2, "CajAluId", 1, "CajConId", 2, "CajCargo", "45", "CajNumero", "1", "CajNombre", "Matrícula", "CajFAlta", DateTime.Now);
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var ficha = new global::ValdaRio.Alumnos.FichaEconomica { Dock = DockStyle.Fill };
+                f.Controls.Add(ficha);
+                Muestra(f);
+                ficha.Alumno = new global::DatosCompartidos.Modelos.Alumno { Id = 1 };
+                // The pending charges sorted newest first, as a click on a column header leaves them: the 45 charge is shown first.
+                ((DataTable)ficha.dataGridNoSalda.DataSource).DefaultView.Sort = "CajFAlta DESC";
+                // The user's double click on the first row shown.
+                var fila = ficha.dataGridNoSalda.GetRowDisplayRectangle(0, true);
+                var punto = (IntPtr)((fila.Y + fila.Height / 2) << 16 | (fila.X + fila.Width / 2));
+                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })  // button down, up, double click, up
+                    wndProc.Invoke(ficha.dataGridNoSalda, new object[] { Message.Create(ficha.dataGridNoSalda.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
+                Assert.Equal("45", ficha.registro1.textImporte.Text);
+            }
+        }
+
         /// <summary>
         /// The pool's free threads: the student's Exámenes tab loads in the background and each load waits for its handle,
         /// so a tab closed before its loads end leaves them waiting for ever, and the pool that the server stand-in answers on runs short.
@@ -287,6 +311,32 @@ namespace Tests.ValdaRio
                 Assert.False(sesiones.Focused);
                 Assert.False(Campo<ToolStripItem>(examenes, "toolStripConvocarExamen").Enabled);
                 EsperaCargas(libres);
+            }
+        }
+
+        [Fact]
+        public void LasSesionesDeUnAlumnoSinExamenesEmpiezanHoyTrasOtroConExamen()
+        {
+            var ana = Alta("Ana", "Garcia", "12345678Z");
+            var luis = Alta("Luis", "Perez", "87654321X");
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(7), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
+            _almacen.Agrega("Examenes", "ExaId", 2, "ExaTMCId", 1, "ExaFecha", DateTime.Today.AddDays(20), "ExaJptId", 1, "ExaETiId", 1, "ExaEGrId", 1);
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 2, "ExAAluId", ana.Id, "ExAEstado", "", "ExANCExa", "1");
+            if (global::DatosCompartidos.Aplicacion.RunningPath == "") global::DatosCompartidos.Aplicacion.RunningPath = _datos;
+            int libres = HilosLibres();
+            using (var f = new Form { Width = 1400, Height = 900 })
+            {
+                var examenes = new global::ValdaRio.Alumnos.Examenes { Dock = DockStyle.Fill };
+                f.Controls.Add(examenes);
+                Muestra(f);
+                examenes.Alumno = ana;
+                EsperaCargas(libres);
+                // Luis has no exam: his sessions start today, not after Ana's exam, so the one in a week is offered.
+                examenes.Alumno = luis;
+                var sesiones = Campo<DataGridView>(examenes, "dataGridConvocatorias");
+                Espera(() => sesiones.Rows.Count > 0);
+                EsperaCargas(libres);
+                Assert.Contains(sesiones.Rows.Cast<DataGridViewRow>(), r => ((DataRowView)r.DataBoundItem)["ExaFecha"].Equals(DateTime.Today.AddDays(7)));
             }
         }
 
