@@ -221,15 +221,9 @@ namespace Tests.ValdaRio
         [Fact]
         public void UnCargoDobleClicadoTrasUnDialogoPasaSoloSuImporteAlPago()
         {
-            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
-            _almacen.Agrega("Caja", "CajId", 1, "CajAluId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "1", "CajNombre", "Clase", "CajFAlta", DateTime.Now.AddHours(-1));
-            _almacen.Agrega("Caja", "CajId", 2, "CajAluId", 1, "CajConId", 2, "CajCargo", "45", "CajNumero", "1", "CajNombre", "Matrícula", "CajFAlta", DateTime.Now);
             using (var f = new Form { Width = 1400, Height = 900 })
             {
-                var ficha = new global::ValdaRio.Alumnos.FichaEconomica { Dock = DockStyle.Fill };
-                f.Controls.Add(ficha);
-                Muestra(f);
-                ficha.Alumno = new global::DatosCompartidos.Modelos.Alumno { Id = 1 };
+                var ficha = FichaConDosCargos(f);
                 // As after Historial's Cargo dialog: the focus was in a modal window now closed.
                 using (var dialogo = new Form())
                 {
@@ -238,12 +232,8 @@ namespace Tests.ValdaRio
                     dialogo.Shown += (s, e) => { caja.Focus(); dialogo.Close(); };
                     dialogo.ShowDialog(f);
                 }
-                // The user's double click on the second charge, as the window system hands it to the grid.
-                var fila = ficha.dataGridNoSalda.GetRowDisplayRectangle(1, true);
-                var punto = (IntPtr)((fila.Y + fila.Height / 2) << 16 | (fila.X + fila.Width / 2));
-                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-                foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })  // button down, up, double click, up
-                    wndProc.Invoke(ficha.dataGridNoSalda, new object[] { Message.Create(ficha.dataGridNoSalda.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
+                // The user's double click on the second charge.
+                DobleClic(ficha.dataGridNoSalda, 1);
                 Assert.Equal("45", ficha.registro1.textImporte.Text);
             }
         }
@@ -251,25 +241,38 @@ namespace Tests.ValdaRio
         [Fact]
         public void UnCargoDobleClicadoEnLaListaOrdenadaPasaElImporteDeSuFila()
         {
-            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
-            _almacen.Agrega("Caja", "CajId", 1, "CajAluId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "1", "CajNombre", "Clase", "CajFAlta", DateTime.Now.AddHours(-1));
-            _almacen.Agrega("Caja", "CajId", 2, "CajAluId", 1, "CajConId", 2, "CajCargo", "45", "CajNumero", "1", "CajNombre", "Matrícula", "CajFAlta", DateTime.Now);
             using (var f = new Form { Width = 1400, Height = 900 })
             {
-                var ficha = new global::ValdaRio.Alumnos.FichaEconomica { Dock = DockStyle.Fill };
-                f.Controls.Add(ficha);
-                Muestra(f);
-                ficha.Alumno = new global::DatosCompartidos.Modelos.Alumno { Id = 1 };
+                var ficha = FichaConDosCargos(f);
                 // The pending charges sorted newest first, as a click on a column header leaves them: the 45 charge is shown first.
                 ((DataTable)ficha.dataGridNoSalda.DataSource).DefaultView.Sort = "CajFAlta DESC";
                 // The user's double click on the first row shown.
-                var fila = ficha.dataGridNoSalda.GetRowDisplayRectangle(0, true);
-                var punto = (IntPtr)((fila.Y + fila.Height / 2) << 16 | (fila.X + fila.Width / 2));
-                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-                foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })  // button down, up, double click, up
-                    wndProc.Invoke(ficha.dataGridNoSalda, new object[] { Message.Create(ficha.dataGridNoSalda.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
+                DobleClic(ficha.dataGridNoSalda, 0);
                 Assert.Equal("45", ficha.registro1.textImporte.Text);
             }
+        }
+
+        /// <summary>Ana with two pending charges, 30 an hour ago and 45 now, her FichaEconomica shown in f.</summary>
+        private global::ValdaRio.Alumnos.FichaEconomica FichaConDosCargos(Form f)
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Caja", "CajId", 1, "CajAluId", 1, "CajConId", 1, "CajCargo", "30", "CajNumero", "1", "CajNombre", "Clase", "CajFAlta", DateTime.Now.AddHours(-1));
+            _almacen.Agrega("Caja", "CajId", 2, "CajAluId", 1, "CajConId", 2, "CajCargo", "45", "CajNumero", "1", "CajNombre", "Matrícula", "CajFAlta", DateTime.Now);
+            var ficha = new global::ValdaRio.Alumnos.FichaEconomica { Dock = DockStyle.Fill };
+            f.Controls.Add(ficha);
+            Muestra(f);
+            ficha.Alumno = new global::DatosCompartidos.Modelos.Alumno { Id = 1 };
+            return ficha;
+        }
+
+        /// <summary>A double click on a grid's row as the window system hands it to the grid: button down, up, double click, up.</summary>
+        private static void DobleClic(DataGridView grid, int fila)
+        {
+            var celda = grid.GetRowDisplayRectangle(fila, true);
+            var punto = (IntPtr)((celda.Y + celda.Height / 2) << 16 | (celda.X + celda.Width / 2));
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int mensaje in new[] { 0x201, 0x202, 0x203, 0x202 })
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, mensaje, (IntPtr)(mensaje == 0x202 ? 0 : 1), punto) });
         }
 
         /// <summary>

@@ -8,9 +8,9 @@ namespace ValdaRio.Alumnos
     {
         #region ENUM
         /// <summary>
-        /// Stays Anulacion, on which callers do nothing, when the form is closed without pressing any option; DialogResult is then not OK.
+        /// Defaults to Traslado (0) when the form is closed without pressing any option; DialogResult is then not OK.
         /// </summary>
-        public TipoAccion tipo = TipoAccion.Anulacion;
+        public TipoAccion tipo;
 
         public enum TipoAccion 
         {

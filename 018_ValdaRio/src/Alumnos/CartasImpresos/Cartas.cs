@@ -203,7 +203,8 @@ namespace ValdaRio.Alumnos.CartasImpresos
             DataSet ds = MyReporteTraslado.Carta(fuente.Tables[0], false, fuente.Tables[1], false);
 
             var formT = new ValdaRio.Alumnos.Traslado();
-            formT.ShowDialog();
+            if (formT.ShowDialog() != DialogResult.OK)
+                return;
 
             switch (formT.tipo)
             {
