@@ -704,9 +704,9 @@ namespace ValdaRio.Examenes
             bool bienHecho = false;
             bool cambioEstado = false;
 
-            // Only a positive AluAutOrigen replaces autIdOrigen. A zero or null value keeps
-            // whatever the field already held, including a value left by a previous row or by the
-            // add flow.
+            // Only a positive AluAutOrigen sets autIdOrigen. A zero or null value leaves it at 0,
+            // so no value left by a previous row or by the add flow is reused.
+            autIdOrigen = 0;
             if (ds.Tables[0].Rows[bS.PositionSource]["AluAutOrigen"] != DBNull.Value && Convert.ToInt32(ds.Tables[0].Rows[bS.PositionSource]["AluAutOrigen"]) > 0)
             {
                 autIdOrigen = (int)ds.Tables[0].Rows[bS.PositionSource]["AluAutOrigen"];
@@ -759,10 +759,16 @@ namespace ValdaRio.Examenes
                         // clear order.
                         if (autIdOrigen > 0)
                         {
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
-                            // Cambiamos el resultado de origen si pertenece a nuestra bbdd
-                            MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "");
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            try
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
+                                // Cambiamos el resultado de origen si pertenece a nuestra bbdd
+                                MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "");
+                            }
+                            finally
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            }
                         }
                     }
                     // The specific part is written with suffix "2", the common part with "". These
@@ -773,11 +779,17 @@ namespace ValdaRio.Examenes
 
                         if (autIdOrigen > 0)
                         {
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
+                            try
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
 
-                            // Cambiamos el resultado de origen si pertenece a nuestra bbdd
-                            MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "2");
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                                // Cambiamos el resultado de origen si pertenece a nuestra bbdd
+                                MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "2");
+                            }
+                            finally
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            }
                         }
                     }
 
@@ -816,11 +828,17 @@ namespace ValdaRio.Examenes
 
                         if (autIdOrigen > 0)
                         {
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
+                            try
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
 
-                            // Cambiamos el resultado de origen si pertenece a nuestra bbdd
-                            MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "");
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                                // Cambiamos el resultado de origen si pertenece a nuestra bbdd
+                                MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "");
+                            }
+                            finally
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            }
                         }
                     }
                     if (pruebaExamen.checkEspecifico.Checked)
@@ -829,11 +847,17 @@ namespace ValdaRio.Examenes
 
                         if (autIdOrigen > 0)
                         {
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
+                            try
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = origenId;
 
-                            // Cambiamos el resultado de origen si pertenece a nuestra bbdd
-                            MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "2");
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                                // Cambiamos el resultado de origen si pertenece a nuestra bbdd
+                                MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], (int)ds.Tables[0].Rows[bS.PositionSource]["AluIdOrigen"], prfId, ((RalriRia.ToolStripControls.GnToolStripMenuItem)sender).Tag.ToString(), "2");
+                            }
+                            finally
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            }
                         }
                     }
                 }
