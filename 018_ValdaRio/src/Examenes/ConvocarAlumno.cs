@@ -344,8 +344,8 @@ namespace ValdaRio.Examenes
                     return false;
                 }
                 DataSet dsVehi = (DataSet)dataGridVeh.DataSource;
-                // The selected grid row index is used as the data-set row index.
-                dsTemp.Tables[0].Rows[0]["ExAVehId"] = dsVehi.Tables[0].Rows[dataGridVeh.SelectedRows[0].Index]["VehId"];
+                // The vehicle is read from the data row bound to the selected grid row.
+                dsTemp.Tables[0].Rows[0]["ExAVehId"] = ((DataRowView)dataGridVeh.SelectedRows[0].DataBoundItem)["VehId"];
             }
             else
             {
@@ -422,6 +422,7 @@ namespace ValdaRio.Examenes
                 if (importado)
                 {
                     WSCliente.WS.Servicios.MyWSAlumnos.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                    WSCliente.WS.Servicios.MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
                 }
 
             }
