@@ -31,8 +31,8 @@ namespace ValdaRio.Examenes
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // A submission date equal to the exam date is taken to mean the exam date was
-                // never really set. The casts throw if either column holds DBNull.
-                if ((DateTime)ds.Tables[0].Rows[0]["ExaFecha"] == (DateTime)ds.Tables[0].Rows[0]["ExaFPresentacion"])
+                // never really set. Both columns holding DBNull is treated the same way.
+                if (Equals(ds.Tables[0].Rows[0]["ExaFecha"], ds.Tables[0].Rows[0]["ExaFPresentacion"]))
                 {
                     ExaPideFecha frm = new ExaPideFecha();
                     frm.Id = Id;
@@ -45,8 +45,8 @@ namespace ValdaRio.Examenes
                     if (resultado == DialogResult.OK)
                     {
                         // The value is read back from the DataSet the dialog edited, so it is the
-                        // date the user entered, not the original one.
-                        return (DateTime)ds.Tables[0].Rows[0]["ExaFecha"];
+                        // date the user entered, not the original one. A date left empty gives null.
+                        return ds.Tables[0].Rows[0]["ExaFecha"] as DateTime?;
                     }
                 }
             }
