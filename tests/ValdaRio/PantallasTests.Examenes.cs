@@ -115,5 +115,19 @@ namespace Tests.ValdaRio
                 }
             });
         }
+
+        [Fact]
+        public void ElExamenAbiertoDesdeLaFichaDelAlumnoQuedaEnSuTipoDePrueba()
+        {
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+            using (var f = new global::ValdaRio.Examenes.Examen())
+            {
+                // As Alumnos › Exámenes › Ver examen opens a maniobra exam.
+                f.SetExamen(DateTime.Today, global::ValdaRio.Examenes.Paneles.ExaTMCId.Maniobra, 1, 7, 1);
+                Muestra(f);
+                Assert.Equal(global::ValdaRio.Examenes.Paneles.ExaTMCId.Maniobra,
+                    Campo<global::ValdaRio.Examenes.Paneles.PanelConvocatoria>(f, "panelConvocatoria").TMCId);
+            }
+        }
     }
 }

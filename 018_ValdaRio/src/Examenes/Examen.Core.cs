@@ -73,8 +73,12 @@ namespace ValdaRio.Examenes
             if (IsDesignMode)
                 return;
 
-            // Starts on the theory exam, in line with the option marked selected in the designer.
-            gnColumnaOpcionTeorico_Click(null, null);
+            // Starts on the theory exam, in line with the option marked selected in the designer,
+            // unless SetExamen already chose the exam type.
+            if (this.TMCId < 0)
+                gnColumnaOpcionTeorico_Click(null, null);
+            else
+                InicializaExamen();
         }
 
         private void toolStripAceptar_Click(object sender, EventArgs e)
@@ -354,6 +358,7 @@ namespace ValdaRio.Examenes
 
             panelConvocatoria.TMCId = TMCId;
             setTMC(TMCId);
+            this.TMCId = (int)TMCId;
 
             panelConvocatoria.BusquedaExaId = ExaId;
             panelConvocatoria.BusquedaPrfId = PrfId;
