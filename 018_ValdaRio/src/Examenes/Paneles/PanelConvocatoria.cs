@@ -419,9 +419,10 @@ namespace ValdaRio.Examenes.Paneles
             {
                 _fechasExamenes = MyWSExamenes.getDataSetExamenFechasV2((int)_tmcId, _comboJefaturaSelectedValue, fechaMin, fechaMax);
             }
-            if (_fechasExamenes == null)
+            if (_fechasExamenes == null || _fechasExamenes.Tables[0].Rows.Count == 0)
             {
                 ShowWarning.Show($"No se han encontrado fechas de examen para el tipo de examen {_tmcId} en la Jefatura {_nombreJefatura}", false);
+                showLoading(false);
                 return;
             }
             if (recargarFechas)
@@ -465,15 +466,14 @@ namespace ValdaRio.Examenes.Paneles
                        bSExamenes.DataSource = ds;
 
                        // A pending search (set by SetExamen or convocados1_Load) takes precedence
-                       // over picking the user's own section, and showLoading(false) is then not
-                       // called on this path.
-                       if (_busquedaExaId != 0)
+                       // over picking the user's own section.
+                       bool busqueda = _busquedaExaId != 0;
+                       if (busqueda)
                        {
                            setExamen();
-                           return;
                        }
 
-                       for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                       for (int i = 0; !busqueda && i < ds.Tables[0].Rows.Count; i++)
                        {
                            // Selects the first exam whose section matches the logged-in user's
                            // section; when none matches, PositionSource keeps its previous value.
