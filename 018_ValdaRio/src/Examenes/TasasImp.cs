@@ -112,10 +112,9 @@ namespace ValdaRio.Examenes
 						// give version "3.7", since Version drops leading zeros. Non-numeric parts
 						// throw and abort the load.
 						Version version = new Version(item2.SelectSingleNode("GRUPO1").InnerText + "." + item2.SelectSingleNode("TIPO1").InnerText);
-						// The dot is swapped for a comma before Convert.ToDecimal, which uses the
-						// current culture, so "12.50" parses as 12.50 only where the comma is the
-						// decimal separator.
-						Importe = Convert.ToDecimal(item2.SelectSingleNode("CUANTIA").InnerText.Replace(".", ","));
+						// A comma is swapped for a dot and Convert.ToDecimal uses the invariant
+						// culture, so "12.50" and "12,50" both parse as 12.50 under any culture.
+						Importe = Convert.ToDecimal(item2.SelectSingleNode("CUANTIA").InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
 						TasIds.Add(new WSCliente.WSExamenes.Tasa
 						{
 							TasId = tasId,
