@@ -489,6 +489,7 @@ namespace ValdaRio.Facturas
                 }
             }
             catch (Exception) { 
+                throw;
             }
 
             File.Delete("xDiario.csv");
