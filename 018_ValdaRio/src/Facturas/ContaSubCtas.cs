@@ -137,7 +137,10 @@ namespace ValdaRio.Facturas
                     try
                     {
                         var re = Servicios.MyWSConta.SetSubCta(this._prefijo.ToString(), true);
-                        CargarDatos();
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            BeginInvoke(new Action(() => CargarDatos()));
+                        }
                     }
                     catch
                     {
@@ -169,12 +172,12 @@ namespace ValdaRio.Facturas
         {
             DataSet data = Servicios.MyWSConta.getDataSetSubCta(this._prefijo.ToString());
             // Suppliers load with the "Pro" prefix but bind to the same "AgeConta" column as
-            // clients. From here on _prefijo stays Age, so a later save also uses Age.
-            if (this._prefijo == TipoCuenta.Pro) this._prefijo = TipoCuenta.Age;
+            // clients. _prefijo itself stays Pro; the save maps it to Age.
+            TipoCuenta columna = this._prefijo == TipoCuenta.Pro ? TipoCuenta.Age : this._prefijo;
 
             // The column name is the prefix plus "Conta", for example Alu gives "AluConta". Iva
             // and Con override it below.
-            this.SubCta.DataPropertyName = this._prefijo.ToString() + "Conta";
+            this.SubCta.DataPropertyName = columna.ToString() + "Conta";
 
             // VAT rates and billing items carry two sub-accounts each, so the second column is
             // bound and shown.
