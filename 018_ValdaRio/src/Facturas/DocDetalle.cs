@@ -567,7 +567,10 @@ namespace ValdaRio.Facturas
 
             
 
-            _AluNif = dsAgenda.Tables[0].Rows[0]["AgeDni"].ToString();
+            if (dsAgenda != null && dsAgenda.Tables.Count > 0 && dsAgenda.Tables[0].Rows.Count > 0)
+            {
+                _AluNif = dsAgenda.Tables[0].Rows[0]["AgeDni"].ToString();
+            }
 
             CalculaTotal();
         }
@@ -709,7 +712,7 @@ namespace ValdaRio.Facturas
                 return;
             }
 
-            if (calculaTotalFactura((DataSet) bS.DataSource) == 0 && !ParametrosConfig.getBoolConfig("FaS"))
+            if (_factura.TotalPagar == 0 && !ParametrosConfig.getBoolConfig("FaS"))
             {
                 ShowWarning.Show("No se puede crear una factura con importe 0");
                 return;
