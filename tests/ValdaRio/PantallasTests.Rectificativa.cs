@@ -11,8 +11,10 @@ namespace Tests.ValdaRio
     /// <summary>A corrective invoice by difference (DocDetalle › Rectificar, behind the licence gate: opened as it opens it).</summary>
     public partial class PantallasTests
     {
-        [Fact]
-        public void LaRectificativaPorDiferenciaFacturaLoQueCambia()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void LaRectificativaPorDiferenciaFacturaLoQueCambia(bool yaRectificadaEnParte)
         {
             Factura(1, 1, 1, "Ana", 2, 30m);
             // As SeriesFra saves it: with no section.
@@ -25,8 +27,10 @@ namespace Tests.ValdaRio
                 detalle.CargarDatos();
                 original = Campo<Modelo>(detalle, "_factura");
             }
+            // As DocDetalle passes esRectificada's answer for an invoice already rectified in part.
+            var anteriores = yaRectificadaEnParte ? new global::WSCliente.WSConta.DatosRectificacion { tipo = "RP", facturasRectificativas = new global::WSCliente.WSConta.FacturaRectificativa[0] } : null;
             using (var avisos = new Avisos())
-            using (var f = new global::ValdaRio.Facturas.DocRectificativa(global::ValdaRio.Facturas.TipoFacturaRectificativa.Diferencia, original, null))
+            using (var f = new global::ValdaRio.Facturas.DocRectificativa(global::ValdaRio.Facturas.TipoFacturaRectificativa.Diferencia, original, anteriores))
             {
                 Muestra(f);
                 Campo<Modelo>(f, "_factura").Detalle[0].Unidades = 3;

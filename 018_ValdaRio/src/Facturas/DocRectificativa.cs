@@ -211,6 +211,7 @@ namespace ValdaRio.Facturas
             // The baseline for the rectification amount is taken after the deductions above, so
             // the shown difference only counts this new rectification.
             _totalOriginal = _facturaOriginal.Total;
+            _factura = _facturaOriginal.Copy();
             CalculaTotal();
         }
         private void CargarDatos()
@@ -311,7 +312,7 @@ namespace ValdaRio.Facturas
 
         private void dataGridLineas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == ImgEdita.Index)
+            if (e.RowIndex >= 0 && e.ColumnIndex == ImgEdita.Index)
             {
                 LineaFactura linea = dataGridLineas.Rows[e.RowIndex].DataBoundItem as LineaFactura;
                 DocComentario dc = new DocComentario();
