@@ -159,9 +159,9 @@ namespace ValdaRio.Facturas
 
             foreach (var Value in aValues)
             {
-                // Unlike the numeric version, each comma-separated piece is passed as-is, quotes
-                // included.
-                control.SetItemChecked(Value, true);
+                // Unlike the numeric version, each comma-separated piece is passed as a string,
+                // with its quotes stripped.
+                control.SetItemChecked(Value.Replace("'", ""), true);
             }
             return true;
         }
