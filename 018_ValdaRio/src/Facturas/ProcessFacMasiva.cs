@@ -41,7 +41,7 @@ namespace ValdaRio.Facturas
                 dateTimeFra.Value = _request.Hasta;
                 if (Request.FechaFra != null)
                 {
-                    dateTimeHasta.Value = _request.Hasta;
+                    dateTimeFra.Value = (DateTime)_request.FechaFra;
                 }
                 comboModo.SelectedIndex = _request.TenerenCuentaSec;
                 comboSeccion.IdSeccion = _request.SecId;
