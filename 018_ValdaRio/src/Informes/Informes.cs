@@ -117,8 +117,10 @@ namespace ValdaRio.Informes
 
                 MyWSUtilidades.insertInformesProgramados("1", dsInforme.Tables[0].Rows[0]["IGeId"].ToString(),
                     dsInforme.Tables[0].Rows[0]["IGeNombre"].ToString(), row["IPrFrecuencia"].ToString(),
-                    "00:00", row["IPrCorreo"].ToString(), false,
+                    "00:00", row["IPrCorreo"].ToString(),
+                    row["IPrEnviar"] != DBNull.Value && Convert.ToBoolean(row["IPrEnviar"]),
                     dsInforme.Tables[0].Rows[0]["IGeOrden"].ToString(), IPrId.ToString());
+                row["IprIPeId"] = IPrId;
             }
         }
     }
