@@ -32,7 +32,9 @@ public partial class BusquedaTipoAlumnos : GnFormBase
     private void toolStripPropagar_Click(object sender, EventArgs e)
     {
         if (!Privilegios.ShowPrivilegios(152)) return;
-        int TarId = GetIdSeleccionado();
+        // The type's own rate (TipTarId); a type with none matches no rate.
+        object tipTarId = (this.dataGridView1.SelectedRows[0].DataBoundItem as DataRowView)["TipTarId"];
+        int TarId = tipTarId == DBNull.Value ? 0 : Convert.ToInt32(tipTarId);
         var Servicio = WS.Servicios.MyWSAlumnos.getDataSetBusquedaTarifas(0, "");
         var Busqueda = Servicio.Tables[0];
         // Sharing a type depends on its rate being shared first, so the whole rate list is fetched
