@@ -73,6 +73,28 @@ namespace Tests.ValdaRio
             Busca<RalriRia.TextBoxes.GnTextBox>(f, t => t.Label == etiqueta);
 
         [Fact]
+        public void SubirUnaFormaDePagoConOtraDeBajaNoRepiteOrden()
+        {
+            DataTable pagos = Servidor.Almacen.Tabla("Pagos");
+            pagos.Select("PagId = 1")[0]["PagOrden"] = 2;
+            pagos.Select("PagId = 2")[0]["PagOrden"] = 3;
+            Servidor.Almacen.Agrega("Pagos", "PagId", 3, "PagNombre", "Cheque", "PagActivo", false, "PagDefecto", false, "PagOrden", 1);
+            using (var lista = new global::ValdaRio.Maestras.Autoescuelas.BusquedaPagos())
+            {
+                lista.Show();
+                DataGridView grid = Busca<DataGridView>(lista);
+                DataGridViewRow tarjeta = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["PagNombre"].ToString() == "Tarjeta");
+                grid.ClearSelection();
+                tarjeta.Selected = true;
+                Pulsa<RalriRia.ToolStripControls.ToolStripButtons.GnToolStripButtonSubir>(lista);
+                lista.Close();
+            }
+            // The inactive "Cheque" keeps a place of its own: no two payment methods share an order.
+            var ordenes = pagos.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["PagOrden"])).ToList();
+            Assert.Equal(ordenes.Count, ordenes.Distinct().Count());
+        }
+
+        [Fact]
         public void UnaZonaCreadaEnZonasSaleEnBusquedaZonas()
         {
             using (var zonas = new global::ValdaRio.Maestras.Autoescuelas.Zonas())

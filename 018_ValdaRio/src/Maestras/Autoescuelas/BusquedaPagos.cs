@@ -170,9 +170,9 @@ namespace ValdaRio.Maestras.Autoescuelas
         }
 
         /// <summary>
-        /// Sends the grid's visible row order to the server only if an up/down move succeeded in
-        /// this session; otherwise it returns false without a call. Row i is saved with Orden i +
-        /// 1, so three rows become orders 1, 2 and 3.
+        /// Sends the order of all entries, as returned by an unfiltered search, to the server only
+        /// if an up/down move succeeded in this session; otherwise it returns false without a call.
+        /// Row i is saved with Orden i + 1, so three rows become orders 1, 2 and 3.
         /// </summary>
         private bool ReOrdenar()
         {
@@ -182,19 +182,17 @@ namespace ValdaRio.Maestras.Autoescuelas
             }
 
             List<FormasPagoOrdenado> lista = new List<FormasPagoOrdenado>();
-            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            // The grid may show a filtered subset, so every entry is read again without filters.
+            var datos = MyWSUtilidades.getDataSetBusquedaPagos((int)TipoActivo.Todos, string.Empty);
+            DataTable tabla = datos.Tables["Table"];
+            for (int i = 0; i < tabla.Rows.Count; i++)
             {
-                DataRowView dataRow = dataGridView1.Rows[i].DataBoundItem as DataRowView;
-                // Rows without a DataRowView are skipped, so they take no order number, but the
-                // index i still advances.
-                if (dataRow != null)
+                DataRow dataRow = tabla.Rows[i];
+                lista.Add(new FormasPagoOrdenado
                 {
-                    lista.Add(new FormasPagoOrdenado
-                    {
-                        PagId = Convert.ToInt32(dataRow["PagId"]),
-                        Orden = i + 1
-                    });
-                }
+                    PagId = Convert.ToInt32(dataRow["PagId"]),
+                    Orden = i + 1
+                });
             }
 
             return MyWSGeneral.OrdenarFormasPago(lista.ToArray());
