@@ -160,7 +160,16 @@ namespace ValdaRio.Maestras.Autoescuelas
             ofd.Filter = "";
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                Image img = Image.FromFile(ofd.FileName);
+                Image img;
+                try
+                {
+                    img = Image.FromFile(ofd.FileName);
+                }
+                catch (OutOfMemoryException)
+                {
+                    ShowWarning.Show("El archivo seleccionado no es una imagen válida", false);
+                    return;
+                }
                 pb.BackgroundImage = img;
                 if (pb.BackgroundImage != null)
                 {
