@@ -145,9 +145,9 @@ namespace ValdaRio.Maestras.Examenes
                 {
                     TiposExamen frm = new TiposExamen();
                     frm.Text = this.Text;
-                    // The DataSet row is looked up by the grid row index. This only matches while
-                    // the grid shows the table unsorted and unfiltered.
-                    frm.Id = (int)((DataSet)this.bS.DataSource).Tables[0].Rows[this.panelBusquedaGruposExamen1.dataGridView1.SelectedRows[0].Index]["ETiId"];
+                    // The row is read from the item bound to the selected grid row, so it matches
+                    // whatever sort or filter the grid shows.
+                    frm.Id = (int)((DataRowView)this.panelBusquedaGruposExamen1.dataGridView1.SelectedRows[0].DataBoundItem)["ETiId"];
                     frm.CargarDatos();
                     frm.ShowDialog(this);
                     frm.Close();
@@ -158,7 +158,7 @@ namespace ValdaRio.Maestras.Examenes
                 {
                     GruposExamen frm = new GruposExamen(TipoExamen);
                     frm.Text = this.Text;
-                    frm.Id = (int)((DataSet)this.bS.DataSource).Tables[0].Rows[this.panelBusquedaGruposExamen1.dataGridView1.SelectedRows[0].Index]["EGrId"];
+                    frm.Id = (int)((DataRowView)this.panelBusquedaGruposExamen1.dataGridView1.SelectedRows[0].DataBoundItem)["EGrId"];
                     frm.CargarDatos();
                     frm.ShowDialog(this);
                     frm.Close();
@@ -173,6 +173,8 @@ namespace ValdaRio.Maestras.Examenes
             // Unlike Modificar and Defecto, this checks neither DataMember nor the selection
             // before reading the row at PositionSource. The designer starts PositionSource at -1.
             DataSet ds = (DataSet)this.bS.DataSource;
+            if (bS.PositionSource < 0 || bS.PositionSource >= ds.Tables[0].Rows.Count)
+                return;
 
             if (ShowWarning.Show("¿Está seguro de dar de baja?", true) == DialogResult.OK)
             {
