@@ -72,12 +72,12 @@ namespace ValdaRio.Maestras.Examenes
         private void gnToolStripButtonBaja1_Click(object sender, EventArgs e)
         {
             DataSet ds = (DataSet)bS.DataSource;
-            if (ds.Tables[0].Rows.Count > 0)
+            // Deleted rows stay in the table until saved, so the rows still shown are counted.
+            if (bS.Count > 0)
             {
                 if (RalriRia.ShowControl.ShowWarning.Show("¿Está seguro de dar de baja?", true) == DialogResult.OK)
                 {
                     ds.Tables[0].Rows[bS.PositionSource].Delete();
-                    ds.Tables[0].AcceptChanges();
                 }
             }
         }
