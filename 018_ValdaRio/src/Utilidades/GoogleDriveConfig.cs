@@ -90,7 +90,7 @@ namespace ValdaRio.Utilidades
                 }
                 catch (Exception)
                 {
-                    lblErrorConexion.Text = "Se ha producido un error al conectar con Google Drive.";
+                    Invoke(new MethodInvoker(() => lblErrorConexion.Text = "Se ha producido un error al conectar con Google Drive."));
                 }
             });
         }

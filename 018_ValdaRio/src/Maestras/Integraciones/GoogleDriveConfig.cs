@@ -73,7 +73,7 @@ namespace ValdaRio.Maestras.Integraciones
             {
                 try
                 {
-                    lblErrorConexion.Visible = false;
+                    this.Invoke(new MethodInvoker(delegate { lblErrorConexion.Visible = false; }));
 
                     var credential = await GoogleDrive.getCredentials();
 
