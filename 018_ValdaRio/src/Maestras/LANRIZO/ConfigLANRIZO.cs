@@ -66,11 +66,10 @@ namespace ValdaRio.Maestras.LANRIZO
             }
         }
 
-        private void gnToolStripButtonAceptar1_Click(object sender, EventArgs e)
+        private async void gnToolStripButtonAceptar1_Click(object sender, EventArgs e)
         {
-            GuardarDatos();
-            // GuardarDatos is not awaited, so Close runs once the first awaited service call
-            // starts rather than after the save has finished.
+            await GuardarDatos();
+            // GuardarDatos is awaited, so Close runs only after the save has finished.
             DialogResult = DialogResult.OK;
             Close();
         }
