@@ -74,7 +74,7 @@ namespace ValdaRio.Maestras.Nova.Paneles
                     nColeccion = null;
                 }
                 //Coleccion
-                if (nColeccion == null || nIdioma.Text != dr["Coleccion"].ToString())
+                if (nColeccion == null || nColeccion.Text != dr["Coleccion"].ToString())
                 {
                     nColeccion = new TreeNode(dr["Coleccion"].ToString());
                     nColeccion.Checked = (bool)dr["AEColecciones"];
