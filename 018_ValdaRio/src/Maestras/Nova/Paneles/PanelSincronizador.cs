@@ -94,7 +94,15 @@ namespace ValdaRio.Maestras.Nova.Paneles
             {
                 // The item is ticked after launching the installer, but the method still returns
                 // false, so communication is not tested until the next check.
-                InstallNovaSinc();
+                try
+                {
+                    InstallNovaSinc();
+                }
+                catch (Exception ee)
+                {
+                    ShowWarning.Show(ee.Message);
+                    return false;
+                }
                 var Item = checkedListBox1.GetItem(1);
                 Item.Checked = true;
                 checkedListBox1.SetItem(Item);
