@@ -76,7 +76,8 @@ namespace ValdaRio.Maestras.Nova.Paneles
                     treeNode3.ExpandAll();
                 }
             }
-            treeView1.Nodes[0].ExpandAll();
+            if (treeView1.Nodes.Count > 0)
+                treeView1.Nodes[0].ExpandAll();
         }
         // PRIVADAS
         private void NodosRecusivos(TreeNodeCollection Nodos, ref List<TreeNode> lNodos)
