@@ -57,7 +57,8 @@ namespace ValdaRio.Maestras.Paneles
                 }
             }
             // Select first curso por defecto
-            comboCurso.SelectedIndex = 0;
+            if (comboCurso.Items.Count > 0)
+                comboCurso.SelectedIndex = 0;
         }
 
         private void CargaDatos(int idCurso)
