@@ -210,6 +210,9 @@ namespace ValdaRio
                 e.Cancel = !new ObdeTro.Config.ConfigGeneral().ConfirmaCerrar();
             }
 
+            if (e.Cancel)
+                return;
+
             DatosCompartidos.NucleoNovaSincronizador.Cerrar();
         }
 
@@ -1028,11 +1031,14 @@ namespace ValdaRio
                     toolStripMenu.Enabled = false;
 
                     // esperamos a que se haya realizado el arqueo para habilitar la toolstrip
-                    while (hayArqueoPendiente())
+                    Task.Run(() =>
                     {
-                        System.Threading.Thread.Sleep(1000);
-                    }
-                    toolStripMenu.Enabled = true;
+                        while (hayArqueoPendiente())
+                        {
+                            System.Threading.Thread.Sleep(1000);
+                        }
+                        this.BeginInvoke(new Action(() => toolStripMenu.Enabled = true));
+                    });
                 }
                 else
                 {
