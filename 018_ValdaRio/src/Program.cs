@@ -85,7 +85,8 @@ namespace ValdaRio
                 if (Aplicacion.MyConfig.GetValue("Aplicacion", "TerminalServer", "0") == "1")
                 {
                     var processList = System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
-                    int processInstances = processList.Length;
+                    int currentSessionId = System.Diagnostics.Process.GetCurrentProcess().SessionId;
+                    int processInstances = processList.Count(p => p.SessionId == currentSessionId);
                     if (processInstances != 1)
                     {
                         ShowWarning.Show("GestionNet ya está ejecutándose y no se puede ejecutar más de una vez\nSi no encuentra la otra ejecución, pruebe con Ctrl + Alt + Supr\nGestionNet se cerrará");
@@ -171,7 +172,7 @@ namespace ValdaRio
             catch
             {
                 File.Delete(Aplicacion.ConfigPath + "\\" + config);
-                File.Copy(Aplicacion.ConfigPath + "\\" + getFicheroBackUp(config), Aplicacion.ConfigPath + "\\Preferencias.config", true);
+                File.Copy(Aplicacion.ConfigPath + "\\" + getFicheroBackUp(config), Aplicacion.ConfigPath + "\\" + config, true);
                 ShowWarning.Show("Se ha corrompido el archivo " + config + ", se ha sustituido por su copia de seguridad\nSi el problema persiste, póngase en contacto con el servicio técnico\nGestionNet se reiniciará");
                 Application.Restart();
                 return;
@@ -297,9 +298,16 @@ namespace ValdaRio
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
                 return;
             System.ServiceProcess.ServiceController s = new System.ServiceProcess.ServiceController("GestionNetUpdate");
-            s.Stop();
-            s.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped);
-            s.Start();
+            try
+            {
+                s.Stop();
+                s.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped);
+                s.Start();
+            }
+            catch (InvalidOperationException ex)
+            {
+                log.Warn("No se ha podido reiniciar GestionNetUpdate: " + ex.Message);
+            }
         }
 
         private static void OnApplicationExit(object sender, EventArgs e)
