@@ -115,7 +115,7 @@ namespace ValdaRio.Utilidades
             proceso.StartInfo.UseShellExecute = false;
             proceso.StartInfo.FileName = @"msinfo32.exe";
             proceso.StartInfo.CreateNoWindow = true;
-            proceso.StartInfo.Arguments = "/report " + Path.GetTempPath() +"msinfo32.txt";
+            proceso.StartInfo.Arguments = "/report \"" + Path.GetTempPath() +"msinfo32.txt\"";
             proceso.StartInfo.WorkingDirectory = Path.GetTempPath();
             try
             {
