@@ -293,9 +293,9 @@ namespace ValdaRio.Utilidades.Alertas
             }
             int index = gnGrid1.SelectedRows[0].Index;
             DataSet dataSet = (DataSet)gnGrid1.DataSource;
-            // Looks up the row by the grid row's position in the first table of the bound set.
-            // This relies on the grid rows being in the same order as that table.
-            DataRow dataRow = dataSet.Tables[0].Rows[index];
+            // Takes the data row bound to the selected grid row, so the current sort order of
+            // the grid does not matter.
+            DataRow dataRow = ((DataRowView)gnGrid1.SelectedRows[0].DataBoundItem).Row;
             Alerta alerta = new Alerta
             {
                 AlertaId = Comun.StrToInt(dataRow["CalId"].ToString()),
@@ -324,7 +324,7 @@ namespace ValdaRio.Utilidades.Alertas
             }
             int index = gnGrid1.SelectedRows[0].Index;
             DataSet dataSet = (DataSet)gnGrid1.DataSource;
-            DataRow dataRow = dataSet.Tables[0].Rows[index];
+            DataRow dataRow = ((DataRowView)gnGrid1.SelectedRows[0].DataBoundItem).Row;
             Alerta alerta = new Alerta
             {
                 AlertaId = Comun.StrToInt(dataRow["CalId"].ToString()),
