@@ -62,7 +62,7 @@ namespace ValdaRio.Utilidades
             {
                 try
                 {
-                    lblErrorConexion.Visible = false;
+                    Invoke(new MethodInvoker(() => lblErrorConexion.Visible = false));
                     UserCredential credenciales = await DatosCompartidos.GoogleDrive.getCredentials();
                     // Null credentials mean sign-in failed: the disconnected panel stays and the
                     // error label explains why.
