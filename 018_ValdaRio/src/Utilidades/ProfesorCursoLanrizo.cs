@@ -70,6 +70,7 @@ namespace ValdaRio.Utilidades
                 catch (Exception ex)
                 {
                     RalriRia.ShowControl.ShowWarning.Show(ex.Message);
+                    return;
                 }
             }
 
