@@ -85,6 +85,13 @@ namespace RalriRia.Botones
             Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
+            base.Dispose(disposing);
+        }
+
         private void Theme_ThemeChanged(object sender, Temas.Tema e)
         {
             setTheme();
