@@ -42,6 +42,8 @@ namespace RalriRia.Botones
                 {
                     _svg = value;
 
+                    getBounds();
+
                     if(_svg == null)
                     {
                         _imagen = null;
@@ -50,8 +52,6 @@ namespace RalriRia.Botones
                     {
                         _imagen = SvgTools.GetImagen(value, _imageRect.Size);
                     }
-
-                    getBounds();
                 }
             }
         }
@@ -201,6 +201,7 @@ namespace RalriRia.Botones
             if (IsDisposed) return;
 
             getBounds();
+            if (_imagen != null) _imagen.Dispose();
             if (_svg == null)
             {
                 _imagen = null;
@@ -312,24 +313,27 @@ namespace RalriRia.Botones
         {
             // Drawing order is background, image, then text, so the caption is drawn over the icon
             // where they overlap.
-            GraphicsPath roundedRect = RoundedRect(pevent.ClipRectangle, _radioCurvatura);
+            GraphicsPath roundedRect = RoundedRect(ClientRectangle, _radioCurvatura);
 
             if (_mouseOver)
             {
-                // The hover gradient runs vertically, from the top of the clip rectangle to its
+                // The hover gradient runs vertically, from the top of the control to its
                 // bottom.
-                LinearGradientBrush buttonBrush = new LinearGradientBrush(pevent.ClipRectangle.Location, 
-                    new Point(pevent.ClipRectangle.X, 
-                    pevent.ClipRectangle.Y + pevent.ClipRectangle.Height), 
+                LinearGradientBrush buttonBrush = new LinearGradientBrush(ClientRectangle.Location, 
+                    new Point(ClientRectangle.X, 
+                    ClientRectangle.Y + ClientRectangle.Height), 
                     Theme.Tema.GnButtonRollOverBackColor.BeginColor, 
                     Theme.Tema.GnButtonRollOverBackColor.EndColor);
 
                 pevent.Graphics.FillPath(buttonBrush, roundedRect);
+                buttonBrush.Dispose();
             }
             else
             {
                 pevent.Graphics.FillPath(_backBrush, roundedRect);
             }
+
+            roundedRect.Dispose();
         }
 
         private void dibujaImagen(PaintEventArgs pevent)
@@ -386,6 +390,7 @@ namespace RalriRia.Botones
             while(size.Width < (limits.Width - 1) && size.Height < (limits.Height - 10) && tamano < 50)
             {
                 oldSize = size;
+                if (prevFont != smallFont) prevFont.Dispose();
                 prevFont = smallFont;
                 smallFont = getFuente(tamano);
 
@@ -396,6 +401,8 @@ namespace RalriRia.Botones
 
             // The fitted font replaces the control's font; the rectangle returned is vertically
             // centred in the control.
+            if (smallFont != prevFont) smallFont.Dispose();
+            gr.Dispose();
             Font = prevFont;
             int left = limits.Left;
 
