@@ -357,6 +357,16 @@ namespace RalriRia.Botones
         }
 
         /// <summary>
+        /// Dispose
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Cambia el tema
         /// </summary>
         private void Theme_ThemeChanged(object sender, Temas.Tema e)
