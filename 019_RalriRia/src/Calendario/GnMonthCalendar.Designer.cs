@@ -209,6 +209,10 @@ namespace RalriRia.Calendario
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
             base.Dispose(disposing);
         }
 
