@@ -99,7 +99,8 @@ namespace RalriRia.Clases
 
         private static Image AdaptaImagen(Image imagenUsuario, Size size)
         {
-            return CortarImagen(EscalarImagen(imagenUsuario, size), size);
+            int lado = Math.Min(size.Width, size.Height);
+            return CortarImagen(EscalarImagen(imagenUsuario, size), new Size(lado, lado));
         }
 
         private static Image EscalarImagen(Image img, Size size)
