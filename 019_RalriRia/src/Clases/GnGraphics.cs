@@ -72,7 +72,7 @@ namespace RalriRia.Clases
             GraphicsPath path = new GraphicsPath();
             int roundDeep = getRoundDeep(r);
             path.AddArc(r.X, r.Y, roundDeep, roundDeep, 180, 90);
-            path.AddLine(r.X, r.Y + roundDeep, r.X + r.Width, r.Y);
+            path.AddLine(r.X + roundDeep, r.Y, r.X + r.Width, r.Y);
             path.AddLine(r.X + r.Width, r.Y, r.X + r.Width, r.Y + r.Height);
             path.AddLine(r.X + r.Width, r.Y + r.Height, r.X + roundDeep, r.Y + r.Height);
             path.AddArc(r.X, r.Y + r.Height - roundDeep, roundDeep, roundDeep, 90, 90);
