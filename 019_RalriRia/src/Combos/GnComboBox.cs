@@ -355,6 +355,13 @@ namespace RalriRia.Combos {
 		~GnComboBox() {
 			Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
 		}
+
+		protected override void Dispose(bool disposing) {
+			if (disposing) {
+				Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
+			}
+			base.Dispose(disposing);
+		}
 		#endregion
 
 		#region @@@ Tema @@@
