@@ -79,6 +79,15 @@ namespace RalriRia.DateTimePickers
 
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
+            base.Dispose(disposing);
+        }
+
         [Browsable(false)]
         [Bindable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -155,7 +164,7 @@ namespace RalriRia.DateTimePickers
             get { return _value; }
             set
             {
-                if (_value != value)
+                if (!Equals(_value, value))
                 {
                     if (value is DateTime)
                     {
@@ -323,9 +332,8 @@ namespace RalriRia.DateTimePickers
                 e.Cancel = true;
                 return;
             }
-            // Only the lower bound is checked here; a date above MaxDate passes on to the Value
-            // setter, which ignores it without a warning.
-            if (Input < MinDate)
+            // A date outside MinDate..MaxDate is rejected here with a warning.
+            if (Input < MinDate || Input > MaxDate)
             {
                 ShowControl.ShowWarning.Show("La fecha introducida no es válida");
                 e.Cancel = true;
