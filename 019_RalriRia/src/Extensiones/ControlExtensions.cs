@@ -15,7 +15,7 @@ namespace RalriRia.Extensiones
 	    public static bool IsLayoutSuspended(this Control control)
 	    {
 	        FieldInfo field = typeof(Control).GetField("_layoutSuspendCount", BindingFlags.NonPublic | BindingFlags.Instance);
-	        return field != null && (int) field.GetValue(control) > 0;
+	        return field != null && Convert.ToInt32(field.GetValue(control)) > 0;
 	    }
 	    /// <summary>
 	    /// Control.DeviceDpi (.NET Framework 4.7 and later). Mono's Windows Forms lacks it, so
