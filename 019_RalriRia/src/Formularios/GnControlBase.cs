@@ -99,6 +99,7 @@ namespace RalriRia.Formularios {
             if (gradient_rectangle.Width == 0 || gradient_rectangle.Height == 0) { return; }
             backgroundImage = new Bitmap(Width, Height);
             Graphics.FromImage(backgroundImage).FillRectangle(brush, gradient_rectangle);
+            BackgroundImage = _useGradient ? backgroundImage : null;
         }
 
         private void SetTema() {
