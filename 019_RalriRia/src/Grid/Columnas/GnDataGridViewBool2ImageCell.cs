@@ -88,9 +88,10 @@ namespace RalriRia.Grid.Columnas
         }
 
         /// <summary>
-        /// New rows get the shared error SvgFile as their value, not a bool.
+        /// New rows start with a null value, shown with the null image; Paint casts non-null
+        /// values to bool.
         /// </summary>
-        public override object DefaultNewRowValue => ErrorImage;
+        public override object DefaultNewRowValue => null;
         public override object Clone()
         {
             Type cellType = GetType();
@@ -175,10 +176,10 @@ namespace RalriRia.Grid.Columnas
             PaintBorder(graphics, clipBounds, cellBounds, cellStyle, advancedBorderStyle);
         }
 
-        // .NET formats an empty value as the style's NullValue; Mono converts DBNull to bool and throws.
+        // .NET formats an empty value as the style's NullValue; Mono converts null and DBNull to bool and throws.
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
-            return value == DBNull.Value ? null : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            return value == null || value == DBNull.Value ? null : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
         }
 
         public override string ToString()
