@@ -34,10 +34,10 @@ namespace RalriRia.Grid.Columnas
         }
 
         /// <summary>
-        /// New rows start with the shared error image rather than a bool; Paint casts non-null
+        /// New rows start with a null value, shown with the null image; Paint casts non-null
         /// values to bool.
         /// </summary>
-        public override object DefaultNewRowValue => ErrorImage;
+        public override object DefaultNewRowValue => null;
 
         [DefaultValue("")]
         public string Description
