@@ -98,6 +98,10 @@ namespace RalriRia.Labels
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
