@@ -143,6 +143,10 @@ namespace RalriRia.Labels
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
