@@ -99,7 +99,7 @@ namespace RalriRia.Listas
                 dt.DefaultView.RowFilter = "Activo <> 0";
             }
             List<GnCheckedListItem> items = new List<GnCheckedListItem>();
-            foreach (DataRow dr in dt.Rows)
+            foreach (DataRow dr in dt.DefaultView.Cast<DataRowView>().Select(v => v.Row))
             {
                 if (dr["Value"] != DBNull.Value)
                 {
@@ -153,7 +153,7 @@ namespace RalriRia.Listas
             {
                 return;
             }
-            this.Controls.Remove(ctl);
+            this.Controls.Remove(ctl.Parent);
             _controles.Remove(id);
             _checked.Remove(id);
             // Ids are matched with Equals, so a boxed int and a long with the same number are
@@ -173,7 +173,7 @@ namespace RalriRia.Listas
             if (itemCheck == null) return;
             itemCheck.Nombre = item.Nombre;
             itemCheck.Checked = item.Checked;
-            if (_checked.Contains(id)) _checked.Remove(id);
+            if (_checked.Contains(id) && !item.Checked) _checked.Remove(id);
             _controles[id].Checked = item.Checked;
         }
 
@@ -270,7 +270,7 @@ namespace RalriRia.Listas
             item.Checked = ctl.Checked;
             if (!item.Checked) 
                 _checked.Remove(item.Id);
-            else 
+            else if (!_checked.Contains(item.Id))
                 _checked.Add(item.Id);
             ItemChecked?.Invoke(this, item);
         }
