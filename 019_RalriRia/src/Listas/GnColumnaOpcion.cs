@@ -177,6 +177,8 @@ namespace RalriRia.Listas
                 {
                     _expanded = value;
                     CalculaItems();
+
+                    OnCambioExpandido?.Invoke(this, EventArgs.Empty);
                 }
             }
         }
@@ -358,6 +360,8 @@ namespace RalriRia.Listas
         private void Control_OnCambioExpandido(object sender, EventArgs e)
         {
             CalculaItems();
+
+            OnCambioExpandido?.Invoke(this, e);
         }
 
         private void Control_OnSeleccionado(object sender, EventArgs e)
@@ -576,12 +580,12 @@ namespace RalriRia.Listas
 
         /// <summary>
         /// Clears selection on every entry in the subtree whose Name differs from the given
-        /// control's. It matches by Name, not by reference, so duplicate names keep several entries
-        /// selected.
+        /// control's. It matches by Name when the entry has one, otherwise by reference, so
+        /// duplicate non-empty names keep several entries selected.
         /// </summary>
         public void Seleccionar(Control control)
         {
-            if (!Name.Equals(control.Name))
+            if (!ReferenceEquals(this, control) && (string.IsNullOrEmpty(Name) || !Name.Equals(control.Name)))
                 Selected = false;
 
             foreach (GnColumnaOpcion opcion in Controls)
@@ -700,9 +704,11 @@ namespace RalriRia.Listas
                             changeService.OnComponentChanging(container, TypeDescriptor.GetProperties(container)["Controls"]);
 
                             GnColumnaOpcion panel = (GnColumnaOpcion)designerHost.CreateComponent(typeof(GnColumnaOpcion));
-                            // The name uses the current child count, so it can repeat an existing
-                            // name after a removal.
-                            panel.Name = "GnColumnaOpcion" + container.Controls.Count.ToString();
+                            // The name uses the current child count, and is applied only when no
+                            // component already has it.
+                            string nombre = "GnColumnaOpcion" + container.Controls.Count.ToString();
+                            if (designerHost.Container.Components[nombre] == null)
+                                panel.Name = nombre;
                             panel.Texto = "Opcion 1";
                             container.Controls.Add(panel);
 
