@@ -56,6 +56,13 @@ namespace RalriRia.Listas
         {
             Theme.ThemeChanged -= Theme_ThemeChanged;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            base.Dispose(disposing);
+        }
         #endregion
 
         #region "Propiedades"
@@ -287,7 +294,11 @@ namespace RalriRia.Listas
                 control.OnCambioTexto += Control_OnCambioTexto;
                 control.OnSeleccionado += Control_OnSeleccionado;
             }
-            // Runs for any added control, but only GnColumnaOpcion children get positioned.
+            // Runs for any added control, but only GnColumnaOpcion children get positioned. The
+            // stacking can bring up the scrollbar, so widths are then fitted and the items stacked
+            // again at the heights those widths give.
+            CalculaItems();
+            AjustaTamanoItems();
             CalculaItems();
         }
         private void GnColumnaOpcion_ControlRemoved(object sender, ControlEventArgs e)
@@ -349,7 +360,7 @@ namespace RalriRia.Listas
 
             // Items are stacked top to bottom with _separacionItems between them. With heights of
             // 30 and a gap of 3, items start at Y = 10, 43 and 76.
-            Point pos = new(_padding.Left, _padding.Top);
+            Point pos = new(_padding.Left + AutoScrollPosition.X, _padding.Top + AutoScrollPosition.Y);
             foreach (GnColumnaOpcion item in _items)
             {
                 item.Location = pos;
@@ -464,8 +475,11 @@ namespace RalriRia.Listas
 
                         // Crear un nuevo GnColumnaOpcion
                         GnColumnaOpcion nuevoElemento = (GnColumnaOpcion)designerHost.CreateComponent(typeof(GnColumnaOpcion));
-                        // The name suffix is the current child count before the add.
-                        nuevoElemento.Name = "GnColumnaOpcion" + columnaOpciones.Controls.Count.ToString();
+                        // The name suffix starts at the current child count and skips names already in use.
+                        int indice = columnaOpciones.Controls.Count;
+                        while (designerHost.Container.Components["GnColumnaOpcion" + indice.ToString()] != null)
+                            indice++;
+                        nuevoElemento.Name = "GnColumnaOpcion" + indice.ToString();
                         nuevoElemento.Texto = "Opcion 1";
 
                         // Agregar al container
