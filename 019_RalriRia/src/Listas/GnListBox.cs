@@ -22,6 +22,13 @@ namespace RalriRia.Listas
             Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            base.Dispose(disposing);
+        }
+
 
         #endregion
 
