@@ -158,6 +158,7 @@ namespace RalriRia.Paneles
             DoubleBuffered = true;
             //Nos suscribimos al evento que capturará el cambio en los atributos del tema.  
             Theme.ThemeChanged += Theme_ThemeChanged;
+            this.Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             //Inicializamos los atributos.
             setTheme();
         }
