@@ -233,6 +233,7 @@ namespace RalriRia.Paneles
 
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             // The handle is created before the panel is shown, so the expansion setup below runs
             // once against the children already added.
             if (_designMode)
