@@ -19,10 +19,11 @@ namespace RalriRia.PictureBoxes
 
         public GnPictureBox()
         {
-            // The constructor does not call setTheme, so BackColor stays at its default until the
-            // first ThemeChanged event.
+            // The constructor applies the current theme and then follows ThemeChanged events.
             InitializeComponent();
+            setTheme();
             Theme.ThemeChanged += Theme_ThemeChanged;
+            this.Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         // Evento para liberar recursos del suscriptor.
