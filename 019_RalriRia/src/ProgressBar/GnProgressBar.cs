@@ -144,7 +144,8 @@ namespace RalriRia.ProgressBar
 
             // Configuración inicial del timer
             animationTimer = new Timer(15);
-            // Runs off the UI thread; it touches only the two ints and calls Invalidate.
+            animationTimer.SynchronizingObject = this;
+            // Marshalled to the UI thread; it touches only the two ints and calls Invalidate.
             animationTimer.Elapsed += (s, e) =>
             {
                 // Stops itself once the target is reached, with one last repaint of the final
@@ -180,6 +181,16 @@ namespace RalriRia.ProgressBar
             // ThemeChanged event itself holds a reference to it, so this unsubscribe does not run
             // while the subscription is in place.
             Theme.ThemeChanged -= Theme_ThemeChanged;  // Desuscribirse para evitar fugas de memoria
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+                animationTimer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         // Capturamos el evento donde se cambia el tema para actualizar
