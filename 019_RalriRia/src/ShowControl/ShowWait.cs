@@ -3,6 +3,7 @@ using RalriRia.Labels;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -56,6 +57,11 @@ namespace RalriRia.ShowControl
             get { return progressBar1.Value; }
             set
             {
+                if (progressBar1.InvokeRequired)
+                {
+                    progressBar1.Invoke(new MethodInvoker(() => { Porcentaje = value; }));
+                    return;
+                }
                 progressBar1.Visible = value.HasValue;
                 if (value.HasValue)
                 {
@@ -120,26 +126,32 @@ namespace RalriRia.ShowControl
             this.BringToFront();
         }
         /// <summary>
-        /// Creates and shows the window inside Task.Run and passes it to target as an object. An
-        /// exception from target is shown in a message box, so the window is hidden on both paths
-        /// and the caller never sees the error.
+        /// Creates and shows the window on its own UI thread with a message loop and passes it to
+        /// target, run inside Task.Run, as an object. An exception from target is shown in a
+        /// message box, so the window is closed on both paths and the caller never sees the error.
         /// </summary>
         public static void Show(Form frmOrigen, string mensaje, System.Action<object> target)
         {
-            Task.Run(() => 
+            Thread hilo = new Thread(() => 
             {
                 ShowWait w = new ShowWait(frmOrigen, mensaje);
-                w.Show();
-                try
+                w.Shown += (s, e) => Task.Run(() =>
                 {
-                    target(w);
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message);
-                }
-                w.Hide();
+                    try
+                    {
+                        target(w);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
+                    w.Invoke(new MethodInvoker(w.Close));
+                });
+                Application.Run(w);
             });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.IsBackground = true;
+            hilo.Start();
         }
 
         private void ShowWait_Shown(object sender, EventArgs e)
