@@ -84,6 +84,7 @@ namespace RalriRia.Svg
         public GnImagen() {
             InitializeComponent();
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             // Set after InitializeComponent, replacing the Font mode set there, so the control is
             // not rescaled by font and its pixel size stays as given.
             AutoScaleMode = AutoScaleMode.None;
@@ -110,6 +111,7 @@ namespace RalriRia.Svg
 
         protected override void OnResize(EventArgs e) {
             base.OnResize(e);
+            this.Invalidate();
             if (_svg == null) {
                 _imagen = null;
                 return;
