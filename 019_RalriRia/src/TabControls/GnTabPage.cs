@@ -31,6 +31,7 @@ namespace RalriRia.TabControls
             InitializeComponent();
             base.UseVisualStyleBackColor = false;
             Theme.ThemeChanged += Theme_ThemeChanged;
+            this.Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             setTheme();
         }
 
