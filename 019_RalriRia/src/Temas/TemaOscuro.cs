@@ -68,9 +68,9 @@ namespace RalriRia.Temas
             GnDateTimePickerBackgroundColor = Color.FromArgb(56, 56, 56);
             GnDateTimePickerForeColor = _colorTexto;
 
-            // The user entry's background is the same light value as the text colour, so text and
-            // background here have no contrast between them.
-            GnChatUsuarioBackGroundColor = Color.FromArgb(230, 230, 230);
+            // The user entry's background is the primary dark background, so the light text
+            // contrasts with it.
+            GnChatUsuarioBackGroundColor = _colorFondoPrimario;
             GnChatUsuarioForeColor = _colorTexto;
             GnChatUsuarioSeleccionadoBackGroundColor = Color.FromArgb(103, 44, 219);
             GnChatUsuarioSeleccionadoForeColor = _colorTexto;
