@@ -213,7 +213,7 @@ namespace RalriRia.TextBoxes
             _size = new Size(Width, 25);
             Size = _size;
             // Theme.ThemeChanged is static, so its subscription keeps this instance reachable
-            // until the finalizer unsubscribes.
+            // until Dispose unsubscribes.
             Theme.ThemeChanged += Theme_ThemeChanged;
             textBox1.TextChanged += TextBox1_TextChanged;
             setTheme();
@@ -308,6 +308,9 @@ namespace RalriRia.TextBoxes
 
             var lineRect = new Rectangle(0, Height - _underlineWidth, Width, _underlineWidth);
             pevent.Graphics.FillRectangle(lineBrush, lineRect);
+            lineBrush.Dispose();
+            textBoxBrush.Dispose();
+            pathTop.Dispose();
         }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -398,6 +401,10 @@ namespace RalriRia.TextBoxes
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
