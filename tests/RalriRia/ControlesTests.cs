@@ -267,5 +267,19 @@ namespace Tests.RalriRiaControles
                 Assert.Equal("Luis", grid.Rows[1].Cells["Nombre"].Value);
             }
         }
+
+        [Fact]
+        public void GnTextBoxNumerico_UnNumeroQueNoCabeOUnaCajaVaciaNoRompenElValor()
+        {
+            // Diez cifras pegadas (o tecleadas) no caben en un Int32; vaciar la caja vale cero, no int.MinValue.
+            using (var numero = new GnTextBoxNumerico())
+            {
+                TextBox caja = (TextBox)numero.Controls[0];
+                caja.Text = "9999999999";
+                Assert.Equal(0, numero.Value);
+                caja.Text = "";
+                Assert.Equal(0, numero.Value);
+            }
+        }
     }
 }

@@ -40,6 +40,7 @@ namespace RalriRia.TextBoxes
         private int _maximo = int.MaxValue;
         private int _minimo = int.MinValue;
         private bool _soloNumeros = true;
+        private string _ultimoTexto = "0";
         #endregion campos
         #region eventos
         public event PropertyChangedEventHandler PropertyChanged;
@@ -367,7 +368,12 @@ namespace RalriRia.TextBoxes
         {
             get
             {
+                // A box emptied while editing reads as the value it gets on leaving. Otherwise
                 // Value reads the text directly, so it throws if the text is not a valid Int32.
+                if (String.IsNullOrEmpty(this.textBox1.Text))
+                {
+                    return Math.Min(Math.Max(0, _minimo), _maximo);
+                }
                 return Convert.ToInt32(this.textBox1.Text);
             }
             set
@@ -438,11 +444,12 @@ namespace RalriRia.TextBoxes
             {
                 if (!char.IsControl(e.KeyChar))
                 {
-                    // The typed character is appended to the end of the current text and the
-                    // result must still parse as an Int32. Keys that would push the number past
+                    // The typed character is inserted at the caret, replacing any selection, and
+                    // the result must still parse as an Int32. Keys that would push the number past
                     // Int32 limits are swallowed here, before Maximo is ever checked. Control
                     // characters such as backspace always pass.
-                    Convert.ToInt32(this.Text + e.KeyChar.ToString());
+                    string resultado = textBox1.Text.Remove(textBox1.SelectionStart, textBox1.SelectionLength).Insert(textBox1.SelectionStart, e.KeyChar.ToString());
+                    Convert.ToInt32(resultado);
                 }
             }
             catch
@@ -454,8 +461,9 @@ namespace RalriRia.TextBoxes
         }
         private void TextBox1_Enter(object sender, EventArgs e)
         {
-            // With QuitarCero, a lone "0" is cleared on entry. TextChanged then puts Minimo
-            // straight back, so the box shows Minimo rather than staying empty.
+            // With QuitarCero, a lone "0" is cleared on entry. The box stays empty until the
+            // control is left, when an empty box is set back to zero (kept within Minimo and
+            // Maximo).
             if (textBox1.Text == "0" && QuitarCero)
             {
                 textBox1.Text = "";
@@ -479,20 +487,25 @@ namespace RalriRia.TextBoxes
         {
             if (string.IsNullOrEmpty(textBox1.Text))
             {
-                // An emptied box is refilled with Minimo, not zero. With the default Minimo the
-                // text becomes "-2147483648". Assigning Text here raises TextChanged again, and
-                // the second pass sees a non-empty value and only runs the Maximo check and the
-                // event.
-                textBox1.Text = _minimo.ToString();
+                // An emptied box stays empty while editing; it is set to zero (kept within Minimo
+                // and Maximo) when the control is left.
+                return;
+            }
+            int valor;
+            if (!int.TryParse(textBox1.Text, out valor))
+            {
+                textBox1.Text = _ultimoTexto;
+                return;
             }
             // Above Maximo the warning is shown, then the text is replaced with Maximo, which
             // raises TextChanged again. ValueChanged is therefore raised twice for one edit, once
             // for the clamped value and once for the original one.
-            if (Convert.ToInt32(textBox1.Text) > _maximo)
+            if (valor > _maximo)
             {
                 ShowWarning.Show($"El valor {textBox1.Text} no puede ser mayor a {_maximo}");
                 textBox1.Text = _maximo.ToString();
             }
+            _ultimoTexto = textBox1.Text;
             // ValueChanged is typed EventHandler but receives PropertyChangedEventArgs naming
             // Value, so handlers that need the property name must cast the arguments.
             ValueChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Value)));
@@ -610,6 +623,10 @@ namespace RalriRia.TextBoxes
         }
         private void _Leave(object sender, EventArgs e)
         {
+            if (String.IsNullOrEmpty(textBox1.Text))
+            {
+                textBox1.Text = Math.Min(Math.Max(0, _minimo), _maximo).ToString();
+            }
             Invalidate();
         }
 
@@ -737,6 +754,10 @@ namespace RalriRia.TextBoxes
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Clases.Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
