@@ -53,6 +53,7 @@ namespace RalriRia.TextBoxes
             // unsubscribed.
             Theme.ThemeChanged += Theme_ThemeChanged;
             textBox1.TextChanged += textBox1_TextChanged;
+            textBox1.GotFocus += (s, e) => this.OnGotFocus(e);
             textBox1.KeyUp += textBox1_KeyUp;
             textBox1.KeyPress += textBox1_KeyPress;
             setTheme();
@@ -80,6 +81,7 @@ namespace RalriRia.TextBoxes
                 if (_svg != value)
                 {
                     _svg = value;
+                    _imagen = null;
                     AjustaControles();
                 }
             }
@@ -625,14 +627,14 @@ namespace RalriRia.TextBoxes
             // strip right of the box and vertically in the whole control.
             this._imagenBotonRect = new Rectangle(this.textBox1.Right + (this.Width - this.textBox1.Right) / 2 - this.textBox1.Height / 2, _size.Height / 2 - this.textBox1.Height / 2, this.textBox1.Height, this.textBox1.Height);
             //Nos aseguramos de que la imagen esté ajustada a los límites establecidos.
-            if (this._imagen == null || this._imagen.Size != this._botonRect.Size)
+            if (this._imagen == null || this._imagen.Size != this._imagenBotonRect.Size)
             {
-                // The SVG is rasterised at the button rectangle's size and only re-rendered when
+                // The SVG is rasterised at the icon rectangle's size and only re-rendered when
                 // there is no image yet or that size has changed, so relayouts that keep the size
                 // reuse the bitmap.
                 if (_svg != null)
                 {
-                    _imagen = SvgTools.GetImagen(_svg, this._botonRect.Size);
+                    _imagen = SvgTools.GetImagen(_svg, this._imagenBotonRect.Size);
                 }
             }
             _ajustando = false;
