@@ -31,6 +31,13 @@ namespace RalriRia.ToolStripControls
             Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            base.Dispose(disposing);
+        }
+
         private void Theme_ThemeChanged(object sender, Tema e)
         {
             setTheme();
