@@ -228,8 +228,8 @@ namespace Tests.RalriRiaControles
         [Fact]
         public void GnToolStrip_UnBotonQueNoCabeQuedaEnElMenuDeDesbordamiento()
         {
-            // Utilidades › SMS: la ventana es más estrecha que su barra; la barra pequeña, la de alumnos de un curso (013).
-            foreach (var (barra, ancho) in new (ToolStrip, int)[] { (new GnToolStrip(), 500), (new GnToolStripPequeno(), 300) })
+            // Una ventana más estrecha que su barra; la barra pequeña, la de alumnos de un curso (013).
+            foreach (var (barra, ancho) in new (ToolStrip, int)[] { (new GnToolStrip(), 350), (new GnToolStripPequeno(), 300) })
             using (var form = new Form { ClientSize = new Size(ancho, 200) })
             {
                 var copiar = new GnToolStripButton { Text = "Copiar destinatarios al portapapeles" };

@@ -243,8 +243,8 @@ namespace RalriRia.ToolStripControls
             // was built with.
             _designMode = LicenseManager.UsageMode == LicenseUsageMode.Designtime;
 
-            // The theme font height is used as the point size of the font built in setTheme.
-            _fontSize = Theme.Fuente.Height;
+            // The theme font point size is used as the point size of the font built in setTheme.
+            _fontSize = Theme.Fuente.SizeInPoints;
 
             this.AutoSize = true;
 
