@@ -119,8 +119,8 @@ namespace RalriRia.ToolStripControls
         public GnToolStripButton()
         {
             SetTheme();
-            // Every instance subscribes to the static theme event. Dispose does not unsubscribe,
-            // only the finalizer does.
+            // Every instance subscribes to the static theme event. Dispose unsubscribes, as does
+            // the finalizer.
             Theme.ThemeChanged += Theme_ThemeChanged;
          }
 
@@ -177,6 +177,7 @@ namespace RalriRia.ToolStripControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing) Theme.ThemeChanged -= Theme_ThemeChanged;
             if (disposing && (components != null))
             {
                 components.Dispose();
