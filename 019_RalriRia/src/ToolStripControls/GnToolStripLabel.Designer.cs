@@ -94,6 +94,7 @@ namespace RalriRia.ToolStripControls
             AutoSize = false;
 
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         ~GnToolStripLabel()
