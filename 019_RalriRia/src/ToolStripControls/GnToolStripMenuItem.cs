@@ -15,6 +15,7 @@ namespace RalriRia.ToolStripControls
             Height = 48;
 
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
         ~GnToolStripMenuItem()
