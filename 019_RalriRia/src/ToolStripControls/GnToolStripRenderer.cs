@@ -176,7 +176,7 @@ namespace RalriRia.ToolStripControls
                         {                            
                             imagen = gtsitem.SvgToImage(rectImagen);
                         }
-                        e.Graphics.DrawImage(imagen, rectImagen);
+                        e.Graphics.DrawImage(e.Item.Enabled ? imagen : ImageTools.MakeGrayscale(imagen), rectImagen);
                     }
                     else
                     {
@@ -302,7 +302,10 @@ namespace RalriRia.ToolStripControls
                     break;
 
                 case ToolStripTextDirection.Vertical90:
+                    e.Graphics.TranslateTransform(e.TextRectangle.X + e.TextRectangle.Width / 2, e.TextRectangle.Y + e.TextRectangle.Height / 2);
                     e.Graphics.RotateTransform(90);
+                    e.Graphics.DrawString(e.Text, font, new SolidBrush(e.Item.Enabled ? Tema.ToolStripForeColor : Tema.ToolStripDisabledForeColor), -sizeText.Width / 2, -sizeText.Height / 2);
+                    e.Graphics.ResetTransform();
                     break;
             }
         }
