@@ -415,6 +415,16 @@ namespace RalriRia.ToolStripControls
             Theme.ThemeChanged -= Theme_ThemeChanged;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+                timerAnimation.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Colours are read straight into the fields, skipping the property setters, so no
         /// Invalidate happens here. The theme handler invalidates itself.
