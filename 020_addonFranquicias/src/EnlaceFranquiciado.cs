@@ -45,7 +45,7 @@ namespace addonFranquicias
             {
                 ShowWarning.Show("Por favor introduzca el nombre de la autoescula con la que desea asociarse");
                 token = string.Empty;
-                return true;
+                return false;
             }
 
             int isFranquicia = WSCliente.WS.Servicios.MyWSUtilidades.GetIdAE(AE);
