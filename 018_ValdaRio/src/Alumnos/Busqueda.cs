@@ -137,7 +137,8 @@ namespace ValdaRio.Alumnos
                 strInfo += panelBusqueda1._alumnoSeleccionado.NombreCompleto + "          OBS: ";
                 strInfo += panelBusqueda1._alumnoSeleccionado.Observaciones + " ";
 
-                // autIdOrigen keeps its last value when the new selection has none.
+                // autIdOrigen goes back to 0 when the new selection has none.
+                autIdOrigen = 0;
                 if (panelBusqueda1._alumnoSeleccionado.AutIdOrigen.HasValue)
                     autIdOrigen = Convert.ToInt32(panelBusqueda1._alumnoSeleccionado.AutIdOrigen);
 
