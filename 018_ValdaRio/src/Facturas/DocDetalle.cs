@@ -963,7 +963,7 @@ namespace ValdaRio.Facturas
                 return;
             }
 
-            if (e.ColumnIndex == ImgEdita.Index)
+            if (e.RowIndex >= 0 && e.ColumnIndex == ImgEdita.Index)
             {
                 DocComentario f = new DocComentario();
                 f.Comentario = _factura.Detalle[dataGridLineas.CurrentRow.Index].Descripcion;
