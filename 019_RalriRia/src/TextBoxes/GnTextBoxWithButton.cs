@@ -52,6 +52,7 @@ namespace RalriRia.TextBoxes
             // This subscribes to a static theme event, so the control is held by it until
             // unsubscribed.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             textBox1.TextChanged += textBox1_TextChanged;
             textBox1.GotFocus += (s, e) => this.OnGotFocus(e);
             textBox1.KeyUp += textBox1_KeyUp;

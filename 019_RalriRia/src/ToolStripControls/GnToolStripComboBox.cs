@@ -208,6 +208,7 @@ namespace RalriRia.ToolStripControls
             // The static theme event holds a reference to this item, so the finaliser that
             // unsubscribes cannot run while the subscription exists.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
 
             // The size is set through the base so the overridden setter does not trigger a layout
             // pass before the theme font and label font are assigned.

@@ -160,6 +160,7 @@ namespace RalriRia.ToolStripControls
         {
             InitializeComponent();
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             setTheme();
         }
         ~GnToolStripSplitButton()
