@@ -105,6 +105,7 @@ namespace RalriRia.Botones
             getBackgroundBrushes();
             CalculaItems();
 
+            if (_imagen != null) _imagen.Dispose();
             if (_svg == null)
                 _imagen = null;
             else
@@ -190,12 +191,13 @@ namespace RalriRia.Botones
 
         private void dibujaFondo(PaintEventArgs pevent)
         {
-            var path = RoundedRect(pevent.ClipRectangle, _radioCurvatura);
+            var path = RoundedRect(ClientRectangle, _radioCurvatura);
 
             Brush brush = _backgroundColor;
             if (_mouseOver) brush = _backgroundColorMouseOver;
 
             pevent.Graphics.FillPath(brush, path);
+            path.Dispose();
         }
 
         private void dibujaImagen(PaintEventArgs pevent)

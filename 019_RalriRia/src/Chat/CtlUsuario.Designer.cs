@@ -120,7 +120,7 @@ namespace RalriRia.Chat
             base.OnPaint(e);
 
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            var path = Clases.GnGraphics.GetRoundPath(e.ClipRectangle, 10);
+            var path = Clases.GnGraphics.GetRoundPath(ClientRectangle, 10);
             Color foreColor = Clases.Theme.Tema.GnChatUsuarioForeColor;
 
             if (_seleccionado)
@@ -133,6 +133,7 @@ namespace RalriRia.Chat
                 foreColor = Clases.Theme.Tema.GnChatUsuarioRollOverForeColor;
                 e.Graphics.FillPath(_mouseOverBackground, path);                
             }
+            path.Dispose();
 
             if(_usuario != null)
             {

@@ -588,10 +588,12 @@ namespace RalriRia.Combos {
 		protected override void OnPaintBackground(PaintEventArgs pevent) {
             pevent.Graphics.Clear(Clases.Theme.Tema.PrimaryBackgroundColor.BeginColor);
             
-            GraphicsPath p = GnGraphics.GetRoundPathTop(pevent.ClipRectangle);
+            GraphicsPath p = GnGraphics.GetRoundPathTop(ClientRectangle);
 
             Brush b = new SolidBrush(Clases.Theme.Tema.GnTextBoxBackgroundColor);
             pevent.Graphics.FillPath(b, p);
+            p.Dispose();
+            b.Dispose();
         }
 
 		private int _altoLabel;
@@ -1039,6 +1041,7 @@ namespace RalriRia.Combos {
 
 					i += 1;
 				}
+				g.Dispose();
 
 				_listBox.Width = Math.Max(maxWidth, Width);
 				if (max > _dropDownHeight) {

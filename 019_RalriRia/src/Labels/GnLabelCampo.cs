@@ -46,12 +46,14 @@ namespace RalriRia.Labels
         protected override void OnPaintBackground(PaintEventArgs pevent)
         {
             base.OnPaintBackground(pevent);
-            // The path reaches 18 px below the clip area, so only the rounded top corners show and
+            // The path reaches 18 px below the control, so only the rounded top corners show and
             // the bottom edge looks square. It is inset 1 px on each side.
-            GraphicsPath rectanguloDibujar = GnGraphics.GetRoundPathTop(new Rectangle(pevent.ClipRectangle.Left + 1, pevent.ClipRectangle.Top, 
-                                                                                      pevent.ClipRectangle.Width - 2, pevent.ClipRectangle.Height + 18));
+            GraphicsPath rectanguloDibujar = GnGraphics.GetRoundPathTop(new Rectangle(ClientRectangle.Left + 1, ClientRectangle.Top, 
+                                                                                      ClientRectangle.Width - 2, ClientRectangle.Height + 18));
             Brush brushFondeo = new SolidBrush(Theme.Tema.GnLabelCampoBackgroundColor);
             pevent.Graphics.FillPath(brushFondeo, rectanguloDibujar);
+            rectanguloDibujar.Dispose();
+            brushFondeo.Dispose();
         }
 
 
