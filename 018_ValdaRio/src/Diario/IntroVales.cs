@@ -214,11 +214,11 @@ namespace ValdaRio.Diario
             if (dataGridVales.SelectedRows.Count == 0)
                 return;
 
-            int fila = dataGridVales.SelectedRows[0].Index;
+            DataRow fila = ((DataRowView) dataGridVales.SelectedRows[0].DataBoundItem).Row;
             // Rows for vouchers that do not exist have no VLiId, so no history can be shown for
             // them.
-            if (ds.Tables[0].Rows[fila]["VLiId"] == DBNull.Value) return;
-            int id = (int) ds.Tables[0].Rows[fila]["VLiId"];
+            if (fila["VLiId"] == DBNull.Value) return;
+            int id = (int) fila["VLiId"];
 
             var f = new Alumnos.HistReImpVales(0, id, 0);
             f.ShowDialog(this);
