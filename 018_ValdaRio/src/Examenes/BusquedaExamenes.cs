@@ -207,10 +207,9 @@ namespace ValdaRio.Examenes
                 if (panelBusquedaExamenes1.dataGridView1.SelectedRows.Count > 0)
                 {
                     AltaExamenes altaExamenes1 = new AltaExamenes();
-                    // The selected grid row index is used straight as a row index into the DataSet
-                    // table, so this only points at the right exam while the grid is neither
-                    // sorted nor filtered.
-                    altaExamenes1.Id = (int)((DataSet)bS.DataSource).Tables[0].Rows[panelBusquedaExamenes1.dataGridView1.SelectedRows[0].Index]["ExaId"];
+                    // The row is read from the item bound to the selected grid row, so it matches
+                    // whatever sort the grid shows.
+                    altaExamenes1.Id = (int)((DataRowView)panelBusquedaExamenes1.dataGridView1.SelectedRows[0].DataBoundItem)["ExaId"];
                     altaExamenes1.CargarDatos(false);
                     altaExamenes1.ShowDialog(this);
                     altaExamenes1.Close();
@@ -224,9 +223,8 @@ namespace ValdaRio.Examenes
             if (bS.DataMember != String.Empty) if (panelBusquedaExamenes1.dataGridView1.SelectedRows.Count > 0)
                 {
 
-                    // The row index is taken from the grid as in Modificar; with a sorted grid
-                    // another date would be checked and deleted.
-                    DataRow row = ((DataSet)bS.DataSource).Tables[0].Rows[panelBusquedaExamenes1.dataGridView1.SelectedRows[0].Index];
+                    // The row is the one bound to the selected grid row, as in Modificar.
+                    DataRow row = ((DataRowView)panelBusquedaExamenes1.dataGridView1.SelectedRows[0].DataBoundItem).Row;
                     int Id = (int)row["ExaId"];
                     // Dates tied to AUES calls are refused here, before the confirmation question,
                     // so the service is never asked to delete them.
