@@ -65,7 +65,7 @@ namespace ValdaRio.Maestras.Nova.Paneles
                     treeNode2.ExpandAll();
                     treeNode4 = null;
                 }
-                if ((treeNode4 == null) || (treeNode3.Text != row["Coleccion"].ToString()))
+                if ((treeNode4 == null) || (treeNode4.Text != row["Coleccion"].ToString()))
                 {
                     treeNode4 = new TreeNode(row["Coleccion"].ToString());
                     treeNode4.Checked = (bool)row["Prohi"];
