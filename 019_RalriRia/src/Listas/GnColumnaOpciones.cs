@@ -308,6 +308,10 @@ namespace RalriRia.Listas
 
         private void Control_OnCambioExpandido(object sender, EventArgs e)
         {
+            // Expanding or collapsing can show or hide the scrollbar, so widths are fitted again
+            // and the items restacked.
+            CalculaItems();
+            AjustaTamanoItems();
             CalculaItems();
         }
         private void Control_OnCambioTexto(object sender, EventArgs e)
