@@ -598,7 +598,7 @@ namespace RalriRia.DateTimePickers
          pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
 
          // Fondo del rectangulo
-            Rectangle r = pevent.ClipRectangle;
+            Rectangle r = ClientRectangle;
             GraphicsPath gp = GnGraphics.GetRoundPathTop(r);
             Brush bTextBox = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);
             pevent.Graphics.FillPath(bTextBox, gp);
@@ -627,7 +627,9 @@ namespace RalriRia.DateTimePickers
             // Ajustar coordenadas del rectángulo para pintar el borde del campo
             r = new Rectangle(0,this.Height-_underlineWidth, this.Width, _underlineWidth);
             pevent.Graphics.FillRectangle(b, r);
-
+            b.Dispose();
+            bTextBox.Dispose();
+            gp.Dispose();
          }
 
       protected override void OnPaint(PaintEventArgs e1)

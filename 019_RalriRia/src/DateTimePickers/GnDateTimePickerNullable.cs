@@ -411,7 +411,7 @@ namespace RalriRia.DateTimePickers
         protected override void OnPaintBackground(PaintEventArgs pevent)
         {
             pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
-            Rectangle rRectangle = pevent.ClipRectangle;
+            Rectangle rRectangle = ClientRectangle;
             GraphicsPath oPath = GnGraphics.GetRoundPathTop(rRectangle);
             Brush backgroundBrush = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);
             pevent.Graphics.FillPath(backgroundBrush, oPath);
@@ -442,6 +442,9 @@ namespace RalriRia.DateTimePickers
             // the normal state, in that priority.
             var r = new Rectangle(0, Height - 2, Width, 2);
             pevent.Graphics.FillRectangle(lineBrush, r);
+            lineBrush.Dispose();
+            backgroundBrush.Dispose();
+            oPath.Dispose();
         }
         protected override void OnPaint(PaintEventArgs e1)
         {

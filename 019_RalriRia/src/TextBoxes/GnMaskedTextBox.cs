@@ -282,9 +282,9 @@ namespace RalriRia.TextBoxes
             // showing the background.
             pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
 
-            // Only the clip rectangle is filled, so a partial repaint rounds the corners of that
-            // region rather than of the whole control.
-            var rect = pevent.ClipRectangle;
+            // The whole control is filled, so a partial repaint keeps the corners of the control
+            // rounded.
+            var rect = ClientRectangle;
             var pathTop = GnGraphics.GetRoundPathTop(rect);
 
             Brush textBoxBrush = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);

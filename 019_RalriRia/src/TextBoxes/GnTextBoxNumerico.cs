@@ -564,7 +564,7 @@ namespace RalriRia.TextBoxes
             // The whole clip area is cleared with the window background first, so the corners
             // outside the rounded top path keep the form colour.
             pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
-            Rectangle r = pevent.ClipRectangle;
+            Rectangle r = ClientRectangle;
             var path = GnGraphics.GetRoundPathTop(r);
             Brush bkg = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);
             pevent.Graphics.FillPath(bkg, path);
@@ -594,6 +594,9 @@ namespace RalriRia.TextBoxes
               base.Width,
               _underlineWidth);
             pevent.Graphics.FillRectangle(pen, r);
+            pen.Dispose();
+            bkg.Dispose();
+            path.Dispose();
         }
         protected override void OnPaint(PaintEventArgs e)
         {

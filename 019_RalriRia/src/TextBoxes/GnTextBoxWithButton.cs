@@ -495,7 +495,7 @@ namespace RalriRia.TextBoxes
             // outside the rounded top path show that colour.
             pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
 
-            Rectangle rec = new Rectangle(pevent.ClipRectangle.Location, pevent.ClipRectangle.Size);
+            Rectangle rec = ClientRectangle;
             GraphicsPath rpath = GnGraphics.GetRoundPathTop(rec);
             Brush brocha = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);
             pevent.Graphics.FillPath(brocha, rpath);
@@ -522,6 +522,9 @@ namespace RalriRia.TextBoxes
             // rectangle is.
             rec = new Rectangle(0, this.Height - _underlineWidth, this.Width, _underlineWidth);
             pevent.Graphics.FillRectangle(brocha2, rec);
+            brocha2.Dispose();
+            brocha.Dispose();
+            rpath.Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs e)
