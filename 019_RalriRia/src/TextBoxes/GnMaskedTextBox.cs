@@ -216,6 +216,8 @@ namespace RalriRia.TextBoxes
             // until Dispose unsubscribes.
             Theme.ThemeChanged += Theme_ThemeChanged;
             textBox1.TextChanged += TextBox1_TextChanged;
+            textBox1.GotFocus += (s, e) => OnGotFocus(e);
+            textBox1.LostFocus += (s, e) => OnLostFocus(e);
             setTheme();
         }
 

@@ -55,6 +55,7 @@ namespace RalriRia.TextBoxes
             Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             textBox1.TextChanged += textBox1_TextChanged;
             textBox1.GotFocus += (s, e) => this.OnGotFocus(e);
+            textBox1.LostFocus += (s, e) => this.OnLostFocus(e);
             textBox1.KeyUp += textBox1_KeyUp;
             textBox1.KeyPress += textBox1_KeyPress;
             setTheme();
