@@ -422,9 +422,15 @@ namespace ValdaRio.Alumnos
                         MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.Id, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
                         if (_alumno.AutIdOrigen.HasValue)
                         {
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
-                            MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            try
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
+                                MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
+                            }
+                            finally
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            }
                         }
                     }
                     if (pExamen.checkEspecifico.Checked)
@@ -432,9 +438,15 @@ namespace ValdaRio.Alumnos
                         MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.Id, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "2");
                         if (_alumno.AutIdOrigen.HasValue)
                         {
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
-                            MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "2");
-                            MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            try
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
+                                MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "2");
+                            }
+                            finally
+                            {
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                            }
                         }
                     }
                     if (((GnToolStripMenuItem)sender).Tag.ToString() == "3" && ShowWarning.Show("¿Quieres borrar los cargos económicos?", true) == DialogResult.OK)
@@ -453,12 +465,18 @@ namespace ValdaRio.Alumnos
                 int Retorno = MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.Id, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
                 if(_alumno.AutIdOrigen.HasValue)
                 {
-                    MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
-                    // This writes the origin id into row 0 of the local table, not into the
-                    // selected row. The calls below read ExAExaId, not this column.
-                    ds.Tables[0].Rows[0]["ExaAluId"] = _alumno.AutIdOrigen.Value;
-                    MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
-                    MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                    try
+                    {
+                        MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
+                        // This writes the origin id into row 0 of the local table, not into the
+                        // selected row. The calls below read ExAExaId, not this column.
+                        ds.Tables[0].Rows[0]["ExaAluId"] = _alumno.AutIdOrigen.Value;
+                        MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
+                    }
+                    finally
+                    {
+                        MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                    }
                 }
                 // A return of 1 means every test for the licence has been passed, and the user is
                 // offered a licence discharge. A return of 2 means the student is already

@@ -385,46 +385,52 @@ namespace ValdaRio.Examenes
 
             if (_nuevo)
             {
-                // For imported students, charges go to the origin school's database, using the
-                // origin student and exam ids. The header is cleared once the charges are done.
-                if (importado)
+                // The headers are cleared in finally, so a failed charge call does not leave later
+                // calls on the origin school's database.
+                try
                 {
-                    string bbdd = WSCliente.WS.Servicios.MyWSAlumnos.getBBDDAutoescuela(_autid);
-                    WSCliente.WS.Servicios.MyWSAlumnos.AuthHeaderValue.AutIdFranquicia = bbdd;
-                    AluId = Convert.ToInt32(dsTemp.Tables[0].Rows[0]["AluIdOrigen"]);
-                    WSCliente.WS.Servicios.MyWSExamenes.AuthHeaderValue.AutIdFranquicia = bbdd;
-                    ExaId = WSCliente.WS.Servicios.MyWSExamenes.GetExaIdFromOrigen(ExaId);
-                }
-                // The exam type is passed as combo index + 1, which gives the XTMCId.
-                if (WSCliente.WS.Servicios.MyWSAlumnos.CargoExamen(AluId, comboTMC.SelectedIndex + 1, ExaId, _prfId, checkTasa.Checked))
-                    HayCargoEconomico = true;
-                // Index 0 is the first application type; the other types are charged as a pending
-                // call.
-                if (comboTipo.SelectedIndex == 0)
-                {
-                    if (WSCliente.WS.Servicios.MyWSAlumnos.CargoSolicitud1(AluId, ExaId, _prfId, checkTasa.Checked, false, tasId))
+                    // For imported students, charges go to the origin school's database, using the
+                    // origin student and exam ids. The header is cleared once the charges are done.
+                    if (importado)
+                    {
+                        string bbdd = WSCliente.WS.Servicios.MyWSAlumnos.getBBDDAutoescuela(_autid);
+                        WSCliente.WS.Servicios.MyWSAlumnos.AuthHeaderValue.AutIdFranquicia = bbdd;
+                        AluId = Convert.ToInt32(dsTemp.Tables[0].Rows[0]["AluIdOrigen"]);
+                        WSCliente.WS.Servicios.MyWSExamenes.AuthHeaderValue.AutIdFranquicia = bbdd;
+                        ExaId = WSCliente.WS.Servicios.MyWSExamenes.GetExaIdFromOrigen(ExaId);
+                    }
+                    // The exam type is passed as combo index + 1, which gives the XTMCId.
+                    if (WSCliente.WS.Servicios.MyWSAlumnos.CargoExamen(AluId, comboTMC.SelectedIndex + 1, ExaId, _prfId, checkTasa.Checked))
                         HayCargoEconomico = true;
-                }
-                else
-                {
-                    if (WSCliente.WS.Servicios.MyWSAlumnos.CargoConvocatoriaPendiente(AluId, ExaId, _prfId, checkTasa.Checked, false))
-                        HayCargoEconomico = true;
-                }
+                    // Index 0 is the first application type; the other types are charged as a pending
+                    // call.
+                    if (comboTipo.SelectedIndex == 0)
+                    {
+                        if (WSCliente.WS.Servicios.MyWSAlumnos.CargoSolicitud1(AluId, ExaId, _prfId, checkTasa.Checked, false, tasId))
+                            HayCargoEconomico = true;
+                    }
+                    else
+                    {
+                        if (WSCliente.WS.Servicios.MyWSAlumnos.CargoConvocatoriaPendiente(AluId, ExaId, _prfId, checkTasa.Checked, false))
+                            HayCargoEconomico = true;
+                    }
 
-                // The first-exam charge applies only on call 1 of application 1 with type "N".
-                if ((int)dsTemp.Tables[0].Rows[0]["ExACExp"] == 1 && (int)dsTemp.Tables[0].Rows[0]["ExANExp"] == 1 &&
-                    dsTemp.Tables[0].Rows[0]["ExATExp"].ToString() == "N")
-                {
-                    if (WSCliente.WS.Servicios.MyWSAlumnos.CargoPrimerExamen(AluId, ExaId, _prfId, checkTasa.Checked, false))
-                        HayCargoEconomico = true;
+                    // The first-exam charge applies only on call 1 of application 1 with type "N".
+                    if ((int)dsTemp.Tables[0].Rows[0]["ExACExp"] == 1 && (int)dsTemp.Tables[0].Rows[0]["ExANExp"] == 1 &&
+                        dsTemp.Tables[0].Rows[0]["ExATExp"].ToString() == "N")
+                    {
+                        if (WSCliente.WS.Servicios.MyWSAlumnos.CargoPrimerExamen(AluId, ExaId, _prfId, checkTasa.Checked, false))
+                            HayCargoEconomico = true;
+                    }
                 }
-
-                if (importado)
+                finally
                 {
-                    WSCliente.WS.Servicios.MyWSAlumnos.AuthHeaderValue.AutIdFranquicia = string.Empty;
-                    WSCliente.WS.Servicios.MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                    if (importado)
+                    {
+                        WSCliente.WS.Servicios.MyWSAlumnos.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                        WSCliente.WS.Servicios.MyWSExamenes.AuthHeaderValue.AutIdFranquicia = string.Empty;
+                    }
                 }
-
             }
 
             // The Tag on the print button records that the application was already printed, so the
