@@ -228,8 +228,8 @@ namespace Tests.RalriRiaControles
         [Fact]
         public void GnToolStrip_UnBotonQueNoCabeQuedaEnElMenuDeDesbordamiento()
         {
-            // Utilidades › SMS: la ventana es más estrecha que su barra; la barra pequeña, la de alumnos de un curso (013).
-            foreach (var (barra, ancho) in new (ToolStrip, int)[] { (new GnToolStrip(), 500), (new GnToolStripPequeno(), 300) })
+            // Una ventana más estrecha que su barra; la barra pequeña, la de alumnos de un curso (013).
+            foreach (var (barra, ancho) in new (ToolStrip, int)[] { (new GnToolStrip(), 350), (new GnToolStripPequeno(), 300) })
             using (var form = new Form { ClientSize = new Size(ancho, 200) })
             {
                 var copiar = new GnToolStripButton { Text = "Copiar destinatarios al portapapeles" };
@@ -265,6 +265,20 @@ namespace Tests.RalriRiaControles
 
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("Luis", grid.Rows[1].Cells["Nombre"].Value);
+            }
+        }
+
+        [Fact]
+        public void GnTextBoxNumerico_UnNumeroQueNoCabeOUnaCajaVaciaNoRompenElValor()
+        {
+            // Diez cifras pegadas (o tecleadas) no caben en un Int32; vaciar la caja vale cero, no int.MinValue.
+            using (var numero = new GnTextBoxNumerico())
+            {
+                TextBox caja = (TextBox)numero.Controls[0];
+                caja.Text = "9999999999";
+                Assert.Equal(0, numero.Value);
+                caja.Text = "";
+                Assert.Equal(0, numero.Value);
             }
         }
     }

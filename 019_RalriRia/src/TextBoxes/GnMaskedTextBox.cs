@@ -213,9 +213,11 @@ namespace RalriRia.TextBoxes
             _size = new Size(Width, 25);
             Size = _size;
             // Theme.ThemeChanged is static, so its subscription keeps this instance reachable
-            // until the finalizer unsubscribes.
+            // until Dispose unsubscribes.
             Theme.ThemeChanged += Theme_ThemeChanged;
             textBox1.TextChanged += TextBox1_TextChanged;
+            textBox1.GotFocus += (s, e) => OnGotFocus(e);
+            textBox1.LostFocus += (s, e) => OnLostFocus(e);
             setTheme();
         }
 
@@ -282,9 +284,9 @@ namespace RalriRia.TextBoxes
             // showing the background.
             pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
 
-            // Only the clip rectangle is filled, so a partial repaint rounds the corners of that
-            // region rather than of the whole control.
-            var rect = pevent.ClipRectangle;
+            // The whole control is filled, so a partial repaint keeps the corners of the control
+            // rounded.
+            var rect = ClientRectangle;
             var pathTop = GnGraphics.GetRoundPathTop(rect);
 
             Brush textBoxBrush = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);
@@ -308,6 +310,9 @@ namespace RalriRia.TextBoxes
 
             var lineRect = new Rectangle(0, Height - _underlineWidth, Width, _underlineWidth);
             pevent.Graphics.FillRectangle(lineBrush, lineRect);
+            lineBrush.Dispose();
+            textBoxBrush.Dispose();
+            pathTop.Dispose();
         }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -398,6 +403,10 @@ namespace RalriRia.TextBoxes
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Theme.ThemeChanged -= Theme_ThemeChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

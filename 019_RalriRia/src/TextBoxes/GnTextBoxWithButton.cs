@@ -52,7 +52,10 @@ namespace RalriRia.TextBoxes
             // This subscribes to a static theme event, so the control is held by it until
             // unsubscribed.
             Theme.ThemeChanged += Theme_ThemeChanged;
+            Disposed += (s, e) => Theme.ThemeChanged -= Theme_ThemeChanged;
             textBox1.TextChanged += textBox1_TextChanged;
+            textBox1.GotFocus += (s, e) => this.OnGotFocus(e);
+            textBox1.LostFocus += (s, e) => this.OnLostFocus(e);
             textBox1.KeyUp += textBox1_KeyUp;
             textBox1.KeyPress += textBox1_KeyPress;
             setTheme();
@@ -80,6 +83,7 @@ namespace RalriRia.TextBoxes
                 if (_svg != value)
                 {
                     _svg = value;
+                    _imagen = null;
                     AjustaControles();
                 }
             }
@@ -492,7 +496,7 @@ namespace RalriRia.TextBoxes
             // outside the rounded top path show that colour.
             pevent.Graphics.Clear(Theme.Tema.PrimaryBackgroundColor.BeginColor);
 
-            Rectangle rec = new Rectangle(pevent.ClipRectangle.Location, pevent.ClipRectangle.Size);
+            Rectangle rec = ClientRectangle;
             GraphicsPath rpath = GnGraphics.GetRoundPathTop(rec);
             Brush brocha = new SolidBrush(Theme.Tema.GnTextBoxBackgroundColor);
             pevent.Graphics.FillPath(brocha, rpath);
@@ -519,6 +523,9 @@ namespace RalriRia.TextBoxes
             // rectangle is.
             rec = new Rectangle(0, this.Height - _underlineWidth, this.Width, _underlineWidth);
             pevent.Graphics.FillRectangle(brocha2, rec);
+            brocha2.Dispose();
+            brocha.Dispose();
+            rpath.Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -625,14 +632,14 @@ namespace RalriRia.TextBoxes
             // strip right of the box and vertically in the whole control.
             this._imagenBotonRect = new Rectangle(this.textBox1.Right + (this.Width - this.textBox1.Right) / 2 - this.textBox1.Height / 2, _size.Height / 2 - this.textBox1.Height / 2, this.textBox1.Height, this.textBox1.Height);
             //Nos aseguramos de que la imagen esté ajustada a los límites establecidos.
-            if (this._imagen == null || this._imagen.Size != this._botonRect.Size)
+            if (this._imagen == null || this._imagen.Size != this._imagenBotonRect.Size)
             {
-                // The SVG is rasterised at the button rectangle's size and only re-rendered when
+                // The SVG is rasterised at the icon rectangle's size and only re-rendered when
                 // there is no image yet or that size has changed, so relayouts that keep the size
                 // reuse the bitmap.
                 if (_svg != null)
                 {
-                    _imagen = SvgTools.GetImagen(_svg, this._botonRect.Size);
+                    _imagen = SvgTools.GetImagen(_svg, this._imagenBotonRect.Size);
                 }
             }
             _ajustando = false;

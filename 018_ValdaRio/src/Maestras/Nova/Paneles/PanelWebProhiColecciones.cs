@@ -65,7 +65,7 @@ namespace ValdaRio.Maestras.Nova.Paneles
                     treeNode2.ExpandAll();
                     treeNode4 = null;
                 }
-                if ((treeNode4 == null) || (treeNode3.Text != row["Coleccion"].ToString()))
+                if ((treeNode4 == null) || (treeNode4.Text != row["Coleccion"].ToString()))
                 {
                     treeNode4 = new TreeNode(row["Coleccion"].ToString());
                     treeNode4.Checked = (bool)row["Prohi"];
@@ -76,7 +76,8 @@ namespace ValdaRio.Maestras.Nova.Paneles
                     treeNode3.ExpandAll();
                 }
             }
-            treeView1.Nodes[0].ExpandAll();
+            if (treeView1.Nodes.Count > 0)
+                treeView1.Nodes[0].ExpandAll();
         }
         // PRIVADAS
         private void NodosRecusivos(TreeNodeCollection Nodos, ref List<TreeNode> lNodos)
