@@ -85,15 +85,21 @@ namespace ValdaRio.Alumnos
             System.Threading.Tasks.Task.Run(() =>
             {
                 var listado = DatosCompartidos.Caches.getPermisos(false);
-                var cbx = (DataGridViewComboBoxColumn)dataGridView1.Columns["Permiso"];
 
-                // The blank first entry lets the user choose no permission.
-                cbx.Items.Add("");
-
-                foreach (var item in listado)
+                // The items are added on the grid's thread: added from here while the grid built its rows,
+                // under Mono they left its binding half done, and the rows showed no values from then on.
+                this.BeginInvoke(new Action(() =>
                 {
-                    cbx.Items.Add(item.Id);
-                }
+                    var cbx = (DataGridViewComboBoxColumn)dataGridView1.Columns["Permiso"];
+
+                    // The blank first entry lets the user choose no permission.
+                    cbx.Items.Add("");
+
+                    foreach (var item in listado)
+                    {
+                        cbx.Items.Add(item.Id);
+                    }
+                }));
             });
 
 
