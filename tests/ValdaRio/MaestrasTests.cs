@@ -137,6 +137,19 @@ namespace Tests.ValdaRio
             Assert.Equal(3, t.Rows.Count);
             Assert.Equal("Particular", t.Select("TipId = 2")[0]["TipNombre"]);
             Assert.Equal("Empresas", t.Select("TipId = 3")[0]["TipNombre"]);
+
+            // Propagar shares a type whose rate is shared (Mono has no AsDataView over a row query).
+            Almacen.PorClave(Servidor.Almacen.Tabla("Tarifas"), "1").First()["TarPropagar"] = true;
+            AuthHeader.UserId = WS.Servicios.MyWSGeneral.AuthUsuarioV2().UsuId;
+            using (var lista = new global::ValdaRio.Maestras.Alumnos.BusquedaTipoAlumnos())
+            {
+                lista.Show();
+                DataGridView grid = Busca<DataGridView>(lista);
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["TipNombre"].ToString() == "Normal").Selected = true;
+                lista.GetType().GetMethod("toolStripPropagar_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lista, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Equal(true, t.Select("TipId = 1")[0]["TipPropagar"]);
         }
 
         [Fact]

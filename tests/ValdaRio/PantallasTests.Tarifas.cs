@@ -20,7 +20,7 @@ namespace Tests.ValdaRio
         [Fact]
         public void LaListaDeTarifasOrdenaPoneDefectoPropagaYDaDeBaja()
         {
-            _almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Especial", "TarActivo", true, "TarDefecto", false, "TarPropagar", "False");
+            _almacen.Agrega("Tarifas", "TarId", 2, "TarNombre", "Especial", "TarActivo", true, "TarDefecto", false, "TarPropagar", false);
             using (var avisos = new Avisos())
             using (var f = new global::ValdaRio.Tarifas.BusquedaTarifas())
             {
@@ -37,7 +37,7 @@ namespace Tests.ValdaRio
                 elige(1);
                 Llama(f, "toolStripBaja_Click");
             }
-            Assert.Equal(new object[] { true, "True", true }, new[] { Tarifa(2)["TarDefecto"], Tarifa(2)["TarPropagar"], Tarifa(2)["TarActivo"] });
+            Assert.Equal(new object[] { true, true, true }, new[] { Tarifa(2)["TarDefecto"], Tarifa(2)["TarPropagar"], Tarifa(2)["TarActivo"] });
             Assert.Equal(new object[] { false, false }, new[] { Tarifa(1)["TarDefecto"], Tarifa(1)["TarActivo"] });
         }
 

@@ -643,7 +643,7 @@ namespace WsStandIn
                 case "UpdateTarifasPropagacion":
                     // (rate, propagated now): the rate's propagation to the sections switches.
                     DataTable tarifas = Almacen.Tabla("Tarifas");
-                    return Cambia(tarifas, Almacen.PorClave(tarifas, p.Texto(0)), "TarPropagar", (!p.Logico(1)).ToString());
+                    return Cambia(tarifas, Almacen.PorClave(tarifas, p.Texto(0)), "TarPropagar", !p.Logico(1));
                 case "getTarifaPrecio":
                     // ElneRen (BBDD, TaLId): that school's price of the central line, as the client's TarifaPrecio.
                     DataRow precio = Almacen.Filas(precios, "TPrAutBBDD", p.Texto(0)).FirstOrDefault(r => Respuesta.Escalar(r["TPrTLiId"]) == p.Texto(1));

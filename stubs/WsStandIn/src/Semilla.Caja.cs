@@ -7,7 +7,7 @@ namespace WsStandIn
         {
             // A rate is propagated to the sections or not (BusquedaTarifas reads it as a bool).
             foreach (System.Data.DataRow tarifa in a.Tabla("Tarifas").Rows)
-                if (tarifa["TarPropagar"] == System.DBNull.Value) tarifa["TarPropagar"] = "False";
+                if (tarifa["TarPropagar"] == System.DBNull.Value) tarifa["TarPropagar"] = false;
             // ContaPlus's ASCII import files (XDiario, XSubCta, XDatAsi): name, type (C text, N number, F date, L logical), width, decimals.
             a.Agrega("VersionesContaplus", "VCoId", 1, "VCoNombre", "ContaPlus (ASCII)", "VCoActivo", true);
             string[] ficheros =

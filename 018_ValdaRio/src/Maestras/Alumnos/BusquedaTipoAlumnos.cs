@@ -41,7 +41,8 @@ public partial class BusquedaTipoAlumnos : GnFormBase
         // and filtered client-side for the selected row's TarId with TarPropagar set.
         var r1 = Busqueda.AsEnumerable()
             .Where(dr => (int)dr["TarId"] == TarId && (bool)dr["TarPropagar"]);
-        var vBusqueda = r1.AsDataView();
+        // Mono has no AsDataView over a row query: the matching rows as a list.
+        var vBusqueda = r1.ToList();
         // No matching rate row means the rate is not shared; the type keeps its current state and
         // the user is warned.
         if (vBusqueda.Count == 0)
