@@ -2079,10 +2079,9 @@ namespace addonReportes
                                     if (filaAl > 29)
                                     {
                                         primeraVez = true;
-                                        // Field<int?> requires PrfId to be stored as int. Empty
-                                        // ids do not match.
-                                        var filtroProfesor = dsPractico.Tables["Nuevos"].AsEnumerable().Where(myRow => myRow.Field<int?>("PrfId") == Convert.ToInt32(prfid));
-                                        DataView rowCollection = filtroProfesor.AsDataView();
+                                        // The teacher's rows; empty ids do not match (Mono has no
+                                        // AsDataView over a row query: a view with the same filter).
+                                        DataView rowCollection = new DataView(dsPractico.Tables["Nuevos"], "PrfId = " + Convert.ToInt32(prfid), "", DataViewRowState.CurrentRows);
                                         var filtroProfesor2 = rowCollection.Table.Clone();
                                         if (rowCollection.Count > 0)
                                         {
