@@ -117,6 +117,18 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void UnTipoDePruebaSinSesionesDejaVaciasLasFechasDelExamen()
+        {
+            using (var f = new Form())
+            {
+                var panel = new global::ValdaRio.Examenes.Paneles.PanelConvocatoria();
+                f.Controls.Add(panel);
+                Muestra(f);
+                Assert.Equal(new[] { "", "", "" }, new[] { panel.textFPresentacion.Text, Campo<Control>(panel, "textFExamen").Text, Campo<Control>(panel, "textObs").Text });
+            }
+        }
+
+        [Fact]
         public void ElExamenAbiertoDesdeLaFichaDelAlumnoQuedaEnSuTipoDePrueba()
         {
             using (var avisos = new global::Tests.addonAccesoManual.Avisos())

@@ -579,8 +579,8 @@ namespace ValdaRio.Examenes.Paneles
             dt.TableName = "Table";
             ds.Tables.Add(dt);
             Comun.GetBindingFields(this.Controls, dt);
-            bSExamenes.DataSource = ds;
             bSExamenes.DataMember = "Table";
+            bSExamenes.DataSource = ds;
         }
 
         private void convocados1_CambioFechaExamen(object sender, object e)
