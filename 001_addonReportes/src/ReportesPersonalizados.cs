@@ -448,7 +448,7 @@ namespace addonReportes
                     cont = 0;
                     // Same blocking per teacher only, without the vehicle, in blocks of 9. It runs
                     // over a snapshot because dtPrfEmp gets rows inserted during the loop.
-                    foreach (DataRow dr in (DataRow[])dtPrfEmp.Copy().Select())
+                    foreach (DataRow dr in dtPrfEmp.Copy().Select())
                     {
                         cont++;
                         var i = 0;

@@ -103,7 +103,7 @@ namespace UareUsdk
                     {
                         // Rows that begin with the GetBytes marker use that layout. All other rows
                         // must hold a MyFmd written by BinaryFormatter.
-                        if (fmdbytes[0] == (byte)201 && fmdbytes[1] == 0 && fmdbytes[2] == 0 && fmdbytes[3] == 0)
+                        if (fmdbytes[0] == 201 && fmdbytes[1] == 0 && fmdbytes[2] == 0 && fmdbytes[3] == 0)
                         {
                             // A repeated HuuAluId makes Add throw.
                             dictTemp.Add(Convert.ToInt32(dr["HuuAluId"]), FmdExtension.GetFmdFromBytes(fmdbytes));

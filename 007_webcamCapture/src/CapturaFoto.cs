@@ -393,14 +393,14 @@ namespace webcamCapture
             // The frame keeps the camera's aspect ratio and is centred in the control. With an
             // 800x600 control and a 1280x720 image, 800 / 1.78 = 450 fits within 600, so the frame
             // is 800x450 at y = 75.
-            frameRatio = (float)imageSize.Width / (float)imageSize.Height;
+            frameRatio = imageSize.Width / (float)imageSize.Height;
             Size newSize;
-            int newWidth = (int)((float)Width / frameRatio);
+            int newWidth = (int)(Width / frameRatio);
             // When the width-based height would not fit, the frame is fitted to the height
             // instead, leaving side bars.
             if (newWidth > Height)
             {
-                int nuevoWidth = (int)((float)Height * frameRatio);
+                int nuevoWidth = (int)(Height * frameRatio);
                 newSize = new Size(nuevoWidth, Height);
             }
             else

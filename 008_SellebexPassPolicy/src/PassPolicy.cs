@@ -709,7 +709,7 @@ namespace Sellebex.PassPolicy
         /// <param name="numCaracteres"></param>
         public static void TestGeneraPassword(int numCaracteres){
             Random random = new Random();
-            PassPolicy PP = new PassPolicy((IPassPolicyAux)null);
+            PassPolicy PP = new PassPolicy(null);
             for (int i = 1; i <= 1000; i++){
                 PP.OnlyCharsNumbers = (random.Next(2) == 1);
                 PP.CaseSensitive = (random.Next(2) == 1);

@@ -154,7 +154,7 @@ namespace Dal
             {
                 return "";
             }
-            Traspasado = ((decimal)TimeEnviado.TotalSeconds / n) * (decimal)_Count;
+            Traspasado = ((decimal)TimeEnviado.TotalSeconds / n) * _Count;
             EstiHora = HoraInicio.AddSeconds((int)Traspasado);
             Falta = (int)(EstiHora - DateTime.Now).TotalSeconds;
             Mins = Falta / 60;

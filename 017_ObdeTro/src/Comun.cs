@@ -878,7 +878,7 @@ namespace ObdeTro
             _r = 255 - _r;
             _g = 255 - _g;
 
-            return Color.FromArgb((int)(byte)_a, (int)(byte)_r, (int)(byte)_g);
+            return Color.FromArgb((byte)_a, (byte)_r, (byte)_g);
         }
 
 

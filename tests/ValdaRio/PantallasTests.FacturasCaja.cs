@@ -67,7 +67,7 @@ namespace Tests.ValdaRio
                 }
                 DataRow anulacion = _almacen.Tabla("Docs").Rows.Cast<DataRow>().Single(d => d["DocTipoFac"].ToString() == "AN");
                 Assert.Equal("True", factura["DocAnulada"].ToString());
-                Assert.Equal(-160m, ((DataSet)WS.Servicios.MyWSConta.getDataSetDoc(Convert.ToInt32(anulacion["DocId"]))).Tables["Doc"].Rows[0]["TotalPagar"]);
+                Assert.Equal(-160m, WS.Servicios.MyWSConta.getDataSetDoc(Convert.ToInt32(anulacion["DocId"])).Tables["Doc"].Rows[0]["TotalPagar"]);
 
                 using (var detalle = new global::ValdaRio.Facturas.DocDetalle { Id = Convert.ToInt32(anulacion["DocId"]), DocTipo = global::DatosCompartidos.Modelos.Factura.ModoFacturaEnum.Ingreso })
                 {

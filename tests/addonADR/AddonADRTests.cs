@@ -15,7 +15,7 @@ namespace Tests.addonADR
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), (int)global::ObdeTro.PrivilegiosAplAutoescuela.GestionActivsComplementarias);
-            Dictionary<MainMenuItem, object> menus = ((IAddon)new Addon()).GetMainMenuItems();
+            Dictionary<MainMenuItem, object> menus = new Addon().GetMainMenuItems();
 
             ToolStripItem item = (ToolStripItem)menus.Values.Single();
             Assert.NotNull(Pantalla.AlAbrirse<MecanicaCursos>(item.PerformClick));
@@ -29,7 +29,7 @@ namespace Tests.addonADR
             almacen.Tabla("UsuariosAccesos").AcceptChanges();
             Caches.getPrivilegiosUsuario(true);
 
-            Assert.Empty(((IAddon)new Addon()).GetMainMenuItems());
+            Assert.Empty(new Addon().GetMainMenuItems());
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace Tests.addonCursosA
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), 163);
-            ToolStripItem item = (ToolStripItem)((IAddon)new Addon()).GetMainMenuItems().Values.Single();
+            ToolStripItem item = (ToolStripItem)new Addon().GetMainMenuItems().Values.Single();
 
             Assert.NotNull(Pantalla.AlAbrirse<MecanicaCursos>(item.PerformClick));
         }

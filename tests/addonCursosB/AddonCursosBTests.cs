@@ -38,7 +38,7 @@ namespace Tests.addonCursosB
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), 166);
-            ToolStripItem item = (ToolStripItem)((IAddon)new Addon()).GetMainMenuItems().Values.Single();
+            ToolStripItem item = (ToolStripItem)new Addon().GetMainMenuItems().Values.Single();
 
             Assert.NotNull(Pantalla.AlAbrirse<MecanicaCursos>(item.PerformClick));
         }

@@ -15,7 +15,7 @@ namespace Tests.addonCursosRenvoTec
         public void ElMenuDelAddonAbreLaListaDeCursos()
         {
             Pantalla.Concede(Tests.ObdeTro.Sesion.Inicia(), 166);
-            ToolStripItem item = (ToolStripItem)((IAddon)new Addon()).GetMainMenuItems().Values.Single();
+            ToolStripItem item = (ToolStripItem)new Addon().GetMainMenuItems().Values.Single();
 
             Assert.NotNull(Pantalla.AlAbrirse<CursosRenvoTec>(item.PerformClick));
         }

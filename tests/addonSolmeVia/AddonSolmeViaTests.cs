@@ -38,7 +38,7 @@ namespace Tests.addonSolmeVia
             WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
             foreach (DataRow r in almacen.Tabla("UsuariosAccesos").Select("UacAccId = 172")) r.Delete();
             Pantalla.Concede(almacen, 173);
-            ToolStripItem item = (ToolStripItem)((IAddon)new Addon()).GetMainMenuItems()[MainMenuItem.AreaPrivada];
+            ToolStripItem item = (ToolStripItem)new Addon().GetMainMenuItems()[MainMenuItem.AreaPrivada];
 
             Assert.Equal("Homologación", item.Text);
             Assert.NotNull(Pantalla.AlAbrirse<BusquedaCursos>(item.PerformClick));

@@ -39,7 +39,7 @@ namespace Replicacion
 
             // Description must keep one entry per power of 1024 from 0 to 8; a long cannot exceed
             // 1024^7, so the loop never indexes past the array.
-            return string.Format("{0:N2} {1}", (double)bytes / (double)BigInteger.Pow(K, order), Description[order]);
+            return string.Format("{0:N2} {1}", bytes / (double)BigInteger.Pow(K, order), Description[order]);
         }
 
         /// <summary>

@@ -406,8 +406,8 @@ namespace LectorHuellas
                 label1.Estado = RalriRia.Labels.EstadoLabel.Normal;
                 label2.Text = "";
                 label3.Text = "ESPERANDO IDENTIFICACIÓN....";
-                pictureBox1.Image = (Image)null;
-                pictureBox1.BackgroundImage = (Image)null;
+                pictureBox1.Image = null;
+                pictureBox1.BackgroundImage = null;
                 time = 0;
             }
             time++;

@@ -118,10 +118,10 @@ namespace ObdeTro.Clases
                     GroupBox groupBox = (GroupBox)Objeto;
                     // A GroupBox counts as filled when its Tag holds a non-empty string; a null
                     // Tag throws.
-                    if (((Control)groupBox).Tag.ToString() == string.Empty)
+                    if (groupBox.Tag.ToString() == string.Empty)
                     {
-                        if (!Silencioso) ShowWarning.Show(string.Format(textoVacio, (object)groupBox.Text));
-                        ((Control)groupBox).Focus();
+                        if (!Silencioso) ShowWarning.Show(string.Format(textoVacio, groupBox.Text));
+                        groupBox.Focus();
                         return false;
                     }
                 }

@@ -117,7 +117,7 @@ namespace ObdeTro.Clases
             Sms oSms;
             EMail oMail;
             MultiEnvio oMultiEnvio;
-            switch ((TipoEnvio)tipoEnvio)
+            switch (tipoEnvio)
             {
 
                 case TipoEnvio.sms:
@@ -216,7 +216,7 @@ namespace ObdeTro.Clases
             Destinatario dt = null;
             DataTable auxDT;
 
-            switch ((TipoEnvio)tipoEnvio)
+            switch (tipoEnvio)
             {
                 case TipoEnvio.email:
                 case TipoEnvio.whatsapp:
@@ -230,7 +230,7 @@ namespace ObdeTro.Clases
             }
 
 
-            switch ((TipoEnvio)tipoEnvio)
+            switch (tipoEnvio)
             {
                 case TipoEnvio.sms:
                 case TipoEnvio.smsUnico:

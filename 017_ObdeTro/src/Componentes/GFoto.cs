@@ -139,7 +139,7 @@ namespace ObdeTro.Componentes
         public void GFoto_MouseLeave(object sender, EventArgs e)
         {
             MyForm = this.FindForm();
-            Panel Mypanel = (Panel)this;
+            Panel Mypanel = this;
             //Cambiamos el size
             if (SizeOriginal != null)
             {

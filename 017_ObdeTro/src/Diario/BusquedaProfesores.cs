@@ -100,8 +100,8 @@ public class BusquedaProfesores : GnFormBase
 		// The section list must be loaded before index 0 is selected. The first search right after
 		// reads the section's SelectedValue.
 		Comun.CargaCombo(comboSeccion, WSCombo.getDataTabla(WSComboTipo.GrpSecciones), true);
-		((ListControl)comboSeccion).SelectedIndex = 0;
-		((ListControl)comboActivo).SelectedIndex = 1;
+		comboSeccion.SelectedIndex = 0;
+		comboActivo.SelectedIndex = 1;
 		// The first search runs in the constructor, before Load. The grid is therefore filled even
 		// when the form is never shown.
 		toolStripBuscar_Click(null, null);
@@ -125,15 +125,15 @@ public class BusquedaProfesores : GnFormBase
 	private void toolStripImprimir_Click(object sender, EventArgs e)
 	{
 		// This passes the combo's index (0 to 2), not the TipoActivo value that Filtros sends.
-		new ClsReportes(sender).Profesores(comboSeccion.SelectedValue.ToString(), ((ListControl)comboActivo).SelectedIndex);
+		new ClsReportes(sender).Profesores(comboSeccion.SelectedValue.ToString(), comboActivo.SelectedIndex);
 	}
 
 	private void SeguimientostoolStripButton_Click(object sender, EventArgs e)
 	{
 		BusquedaSeguimiento busquedaSeguimiento = new BusquedaSeguimiento(1, PrfIdSeleccionado());
-		((Form)busquedaSeguimiento).ShowDialog((IWin32Window)this);
-		((Form)busquedaSeguimiento).Close();
-		((Component)busquedaSeguimiento).Dispose();
+		busquedaSeguimiento.ShowDialog(this);
+		busquedaSeguimiento.Close();
+		busquedaSeguimiento.Dispose();
 	}
 
 	private void toolStripAceptar_Click(object sender, EventArgs e)
@@ -214,9 +214,9 @@ public class BusquedaProfesores : GnFormBase
 			// Id 0 opens the editor for a new instructor. The search reruns afterwards so the new
 			// row appears.
 			Profesores profesores = new Profesores(0);
-			((Form)profesores).ShowDialog((IWin32Window)this);
-			((Form)profesores).Close();
-			((Component)profesores).Dispose();
+			profesores.ShowDialog(this);
+			profesores.Close();
+			profesores.Dispose();
 			toolStripBuscar_Click(sender, e);
 		}
 	}
@@ -246,9 +246,9 @@ public class BusquedaProfesores : GnFormBase
 				return;
 			}
 			Profesores profesores = new Profesores(PrfIdSeleccionado());
-			((Form)profesores).ShowDialog((IWin32Window)this);
-			((Form)profesores).Close();
-			((Component)profesores).Dispose();
+			profesores.ShowDialog(this);
+			profesores.Close();
+			profesores.Dispose();
 			toolStripBuscar_Click(sender, e);
 			// Forced reload, since the photo may have changed in the editor.
 			gFoto1.CargaFoto(PrfIdSeleccionado(), FuerzaCarga: true);
@@ -259,7 +259,7 @@ public class BusquedaProfesores : GnFormBase
 	{
 		// The photo panel's visibility is read from the diary settings on each load.
 		ConfigDiario configDiario = new ConfigDiario();
-		((Control)gFoto1).Visible = configDiario.ShowImageProfesor;
+		gFoto1.Visible = configDiario.ShowImageProfesor;
 	}
 
 	private void dataGridView1_SelectionChanged(object sender, EventArgs e)
@@ -303,15 +303,15 @@ public class BusquedaProfesores : GnFormBase
 
 	private void Filtros()
 	{
-		if (((ListControl)comboActivo).SelectedIndex == 0)
+		if (comboActivo.SelectedIndex == 0)
 		{
 			Buscar(DatosCompartidos.Modelos.Enums.TipoActivo.TODOS, gnTextBoxNombre.Text);
 		}
-		else if (((ListControl)comboActivo).SelectedIndex == 1)
+		else if (comboActivo.SelectedIndex == 1)
 		{
 			Buscar(DatosCompartidos.Modelos.Enums.TipoActivo.ACTIVO, gnTextBoxNombre.Text);
 		}
-		else if (((ListControl)comboActivo).SelectedIndex == 2)
+		else if (comboActivo.SelectedIndex == 2)
 		{
 			Buscar(DatosCompartidos.Modelos.Enums.TipoActivo.DEBAJA, gnTextBoxNombre.Text);
 		}
@@ -342,8 +342,8 @@ public class BusquedaProfesores : GnFormBase
 		((ToolStripItem)(object)gnToolStripButtonBaja1).Visible = _modoBusqueda == false;
 		((ToolStripItem)(object)gnToolStripButtonImprimir1).Visible = _modoBusqueda == false;
 		((ToolStripItem)(object)gnToolStripButtonModificar1).Visible = _modoBusqueda == false;
-		((Control)comboSeccion).Visible = _modoBusqueda == false;
-		((Control)comboActivo).Visible = _modoBusqueda == false;
+		comboSeccion.Visible = _modoBusqueda == false;
+		comboActivo.Visible = _modoBusqueda == false;
 		((ToolStripItem)(object)SeguimientostoolStripButton).Visible = !_modoBusqueda && Privilegios.GetPrivilegios(56);
 		((ToolStripItem)(object)gnToolStripButtonEnvio1).Visible = _modoBusqueda == false;
 	}

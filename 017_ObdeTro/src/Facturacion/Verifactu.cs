@@ -543,7 +543,7 @@ namespace ObdeTro.Facturacion
                 // example, an amount of 121 × 2 units at 21% gives 242 / 1.21 = 200 of base. An
                 // Iva id missing from the cache counts as 0%, so its whole amount becomes base and
                 // is reported as exempt E6.
-                baseIva.Importe += linea.Importe * (decimal)linea.Unidades / (1 + baseIva.Iva / 100);
+                baseIva.Importe += linea.Importe * linea.Unidades / (1 + baseIva.Iva / 100);
             }
 
             var desglose = new List<DetalleType>();

@@ -106,7 +106,7 @@ namespace ObdeTro.FastReportNet
 
         public void AddObject<T>(string Nombre, IEnumerable valor)
         {
-            report.RegisterData((IEnumerable)valor, Nombre);
+            report.RegisterData(valor, Nombre);
         }
 
         /// <summary>

@@ -209,7 +209,7 @@ namespace ValdaRio.Alumnos
         private T CargaPanel<T>() where T : Control, new()
         {
             T myUserControl = new T();
-            Control uc = (Control)myUserControl;
+            Control uc = myUserControl;
 
             uc.Name = typeof(T).Name;
 

@@ -84,9 +84,9 @@ namespace ValdaRio.Alumnos
         {
             if (IsInDesignMode) return;
             DataRow Wrow = ((DataRowView)dataGridResumen.Rows[e.RowIndex].DataBoundItem).Row;
-            if ((decimal)Wrow["Saldo"] == (decimal)(0))
+            if ((decimal)Wrow["Saldo"] == 0)
                 dataGridResumen.Rows[e.RowIndex].Cells["Saldo"].Style.ForeColor = Color.Black;
-            else if ((decimal)Wrow["Saldo"] < (decimal)(0))
+            else if ((decimal)Wrow["Saldo"] < 0)
                 dataGridResumen.Rows[e.RowIndex].Cells["Saldo"].Style.ForeColor = Color.Red;
             else
                 dataGridResumen.Rows[e.RowIndex].Cells["Saldo"].Style.ForeColor = Color.Green;
@@ -140,7 +140,7 @@ namespace ValdaRio.Alumnos
             // flipped, so a debt shown as "-120,00 €" gives 120 here; a zero or positive balance
             // leaves nothing to settle and returns early.
             decimal WSaldo = Convert.ToDecimal(textTotal.Text.Replace("€", "")) * -1;
-            if (WSaldo <= (decimal)(0)) return;
+            if (WSaldo <= 0) return;
             _sumaNoSaldado = 0;
             DataTable ds = (DataTable)dataGridNoSalda.DataSource;
             // Walks the grid rows but reads the bound table by the same index, so this relies on
@@ -149,7 +149,7 @@ namespace ValdaRio.Alumnos
             for (int i = 0; i < dataGridNoSalda.Rows.Count; i++)
             {
                 var Wrow = ds.Rows[i];
-                if ((decimal)Wrow["Cargo"] > (decimal)(0))
+                if ((decimal)Wrow["Cargo"] > 0)
                 {
                     Wrow["Seleccionado"] = true;
                     _sumaNoSaldado += (decimal)Wrow["Cargo"];
@@ -195,12 +195,12 @@ namespace ValdaRio.Alumnos
             // Concept selection and pending-charge selection exclude each other: while any pending
             // charge is selected, double-clicking a concept does nothing, and the pending-charge
             // handler checks the reverse.
-            if (_sumaNoSaldado > (decimal)(0)) return;
+            if (_sumaNoSaldado > 0) return;
             if (dataGridResumen.SelectedRows.Count == 1)
             {
                 var dt = (DataTable)dataGridResumen.DataSource;
                 DataRow Wrow = ((DataRowView)dataGridResumen.SelectedRows[0].DataBoundItem).Row;
-                if ((decimal)Wrow["Saldo"] < (decimal)(0))
+                if ((decimal)Wrow["Saldo"] < 0)
                 {
                     if (!(bool)Wrow["Seleccionado"])
                     {
@@ -225,14 +225,14 @@ namespace ValdaRio.Alumnos
 
         private void dataGridNoSalda_DoubleClick(object sender, EventArgs e)
         {
-            if (SumaResumen > (decimal)(0)) return;
+            if (SumaResumen > 0) return;
             if (dataGridNoSalda.SelectedRows.Count == 1)
             {
                 var dt = (DataTable)dataGridNoSalda.DataSource;
                 DataRow Wrow = ((DataRowView)dataGridNoSalda.SelectedRows[0].DataBoundItem).Row;
 
 
-                if ((decimal)Wrow["Cargo"] > (decimal)(0))
+                if ((decimal)Wrow["Cargo"] > 0)
                 {
                     if (!(bool)Wrow["Seleccionado"])
                     {

@@ -185,12 +185,12 @@ namespace ValdaRio.Alumnos
                     {
                         if (!_esGasto)
                         {
-                            if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmIngMovFraAot))
+                            if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmIngMovFraAot))
                                 return;
                         }
                         else
                         {
-                            if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmGasMovFraAot))
+                            if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmGasMovFraAot))
                                 return;
                         }
                     }
@@ -265,12 +265,12 @@ namespace ValdaRio.Alumnos
                 {
                     if (!_esGasto)
                     {
-                        if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmIngMovFraAot))
+                        if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmIngMovFraAot))
                             return;
                     }
                     else
                     {
-                        if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmGasMovFraAot))
+                        if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmGasMovFraAot))
                             return;
                     }
                 }

@@ -79,7 +79,7 @@ namespace ValdaRio.Caja
             // This must run after ArqTipo and ArqSecId are set, since the last count date is
             // looked up per section, type and assigned user.
             ds.Tables[0].Rows[0]["UltFecha"] = WS.Servicios.MyWSConta.getArqueoUltFecha((int)ds.Tables[0].Rows[0]["ArqSecId"],ds.Tables[0].Rows[0]["ArqTipo"].ToString(), Ahora.Now, AsigUsuId);
-            if ((Object) ds.Tables[0].Rows[0]["UltFecha"] != DBNull.Value)
+            if (ds.Tables[0].Rows[0]["UltFecha"] != DBNull.Value)
             {
                 // Only the calendar day is compared, so any earlier count today blocks a new one
                 // unless the user holds ArqueosDiaOtraVez. Example: a last count at 09:00 today

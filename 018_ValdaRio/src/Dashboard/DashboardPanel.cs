@@ -331,8 +331,8 @@ namespace ValdaRio.Dashboard
         {
             // Pixel origin is the cell size times its index, which matches the real offset only
             // when the cells up to that index are all the same size.
-            Point result = new Point(gridWidgets.GetColumnWidths()[(int)clientMousePosition.Value.X] * (int)clientMousePosition.Value.X,
-                gridWidgets.GetRowHeights()[(int)clientMousePosition.Value.Y] * (int)clientMousePosition.Value.Y);
+            Point result = new Point(gridWidgets.GetColumnWidths()[clientMousePosition.Value.X] * clientMousePosition.Value.X,
+                gridWidgets.GetRowHeights()[clientMousePosition.Value.Y] * clientMousePosition.Value.Y);
             return result;
         }
         /// <summary>

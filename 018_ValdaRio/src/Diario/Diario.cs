@@ -242,7 +242,7 @@ namespace ValdaRio.Diario
 
                 // Whether a voucher number is required comes from the current section's settings.
                 // Every grid gets the same value.
-                ObliNVales = (bool)WSCliente.WS.Servicios.MyWSSecciones.getObjectSecciones(Convert.ToInt32(WSCliente.AuthHeader.Seccion),"SecObliNVales");
+                ObliNVales = WSCliente.WS.Servicios.MyWSSecciones.getObjectSecciones(Convert.ToInt32(WSCliente.AuthHeader.Seccion), "SecObliNVales");
                 
                 foreach (Control ctrl in tableLayoutPanel3.Controls)
                 {

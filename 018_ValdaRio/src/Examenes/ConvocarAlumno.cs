@@ -486,7 +486,7 @@ namespace ValdaRio.Examenes
                 {
                     if (Error == Convert.ToInt32(ErroresConvocatoria.Clases))
                     {
-                        ((ListBox)this.listBoxNClases).Items.Add(Texto);
+                        listBoxNClases.Items.Add(Texto);
                         this.listBoxNClases.Visible = true;
                     }
                     else
@@ -515,7 +515,7 @@ namespace ValdaRio.Examenes
             {
                 if (strArray[i] != string.Empty)
                 {
-                    AnadeAdvertencias(strArray[i].Substring(1), (int)strArray[i][0]);
+                    AnadeAdvertencias(strArray[i].Substring(1), strArray[i][0]);
                 }
             }
         }

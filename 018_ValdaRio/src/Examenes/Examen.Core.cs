@@ -179,7 +179,7 @@ namespace ValdaRio.Examenes
             if (AddonManager.Manager.HayAddon("addonReportes"))
             {
                 int[] parametrosEntrada = new int[] { panelConvocatoria.ExaId, panelConvocatoria.PrfId, (Int32)panelConvocatoria.TMCId, ExaAbierto }; ;
-                object[] o = new object[] { (object)parametrosEntrada };
+                object[] o = new object[] { parametrosEntrada };
 
                 ParameterModifier[] commandLineArgsParameters = new ParameterModifier[1];
                 // Marks the single int[] argument for the method lookup.

@@ -182,8 +182,8 @@ namespace ValdaRio.Facturas
                         // the base becomes 52, the units 4 − 1 = 3, and the price 52 / 3.
                         if (ls.ElementAt(0).Unidades != linea.DoLUnidades && ls.ElementAt(0).Importe != linea.DoLImporte)
                         {
-                            decimal nuevoTotalBase = (decimal)linea.DoLUnidades.Value * linea.DoLImporte.Value;
-                            decimal baseTotalOriginal = ls.ElementAt(0).Importe * (decimal)ls.ElementAt(0).Unidades;
+                            decimal nuevoTotalBase = linea.DoLUnidades.Value * linea.DoLImporte.Value;
+                            decimal baseTotalOriginal = ls.ElementAt(0).Importe * ls.ElementAt(0).Unidades;
                             decimal baseTotalFinal = nuevoTotalBase + baseTotalOriginal;
                             ls.ElementAt(0).Unidades = ls.ElementAt(0).Unidades - (linea.DoLUnidades ?? 0);
                             // The remaining units are converted to an integer here, so a result of

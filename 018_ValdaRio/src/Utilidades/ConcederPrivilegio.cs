@@ -31,14 +31,14 @@ namespace ValdaRio.Utilidades
                 return;
             }
 
-            this.textAcceso.Text = MyWSUtilidades.getAcceso((int)datos.AccId); ;
+            this.textAcceso.Text = MyWSUtilidades.getAcceso(datos.AccId); ;
             this.textDescripcion.Lines = datos.Descripcion;
             this.textUsuario.Text = MyWSGeneral.getNombreUsuario(datos.UserID);
-            AccId = (int)datos.AccId;
-            UserId = (int)datos.UserID;
+            AccId = datos.AccId;
+            UserId = datos.UserID;
             // The current user can only grant a permission they hold themselves. The fields are
             // already set, but the accept button stays disabled.
-            if (!ObdeTro.Privilegios.GetPrivilegios((int)datos.AccId))
+            if (!ObdeTro.Privilegios.GetPrivilegios(datos.AccId))
             {
                 toolStripAceptar.Enabled = false;
                 this.textAcceso.Text = $"{this.textAcceso.Text} (No tiene este privilegio, por lo tanto no puede concederlo)";

@@ -145,7 +145,7 @@ namespace RalriRia.Botones
             _fuenteTitulo = new Font(Tema.FontName, 
                                      (int)Clases.Theme.FontSize + 4, 
                                      FontStyle.Bold, 
-                                     GraphicsUnit.Point, (byte)0);
+                                     GraphicsUnit.Point, 0);
 
             _foreBrush = new SolidBrush(Tema.GnButtonForeColor);
 

@@ -38,10 +38,10 @@ namespace RalriRia.Clases
             IntPtr desktophWnd = GraphicsObject.GetHdc();
             //Queries various system-information data about the given device- or informationcontext.(10 = Physical height in device pixels)
             //get the physical pixels from the monitor, do not confuse with the logical ones that we get from c#.
-            int PhysicalScreenHeight = GetDeviceCaps((System.IntPtr)desktophWnd, (int)DeviceCap.VERTRES);
+            int PhysicalScreenHeight = GetDeviceCaps(desktophWnd, (int)DeviceCap.VERTRES);
             //is the resolution set to max or is it on a lower res when compared to the physical pixels?
             //divide in doubles and leave decimals intact
-            double ScreenScalingFactor = Math.Round((double)GetDeviceCaps((System.IntPtr)desktophWnd, (int)DeviceCap.DESKTOPVERTRES) / (double)PhysicalScreenHeight, 2);
+            double ScreenScalingFactor = Math.Round(GetDeviceCaps(desktophWnd, (int)DeviceCap.DESKTOPVERTRES) / (double)PhysicalScreenHeight, 2);
             //Percentage correction
             if (percentage) ScreenScalingFactor *= 100.0;
             //release the device context handle

@@ -51,7 +51,7 @@ namespace RalriRia.Labels
             Font = Theme.GetFuente(_tamanoLetra);
             // This height is replaced as soon as ajustaElementos runs on a resize or a change of
             // text, size or icon.
-            Height = (int)(Font.GetHeight((float)Extensiones.ControlExtensions.GetDeviceDpi(this)));
+            Height = (int)(Font.GetHeight(Extensiones.ControlExtensions.GetDeviceDpi(this)));
             BackColor = Theme.Tema.PrimaryBackgroundColor.BeginColor;
             // Overwritten straight away by setForeColor for the known states; it is the fallback
             // brush for any other Estado value.

@@ -100,9 +100,9 @@ namespace RalriRia.PictureBoxes
             Size area = this.ClientSize;
             // Height divided by width; a zero-width control divides by zero here, giving infinity
             // rather than an exception.
-            float factorpictureBox = (float)area.Height / (float)area.Width;
+            float factorpictureBox = area.Height / (float)area.Width;
             Size imageSize = this.Image.Size;
-            float factorImage = (float)imageSize.Height / (float)imageSize.Width;
+            float factorImage = imageSize.Height / (float)imageSize.Width;
             Size scaledSize;
             scaledSize = new Size();
             // A taller box than the image means the width fills completely: a 100x200 box with a

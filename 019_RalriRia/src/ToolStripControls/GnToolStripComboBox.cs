@@ -433,7 +433,7 @@ namespace RalriRia.ToolStripControls
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         protected override AccessibleObject CreateAccessibilityInstance()
         {
-            return (AccessibleObject)new GnToolStripComboBoxAccesibleObject(this);
+            return new GnToolStripComboBoxAccesibleObject(this);
         }
 
         [System.Runtime.InteropServices.ComVisible(true)]
@@ -442,7 +442,7 @@ namespace RalriRia.ToolStripControls
             private GnToolStripComboBox ownerItem;
 
             public GnToolStripComboBoxAccesibleObject(GnToolStripComboBox ownerItem)
-              : base((ToolStripItem)ownerItem)
+              : base(ownerItem)
             {
                 this.ownerItem = ownerItem;
             }

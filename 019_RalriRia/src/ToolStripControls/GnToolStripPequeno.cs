@@ -194,7 +194,7 @@ namespace RalriRia.ToolStripControls
             //
             BackgroundImageLayout = ImageLayout.Stretch;
             ImageScalingSize = new Size(48, 48);
-            Size = new Size((int)(815), (int)(48));
+            Size = new Size(815, 48);
 
             ItemAdded += GnToolStrip_ItemAdded;
 

@@ -625,7 +625,7 @@ namespace ValdaRio.Alumnos.Vales
         {
             DataSet dsClases = (DataSet)bSClases.DataSource;
             bool SecObliNVales = false;
-            SecObliNVales = (bool)MyWSSecciones.getObjectSecciones(Convert.ToInt32(AuthHeader.Seccion), "SecObliNVales");
+            SecObliNVales = MyWSSecciones.getObjectSecciones(Convert.ToInt32(AuthHeader.Seccion), "SecObliNVales");
             int fila = 0;
             int claId = 0;
             try

@@ -257,7 +257,7 @@ namespace ValdaRio.Dashboard.Widgets
 
             // The name band is 75% of the avatar height and centred on it. With alto 40, the band
             // is 30 high and starts 5 px below Padding.Top.
-            int altoTexto = (int)((float)alto * 0.75f);
+            int altoTexto = (int)(alto * 0.75f);
             // Takes the width from 5 px right of the avatar to the right padding.
             this._rectTexto = new Rectangle(
                 this._rectImagen.Right + 5

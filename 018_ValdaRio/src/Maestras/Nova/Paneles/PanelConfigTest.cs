@@ -72,14 +72,14 @@ namespace ValdaRio.Maestras.Nova.Paneles
         {
             foreach (DataRow row in TablaCfg.Rows)
             {
-                if (row["GCfId"].ToString() == "NDE") row["CnfValor"] = (bool)checkBoxDesordenarRespuestas.Checked;
-                else if (row["GCfId"].ToString() == "NRE") row["CnfValor"] = (bool)checkBoxPermitirReanudacionTests.Checked;
-                else if (row["GCfId"].ToString() == "NCB") row["CnfValor"] = (bool)checkBoxConfirmar.Checked;
-                else if (row["GCfId"].ToString() == "NAA") row["CnfValor"] = (bool)checkBoxAyudaVisibleAntesConfirm.Checked;
-                else if (row["GCfId"].ToString() == "NAD") row["CnfValor"] = (bool)checkBoxAyudaVisibleDespuesConfirm.Checked;
-                else if (row["GCfId"].ToString() == "NYF") row["CnfValor"] = (bool)checkBoxAyudaAutoFallo.Checked;
-                else if (row["GCfId"].ToString() == "NAL") row["CnfValor"] = (bool)checkBoxTestRnd.Checked;
-                else if (row["GCfId"].ToString() == "NDI") row["CnfValor"] = (bool)checkBoxDificultades.Checked;
+                if (row["GCfId"].ToString() == "NDE") row["CnfValor"] = checkBoxDesordenarRespuestas.Checked;
+                else if (row["GCfId"].ToString() == "NRE") row["CnfValor"] = checkBoxPermitirReanudacionTests.Checked;
+                else if (row["GCfId"].ToString() == "NCB") row["CnfValor"] = checkBoxConfirmar.Checked;
+                else if (row["GCfId"].ToString() == "NAA") row["CnfValor"] = checkBoxAyudaVisibleAntesConfirm.Checked;
+                else if (row["GCfId"].ToString() == "NAD") row["CnfValor"] = checkBoxAyudaVisibleDespuesConfirm.Checked;
+                else if (row["GCfId"].ToString() == "NYF") row["CnfValor"] = checkBoxAyudaAutoFallo.Checked;
+                else if (row["GCfId"].ToString() == "NAL") row["CnfValor"] = checkBoxTestRnd.Checked;
+                else if (row["GCfId"].ToString() == "NDI") row["CnfValor"] = checkBoxDificultades.Checked;
             }
             // These display columns are dropped before sending. On a second save they are already
             // gone: Columns[...] returns null and Remove(null) throws. The empty catch absorbs
