@@ -70,12 +70,12 @@ namespace Tests.ValdaRio
                 143, 152, 163, 166 }.ToList();
             ids.AddRange(new[] { typeof(global::ObdeTro.Privilegios.Permisos), typeof(global::ObdeTro.Privilegios.Nombres),
                     typeof(global::ObdeTro.Privilegios.PrivilegiosCursosAreaPrivada), typeof(global::ObdeTro.PrivilegiosAplAutoescuela),
-                    typeof(global::ObdeTro.ePrivilegios), typeof(DatosPrivilegios.eOpciones) }
+                    typeof(global::ObdeTro.ePrivilegios), typeof(DatosPrivilegios.eOpciones), typeof(global::ValdaRio.PrivilegiosEnum),
+                    typeof(global::ValdaRio.PrivilegiosSeccion), typeof(global::ValdaRio.ePrivilegiosAutoescuela) }
                 .SelectMany(t => Enum.GetNames(t).Where(n => n != "SoloPublico" && !(n.StartsWith("No") && char.IsUpper(n[2])))
                     .Select(n => Convert.ToInt32(Enum.Parse(t, n)))));
             ids.AddRange(new[] { typeof(global::ValdaRio.FmPrivilegios), typeof(global::ValdaRio.PrivilegioId), typeof(global::ValdaRio.Accesos),
-                    typeof(global::ValdaRio.ApAutoescuelaPriv), typeof(global::ValdaRio.PrivilegiosEnum), typeof(global::ValdaRio.PrivilegiosSeccion),
-                    typeof(global::ValdaRio.ePrivilegiosAutoescuela) }
+                    typeof(global::ValdaRio.ApAutoescuelaPriv) }
                 .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static)).Where(f => f.IsLiteral && f.FieldType == typeof(int))
                 .Select(f => (int)f.GetRawConstantValue()));
 

@@ -185,12 +185,12 @@ namespace ValdaRio.Alumnos
                     {
                         if (!_esGasto)
                         {
-                            if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmIngMovFraAot))
+                            if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmIngMovFraAot))
                                 return;
                         }
                         else
                         {
-                            if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmGasMovFraAot))
+                            if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmGasMovFraAot))
                                 return;
                         }
                     }
@@ -265,12 +265,12 @@ namespace ValdaRio.Alumnos
                 {
                     if (!_esGasto)
                     {
-                        if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmIngMovFraAot))
+                        if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmIngMovFraAot))
                             return;
                     }
                     else
                     {
-                        if (!Privilegios.ShowPrivilegios(PrivilegiosEnum.RmGasMovFraAot))
+                        if (!Privilegios.ShowPrivilegios((int)PrivilegiosEnum.RmGasMovFraAot))
                             return;
                     }
                 }

@@ -1,7 +1,8 @@
 namespace ValdaRio
 {
     // Ids of the privileges (server table Accesos) that the screens of the program ask for by name, passed as
-    // int to ObdeTro.Privilegios.GetPrivilegios / ShowPrivilegios. Each group is the area that names them.
+    // int (the enums cast, as their callers do) to ObdeTro.Privilegios.GetPrivilegios / ShowPrivilegios. Each
+    // group is the area that names them.
 
     /// <summary>Cash desk counts (Caja/InicioArqueo).</summary>
     public static class FmPrivilegios
@@ -39,38 +40,38 @@ namespace ValdaRio
     }
 
     /// <summary>Manual movements billed from the student's invoices (Alumnos/FraCli).</summary>
-    public static class PrivilegiosEnum
+    public enum PrivilegiosEnum
     {
-        public const int RmIngMovFraAot = 241;
-        public const int RmGasMovFraAot = 242;
+        RmIngMovFraAot = 241,
+        RmGasMovFraAot = 242
     }
 
     /// <summary>Invoice series, numbers and dates (Facturas/DocDetalle).</summary>
-    public static class PrivilegiosSeccion
+    public enum PrivilegiosSeccion
     {
-        public const int Facturas_Venta = 251;
-        public const int Facturas_Compra = 252;
-        public const int Facturas_ModificarNumVentas = 253;
-        public const int Facturas_ModificarNumCompras = 254;
-        public const int Facturas_FechaFuturaVentas = 255;
-        public const int Facturas_FechasAnterioresVentas = 256;
+        Facturas_Venta = 251,
+        Facturas_Compra = 252,
+        Facturas_ModificarNumVentas = 253,
+        Facturas_ModificarNumCompras = 254,
+        Facturas_FechaFuturaVentas = 255,
+        Facturas_FechasAnterioresVentas = 256
     }
 
     /// <summary>School master data (Maestras/PanelAe).</summary>
-    public static class ePrivilegiosAutoescuela
+    public enum ePrivilegiosAutoescuela
     {
-        public const int ParametrosConfiguracion = 261;
-        public const int Secciones = 262;
-        public const int CopiaSeguridad = 263;
-        public const int Usuarios = 264;
-        public const int Profesores = 265;
-        public const int Vehiculos = 266;
-        public const int FormasPago = 267;
+        ParametrosConfiguracion = 261,
+        Secciones = 262,
+        CopiaSeguridad = 263,
+        Usuarios = 264,
+        Profesores = 265,
+        Vehiculos = 266,
+        FormasPago = 267
     }
 
     /// <summary>Province codes the letters compare with a section's province (SecProId).</summary>
-    public static class ApProvincias
+    public enum ApProvincias
     {
-        public const int _08 = 8;
+        _08 = 8
     }
 }

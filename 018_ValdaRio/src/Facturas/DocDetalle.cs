@@ -159,23 +159,23 @@ namespace ValdaRio.Facturas
 
                     if (_docTipo == DatosCompartidos.Modelos.Factura.ModoFacturaEnum.Ventas)
                     {
-                        if (!Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumVentas))
+                        if (!Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumVentas))
                         {
                             // Privileges are combined with AND, so they can only switch a control
                             // off here and never switch it back on.
-                            ComboSerie.Enabled = ComboSerie.Enabled && Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_Venta);
+                            ComboSerie.Enabled = ComboSerie.Enabled && Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_Venta);
                         }
 
-                        textNum.Enabled = textNum.Enabled && Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumVentas);
+                        textNum.Enabled = textNum.Enabled && Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumVentas);
                     }
                     else
                     {
-                        if (!Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumCompras))
+                        if (!Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumCompras))
                         {
-                            ComboSerie.Enabled = ComboSerie.Enabled && Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_Compra);
+                            ComboSerie.Enabled = ComboSerie.Enabled && Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_Compra);
                         }
 
-                        textNum.Enabled = textNum.Enabled && Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumCompras);
+                        textNum.Enabled = textNum.Enabled && Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumCompras);
                     }
 
                     // The series combo follows the document type, so sales and purchase series
@@ -650,14 +650,14 @@ namespace ValdaRio.Facturas
 
                 
 
-                if (!Privilegios.ShowPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumVentas))
+                if (!Privilegios.ShowPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumVentas))
                 {
                     return;
                 }
             }
             else
             {
-                if (!Privilegios.ShowPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumCompras))
+                if (!Privilegios.ShowPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumCompras))
                 {
                     return;
                 }
@@ -858,16 +858,16 @@ namespace ValdaRio.Facturas
                 {
                     // Users allowed to change sales numbers skip the prompt for the future-date or
                     // past-date privilege.
-                    if (!Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumVentas) &&
-                        !Privilegios.ShowPrivilegios(PrivilegiosSeccion.Facturas_FechaFuturaVentas))
+                    if (!Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumVentas) &&
+                        !Privilegios.ShowPrivilegios((int)PrivilegiosSeccion.Facturas_FechaFuturaVentas))
                     {
                         return false;
                     }
                 }
                 else
                 {
-                    if (!Privilegios.GetPrivilegios(PrivilegiosSeccion.Facturas_ModificarNumVentas) &&
-                        !Privilegios.ShowPrivilegios(PrivilegiosSeccion.Facturas_FechasAnterioresVentas))
+                    if (!Privilegios.GetPrivilegios((int)PrivilegiosSeccion.Facturas_ModificarNumVentas) &&
+                        !Privilegios.ShowPrivilegios((int)PrivilegiosSeccion.Facturas_FechasAnterioresVentas))
                     {
                         return false;
                     }

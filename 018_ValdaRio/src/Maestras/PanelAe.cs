@@ -53,7 +53,7 @@ namespace ValdaRio.Maestras
             // The privilege check runs before the dialog is built, so a refused user never
             // constructs the form. Unlike the other tiles, this dialog is opened without an owner
             // and is never disposed here.
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.ParametrosConfiguracion))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.ParametrosConfiguracion))
             {
                 return;
             }
@@ -98,7 +98,7 @@ namespace ValdaRio.Maestras
 
         private void botonConfiguracion5_Click(object sender, EventArgs e)
         {
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.Secciones))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.Secciones))
             {
                 return;
             }
@@ -150,7 +150,7 @@ namespace ValdaRio.Maestras
         {
             // The backup dialog sits behind the CopiaSeguridad privilege. If the check fails, the
             // method returns before the form is constructed.
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.CopiaSeguridad))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.CopiaSeguridad))
             {
                 return;
             }
@@ -166,7 +166,7 @@ namespace ValdaRio.Maestras
 
         private void botonConfiguracion10_Click(object sender, EventArgs e)
         {
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.Usuarios))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.Usuarios))
             {
                 return;
             }
@@ -180,7 +180,7 @@ namespace ValdaRio.Maestras
 
         private void botonConfiguracion11_Click(object sender, EventArgs e)
         {
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.Profesores))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.Profesores))
             {
                 return;
             }
@@ -196,7 +196,7 @@ namespace ValdaRio.Maestras
 
         private void botonConfiguracion12_Click(object sender, EventArgs e)
         {
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.Vehiculos))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.Vehiculos))
             {
                 return;
             }
@@ -239,7 +239,7 @@ namespace ValdaRio.Maestras
 
         private void botonConfiguracion31_Click(object sender, EventArgs e)
         {
-            if (!Privilegios.ShowPrivilegios(ePrivilegiosAutoescuela.FormasPago))
+            if (!Privilegios.ShowPrivilegios((int)ePrivilegiosAutoescuela.FormasPago))
             {
                 return;
             }
