@@ -1,10 +1,9 @@
-extern alias cursosB;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using cursosB::addonCursosB;
+using addonCursosB;
 using ComunicacionInicialNuevo = solmeVia.ComunicacionInicialNuevo;
 using DatosCompartidos;
 using Tests.addonAccesoManual;

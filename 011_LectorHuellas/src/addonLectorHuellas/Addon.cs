@@ -2,7 +2,7 @@ using DatosCompartidos;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 
-namespace addonCursosB
+namespace addonLectorHuellas
 {
     /// <summary>
     /// Exported through MEF so the host finds this add-on as an IAddon.

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 
-namespace addonCursosB
+namespace addonAccesoManual
 {
     /// <summary>
     /// Exported through MEF as IAddon; it adds no main menu entries.
