@@ -5,7 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     /// <summary>
     /// Escucha TCP en 127.0.0.1 para la gestión (NucleoNovaSincronizador) y Nova. Mensajes "comando|texto\n"

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     /// <summary>
     /// Registro del servicio. Con nombre de fichero escribe en la carpeta de la configuración; sin él solo

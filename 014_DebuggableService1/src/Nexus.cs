@@ -4,7 +4,7 @@ using Dal.Encryption;
 using DatosCompartidos;
 using WSCliente;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     /// <summary>
     /// Conexión con la gestión y literales del SQL de NexusDB (la base de datos de Nova).

@@ -8,7 +8,7 @@ using WSCliente;
 using System.Xml;
 using WSCliente.WSConta;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     internal class NovaSincronizador
     {

@@ -1,7 +1,7 @@
 using System;
 using DatosCompartidos;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     /// <summary>
     /// Configuración del servicio: sección NovaSincronizador de NovaSincronizador.config, el mismo fichero que

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NexusDb;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     /// <summary>
     /// Acceso a la base de datos de Nova (NexusDB), fichero NovaSincronizadorConfig.BaseDatosNova.

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.ServiceProcess;
 using System.Threading;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     /// <summary>
     /// Servicio de Windows NovaSincronizador. Parámetros: -install (instala y arranca el servicio),

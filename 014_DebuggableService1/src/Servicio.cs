@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Configuration.Install;
 using System.ServiceProcess;
 
-namespace DebuggableService1
+namespace NovaSincronizadorServicio
 {
     internal class Servicio : ServiceBase
     {

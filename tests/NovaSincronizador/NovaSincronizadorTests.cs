@@ -9,7 +9,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using DatosCompartidos;
-using DebuggableService1;
+using NovaSincronizadorServicio;
 using WSCliente;
 using Xunit;
 
