@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.ObdeTro
 {
     /// <summary>
-    /// Prints whose tables come from their own web methods (issue 30): an exam date's instructors, a letter's
+    /// Prints whose tables come from their own web methods: an exam date's instructors, a letter's
     /// instructors and contract fields.
     /// </summary>
     [Collection("WsStandIn")]

@@ -14,7 +14,7 @@ using static Tests.ValdaRio.MaestrasTests;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Configuración autoescuela's tiles and the report screens (issue 22) against the server stand-in: what a
+    /// Configuración autoescuela's tiles and the report screens against the server stand-in: what a
     /// screen saves is in the store and what the store holds is on the screen.
     /// </summary>
     [Collection("WsStandIn")]

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Master-table screens of the school configuration (issue 018-screens-b) against the server stand-in: a
+    /// Master-table screens of the school configuration against the server stand-in: a
     /// record saved from its detail form shows in its list, an edit changes only its own row, a new concept
     /// hands its id back, a new user is stored with its password.
     /// </summary>

@@ -10,7 +10,7 @@ using static WSCliente.WS.Servicios;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// The Alumnos window's jobs (issue 20) through the client's own models and calls against the stand-in: search, registration,
+    /// The Alumnos window's jobs through the client's own models and calls against the stand-in: search, registration,
     /// edit, deregistration, representative, vouchers, availability, economic file, instructors, held licences and expiries,
     /// course schedules, invoices, letters, exams, Nova file, rate and the student object.
     /// </summary>

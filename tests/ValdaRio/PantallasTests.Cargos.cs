@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.ValdaRio
 {
-    /// <summary>Exam charges (issue 21): a new student summoned to an exam is charged the lines of his rate for that test and for a first exam.</summary>
+    /// <summary>Exam charges: a new student summoned to an exam is charged the lines of his rate for that test and for a first exam.</summary>
     public partial class PantallasTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.ValdaRio
 {
-    /// <summary>Jobs that rest on a web method's answer (issue 30): modifying an exam call made with a fee, the required personal data.</summary>
+    /// <summary>Jobs that rest on a web method's answer: modifying an exam call made with a fee, the required personal data.</summary>
     public partial class PantallasTests
     {
         [Fact]

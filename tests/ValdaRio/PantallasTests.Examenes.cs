@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Exam screens (issue 9): free fees of a type, the expiry check, the list of exam applications
+    /// Exam screens: free fees of a type, the expiry check, the list of exam applications
     /// and the course schedules of an exam's candidates.
     /// </summary>
     public partial class PantallasTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Exams and the class diary (issue 21) against the server stand-in: exam dates made and searched, candidates
+    /// Exams and the class diary against the server stand-in: exam dates made and searched, candidates
     /// reordered, the DGT summary of a filing day, fees imported and self-assessed; instructors, their timetable,
     /// vehicles, the diary's vehicles by licence, voucher numbers and pending vouchers.
     /// </summary>

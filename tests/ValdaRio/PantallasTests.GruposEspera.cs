@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.ValdaRio
 {
-    /// <summary>The student's group ("¿Cómo nos conociste?") and waiting list (issue 20, A3 and A7) through their screens.</summary>
+    /// <summary>The student's group ("¿Cómo nos conociste?") and waiting list through their screens.</summary>
     public partial class PantallasTests
     {
         [Fact]

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Screens of the main window (issue 9) against the server stand-in with a signed-in user: the
+    /// Screens of the main window against the server stand-in with a signed-in user: the
     /// notes/coins calculator, cash movements, the vehicle search, the invoice list and the mass
     /// invoicing rules, and the students filtered for letters and lists.
     /// </summary>

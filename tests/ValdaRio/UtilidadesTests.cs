@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.ValdaRio
 {
     /// <summary>
-    /// Utilities, dashboard widgets and the seed's privileges (issue 24) against the server stand-in with
+    /// Utilities, dashboard widgets and the seed's privileges against the server stand-in with
     /// the seeded administrator signed in.
     /// </summary>
     [Collection("WsStandIn")]

@@ -289,7 +289,7 @@ namespace WsStandIn
             }
         }
 
-        /// <summary>Scheduled reports (I1) and statistics (I2, I3).</summary>
+        /// <summary>Scheduled reports and statistics.</summary>
         private object Informes(Peticion p)
         {
             DataTable generales = Almacen.Tabla("InformesGenerales");
