@@ -162,8 +162,7 @@ namespace DatosCompartidos
 
             // Gives the serial as an unsigned decimal, e.g. 0x1A2B3C4D becomes "439041101", not
             // the dashed hex form shown by the dir command.
-            string strSerialNumber = Convert.ToString(serNum);
-            return strSerialNumber;
+            return Convert.ToString(serNum);
         }
 
         #region WinScard

@@ -692,8 +692,7 @@ namespace ObdeTro.Facturacion
             QRCodeGenerator qrGenerator = new QRCodeGenerator();
             QRCodeData qrCodeData = qrGenerator.CreateQrCode(dataQR, QRCodeGenerator.ECCLevel.M);
             QRCode qrCode = new QRCode(qrCodeData);
-            var qrCodeImage = qrCode.GetGraphic(2);
-            return qrCodeImage;
+            return qrCode.GetGraphic(2);
         }
 
         public string GetIdent(Factura factura)

@@ -148,8 +148,7 @@ namespace ObdeTro.Secciones
         {
             // Reads the SecId column of the bound row, which the grid does not display; the query
             // has to keep returning it.
-            int Id = Convert.ToInt32((dataGridView1.SelectedRows[0].DataBoundItem as DataRowView)["SecId"]);
-            return Id;
+            return Convert.ToInt32((dataGridView1.SelectedRows[0].DataBoundItem as DataRowView)["SecId"]);
         }
 			
         #endregion

@@ -628,8 +628,7 @@ namespace ValdaRio.Clases
 				}
 			}
 
-			string[] MyName = { sNif, sName, sApellido1, sApellido2, Cert };
-			return MyName;
+			return new string[] { sNif, sName, sApellido1, sApellido2, Cert };
 		}
 	}
 }

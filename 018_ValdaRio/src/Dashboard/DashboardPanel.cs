@@ -473,8 +473,7 @@ namespace ValdaRio.Dashboard
                 };
                 list.Add(widget);
             }
-            var json = JsonConvert.SerializeObject(list);
-            return json;
+            return JsonConvert.SerializeObject(list);
         }
 
         private void gridWidgets_Paint(object sender, PaintEventArgs e)

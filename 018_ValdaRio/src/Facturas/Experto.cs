@@ -175,9 +175,7 @@ namespace ValdaRio.Facturas
             // and 12 give "'3','12'", 8 characters.
             List<string> myList = control.GetCheckedsItems().Select(i => "'" + i.Id.ToString() + "'").ToList();
 
-            string checkedValues = string.Join(",", myList);
-
-            return checkedValues;
+            return string.Join(",", myList);
         }
 
         string getCheckedListBoxDisplay(RalriRia.Listas.GnCheckedListBox control, bool incluirTodos)
@@ -188,9 +186,7 @@ namespace ValdaRio.Facturas
 
             // Names are joined with ", " (with a space), unlike the ids, so the two lengths are
             // checked separately.
-            string checkedValues = string.Join(", ", myList);
-
-            return checkedValues;
+            return string.Join(", ", myList);
         }
 
         bool ValidarLongitudSeleccion(RalriRia.Listas.GnCheckedListBox clb, bool incluirTodos, string nombreCampo)

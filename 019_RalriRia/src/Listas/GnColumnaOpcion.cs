@@ -673,8 +673,7 @@ namespace RalriRia.Listas
             {
                 get
                 {
-                    var actionLists = new DesignerActionListCollection { new CustomContainerActionList((GnColumnaOpcion)Control) };
-                    return actionLists;
+                    return new DesignerActionListCollection { new CustomContainerActionList((GnColumnaOpcion)Control) };
                 }
             }
 

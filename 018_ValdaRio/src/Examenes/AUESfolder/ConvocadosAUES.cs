@@ -124,8 +124,7 @@ namespace ValdaRio.Examenes.AUESfolder
                 if (dataGridConvocados.SelectedRows.Count > 0)
                 {
                     // Returns the AluId of the selected row, or 0 when nothing is selected.
-                    int a = Convert.ToInt32(((DataRowView)dataGridConvocados.Rows[dataGridConvocados.SelectedRows[0].Index].DataBoundItem)["AluId"]);
-                    return a;
+                    return Convert.ToInt32(((DataRowView)dataGridConvocados.Rows[dataGridConvocados.SelectedRows[0].Index].DataBoundItem)["AluId"]);
                 }
                 return 0;
             }
