@@ -14,7 +14,7 @@ namespace DatosCompartidos
         public static byte[] GetBytes(System.Drawing.Image img, System.Drawing.Imaging.ImageFormat MyImageFormat)
         {
             // The image is written to a temporary file and read back; the file is deleted only if
-            // no exception occurs before line 795.
+            // no exception occurs before File.Delete.
             string filename = System.IO.Path.GetTempFileName();
             FileStream fileStr = new FileStream(filename, FileMode.OpenOrCreate,
                                                           FileAccess.ReadWrite);

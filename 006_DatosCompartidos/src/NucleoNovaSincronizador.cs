@@ -374,8 +374,9 @@ namespace DatosCompartidos
         {
             get
             {
-                // The 64-bit uninstall entries are tried first, then the vendor keys; the first
-                // key found wins. Its InstallLocation value must exist or ToString throws.
+                // The uninstall entries are tried first (the 32-bit view under Wow6432Node, then
+                // the native one), then the vendor keys; the first key found wins. Its
+                // InstallLocation value must exist or ToString throws.
                 foreach (var ruta in new[] { @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall\{E4CB7C5C-5383-4E87-A95E-02EAEB7DFE1A}_is1", @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{E4CB7C5C-5383-4E87-A95E-02EAEB7DFE1A}_is1", @"SOFTWARE\Sellebex\Nova", @"SOFTWARE\Wow6432Node\Sellebex\Nova" })
                 {
                     RegistryKey regKey = Registry.LocalMachine.OpenSubKey(ruta);

@@ -114,7 +114,7 @@ namespace Dal
         }
         protected void CloseDbConnection()
         {
-            //cierra la camara para el siguiente comando / consulta
+            //cierra la conexión para el siguiente comando / consulta
             if (!inTransaction)
                 dbConnection.Close();
         }

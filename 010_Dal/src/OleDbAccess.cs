@@ -741,7 +741,7 @@ namespace Dal
             }
             finally
             {
-                this.ClearParam();//limpia la orden sql
+                this.ClearParam();//limpia los parámetros
             }
             return Filas;
         }
