@@ -99,7 +99,7 @@ namespace Replicacion
                 AddTabla(new Tabla(Database, "lanrizo", "Cursos", PrioridadReplicacionTabla.Normal));
                 // Dependencies are given as three-part names (database.schema.table) of tables of
                 // this same replica. A dependent table is scheduled no earlier than its masters,
-                // through AQUIEntraLaDependencia and PropagaMaestras.
+                // through AdelantaPorDependientes and PropagaMaestras.
                 AddTabla(new Tabla(Database, "lanrizo", "CursosSubtipos", PrioridadReplicacionTabla.Normal).AddDependencia("NovaNet.lanrizo.Cursos"));
                 AddTabla(new Tabla(Database, "lanrizo", "GlobalColorBase", PrioridadReplicacionTabla.Normal));
                 AddTabla(new Tabla(Database, "dbo", "Licencias", PrioridadReplicacionTabla.Normal));
@@ -438,7 +438,7 @@ namespace Replicacion
                     {
                         // This must run before PropagaMaestras, so that the limit pulled earlier
                         // by dependents is the one pushed onto the masters.
-                        AQUIEntraLaDependencia(datos, ref limiteReplicacion);
+                        AdelantaPorDependientes(datos, ref limiteReplicacion);
                         PropagaMaestras(datos, limiteReplicacion);
                     }
                     datos.LimiteReplicacion = limiteReplicacion;
@@ -478,7 +478,7 @@ namespace Replicacion
         /// Lowers the limit to the earliest pending limit among all dependents, recursively. For
         /// example, own 10:10 with a dependent at 10:03 gives 10:03.
         /// </summary>
-        internal static void AQUIEntraLaDependencia(DatosReplicacionContinua d, ref DateTime limiteReplicacion)
+        internal static void AdelantaPorDependientes(DatosReplicacionContinua d, ref DateTime limiteReplicacion)
         {
             if (d.Tabla.Dependientes.Count == 0)
             {
@@ -492,7 +492,7 @@ namespace Replicacion
                 {
                     limiteReplicacion = tDatos.LimiteReplicacion;
                 }
-                AQUIEntraLaDependencia(tDatos, ref limiteReplicacion);
+                AdelantaPorDependientes(tDatos, ref limiteReplicacion);
             }
         }
 

@@ -24,7 +24,7 @@ namespace Replicacion
         public TareasReplicacionDB(string connectionString)
         {
             ConnectionString = connectionString;
-            ResetInicioServidorBBBDD();
+            ResetInicioServidorBBDD();
         }
 
         async Task ITareasReplicacion.TablaModificada(string tabla, string grupo)
@@ -72,7 +72,7 @@ IF @@ROWCOUNT=0
             if (inicial)
             {
                 // On the initial pass the cached server start time is re-read.
-                ResetInicioServidorBBBDD();
+                ResetInicioServidorBBDD();
             }
             using (var conn = new SqlConnection(ConnectionString))
             {
@@ -176,7 +176,7 @@ IF @@ROWCOUNT=0
             }
         }
 
-        private static void ResetInicioServidorBBBDD()
+        private static void ResetInicioServidorBBDD()
         {
             _InicioServidorBBDD = DateTime.MinValue;
         }
