@@ -586,9 +586,9 @@ namespace Dal
             return Xml;
         }
 
-        protected int ExecDataSetManager(IDbAccess MySql, DataSet ds, string Tabla, int NumeroIds, bool ComprubaAccion, int InicioInsercion)
+        protected int ExecDataSetManager(IDbAccess Db, DataSet ds, string Tabla, int NumeroIds, bool ComprubaAccion, int InicioInsercion)
         {
-            bool ComprobarSiExisteElCampo = MySql.ExistField(Tabla, FieldRegData);
+            bool ComprobarSiExisteElCampo = Db.ExistField(Tabla, FieldRegData);
             int Contador = 0;
             for (int n = 0; n < ds.Tables[0].Rows.Count; n++)
             {
@@ -603,7 +603,7 @@ namespace Dal
                     where += ds.Tables[0].Columns[k].ColumnName + "='" + ds.Tables[0].Rows[n][k].ToString().Replace("'", "''") + "' ";
                 }
 
-                MySql.ClearParam();
+                Db.ClearParam();
                 for (int k = InicioInsercion; k < ds.Tables[0].Columns.Count; k++)
                 {
                     if (ds.Tables[0].Rows[n][k] != DBNull.Value)
@@ -611,38 +611,38 @@ namespace Dal
                         if (ds.Tables[0].Columns[k].DataType == Type.GetType("System.Decimal")
                             || ds.Tables[0].Columns[k].DataType == Type.GetType("System.Double"))
                         {
-                            MySql.AddParam(ds.Tables[0].Columns[k].ColumnName, ds.Tables[0].Rows[n][k].ToString().Replace(",", "."));
+                            Db.AddParam(ds.Tables[0].Columns[k].ColumnName, ds.Tables[0].Rows[n][k].ToString().Replace(",", "."));
                         }
                         else if (ds.Tables[0].Columns[k].DataType == Type.GetType("System.DateTime"))
                         {
-                            MySql.AddParam(ds.Tables[0].Columns[k].ColumnName, DateTime.ParseExact(((DateTime)ds.Tables[0].Rows[n][k]).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
+                            Db.AddParam(ds.Tables[0].Columns[k].ColumnName, DateTime.ParseExact(((DateTime)ds.Tables[0].Rows[n][k]).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
 
                         }
                         else
                         {
-                            MySql.AddParam(ds.Tables[0].Columns[k].ColumnName, ds.Tables[0].Rows[n][k]);
+                            Db.AddParam(ds.Tables[0].Columns[k].ColumnName, ds.Tables[0].Rows[n][k]);
                         }
                     }
                     else
                     {
-                        MySql.AddParam(ds.Tables[0].Columns[k].ColumnName, DBNull.Value);
+                        Db.AddParam(ds.Tables[0].Columns[k].ColumnName, DBNull.Value);
                     }
                 }
 
-                bool Esta = ds.Tables[0].Rows[n][0].ToString() == string.Empty;
+                bool EsNuevo = ds.Tables[0].Rows[n][0].ToString() == string.Empty;
                 if (ComprubaAccion)
                 {
-                    Esta = MySql.SqlSelectDT("select 0 from " + Tabla + " Where " + where).Rows.Count == 0;
+                    EsNuevo = Db.SqlSelectDT("select 0 from " + Tabla + " Where " + where).Rows.Count == 0;
                 }
                 if (ComprobarSiExisteElCampo)
                 {
-                    if (!MySql.ExistParam(FieldRegData))
+                    if (!Db.ExistParam(FieldRegData))
                     {
-                        MySql.AddParam(FieldRegData, DateTime.Now);
+                        Db.AddParam(FieldRegData, DateTime.Now);
                     }
                     else
                     {
-                        MySql.ModifyParam(FieldRegData, DateTime.Now);
+                        Db.ModifyParam(FieldRegData, DateTime.Now);
                     }
                 }
 
@@ -652,13 +652,13 @@ namespace Dal
                 {
                     try
                     {
-                        if (!Esta)
+                        if (!EsNuevo)
                         {
-                            Contador += MySql.SqlUpdate(Tabla, where);
+                            Contador += Db.SqlUpdate(Tabla, where);
                         }
                         else
                         {
-                            Contador += MySql.SqlInsert(Tabla);
+                            Contador += Db.SqlInsert(Tabla);
                         }
                         Continuar = false;
 
@@ -731,12 +731,12 @@ namespace Dal
                     }
                 }
             }
-            string Cta = "";
+            string Comilla = "";
             if (ConComillas)
             {
-                Cta = "'";
+                Comilla = "'";
             }
-            return Cta + Parametro.ToString().Replace("'", "''") + Cta;
+            return Comilla + Parametro.ToString().Replace("'", "''") + Comilla;
         }
 
         public virtual void ReemplazaParametros(Object sqlCommand, params Object[] values)

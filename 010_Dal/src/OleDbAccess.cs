@@ -597,9 +597,9 @@ namespace Dal
         /// </summary>
         public int SqlUpdateInsert(string tbName, string tbWhere)
         {
-            int a = this.SqlUpdateInsert(tbName, this.spParamNamesComun, this.spParamValuesComun, tbWhere);
+            int Filas = this.SqlUpdateInsert(tbName, this.spParamNamesComun, this.spParamValuesComun, tbWhere);
             this.ClearParam();
-            return a;
+            return Filas;
         }
         /// <summary>
         /// Realiza un actualizacion y si esta no actualiza nada, en este caso creará dicho registro.
