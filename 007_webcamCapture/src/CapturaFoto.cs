@@ -395,17 +395,17 @@ namespace webcamCapture
             // is 800x450 at y = 75.
             frameRatio = imageSize.Width / (float)imageSize.Height;
             Size newSize;
-            int newWidth = (int)(Width / frameRatio);
+            int newHeight = (int)(Width / frameRatio);
             // When the width-based height would not fit, the frame is fitted to the height
             // instead, leaving side bars.
-            if (newWidth > Height)
+            if (newHeight > Height)
             {
                 int nuevoWidth = (int)(Height * frameRatio);
                 newSize = new Size(nuevoWidth, Height);
             }
             else
             {
-                newSize = new Size(Width, newWidth);
+                newSize = new Size(Width, newHeight);
             }
             int x = (Width - newSize.Width) / 2;
             int y = (Height - newSize.Height) / 2;
