@@ -510,9 +510,9 @@ namespace Sellebex.PassPolicy
                 return;
             }
             int intentos = 0;
-            int? idFail = await PassPolicyAux.GetIntentosFallidos(idCuenta).ConfigureAwait(false);
-            if (idFail != null) {
-                intentos = (int)idFail;
+            int? intentosFallidos = await PassPolicyAux.GetIntentosFallidos(idCuenta).ConfigureAwait(false);
+            if (intentosFallidos != null) {
+                intentos = (int)intentosFallidos;
             }
             intentos++;
             DateTime? limiteBloqueo = null;
