@@ -43,14 +43,14 @@ namespace DatosCompartidos
             else
                 return default(T); // Devuelve null
 
-            string demo = string.Empty;
+            string finToken = string.Empty;
 
             // Only the last five characters are logged, so the full encrypted token never reaches
             // the log.
             if (strToDecrypt.Length >= 5)
-                demo = strToDecrypt.Substring(strToDecrypt.Length - 5);
+                finToken = strToDecrypt.Substring(strToDecrypt.Length - 5);
 
-            MyWSGeneral.setLogsGDrive("Token recuperado: " + demo);
+            MyWSGeneral.setLogsGDrive("Token recuperado: " + finToken);
 
             // Sin almacenamiento informa vació
             if (string.IsNullOrEmpty(strToDecrypt))
@@ -80,12 +80,12 @@ namespace DatosCompartidos
             {
                 string strEncrypted = Encryption.EncryptData(JsonConvert.SerializeObject(value));
 
-                string demo = string.Empty;
+                string finToken = string.Empty;
 
                 if (strEncrypted.Length >= 5)
-                    demo = strEncrypted.Substring(strEncrypted.Length - 5);
+                    finToken = strEncrypted.Substring(strEncrypted.Length - 5);
 
-                MyWSGeneral.setLogsGDrive("Token guardado: " + demo);
+                MyWSGeneral.setLogsGDrive("Token guardado: " + finToken);
 
                 // Errors are logged and swallowed, so the caller cannot tell that the token was
                 // not persisted.

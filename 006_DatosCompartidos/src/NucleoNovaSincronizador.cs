@@ -465,9 +465,9 @@ namespace DatosCompartidos
                     {
                         string[] Partes = Mensajes[m].Split('|');
                         if (Partes.Length > 1)
-                            MyMailSlot_OnReceivedData(Partes[0], Partes[1]);
+                            ComandoRecibido(Partes[0], Partes[1]);
                         else
-                            MyMailSlot_OnReceivedData(Partes[0], "");
+                            ComandoRecibido(Partes[0], "");
                     }
                 }
                 else
@@ -479,7 +479,7 @@ namespace DatosCompartidos
         /// While a ListenerRenvio handler is attached, every message goes to it and the internal
         /// state machine is bypassed.
         /// </summary>
-        private void MyMailSlot_OnReceivedData(string Command, string Text)
+        private void ComandoRecibido(string Command, string Text)
         {
             if (ListenerRenviado)
             {
@@ -574,11 +574,11 @@ namespace DatosCompartidos
             TCPCliente.Client.Send(bytes);
         }
 
-        private void Error(string Destripcion)
+        private void Error(string Descripcion)
         {
             Estado = eEstado.Fallo;
             DescripcionEstado = ErrorEstado;
-            LastError = Destripcion;
+            LastError = Descripcion;
             InvocarCambioEstado();
         }
         private void Pausa(string Descripcion)
