@@ -97,11 +97,11 @@ namespace DatosCompartidos
                 cacheNacionalidades = wsNacionalidades.GetAll();
             }
 
-            var nacion =
+            var nacionalidades =
                    from DataRow row in cacheNacionalidades.Rows
                    select new Nacionalidad(row);
 
-            return nacion.ToList();
+            return nacionalidades.ToList();
         }
         #endregion
         #region Aulas

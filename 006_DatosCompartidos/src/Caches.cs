@@ -504,11 +504,11 @@ namespace DatosCompartidos
             return GetItemCache("seriesfacturas",
                  () =>
                  {
-                     List<WSCliente.WSConta.SerieFactura> wsFacturas = MyWSConta.getSeriesFacturas().ToList();
+                     List<WSCliente.WSConta.SerieFactura> wsSeries = MyWSConta.getSeriesFacturas().ToList();
 
                      List<SerieFactura> ret = new List<SerieFactura>();
 
-                     foreach (WSCliente.WSConta.SerieFactura wsSerieFactura in wsFacturas)
+                     foreach (WSCliente.WSConta.SerieFactura wsSerieFactura in wsSeries)
                      {
                          ret.Add(new SerieFactura(wsSerieFactura));
                      }

@@ -20,13 +20,13 @@ namespace DatosCompartidos
                                                           FileAccess.ReadWrite);
             img.Save(fileStr, MyImageFormat);
             fileStr.Position = 0;
-            int ix = System.Convert.ToInt32(fileStr.Length.ToString());
-            // Same as new byte[ix]; streams longer than int.MaxValue bytes overflow in the
+            int longitud = System.Convert.ToInt32(fileStr.Length.ToString());
+            // Same as new byte[longitud]; streams longer than int.MaxValue bytes overflow in the
             // conversion above.
-            byte[] myArray = new byte[ix - 1 + 1];
+            byte[] myArray = new byte[longitud - 1 + 1];
             // A single Read may return fewer bytes than requested, and its return value is not
             // checked.
-            fileStr.Read(myArray, 0, ix);
+            fileStr.Read(myArray, 0, longitud);
             fileStr.Close();
             File.Delete(filename);
 
@@ -40,18 +40,18 @@ namespace DatosCompartidos
 
             MemoryStream ms = new MemoryStream(bytes);
 
-            Bitmap _logoBitmap = null;
+            Bitmap imagen = null;
             try
             {
                 // The MemoryStream must stay open for the bitmap's lifetime, which is why it is
                 // not disposed here.
-                _logoBitmap = new Bitmap(ms);
+                imagen = new Bitmap(ms);
             }
             catch (System.Exception)
             {
             }
 
-            return _logoBitmap;
+            return imagen;
         }
     }
 }
