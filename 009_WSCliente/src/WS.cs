@@ -363,16 +363,16 @@ namespace WSCliente
             MyWSAdministracion.AuthHeaderValue = AuthHeader.SetAuthHeader(AuthHeaderAdmin);
          }
 
-        private String ValordtParams(String Display)
+        private String ValordtParams(String Servicio)
         {
-            return ValordtParams(Display, String.Empty);
+            return ValordtParams(Servicio, String.Empty);
         }
-        private String ValordtParams(String Display,String Defecto)
+        private String ValordtParams(String Servicio,String Defecto)
         {
             if (dtParams == null) return Defecto;
-            // The name is concatenated into the filter expression, so a quote in Display would
+            // The name is concatenated into the filter expression, so a quote in Servicio would
             // break the expression. Only the first matching row is used when there are duplicates.
-            DataRow[] drsParams = dtParams.Select("Servicio='" + Display + "'");
+            DataRow[] drsParams = dtParams.Select("Servicio='" + Servicio + "'");
             if (drsParams.Length >= 1) return drsParams[0]["Url"].ToString();
             return Defecto;
         }
