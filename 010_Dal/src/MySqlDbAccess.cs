@@ -278,8 +278,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
 
@@ -460,8 +459,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     if (EliminarDesplazamientoFechas)
@@ -514,8 +512,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     if (EliminarDesplazamientoFechas)
@@ -570,8 +567,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     DtRet = new DataTable();
@@ -653,8 +649,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     if (EliminarDesplazamientoFechas)
@@ -713,8 +708,7 @@ namespace Dal
                         time.Stop();
                         if (lg != null && lg.Usuario > 0 && insertLog)
                         {
-                            var tiempo = time.ElapsedMilliseconds;
-                            lg.Time = tiempo;
+                            lg.Time = time.ElapsedMilliseconds;
                             Logs(stSql, "LogsSel");
                         }
                         if (EliminarDesplazamientoFechas)
@@ -763,8 +757,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                 }
@@ -1043,8 +1036,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(stSql);
                     }
                 }
@@ -1184,8 +1176,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(tbName, "I", tbFields, tbValues); ;
                     }
                 }
@@ -1244,8 +1235,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(spName, "LogsSel", spParamNames, spParamValues);
                     }
 
@@ -1301,8 +1291,7 @@ namespace Dal
                     time.Stop();
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(spName, "LogsSel", spParamNames, spParamValues);
                     }
 
@@ -1366,8 +1355,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
-                        var tiempo = time.ElapsedMilliseconds;
-                        lg.Time = tiempo;
+                        lg.Time = time.ElapsedMilliseconds;
                         Logs(spName, "LogsSel", spParamNames, spParamValues);
                     }
 

@@ -289,8 +289,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario>0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                 }
@@ -444,8 +443,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     if (this.EliminarDesplazamientoFechas)
@@ -494,8 +492,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     if (this.EliminarDesplazamientoFechas)
@@ -543,8 +540,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
 
@@ -618,8 +614,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
                     if (this.EliminarDesplazamientoFechas)
@@ -674,8 +669,7 @@ namespace Dal
                         t.Stop();
                         if (lg != null && lg.Usuario > 0 && insertLog == true)
                         {
-                            long k = t.ElapsedMilliseconds;
-                            lg.Time = k;
+                            lg.Time = t.ElapsedMilliseconds;
                             Logs(stSql, "LogsSel");
                         }
                         if (this.EliminarDesplazamientoFechas)
@@ -716,8 +710,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "LogsSel");
                     }
 
@@ -956,8 +949,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(stSql, "");
                     }
                 }
@@ -1083,8 +1075,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(tbName, "I", tbFields, tbValues,"");
                     }
                 }
@@ -1138,8 +1129,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(spName, "LogsSel", spParamNames, spParamValues,"");
                     }
                 }
@@ -1192,8 +1182,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(spName, "LogsSel",spParamNames, spParamValues, "");
                     }
                     n = (int)(dbCommand.Parameters["RETURN_VALUE"].Value);
@@ -1248,8 +1237,7 @@ namespace Dal
 
                     if (lg != null && lg.Usuario > 0 && insertLog == true)
                     {
-                        long k = t.ElapsedMilliseconds;
-                        lg.Time = k;
+                        lg.Time = t.ElapsedMilliseconds;
                         Logs(spName, "LogsSel", spParamNames, spParamValues);
                     }
                 }
