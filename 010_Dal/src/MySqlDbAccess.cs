@@ -930,12 +930,12 @@ namespace Dal
                     iRet = dbCommand.ExecuteNonQuery();
                     time.Stop();
                     var tiempo = time.ElapsedMilliseconds;
-                    List<object> pepe = new List<object>();
-                    pepe.Add("");
+                    List<object> tbValues = new List<object>();
+                    tbValues.Add("");
                     if (lg != null && lg.Usuario > 0 && insertLog)
                     {
                         lg.Time = tiempo;
-                        Logs(tbName, "D", pepe, tbWhere.Replace("'", ""));
+                        Logs(tbName, "D", tbValues, tbWhere.Replace("'", ""));
                     }
                 }
                 catch (Exception exc)
