@@ -37,8 +37,8 @@ namespace RalriRia.ShowControl
             string[] splMsg = info.MyMessage.Split(new string[] { "--->" }, StringSplitOptions.None);
             if (splMsg.Length == 1)
             {
-                // With a marker, only the text after the first arrow is shown; text after any
-                // later arrow is also dropped.
+                // Without a marker the whole message is shown. With one (below), only the text
+                // after the first arrow is shown; text after any later arrow is also dropped.
                 MsgAmostrar = splMsg[0];
             }
             else if (splMsg.Length > 1)
