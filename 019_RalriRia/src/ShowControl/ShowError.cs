@@ -87,20 +87,20 @@ namespace RalriRia.ShowControl
         //! Transforma los parámetros en su mensajes final
         public static string MyFormat(string Mensaje, params string[] Parametros)
         {
-            string Device = "";
+            string Texto = "";
             try
             {
                 // string.Format throws FormatException when the text is malformed or refers to
                 // more parameters than given; the catch then returns the raw text with the
                 // parameters joined by commas.
-                Device = string.Format(Mensaje, Parametros);
+                Texto = string.Format(Mensaje, Parametros);
             }
             catch
             {
                 string sParametros = string.Join(",", Parametros);
-                Device = Mensaje + "|Parámetros: " + sParametros;
+                Texto = Mensaje + "|Parámetros: " + sParametros;
             }
-            return Device;
+            return Texto;
         }
     }
 

@@ -47,14 +47,14 @@ namespace RalriRia.ShowControl
                 string VMensaje = "";
                 // On "--->" or a newline the text after the first separator is kept, which drops a
                 // leading exception type line.
-                string[] a = MyMessage.Split(new[] { "--->", "\n" }, StringSplitOptions.None);
-                if (a.Length == 1)
+                string[] partes = MyMessage.Split(new[] { "--->", "\n" }, StringSplitOptions.None);
+                if (partes.Length == 1)
                 {
-                    VMensaje = a[0];
+                    VMensaje = partes[0];
                 }
-                else if (a.Length > 1)
+                else if (partes.Length > 1)
                 {
-                    VMensaje = a[1];
+                    VMensaje = partes[1];
                 }
                 //Formateo el mensaje
                 labelWarning.Text = VMensaje.Replace("*Mensaje*", "");
