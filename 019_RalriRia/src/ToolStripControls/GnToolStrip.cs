@@ -282,7 +282,6 @@ namespace RalriRia.ToolStripControls
             if (addItem == null) return;
             if (addItem.GetType() == typeof(GnToolStripButton))
             {
-                var item = (GnToolStripButton)addItem;
                 addItem.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             }else if (addItem.GetType() == typeof(GnToolStripSplitButton))
             {

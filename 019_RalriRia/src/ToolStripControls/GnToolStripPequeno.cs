@@ -166,8 +166,6 @@ namespace RalriRia.ToolStripControls
             // matched.
             if (i.GetType() == typeof(GnToolStripButton))
             {
-                var b = (GnToolStripButton)i;
-
                 i.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
 
             }
