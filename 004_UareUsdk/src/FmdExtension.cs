@@ -19,13 +19,11 @@ namespace UareUsdk
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(new byte[4] { 201, 0, 0, 0 });
-            byte[] bytesTemp = BitConverter.GetBytes(
+            bytes.AddRange(BitConverter.GetBytes(
                 (int)fmd.Format
-                );
-            bytes.AddRange(bytesTemp);
+                ));
             byte[] bytesVer = Encoding.UTF8.GetBytes(fmd.Version);
-            byte[] bytesVerLen = BitConverter.GetBytes(bytesVer.Length);
-            bytes.AddRange(bytesVerLen);
+            bytes.AddRange(BitConverter.GetBytes(bytesVer.Length));
             bytes.AddRange(bytesVer);
             bytes.AddRange(fmd.Bytes);
             return bytes.ToArray();

@@ -67,8 +67,7 @@ namespace DatosCompartidos
         {
             // Passes false, so each lookup by id refetches the whole concept list from the service
             // instead of using the cache.
-            Concepto concepto = DatosCompartidos.Caches.GetConceptos(false).FirstOrDefault(t => t.Id == id);
-            return concepto;
+            return DatosCompartidos.Caches.GetConceptos(false).FirstOrDefault(t => t.Id == id);
         }
         #endregion
         #region Paises

@@ -223,16 +223,14 @@ namespace DatosCompartidos
                 List<Aula> ret = new List<Aula>();
                 foreach (WSCliente.WSCursos.Aula w in MyWSCursos.GetAulas().ToList())
                 {
-                    Aula a = new Aula
+                    ret.Add(new Aula
                     {
                         Id = w.Id,
                         Activa = w.Activo,
                         Nombre = w.Nombre,
                         IdSeccion = w.SecId,
                         Plazas = w.Plazas
-                    };
-
-                    ret.Add(a);
+                    });
                 }
 
                 return ret;
@@ -624,12 +622,11 @@ namespace DatosCompartidos
                         // returned below.
                         if (fresh != null)
                         {
-                            var newEntry = new CacheEntry<T>
+                            _cache[item] = new CacheEntry<T>
                             {
                                 Value = fresh,
                                 Expiration = minutes == 0 ? (DateTime?)null : now.AddMinutes(minutes)
                             };
-                            _cache[item] = newEntry;
                             return fresh;
                         }
                     }
@@ -654,12 +651,11 @@ namespace DatosCompartidos
                 T data = getData();
                 if (data != null)
                 {
-                    var defEntry = new CacheEntry<T>
+                    _cache[item] = new CacheEntry<T>
                     {
                         Value = data,
                         Expiration = minutes == 0 ? (DateTime?)null : now.AddMinutes(minutes)
                     };
-                    _cache[item] = defEntry;
                     return data;
                 }
 

@@ -537,8 +537,7 @@ namespace Sellebex.PassPolicy
         /// <param name="password"></param>
         /// <returns>True: si es correcto, False: si es incorrecto</returns>
         public async Task<(bool,string)> CorrectPass(String password, String passwordDB, DateTime? passwordDate, object idCuenta){
-            var lockedCuenta = await Locked(idCuenta).ConfigureAwait(false);
-            (bool locked, string descripError) = lockedCuenta;
+            (bool locked, string descripError) = await Locked(idCuenta).ConfigureAwait(false);
             if(locked && !IsDefaultPassword(password)) {
                 return (false, descripError);
             }

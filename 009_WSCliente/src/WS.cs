@@ -174,8 +174,7 @@ namespace WSCliente
 
         public void RutaWS(DataTable dt)
         {
-            String _ServerForzado = String.Empty;
-            RutaWS(dt, _ServerForzado);
+            RutaWS(dt, String.Empty);
         }
 
         /// <summary>
