@@ -46,10 +46,10 @@ namespace DatosCompartidos
 
                 // Only files matching addon*.dll in RunningPath are scanned; other DLLs in that
                 // folder are ignored.
-                var add = new DirectoryCatalog(Aplicacion.RunningPath, "addon*.dll");
+                var catalogoAddons = new DirectoryCatalog(Aplicacion.RunningPath, "addon*.dll");
 
 
-                catalog.Catalogs.Add(add);
+                catalog.Catalogs.Add(catalogoAddons);
                 
 
                 _container = new CompositionContainer(catalog);

@@ -67,11 +67,11 @@ namespace DatosCompartidos
 
             if (bytes.Length > 0)
             {
-                using (System.IO.FileStream streamReader = new FileStream(Fichero, FileMode.Create, FileAccess.Write))
+                using (System.IO.FileStream streamWriter = new FileStream(Fichero, FileMode.Create, FileAccess.Write))
                 {
-                    streamReader.Write(bytes, 0, bytes.Length);
-                    streamReader.Flush();
-                    streamReader.Close();
+                    streamWriter.Write(bytes, 0, bytes.Length);
+                    streamWriter.Flush();
+                    streamWriter.Close();
                 }
                 // The Bitmap copy is taken so the result does not depend on the stream Bytes2Image
                 // opened.
@@ -105,11 +105,11 @@ namespace DatosCompartidos
 
             if (bytes.Length > 0)
             {
-                using (System.IO.FileStream streamReader = new FileStream(Fichero, FileMode.Create, FileAccess.Write))
+                using (System.IO.FileStream streamWriter = new FileStream(Fichero, FileMode.Create, FileAccess.Write))
                 {
-                    streamReader.Write(bytes, 0, bytes.Length);
-                    streamReader.Flush();
-                    streamReader.Close();
+                    streamWriter.Write(bytes, 0, bytes.Length);
+                    streamWriter.Flush();
+                    streamWriter.Close();
                 }
                 int TiempoOriginal = WSCliente.WS.Servicios.MyWSUtilidades.Timeout;
                 WSCliente.WS.Servicios.MyWSUtilidades.Timeout = 120000;
