@@ -485,8 +485,8 @@ namespace DatosCompartidos.Modelos
                     if (b == null)
                     {
                         // An unknown rate id gives null here and the next line throws.
-                        var sel = Caches.GetIvas().FirstOrDefault(i => i.Id == linea.Iva);
-                        b = new BaseImponible { IdIva = sel.Id, ValorIva = sel.Valor, Nombre = sel.Nombre, Orden = sel.Orden };
+                        var iva = Caches.GetIvas().FirstOrDefault(i => i.Id == linea.Iva);
+                        b = new BaseImponible { IdIva = iva.Id, ValorIva = iva.Valor, Nombre = iva.Nombre, Orden = iva.Orden };
                         res.Add(b);
                     }
                     if (b.IdIva >= 0)
