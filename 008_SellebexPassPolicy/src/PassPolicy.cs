@@ -131,7 +131,7 @@ namespace Sellebex.PassPolicy
                     }
                 }
             }
-            //Lanzo todas las llamadas con el ParseStringKeys con los datos que me ha construido, el primero es el campo, el segundo es el valor en caso de que no exista, el tercero los datos
+            //Lanzo todas las llamadas con el ParsedStringKeys con los datos que me ha construido, el primero es el campo, el segundo es el valor en caso de que no exista, el tercero los datos
             MinLength = ParsedStringKeys("MinLength", MinLength, dStringKeys);
             MaxLength = ParsedStringKeys("MaxLength", MaxLength, dStringKeys);
             Chars = ParsedStringKeys("Chars", Chars, dStringKeys);

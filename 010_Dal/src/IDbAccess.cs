@@ -239,7 +239,7 @@ namespace Dal
 
         /// <summary>
         /// Inserta un registro en la tabla indicada, devuelve la PK en caso de ser Autoincremental
-        /// Utilizar en conjunto con la función SqlInsertScript();
+        /// Los campos y valores se recogen antes con AddParam();
         /// </summary>
         /// <param name="tbName">Nombre de la tabla</param>
         /// <returns>Devuelve la PK en caso de ser Autoincremental</returns>

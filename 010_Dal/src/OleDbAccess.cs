@@ -510,8 +510,8 @@ namespace Dal
             return this.SqlSelectDS(stSql).GetXml();
         }
         /// <summary>
-        /// Actualiza una tabla en base a los campos recogidos en
-        /// los metodos spParamSetAdd, spParamSetId
+        /// Actualiza una tabla en base a los campos recogidos con
+        /// AddParam
         /// </summary>
         /// <param name="tbName">Nombre de la tabla a actualizar.</param>
         public int SqlUpdate(string tbName)
@@ -519,8 +519,8 @@ namespace Dal
             return this.SqlUpdate(tbName, string.Empty);
         }
         /// <summary>
-        /// Actualiza una tabla en base a los campos recogidos en
-        /// los metodos spParamSetAdd, spParamSetId
+        /// Actualiza una tabla en base a los campos recogidos con
+        /// AddParam
         /// </summary>
         /// <param name="tbName">Nombre de la tabla a actualizar.</param>
         /// <param name="tbWhere">Filtro WHERE (Sin añadir WHERE), ej: campo='valor'.</param>
