@@ -644,7 +644,7 @@ namespace RalriRia.Combos {
 
 			// The underline is the bottom 2 pixels of the clip rectangle. Colour priority:
 			// disabled, then required and empty, then focused, then normal.
-			Rectangle r = new Rectangle(e.ClipRectangle.X, e.ClipRectangle.Y + e.ClipRectangle.Height - 2, e.ClipRectangle.Width, 2);
+			Rectangle r = new Rectangle(e.ClipRectangle.X, e.ClipRectangle.Y + e.ClipRectangle.Height - _underlineWidth, e.ClipRectangle.Width, _underlineWidth);
 			Brush pincel;
 			if (!Enabled) {
 				pincel = new SolidBrush(Clases.Theme.Tema.GnComboBoxUnderLineColor);

@@ -440,7 +440,7 @@ namespace RalriRia.DateTimePickers
             }
             // The 2 px underline along the bottom shows focus, a required field still empty, or
             // the normal state, in that priority.
-            var r = new Rectangle(0, Height - 2, Width, 2);
+            var r = new Rectangle(0, Height - _underlineWidth, Width, _underlineWidth);
             pevent.Graphics.FillRectangle(lineBrush, r);
             lineBrush.Dispose();
             backgroundBrush.Dispose();
