@@ -25,27 +25,27 @@ namespace RalriRia.Clases
         {
             //create graphics object for the desktop
             System.Drawing.Graphics GraphicsObject = System.Drawing.Graphics.FromHwnd(IntPtr.Zero);
-            double dots = GetWindowsScreenScalingFactor(GraphicsObject, percentage);
+            double factor = GetWindowsScreenScalingFactor(GraphicsObject, percentage);
             //dispose graphics object
             GraphicsObject.Dispose();
-            return dots;
+            return factor;
         }
 
         public static double GetWindowsScreenScalingFactor(System.Drawing.Graphics GraphicsObject, bool percentage = true)
         {
             // The HDC must be released before returning; while held, the Graphics object cannot be
             // used for drawing.
-            IntPtr desktophWnd = GraphicsObject.GetHdc();
+            IntPtr desktopHdc = GraphicsObject.GetHdc();
             //Queries various system-information data about the given device- or informationcontext.(10 = Physical height in device pixels)
             //get the physical pixels from the monitor, do not confuse with the logical ones that we get from c#.
-            int PhysicalScreenHeight = GetDeviceCaps(desktophWnd, (int)DeviceCap.VERTRES);
+            int PhysicalScreenHeight = GetDeviceCaps(desktopHdc, (int)DeviceCap.VERTRES);
             //is the resolution set to max or is it on a lower res when compared to the physical pixels?
             //divide in doubles and leave decimals intact
-            double ScreenScalingFactor = Math.Round(GetDeviceCaps(desktophWnd, (int)DeviceCap.DESKTOPVERTRES) / (double)PhysicalScreenHeight, 2);
+            double ScreenScalingFactor = Math.Round(GetDeviceCaps(desktopHdc, (int)DeviceCap.DESKTOPVERTRES) / (double)PhysicalScreenHeight, 2);
             //Percentage correction
             if (percentage) ScreenScalingFactor *= 100.0;
             //release the device context handle
-            GraphicsObject.ReleaseHdc(desktophWnd);
+            GraphicsObject.ReleaseHdc(desktopHdc);
             return ScreenScalingFactor;
         }
     }
