@@ -37,8 +37,8 @@ namespace UareUsdk
         public int curid;
 
         /// <summary>
-        /// Public fields set by callers. The shown code reads only aluid, which holds the last
-        /// matched id.
+        /// Public fields for callers. This class uses only aluid, which holds the last matched
+        /// id; curid and img are not read here.
         /// </summary>
         public byte[] img;
 
