@@ -3919,12 +3919,12 @@ namespace addonReportes
                         {
                             // An index out of range gives a null and throws. The empty catch then
                             // drops that one write without a message.
-                            XmlNodeList xmlRows = ((XmlElement)((XmlElement)spreadsheet.GetElementsByTagName("table:table")[table - 1]).GetElementsByTagName("table:table-row")[row - 1]).GetElementsByTagName("table:table-cell");
+                            XmlNodeList xmlCells = ((XmlElement)((XmlElement)spreadsheet.GetElementsByTagName("table:table")[table - 1]).GetElementsByTagName("table:table-row")[row - 1]).GetElementsByTagName("table:table-cell");
                             XmlNode node = doc.CreateNode(XmlNodeType.Element, "text:p", "urn:oasis:names:tc:opendocument:xmlns:text:1.0");
                             node.InnerText = value;
                             // The paragraph is appended, so a cell that already holds text keeps
                             // it and shows both.
-                            xmlRows[cell - 1].AppendChild(node);
+                            xmlCells[cell - 1].AppendChild(node);
                             return;
                         }
                     }
@@ -3952,10 +3952,10 @@ namespace addonReportes
                     {
                         foreach (XmlElement table in spreadsheet.GetElementsByTagName("table:table"))
                         {
-                            XmlNodeList xmlRows = ((XmlElement)table.GetElementsByTagName("table:table-row")[row - 1]).GetElementsByTagName("table:table-cell");
+                            XmlNodeList xmlCells = ((XmlElement)table.GetElementsByTagName("table:table-row")[row - 1]).GetElementsByTagName("table:table-cell");
                             XmlNode node = doc.CreateNode(XmlNodeType.Element, "text:p", "urn:oasis:names:tc:opendocument:xmlns:text:1.0");
                             node.InnerText = value;
-                            xmlRows[cell - 1].AppendChild(node);
+                            xmlCells[cell - 1].AppendChild(node);
                             return;
                         }
                     }
