@@ -162,8 +162,7 @@ namespace addonReportes
             cmbReporte.Enabled = true;
             // Snapshot of Excel processes at load time. toolStripExpExcel_Click rebuilds this list
             // before using it.
-            var pr = Process.GetProcessesByName("EXCEL.exe");
-            lst = pr.ToList();
+            lst = Process.GetProcessesByName("EXCEL.exe").ToList();
             load = true;
         }
 
@@ -3020,9 +3019,7 @@ namespace addonReportes
 
                         if (dr["AluFNaci"] != DBNull.Value)
                         {
-                            var strVal = Convert.ToDateTime(dr["AluFNaci"]);
-
-                            fecNac = strVal.ToString("dd/MM/yyyy");
+                            fecNac = Convert.ToDateTime(dr["AluFNaci"]).ToString("dd/MM/yyyy");
                         }
                         WriteCellOTS(xml, filaSolicitud, 2, fecNac);
                         WriteCellOTS(xml, filaSolicitud, 3, dr["AluNombreUnico"].ToString());
@@ -3237,9 +3234,7 @@ namespace addonReportes
 
                             if (dr["AluFNaci"] != DBNull.Value)
                             {
-                                var strVal = Convert.ToDateTime(dr["AluFNaci"]);
-
-                                fecNac = strVal.ToString("dd/MM/yyyy");
+                                fecNac = Convert.ToDateTime(dr["AluFNaci"]).ToString("dd/MM/yyyy");
                             }
                             WriteCellOTS(xml, filaSolicitud, 2, fecNac);
                             WriteCellOTS(xml, filaSolicitud, 3, dr["AluNombreUnico"].ToString());
@@ -3785,9 +3780,7 @@ namespace addonReportes
 
                             if (dr["AluFNaci"] != DBNull.Value)
                             {
-                                var strVal = Convert.ToDateTime(dr["AluFNaci"]);
-
-                                fecNac = strVal.ToString("dd/MM/yyyy");
+                                fecNac = Convert.ToDateTime(dr["AluFNaci"]).ToString("dd/MM/yyyy");
                             }
                             WriteCellOTS(xml, filaSolicitud, 2, fecNac);
                             WriteCellOTS(xml, filaSolicitud, 3, dr["AluNombreUnico"].ToString());
