@@ -852,7 +852,7 @@ namespace addonCursosA
                 // empty document.
                 this.ReloadOTS(out ots, out doc, out xmlPath);
 
-                int nCell = 1;
+                int nTable = 1;
                 int row = 0;
                 int ndoc = 0;
                 // With "Todas" selected, the current user's section from the auth header is used,
@@ -912,34 +912,34 @@ namespace addonCursosA
                 ds_profesores.Tables.Add(WSCliente.WS.Servicios.MyWSCursos.GetCursosProfesores(this.curid));
 
                 // Datos generales
-                this.WriteCellOTS(doc, nCell, 6, 1, ds_secciones.Tables["Seccion"].Rows[0]["SecNombre"].ToString());
-                this.WriteCellOTS(doc, nCell, 6, 2, num);
-                this.WriteCellOTS(doc, nCell, 6, 3, sc);
-                this.WriteCellOTS(doc, nCell, 6, 4, ds_secciones.Tables["Seccion"].Rows[0]["SecDC"].ToString());
-                this.WriteCellOTS(doc, nCell, 42, 2, ds_secciones.Tables["Seccion"].Rows[0]["SecJefatura"].ToString());
+                this.WriteCellOTS(doc, nTable, 6, 1, ds_secciones.Tables["Seccion"].Rows[0]["SecNombre"].ToString());
+                this.WriteCellOTS(doc, nTable, 6, 2, num);
+                this.WriteCellOTS(doc, nTable, 6, 3, sc);
+                this.WriteCellOTS(doc, nTable, 6, 4, ds_secciones.Tables["Seccion"].Rows[0]["SecDC"].ToString());
+                this.WriteCellOTS(doc, nTable, 42, 2, ds_secciones.Tables["Seccion"].Rows[0]["SecJefatura"].ToString());
 
                 // Fechas y horarios.
 
                 // Clases teoricas
 
-                this.WriteCellOTS(doc, nCell, 10, 1, ds_curso.Tables[0].Rows[0]["CurFechaInicio"].ToString().Replace("0:00:00", ""));
-                this.WriteCellOTS(doc, nCell, 10, 2, ds_curso.Tables[0].Rows[0]["CurFechClaTeo"].ToString());
-                this.WriteCellOTS(doc, nCell, 10, 3, ds_curso.Tables[0].Rows[0]["CurFechClaDes"].ToString());
-                this.WriteCellOTS(doc, nCell, 10, 4, ds_curso.Tables[0].Rows[0]["CurFechClaCir"].ToString());
+                this.WriteCellOTS(doc, nTable, 10, 1, ds_curso.Tables[0].Rows[0]["CurFechaInicio"].ToString().Replace("0:00:00", ""));
+                this.WriteCellOTS(doc, nTable, 10, 2, ds_curso.Tables[0].Rows[0]["CurFechClaTeo"].ToString());
+                this.WriteCellOTS(doc, nTable, 10, 3, ds_curso.Tables[0].Rows[0]["CurFechClaDes"].ToString());
+                this.WriteCellOTS(doc, nTable, 10, 4, ds_curso.Tables[0].Rows[0]["CurFechClaCir"].ToString());
 
-                this.WriteCellOTS(doc, nCell, 12, 1, ds_curso.Tables[0].Rows[0]["CurFechaFin"].ToString().Replace("0:00:00", ""));
-                this.WriteCellOTS(doc, nCell, 12, 2, ds_curso.Tables[0].Rows[0]["CurHorClaTeo"].ToString());
-                this.WriteCellOTS(doc, nCell, 12, 3, ds_curso.Tables[0].Rows[0]["CurHorClaDes"].ToString());
-                this.WriteCellOTS(doc, nCell, 12, 4, ds_curso.Tables[0].Rows[0]["CurHorClaCir"].ToString());
+                this.WriteCellOTS(doc, nTable, 12, 1, ds_curso.Tables[0].Rows[0]["CurFechaFin"].ToString().Replace("0:00:00", ""));
+                this.WriteCellOTS(doc, nTable, 12, 2, ds_curso.Tables[0].Rows[0]["CurHorClaTeo"].ToString());
+                this.WriteCellOTS(doc, nTable, 12, 3, ds_curso.Tables[0].Rows[0]["CurHorClaDes"].ToString());
+                this.WriteCellOTS(doc, nTable, 12, 4, ds_curso.Tables[0].Rows[0]["CurHorClaCir"].ToString());
 
                 // Profesores
                 row = 17;
                 foreach (DataRow dr in ds_profesores.Tables[0].Rows)
                 {
-                    this.WriteCellOTS(doc, nCell, row, 2, dr["PrfDni"].ToString());
-                    this.WriteCellOTS(doc, nCell, row, 3, dr["PrfApellido1"].ToString() + " " + dr["PrfApellido2"].ToString() + " " + dr["PrfNombre"].ToString());
-                    this.WriteCellOTS(doc, nCell, row, 4, dr["PrfFExp"].ToString().Replace("0:00:00", ""));
-                    this.WriteCellOTS(doc, nCell, row, 5, dr["CurTipoClase"].ToString());
+                    this.WriteCellOTS(doc, nTable, row, 2, dr["PrfDni"].ToString());
+                    this.WriteCellOTS(doc, nTable, row, 3, dr["PrfApellido1"].ToString() + " " + dr["PrfApellido2"].ToString() + " " + dr["PrfNombre"].ToString());
+                    this.WriteCellOTS(doc, nTable, row, 4, dr["PrfFExp"].ToString().Replace("0:00:00", ""));
+                    this.WriteCellOTS(doc, nTable, row, 5, dr["CurTipoClase"].ToString());
                     row = row + 1;
                     // At most five teachers, rows 17 to 21.
                     if (row == 22)
@@ -948,35 +948,35 @@ namespace addonCursosA
 
                 // Alumnos
                 row = 25;
-                int tbl = 1;
+                int nAlumno = 1;
                 int cell = 2;
                 foreach (DataRow dr in ds_alumnos.Tables[0].Rows)
                 {
-                    this.WriteCellOTS(doc, nCell, row, 2, dr["AluDni"].ToString());
-                    this.WriteCellOTS(doc, nCell, row, 3, dr["AluApellido1"].ToString() + " " + dr["AluApellido2"].ToString() + " " + dr["AluNombre"].ToString());
-                    this.WriteCellOTS(doc, nCell, row, 4, dr["PeaFExpedicion"].ToString().Replace("0:00:00", ""));
-                    this.WriteCellOTS(doc, nCell, row, 5, dr["AluCambioAuto"].ToString() == "False" ? "Manual" : "Automático");
+                    this.WriteCellOTS(doc, nTable, row, 2, dr["AluDni"].ToString());
+                    this.WriteCellOTS(doc, nTable, row, 3, dr["AluApellido1"].ToString() + " " + dr["AluApellido2"].ToString() + " " + dr["AluNombre"].ToString());
+                    this.WriteCellOTS(doc, nTable, row, 4, dr["PeaFExpedicion"].ToString().Replace("0:00:00", ""));
+                    this.WriteCellOTS(doc, nTable, row, 5, dr["AluCambioAuto"].ToString() == "False" ? "Manual" : "Automático");
 
                     // The first three pupils fill row 39 in columns 2 to 4 and the next three fill
                     // row 40. Each companion value goes three columns to the right, in columns 5
                     // to 7. From the seventh pupil on, only the list rows are written.
-                    if (tbl < 4)
+                    if (nAlumno < 4)
                     {
-                        this.WriteCellOTS(doc, nCell, 39, cell, dr["CurMatricula"].ToString());
-                        this.WriteCellOTS(doc, nCell, 39, cell + 3, dr["CurMatriculaAcomp"].ToString());
+                        this.WriteCellOTS(doc, nTable, 39, cell, dr["CurMatricula"].ToString());
+                        this.WriteCellOTS(doc, nTable, 39, cell + 3, dr["CurMatriculaAcomp"].ToString());
                         cell = cell + 1;
                     }
-                    else if (tbl < 7)
+                    else if (nAlumno < 7)
                     {
                         // The fourth pupil starts again at column 2 on row 40. Without this it
                         // would continue at column 5.
-                        if (tbl == 4) cell = 2;
-                        this.WriteCellOTS(doc, nCell, 40, cell, dr["CurMatricula"].ToString());
-                        this.WriteCellOTS(doc, nCell, 40, cell + 3, dr["CurMatriculaAcomp"].ToString());
+                        if (nAlumno == 4) cell = 2;
+                        this.WriteCellOTS(doc, nTable, 40, cell, dr["CurMatricula"].ToString());
+                        this.WriteCellOTS(doc, nTable, 40, cell + 3, dr["CurMatriculaAcomp"].ToString());
                         cell = cell + 1;
                     }
 
-                    tbl = tbl + 1;
+                    nAlumno = nAlumno + 1;
                     row = row + 1;
                     // The pupil list covers rows 25 to 36, at most 12 pupils. Any more are left
                     // out.
@@ -984,14 +984,14 @@ namespace addonCursosA
                         break;
                 }
 
-                this.WriteCellOTS(doc, nCell, 51, 1, ds_curso.Tables[0].Rows[0]["CurCerradoUbicacion"].ToString());
-                this.WriteCellOTS(doc, nCell, 51, 2, ds_curso.Tables[0].Rows[0]["CurCerradoFechaInicio"].ToString().Replace("0:00:00", ""));
-                this.WriteCellOTS(doc, nCell, 51, 3, ds_curso.Tables[0].Rows[0]["CurCerradoFechaFin"].ToString().Replace("0:00:00", ""));
-                this.WriteCellOTS(doc, nCell, 56, 1, ds_curso.Tables[0].Rows[0]["CurAbiertoOrigen"].ToString());
-                this.WriteCellOTS(doc, nCell, 56, 2, ds_curso.Tables[0].Rows[0]["CurAbiertoDestino"].ToString());
-                this.WriteCellOTS(doc, nCell, 56, 3, ds_curso.Tables[0].Rows[0]["CurAbiertoFechaInicio"].ToString().Replace("0:00:00", ""));
-                this.WriteCellOTS(doc, nCell, 56, 4, ds_curso.Tables[0].Rows[0]["CurAbiertoFechaFin"].ToString().Replace("0:00:00", ""));
-                this.WriteCellOTS(doc, nCell, 58, 1, ds_curso.Tables[0].Rows[0]["CurAbiertoItinerario"].ToString());
+                this.WriteCellOTS(doc, nTable, 51, 1, ds_curso.Tables[0].Rows[0]["CurCerradoUbicacion"].ToString());
+                this.WriteCellOTS(doc, nTable, 51, 2, ds_curso.Tables[0].Rows[0]["CurCerradoFechaInicio"].ToString().Replace("0:00:00", ""));
+                this.WriteCellOTS(doc, nTable, 51, 3, ds_curso.Tables[0].Rows[0]["CurCerradoFechaFin"].ToString().Replace("0:00:00", ""));
+                this.WriteCellOTS(doc, nTable, 56, 1, ds_curso.Tables[0].Rows[0]["CurAbiertoOrigen"].ToString());
+                this.WriteCellOTS(doc, nTable, 56, 2, ds_curso.Tables[0].Rows[0]["CurAbiertoDestino"].ToString());
+                this.WriteCellOTS(doc, nTable, 56, 3, ds_curso.Tables[0].Rows[0]["CurAbiertoFechaInicio"].ToString().Replace("0:00:00", ""));
+                this.WriteCellOTS(doc, nTable, 56, 4, ds_curso.Tables[0].Rows[0]["CurAbiertoFechaFin"].ToString().Replace("0:00:00", ""));
+                this.WriteCellOTS(doc, nTable, 58, 1, ds_curso.Tables[0].Rows[0]["CurAbiertoItinerario"].ToString());
 
                 // ndoc is always 0 here, so the file name never gets a sequence suffix.
                 this.SaveOTS(doc, ots, xmlPath, num, sc, ndoc);
@@ -1090,13 +1090,13 @@ namespace addonCursosA
                         // into 0-based node indexes here. Rows or cells collapsed by repeat
                         // attributes in the template are not expanded, so the indexes count XML
                         // elements rather than visible positions.
-                        System.Xml.XmlNodeList xmlTableeCell = ((System.Xml.XmlElement)((System.Xml.XmlElement)officeSpreadSheet.GetElementsByTagName("table:table")[table - 1]).GetElementsByTagName("table:table-row")[row - 1]).GetElementsByTagName("table:table-cell");
+                        System.Xml.XmlNodeList xmlTableCells = ((System.Xml.XmlElement)((System.Xml.XmlElement)officeSpreadSheet.GetElementsByTagName("table:table")[table - 1]).GetElementsByTagName("table:table-row")[row - 1]).GetElementsByTagName("table:table-cell");
 
                         // Appends a new paragraph to the cell and does not replace existing text,
                         // so writing the same cell twice leaves both values in it.
                         System.Xml.XmlNode nodeElement = doc.CreateNode("element", "text:p", "urn:oasis:names:tc:opendocument:xmlns:text:1.0");
                         nodeElement.InnerText = value;
-                        xmlTableeCell[cell - 1].AppendChild(nodeElement);
+                        xmlTableCells[cell - 1].AppendChild(nodeElement);
                         // Returns after the first spreadsheet body, so only one is ever written
                         // to.
                         return;
