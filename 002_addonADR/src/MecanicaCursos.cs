@@ -782,7 +782,7 @@ namespace addonADR
         {
             using (var form = new Main(0))
             {
-                var dresult = form.ShowDialog();
+                form.ShowDialog();
             }
 
             // Searches again so a new course shows up. When there are rows, it selects the first
@@ -1052,8 +1052,6 @@ namespace addonADR
                 return;
             }
 
-            string temp = folder.SelectedPath;
-
             string fecha = DateTime.Now.ToString("ddMMyy");
 
             string tipo = "CUR_A";
@@ -1066,7 +1064,7 @@ namespace addonADR
                 fName = fName + "_" + nDoc.ToString();
             }
 
-            ots.Save(temp + "\\" + fName + ".ods");
+            ots.Save(folder.SelectedPath + "\\" + fName + ".ods");
 
             // Eliminamos el xml temporal           
             if (File.Exists("\\Frx\\temp\\content.xml"))

@@ -760,7 +760,7 @@ namespace addonCursosA
         {
             using (var form = new Main(0))
             {
-                var dresult = form.ShowDialog();
+                form.ShowDialog();
             }
 
             // Searches again so a new course shows up. When there are rows, it selects the first
@@ -1030,8 +1030,6 @@ namespace addonCursosA
                 return;
             }
 
-            string temp = folder.SelectedPath;
-
             string fecha = DateTime.Now.ToString("ddMMyy");
 
             string tipo = "CUR_A";
@@ -1044,7 +1042,7 @@ namespace addonCursosA
                 fName = fName + "_" + nDoc.ToString();
             }
 
-            ots.Save(temp + "\\" + fName + ".ods");
+            ots.Save(folder.SelectedPath + "\\" + fName + ".ods");
 
             // Eliminamos el xml temporal           
             if (File.Exists("\\Frx\\temp\\content.xml"))
