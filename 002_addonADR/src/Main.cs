@@ -150,9 +150,9 @@ namespace addonADR
 
             if (this.ProfesorId != 0)
             {
-                var EsProfesor = WSCliente.WS.Servicios.MyWSDiario.getDataSetProfesores(this.ProfesorId);
+                var dsProfesor = WSCliente.WS.Servicios.MyWSDiario.getDataSetProfesores(this.ProfesorId);
                 var OK = false;
-                foreach (DataRow profe in EsProfesor.Tables[0].Rows)
+                foreach (DataRow profe in dsProfesor.Tables[0].Rows)
                 {
                     // The permit counts as valid if any returned row has a non-empty issue date;
                     // the date itself is not compared with today.
