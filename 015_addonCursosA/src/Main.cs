@@ -71,17 +71,17 @@ namespace addonCursosA
                 GuardarDatos(true);
             }
 
-            Alumno a = BusquedaAlumnos(this);
+            Alumno alumno = BusquedaAlumnos(this);
             // With no student chosen the id is 0, and the AlumnoId > 0 test skips the insert.
-            AlumnoId = a is null ? 0 : a.Id;
+            AlumnoId = alumno is null ? 0 : alumno.Id;
             // The first vehicle search gives the plate and the second gives the accompanying
             // plate, in the order SetCursosAAlumnos takes them. A cancelled search gives an empty
             // plate.
-            Vehiculo v = BusquedaVehiculos(this);
-            var mat = v == null ? "" : v.Matricula;
+            Vehiculo vehiculo = BusquedaVehiculos(this);
+            var mat = vehiculo == null ? "" : vehiculo.Matricula;
 
-            v = BusquedaVehiculos(this);
-            var matricula = v == null ? "" : v.Matricula;
+            vehiculo = BusquedaVehiculos(this);
+            var matriculaAcomp = vehiculo == null ? "" : vehiculo.Matricula;
 
             DataSet datAlumnos = new DataSet();
             datAlumnos.Tables.Add(MyWSCursos.GetCursosAlumnos(curid));
@@ -115,7 +115,7 @@ namespace addonCursosA
                     ShowWarning.Show("El alumno seleccionado no tiene un permiso válido para el curso A2" + Environment.NewLine + " o bien el permiso esta caducado" + Environment.NewLine + "Puede agregarlo desde la ficha del alumno, bajo la pestaña de Datos personales/Otros datos ");
                 }
                 // The grid is reloaded only when the service returns a positive value.
-                if (MyWSCursos.SetCursosAAlumnos(curid, AlumnoId, mat, matricula) > 0)
+                if (MyWSCursos.SetCursosAAlumnos(curid, AlumnoId, mat, matriculaAcomp) > 0)
                 {
                     datAlumnos = new DataSet();
                     datAlumnos.Tables.Add(MyWSCursos.GetCursosAlumnos(curid));
@@ -149,8 +149,8 @@ namespace addonCursosA
                 GuardarDatos(true);
             }
 
-            Profesor p = BusquedaProfesores(this);
-            ProfesorId = p is null ? 0 : p.Id;
+            Profesor profesor = BusquedaProfesores(this);
+            ProfesorId = profesor is null ? 0 : profesor.Id;
             TiposClase tipo = new TiposClase();
             tipo.ShowDialog();
             tipoClase = tipo.tipoClase;
