@@ -833,7 +833,7 @@ namespace addonCursosA
         {
             if (dgvCursos.SelectedRows.Count > 0)
             {
-                // curid follows the selected grid row and is used by the edit, cancel, link,
+                // curid follows the selected grid row and is used by the edit, cancel,
                 // statistics and export actions. Until a row is selected it is 0.
                 this.curid = Convert.ToInt32(dgvCursos.SelectedRows[0].Cells["CurId2"].Value);
                 
