@@ -45,13 +45,13 @@ namespace addonAccesoManual
 
         private void AccesoManual_Load(object sender, EventArgs e)
         {
-            DataTable Alumno = Servicios.MyWSCursos.GetAccesoUsuariosCurso(CucId);
+            DataTable alumnos = Servicios.MyWSCursos.GetAccesoUsuariosCurso(CucId);
 
             listViewAlumnos.Items.Clear();
 
-            for (int i = 0; i < Alumno.Rows.Count; i++)
+            for (int i = 0; i < alumnos.Rows.Count; i++)
             {
-                var row = Alumno.Rows[i];
+                var row = alumnos.Rows[i];
                 ListViewItem item = new ListViewItem(row["AluNombre"].ToString() + " " + row["AluApellido1"].ToString() + " " + row["AluApellido2"].ToString());
                 // Tag holds the CuaAluId as text; the selection handler converts it back with
                 // Convert.ToInt32.
