@@ -85,11 +85,9 @@ namespace addonAccesoManual
                 return;
             }
 
-            int userId = AuthHeader.UserId;
-
             // The "M" suffix appended to HuellaFacial marks the record as manual; the time is sent
             // in UTC.
-            int res = Servicios.MyWSCursos.SetAccesoUsuariosCurso (AluId, DateTime.Now.ToUniversalTime(), CucId, Entrada, userId, HuellaFacial+"M", "");
+            int res = Servicios.MyWSCursos.SetAccesoUsuariosCurso (AluId, DateTime.Now.ToUniversalTime(), CucId, Entrada, AuthHeader.UserId, HuellaFacial+"M", "");
             CheckRespuesta(res);
         }
 
