@@ -201,7 +201,7 @@ namespace LectorHuellas
 
             UA.Identify identify = new UA.Identify();
             identify.curid = CucId;
-            int d;
+            int idAlumno;
             if (CucId == 0)
             {
                 if (captureResult.ResultCode != Constants.ResultCode.DP_SUCCESS || captureResult.Data == null)
@@ -258,14 +258,14 @@ namespace LectorHuellas
             }
             // The server result codes: -1 not recognized in the course, 0 access recorded, 1 entry
             // already recorded, 2 no entry to close, 3 exit already recorded.
-            d = identify.CheckFingerPrintAluId(captureResult, dtFinger);
+            idAlumno = identify.CheckFingerPrintAluId(captureResult, dtFinger);
             int UsuId = DatosCompartidos.Aplicacion.UsuId;
-            // The access is always sent to the server, even when the match result d did not
+            // The access is always sent to the server, even when the match result idAlumno did not
             // identify anyone.
-            int num = WSCliente.WS.Servicios.MyWSCursos.SetAccesoUsuariosCurso(d, DateTime.Now, CucId, Entrada, UsuId, "HA");
+            int num = WSCliente.WS.Servicios.MyWSCursos.SetAccesoUsuariosCurso(idAlumno, DateTime.Now, CucId, Entrada, UsuId, "HA");
             if (num == -1)
             {
-                d = 0;
+                idAlumno = 0;
                 resultado.Correcto = false;
                 noDetect++;
                 if (label1.InvokeRequired)
@@ -309,13 +309,13 @@ namespace LectorHuellas
             else if (num == 0)
             {
                 resultado.Correcto = true;
-                // On success d is the identified student, whose name and photo are shown.
-                ReLoad(WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnos(d).Tables[0], true);
-                onAluIdResult(this, d);
+                // On success idAlumno is the identified student, whose name and photo are shown.
+                ReLoad(WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnos(idAlumno).Tables[0], true);
+                onAluIdResult(this, idAlumno);
             }
             else if (num == 1)
             {
-                d = 0;
+                idAlumno = 0;
                 resultado.Correcto = false;
                 if (label1.InvokeRequired)
                 {
@@ -330,7 +330,7 @@ namespace LectorHuellas
             else if (num == 2)
             {
                 resultado.Correcto = false;
-                d = 0;
+                idAlumno = 0;
                 if (label1.InvokeRequired)
                 {
                     label1.Invoke(new MethodInvoker(() =>
@@ -344,7 +344,7 @@ namespace LectorHuellas
             else if (num == 3)
             {
                 resultado.Correcto = false;
-                d = 0;
+                idAlumno = 0;
                 if (this.label1.InvokeRequired)
                 {
                     this.label1.Invoke(new MethodInvoker(() =>
@@ -356,7 +356,7 @@ namespace LectorHuellas
             }
 
             // The outcome of this capture goes to the onHuellaCapturada subscribers.
-            resultado.AluId = d;
+            resultado.AluId = idAlumno;
             resultado.Fecha = Ahora.Now;
             onHuellaCapturada?.Invoke(this, resultado);
 
