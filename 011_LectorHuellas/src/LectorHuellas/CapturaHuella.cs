@@ -243,14 +243,12 @@ namespace LectorHuellas
                 // it as it is and the timer stays stopped.
                 if (WSCliente.WS.Servicios.MyWSCursos.CheckFingerPrintId(AluId) == true)
                 {
-                    bool flag = ShowControl.ShowWarning.Show("El alumno ya tiene registrada una huella" + Environment.NewLine + "¿Desea sustituirla?", true) == DialogResult.Cancel;
-                    if (flag)
+                    if (ShowControl.ShowWarning.Show("El alumno ya tiene registrada una huella" + Environment.NewLine + "¿Desea sustituirla?", true) == DialogResult.Cancel)
                     {
                         return;
                     }
                 }
-                byte[] array2 = serializaFmd(resultConversion.Data);
-                WSCliente.WS.Servicios.MyWSCursos.SetFingerPrintBitmap(AluId, array2);
+                WSCliente.WS.Servicios.MyWSCursos.SetFingerPrintBitmap(AluId, serializaFmd(resultConversion.Data));
                 ReLoad(WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnos(AluId).Tables[0], true);
                 if (InvokeRequired) Invoke(new MethodInvoker(() => timer1.Start()));
 
@@ -259,10 +257,9 @@ namespace LectorHuellas
             // The server result codes: -1 not recognized in the course, 0 access recorded, 1 entry
             // already recorded, 2 no entry to close, 3 exit already recorded.
             idAlumno = identify.CheckFingerPrintAluId(captureResult, dtFinger);
-            int UsuId = DatosCompartidos.Aplicacion.UsuId;
             // The access is always sent to the server, even when the match result idAlumno did not
             // identify anyone.
-            int num = WSCliente.WS.Servicios.MyWSCursos.SetAccesoUsuariosCurso(idAlumno, DateTime.Now, CucId, Entrada, UsuId, "HA");
+            int num = WSCliente.WS.Servicios.MyWSCursos.SetAccesoUsuariosCurso(idAlumno, DateTime.Now, CucId, Entrada, DatosCompartidos.Aplicacion.UsuId, "HA");
             if (num == -1)
             {
                 idAlumno = 0;
