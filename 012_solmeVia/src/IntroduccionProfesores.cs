@@ -40,10 +40,10 @@ namespace solmeVia
             // as selected.
             dgvProfesores.EndEdit();
             List<int> prfSel = new List<int>();
-            List<int> prfNoSel = new List<int>();
+            List<int> prfListados = new List<int>();
             foreach (DataGridViewRow dr in dgvProfesores.Rows)
             {
-                prfNoSel.Add(Convert.ToInt32(dr.Cells["PrfId2"].Value));
+                prfListados.Add(Convert.ToInt32(dr.Cells["PrfId2"].Value));
                 if (Convert.ToBoolean(dr.Cells["Seleccionado2"].Value))
                 {
                     prfSel.Add(Convert.ToInt32(dr.Cells["PrfId2"].Value));
@@ -52,9 +52,9 @@ namespace solmeVia
             }
             // Stays -1 when the grid has no rows, which skips the save loop as well.
             int returnValue = -1;
-            for (int i = 0; i < prfNoSel.Count; i++)
+            for (int i = 0; i < prfListados.Count; i++)
             {
-                returnValue = Servicios.MyWSCursos.deleteProfesorModuloHorasCurso(mohid, prfNoSel[i],curso,cmoid);
+                returnValue = Servicios.MyWSCursos.deleteProfesorModuloHorasCurso(mohid, prfListados[i],curso,cmoid);
                 // A negative result stops the deletes and skips every save, leaving the links
                 // partly removed; the user is told and the form stays open.
                 if (returnValue < 0)
