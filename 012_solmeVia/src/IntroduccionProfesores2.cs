@@ -110,17 +110,17 @@ namespace solmeVia
                 }
                 // The flag is set when at least one row is ticked, not all of them. It only picks
                 // the button label.
-                bool todosSeleccionados = false;
+                bool algunoSeleccionado = false;
                 foreach (DataGridViewRow row in dgvProfesores.Rows)
                 {
                     // Rows whose checkbox was never set hold null and count as unticked.
                     if ((row.Cells["Seleccionado2"].Value != null && (bool)row.Cells["Seleccionado2"].Value))
                     {
-                        todosSeleccionados = true;
+                        algunoSeleccionado = true;
                         break;
                     }
                 }
-                if (todosSeleccionados)
+                if (algunoSeleccionado)
                 {
                     btnSelTodo.Text = "Seleccionar ninguno";
                 }
@@ -168,13 +168,13 @@ namespace solmeVia
                             // The module list is fetched once per cell. For example, 10 rows means
                             // 20 service calls.
                             dsCm = WSCliente.WS.Servicios.MyWSCursos.getDataSetCursoModulos(this.curso);
-                            string modid = this.dgvProfesores.Rows[x].Cells["CMoId"].Value.ToString();
+                            string cmoId = this.dgvProfesores.Rows[x].Cells["CMoId"].Value.ToString();
                             // Indexing [0] throws when no course module matches the row's CMoId.
                             // The outer catch then ends the loop, so the remaining rows get no
                             // tooltip.
-                            string modod = dsCm.Tables[0].AsEnumerable().Where(dr => dr["CMoId"].ToString() == modid).ToList()[0]["ModDescripcion"].ToString();
+                            string descripcion = dsCm.Tables[0].AsEnumerable().Where(dr => dr["CMoId"].ToString() == cmoId).ToList()[0]["ModDescripcion"].ToString();
 
-                            cell.ToolTipText = modod;
+                            cell.ToolTipText = descripcion;
                         }
                     }
 
@@ -187,8 +187,8 @@ namespace solmeVia
         private void btnSelTodo_Click(object sender, EventArgs e)
         {
             int total = 0;
-            List<int> curid = new List<int>();
-            List<int> modid = new List<int>();
+            List<int> cmoIds = new List<int>();
+            List<int> mohIds = new List<int>();
             // The button text is also the mode flag. Both branches and CargarDatos compare against
             // these exact strings, so changing a label means changing every comparison.
             if (this.btnSelTodo.Text == "Seleccionar disponibles")
@@ -221,22 +221,22 @@ namespace solmeVia
 
                     // DBNull ids map to 0, so rows without a CmoId or MohId are left out of the
                     // batch even when ticked.
-                    int rowcurid = row.Cells["CmoId2"].Value != DBNull.Value ?(int) row.Cells["CmoId2"].Value : 0;
-                    int rowmodid = row.Cells["MohId2"].Value != DBNull.Value ?(int) row.Cells["MohId2"].Value : 0;
-                    if (row.Cells["Seleccionado2"].Value != null && rowcurid != 0 && rowmodid != 0 && (bool)row.Cells["Seleccionado2"].Value)
+                    int rowCmoId = row.Cells["CmoId2"].Value != DBNull.Value ?(int) row.Cells["CmoId2"].Value : 0;
+                    int rowMohId = row.Cells["MohId2"].Value != DBNull.Value ?(int) row.Cells["MohId2"].Value : 0;
+                    if (row.Cells["Seleccionado2"].Value != null && rowCmoId != 0 && rowMohId != 0 && (bool)row.Cells["Seleccionado2"].Value)
                     {
-                        curid.Add(rowcurid);
-                        modid.Add(rowmodid);
+                        cmoIds.Add(rowCmoId);
+                        mohIds.Add(rowMohId);
                         total++;
                     }
 
                 }
                
-                // The service receives parallel arrays: index i of modid and curid describe the
+                // The service receives parallel arrays: index i of mohIds and cmoIds describe the
                 // same row. With no qualifying rows, no call is made.
-                if (curid.Count > 0)
+                if (cmoIds.Count > 0)
                 {
-                    WSCliente.WS.Servicios.MyWSCursos.setDataSetProfesorModuloHorasCursov2(this.prfid, modid.ToArray(), this.curso, curid.ToArray());
+                    WSCliente.WS.Servicios.MyWSCursos.setDataSetProfesorModuloHorasCursov2(this.prfid, mohIds.ToArray(), this.curso, cmoIds.ToArray());
                 }
             }
             else
@@ -247,22 +247,22 @@ namespace solmeVia
                 foreach (DataGridViewRow row in this.dgvProfesores.Rows)
                 {
 
-                    int rowcurid = row.Cells["CmoId2"].Value != DBNull.Value ? (int)row.Cells["CmoId2"].Value : 0;
-                    int rowmodid = row.Cells["MohId2"].Value != DBNull.Value ? (int)row.Cells["MohId2"].Value : 0;
-                    if (row.Cells["Seleccionado2"].Value != null && rowcurid != 0 && rowmodid != 0 && (bool)row.Cells["Seleccionado2"].Value)
+                    int rowCmoId = row.Cells["CmoId2"].Value != DBNull.Value ? (int)row.Cells["CmoId2"].Value : 0;
+                    int rowMohId = row.Cells["MohId2"].Value != DBNull.Value ? (int)row.Cells["MohId2"].Value : 0;
+                    if (row.Cells["Seleccionado2"].Value != null && rowCmoId != 0 && rowMohId != 0 && (bool)row.Cells["Seleccionado2"].Value)
                     {
                         // The row is unticked locally before the batch delete is sent. If the call
                         // fails, the grid already shows the row cleared.
                         row.Cells["Seleccionado2"].Value= false;
-                        curid.Add(rowcurid);
-                        modid.Add(rowmodid);
+                        cmoIds.Add(rowCmoId);
+                        mohIds.Add(rowMohId);
                         total++;
                     }
 
                 }
-                if (curid.Count > 0)
+                if (cmoIds.Count > 0)
                 {
-                    WSCliente.WS.Servicios.MyWSCursos.deleteProfesorModuloHorasCursov2(modid.ToArray(), this.prfid, this.curso, curid.ToArray());
+                    WSCliente.WS.Servicios.MyWSCursos.deleteProfesorModuloHorasCursov2(mohIds.ToArray(), this.prfid, this.curso, cmoIds.ToArray());
                 }
             }
         }
