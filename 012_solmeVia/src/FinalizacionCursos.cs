@@ -47,10 +47,10 @@ namespace solmeVia
                 int P4 = !dgvAlumnos.Columns[10].Visible ? 1 : (int)row.Cells["CuaP4"].Value;
                 int P5 = !dgvAlumnos.Columns[11].Visible ? 1 : (int)row.Cells["CuaP5"].Value;
 
-                int row1 = WSCliente.WS.Servicios.MyWSCursos.UpdateCursoAlumnos(curid, (int)row.Cells["AluId"].Value, (int)row.Cells["CuaP1"].Value, P2, P3, P4, P5, row.Cells["CuaObservaciones"].Value.ToString());
+                int resultado = WSCliente.WS.Servicios.MyWSCursos.UpdateCursoAlumnos(curid, (int)row.Cells["AluId"].Value, (int)row.Cells["CuaP1"].Value, P2, P3, P4, P5, row.Cells["CuaObservaciones"].Value.ToString());
                 // The first failed save stops the loop, so later rows are not sent. The form still
                 // closes below.
-                if (row1 <= 0)
+                if (resultado <= 0)
                 {
                     ShowControl.ShowWarning.Show("Los datos no se guardaron correctamente");
                     break;
@@ -65,7 +65,7 @@ namespace solmeVia
                          && (int)row.Cells["CuaP3"].Value != 2 && dgvAlumnos.Columns[10].Visible && (int)row.Cells["CuaP4"].Value != 2
                          && dgvAlumnos.Columns[11].Visible && (int)row.Cells["CuaP5"].Value != 2)
                     {
-                        row1 = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                        resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
                     }
                     else
                     {
@@ -73,7 +73,7 @@ namespace solmeVia
                          && (int)row.Cells["CuaP3"].Value != 2 && dgvAlumnos.Columns[10].Visible && (int)row.Cells["CuaP4"].Value != 2
                          && dgvAlumnos.Columns[11].Visible == false)
                         {
-                            row1 = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                            resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
                         }
                         else
                         {
@@ -81,29 +81,29 @@ namespace solmeVia
                          && (int)row.Cells["CuaP3"].Value != 2 && dgvAlumnos.Columns[10].Visible == false
                          && dgvAlumnos.Columns[11].Visible == false)
                             {
-                                row1 = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                                resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
                             }
                             else
                             {
                                 if ((int)row.Cells["CuaP1"].Value != 2 && dgvAlumnos.Columns[8].Visible && (int)row.Cells["CuaP2"].Value != 2 && dgvAlumnos.Columns[9].Visible == false
                          && dgvAlumnos.Columns[10].Visible == false && dgvAlumnos.Columns[11].Visible == false)
                                 {
-                                    row1 = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                                    resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
                                 }
                                 else
                                 {
                                     if ((int)row.Cells["CuaP1"].Value != 2 && dgvAlumnos.Columns[8].Visible == false && dgvAlumnos.Columns[9].Visible == false
                          && dgvAlumnos.Columns[10].Visible == false && dgvAlumnos.Columns[11].Visible == false)
                                     {
-                                        row1 = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                                        resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
                                     }
                                 }
                             }
                         }
                     }
-                    // row1 now holds the state-update result when a branch ran. Otherwise it still
+                    // resultado now holds the state-update result when a branch ran. Otherwise it still
                     // holds the positive save result, so this check passes.
-                    if (row1 <= 0)
+                    if (resultado <= 0)
                     {
                         ShowControl.ShowWarning.Show("Es estado no se guardó correctamente");
                         break;
