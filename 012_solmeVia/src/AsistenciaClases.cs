@@ -612,7 +612,7 @@ namespace solmeVia
 
             // Looks up the access rows for this class and student, keyed by the last date shown on
             // the item.
-            DataTable acaso = WSCliente.WS.Servicios.MyWSCursos.GetAccesoUsuariosCursoReporte(CucId,fecha,Convert.ToInt32(listView1.SelectedItems[0].Tag));
+            DataTable dtAccesos = WSCliente.WS.Servicios.MyWSCursos.GetAccesoUsuariosCursoReporte(CucId,fecha,Convert.ToInt32(listView1.SelectedItems[0].Tag));
             // Both remark boxes start disabled. Each is enabled again only when a matching entry
             // or exit record is found.
             txtObsSalida.Enabled = false;
@@ -625,7 +625,7 @@ namespace solmeVia
                 listView1.SelectedItems[0].BackColor = Color.Green;
                 label16.Text = listView1.SelectedItems[0].Text;
 
-                foreach (DataRow row in acaso.Rows)
+                foreach (DataRow row in dtAccesos.Rows)
                 {
                     // Rows are matched to the selection by full name text, built the same way as
                     // the list item text.
