@@ -667,9 +667,9 @@ namespace solmeVia
                 XmlNode LOPDNode = xDoc.CreateElement("LOPD");
                 alumnoNode.AppendChild(LOPDNode);
 
-                XmlAttribute VadorLOPDAttribute = xDoc.CreateAttribute("valor");
-                VadorLOPDAttribute.Value = "S";
-                LOPDNode.Attributes.Append(VadorLOPDAttribute);
+                XmlAttribute ValorLOPDAttribute = xDoc.CreateAttribute("valor");
+                ValorLOPDAttribute.Value = "S";
+                LOPDNode.Attributes.Append(ValorLOPDAttribute);
                 XmlNode permisosNode = xDoc.CreateElement("permisos");
                 alumnoNode.AppendChild(permisosNode);
                 // Each permit becomes one permiso element with expiry date, issue date and type
