@@ -275,8 +275,7 @@ namespace solmeVia
 
                 // One report line is the Naut code, then the course code, DNI, date, time, E or S,
                 // and the remarks, with no separators.
-                var cadena = codigoNaut + codigoCurso + dniAlumno + fechaBuena + horaBuena + tipoAcceso + observaciones;
-                row["cadena"] = cadena;
+                row["cadena"] = codigoNaut + codigoCurso + dniAlumno + fechaBuena + horaBuena + tipoAcceso + observaciones;
 
             }
 

@@ -139,8 +139,7 @@ namespace solmeVia
             lstHoras.Items.Clear();
             for (var i = 0; i < dtHoras.Rows.Count; i++)
             {
-                var dt = dtHoras.Rows[i];
-                lstHoras.Items.Add(dt["CucHora"].ToString());
+                lstHoras.Items.Add(dtHoras.Rows[i]["CucHora"].ToString());
             }
         }
     }

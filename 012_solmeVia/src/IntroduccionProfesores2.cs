@@ -338,10 +338,7 @@ namespace solmeVia
                 // DBNull ids become 0, and such rows are never sent to the service.
                 if (cmoId != 0 && mohId != 0)
                 {
-                    int prfId = this.prfid;
-                    int curId = this.curso;
-
-                    WSCliente.WS.Servicios.MyWSCursos.setDataSetProfesorModuloHorasCurso(prfId, mohId, curId, cmoId);
+                    WSCliente.WS.Servicios.MyWSCursos.setDataSetProfesorModuloHorasCurso(this.prfid, mohId, this.curso, cmoId);
                 }
             }
             else
@@ -357,10 +354,7 @@ namespace solmeVia
 
                 if (cmoId != 0 && mohId != 0)
                 {
-                    int prfId = this.prfid;
-                    int curId = this.curso;
-
-                    WSCliente.WS.Servicios.MyWSCursos.deleteProfesorModuloHorasCurso(mohId, prfId, curId, cmoId);
+                    WSCliente.WS.Servicios.MyWSCursos.deleteProfesorModuloHorasCurso(mohId, this.prfid, this.curso, cmoId);
                 }
             }
         }
