@@ -57,7 +57,7 @@ namespace solmeVia
             // The teacher list comes from the service, and column 0 of the grid is hidden once a
             // teacher is loaded.
             ds = WSCliente.WS.Servicios.MyWSCursos.getDataSetProfesorConEspecialidades();
-            // The grid binds to a copy, so later changes to the service DataSet do not reach the
+            // The combo binds to a copy, so later changes to the service DataSet do not reach the
             // combo.
             this.cmbProfesores.DataSource = ds.Tables[0].Copy();
             // Setting index 0 raises SelectedIndexChanged, which loads the first teacher's
