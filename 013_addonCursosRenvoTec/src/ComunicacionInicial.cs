@@ -316,7 +316,7 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
                 // Course type 2 asks for an enrolment type, and cancelling that dialog stops the
                 // enrolment. Type 1 always stores 0. Any other type leaves P1 null, which the Tipo
                 // column shows as blank.
-                if (_curso.TipoCurso == 2)
+                if (_curso.TipoCurso == (int)Controles.TipoCurso.Total)
                 {
                     frmSelectTipoMatricula frmSelectTipoMatricula = new frmSelectTipoMatricula(cursoAlumno);
                     if (frmSelectTipoMatricula.ShowDialog() == DialogResult.Cancel)
@@ -325,9 +325,9 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
                     }
                     cursoAlumno.P1 = (int)frmSelectTipoMatricula.Tipo;
                 }
-                else if (_curso.TipoCurso == 1)
+                else if (_curso.TipoCurso == (int)Controles.TipoCurso.Parcial)
                 {
-                    cursoAlumno.P1 = 0;
+                    cursoAlumno.P1 = (int)TipoMatricula.A;
                 }
                 try
                 {
