@@ -113,12 +113,12 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
         string text = txtProgramacion.Text;
         // Only the start date is saved. The end date picker is disabled and only shows the stored
         // value.
-        DateTime value2 = Convert.ToDateTime(dtpFechaIni.Value);
+        DateTime fechaInicio = Convert.ToDateTime(dtpFechaIni.Value);
         // Course data is taken from the DatosCurso control first; the schedule text and start date
         // then overwrite its fields.
         _curso = datosCurso1.Curso;
         _curso.Programacion = txtProgramacion.Text;
-        _curso.FechaInicio = value2;
+        _curso.FechaInicio = fechaInicio;
         // A result of zero or less counts as a failed save, and the dialog stays open with the
         // user's edits.
         if (MyWSCursosRenvoTec.updateCursoRenvoTec(_curso) <= 0)
@@ -144,31 +144,31 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
         }
         CursoAlumno cursoAlumno = dataGridViewAlumnos.SelectedRows[0].DataBoundItem as CursoAlumno;
         int aluId = cursoAlumno.AluId;
-        DataTable dataTable = MyWSSecciones.getDataSetSecciones(_curso.SecId.Value).Tables[0];
+        DataTable dtSeccion = MyWSSecciones.getDataSetSecciones(_curso.SecId.Value).Tables[0];
         CacheImagenes.CargaImagen(_curso.SecId.Value, "SeI");
-        DataTable dataTable2 = MyWSAlumnos.getDataSetDirectorProfesor(_curso.SecId.Value).Tables[0];
-        DataTable dataTable3 = MyWSCursos.GetCalendarioTotalCurso(_curso.CurId);
+        DataTable dtProfesorDirector = MyWSAlumnos.getDataSetDirectorProfesor(_curso.SecId.Value).Tables[0];
+        DataTable dtCalendario = MyWSCursos.GetCalendarioTotalCurso(_curso.CurId);
         _ = _curso.SecId.Value;
-        int cuaId = cursoAlumno.AluTipId;
-        int cliId = cursoAlumno.AluTarId;
+        int aluTipId = cursoAlumno.AluTipId;
+        int aluTarId = cursoAlumno.AluTarId;
         // The contract lookup receives AluTaOId only when it is positive; otherwise it receives 0.
-        int num = 0;
+        int aluTaOId = 0;
         if (cursoAlumno.AluTaOId > 0)
         {
-            num = cursoAlumno.AluTaOId;
+            aluTaOId = cursoAlumno.AluTaOId;
         }
         string permiso = cursoAlumno.AluPermiso;
-        DataTable dataTable4 = MyWSAlumnos.getDataSetContratoCampos(cuaId, cliId, num, permiso, aluId).Tables[0];
+        DataTable dtContrato = MyWSAlumnos.getDataSetContratoCampos(aluTipId, aluTarId, aluTaOId, permiso, aluId).Tables[0];
         // Fields ending in "Id" are dropped from the report. The director/teacher table is used
         // both for the signature image and as a data table.
         new ClsReportes(sender).SetReporte("RENVOTEC").QuitaCampos("*Id").AgregaObjeto<CursoRenvoTec>("Curso", new List<CursoRenvoTec>
         {
             _curso
         }).AgregaObjeto<CursoAlumno>("Alumno", new List<CursoAlumno> { cursoAlumno })
-            .AgregaTabla("Seccion", dataTable).AgregaFirma(dataTable2, "PrfFirma", "Firma")
-            .AgregaTabla("ProfesorDirector", dataTable2)
-            .AgregaTabla("Calendario", dataTable3)
-            .AgregaTabla("Contrato", dataTable4)
+            .AgregaTabla("Seccion", dtSeccion).AgregaFirma(dtProfesorDirector, "PrfFirma", "Firma")
+            .AgregaTabla("ProfesorDirector", dtProfesorDirector)
+            .AgregaTabla("Calendario", dtCalendario)
+            .AgregaTabla("Contrato", dtContrato)
             .AgregaImagen("Logo", CacheImagenes.CargaImagen(_curso.SecId.Value, "SeI"))
             .PedirReporte(true).OnReporteSeleccionado(checkReporteAlumno)
             .Accion();
@@ -265,33 +265,33 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
             DataSet dataSetCursoAlumnos = MyWSCursos.getDataSetCursoAlumnos(_curso.Id);
             if (BusquedaId != 0)
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool tieneHuella = false;
+                bool tieneImagenFacial = false;
                 // Starts as true and becomes false only when an enabled biometric check finds no
                 // data. When neither fingerprint nor facial control is enabled, the student counts
                 // as checked.
-                bool flag3 = true;
+                bool controlBiometrico = true;
                 DataTable fingerPrintBitmap = MyWSCursos.GetFingerPrintBitmap(BusquedaId);
                 string text = "";
                 if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.CTRL_BIOMETRICO_HUELLA))
                 {
                     if (fingerPrintBitmap.Rows.Count > 0)
                     {
-                        flag = true;
+                        tieneHuella = true;
                     }
-                    if (!flag)
+                    if (!tieneHuella)
                     {
                         text += " una huella biométrica registrada";
-                        flag3 = false;
+                        controlBiometrico = false;
                     }
                 }
                 if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.CTRL_BIOMETRICO_FACIAL))
                 {
                     if (MyWSCursos.GetImgAlu(BusquedaId).Rows.Count > 0)
                     {
-                        flag2 = true;
+                        tieneImagenFacial = true;
                     }
-                    if (!flag2)
+                    if (!tieneImagenFacial)
                     {
                         // Joins the two missing items into one message. With both missing it reads
                         // " una huella biométrica registrada ni una imagen facial registrada".
@@ -300,7 +300,7 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
                             text += " ni";
                         }
                         text += " una imagen facial registrada";
-                        flag3 = false;
+                        controlBiometrico = false;
                     }
                 }
                 // This is only a warning. The student is still enrolled, but is marked as lacking
@@ -334,7 +334,7 @@ public partial class ComunicacionInicial : RalriRia.Formularios.GnFormBase
                     cursoAlumno = MyWSCursosRenvoTec.AddAlumnoCursoRenvoTec(_curso, cursoAlumno);
                     // The object returned by the service replaces the local one, so the biometric
                     // flag has to be set again after the call.
-                    cursoAlumno.ControlBiometrico = flag3;
+                    cursoAlumno.ControlBiometrico = controlBiometrico;
                     // Append builds a new array. Assigning DataSource again makes the grid show
                     // the added row.
                     _curso.Alumnos = _curso.Alumnos.Append(cursoAlumno).ToArray();
