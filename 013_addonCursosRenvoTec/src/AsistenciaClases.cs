@@ -410,9 +410,9 @@ namespace addonCursosRenvoTec
 
                         if (row["FSalida"] != DBNull.Value)
                         {
-                            var entradaData = Convert.ToDateTime(row["FSalida"]);
-                            var entradaText = entradaData.ToString("dd/MM/yyyy HH:mm:ss:fff");
-                            item.SubItems.Add(entradaText);
+                            var salidaData = Convert.ToDateTime(row["FSalida"]);
+                            var salidaText = salidaData.ToString("dd/MM/yyyy HH:mm:ss:fff");
+                            item.SubItems.Add(salidaText);
                         }
                         listView1.Items.Add(item);
                     }
