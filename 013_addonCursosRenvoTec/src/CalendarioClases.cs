@@ -165,9 +165,9 @@ namespace addonCursosRenvoTec
 
             // Only the first selected grid row is deleted; the calendar selection is checked, but
             // it does not take part in the request.
-            ClaseCursoRenvoTec cucpxp =
+            ClaseCursoRenvoTec clase =
                 dataGridView1.SelectedRows[0].DataBoundItem as ClaseCursoRenvoTec;
-            MyWSCursosRenvoTec.DelCalendarioCursoRenvoTecAsync(_curso, cucpxp);
+            MyWSCursosRenvoTec.DelCalendarioCursoRenvoTecAsync(_curso, clase);
             
             
         }
