@@ -80,7 +80,7 @@ namespace addonCursosRenvoTec.Controles
                 {
                     return null;
                 }
-                _ = Enum.TryParse(((ItemEstado)SelectedItem).Texto, out TipoCurso result);
+                _ = Enum.TryParse(valor.Texto, out TipoCurso result);
                 return result;
             }
 
