@@ -63,7 +63,8 @@ namespace addonCursosRenvoTec
         }
 
         /// <summary>
-        /// The base constructor runs first, so the buttons are set again once soloBuscar is stored.
+        /// The parameterless constructor runs first, so the buttons are set again once soloBuscar is
+        /// stored.
         /// </summary>
         public CursosRenvoTec(bool soloBuscar)
             : this()
