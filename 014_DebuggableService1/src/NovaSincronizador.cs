@@ -542,33 +542,33 @@ namespace NovaSincronizadorServicio
 
             XmlElement root = doc.DocumentElement;
 
-            XmlNode NuevaAutoescuela = root.SelectSingleNode("NovaTest");
-            if (NuevaAutoescuela == null)
+            XmlNode CnfNovaTest = root.SelectSingleNode("NovaTest");
+            if (CnfNovaTest == null)
             {
-                NuevaAutoescuela = doc.CreateElement("NovaTest");
-                root.AppendChild(NuevaAutoescuela);
+                CnfNovaTest = doc.CreateElement("NovaTest");
+                root.AppendChild(CnfNovaTest);
             }
-            XmlNode CnfRespuestasAleatorias = NuevaAutoescuela.SelectSingleNode("DesordenarRespuestas");
+            XmlNode CnfRespuestasAleatorias = CnfNovaTest.SelectSingleNode("DesordenarRespuestas");
             if (CnfRespuestasAleatorias == null)
             {
                 CnfRespuestasAleatorias = doc.CreateElement("DesordenarRespuestas");
-                NuevaAutoescuela.AppendChild(CnfRespuestasAleatorias);
+                CnfNovaTest.AppendChild(CnfRespuestasAleatorias);
             }
             CnfRespuestasAleatorias.InnerText = RespuestasAleatorias.ToString();
 
-            XmlNode CnfPermitirReanudacionTest = NuevaAutoescuela.SelectSingleNode("PermitirReanudacionTest");
+            XmlNode CnfPermitirReanudacionTest = CnfNovaTest.SelectSingleNode("PermitirReanudacionTest");
             if (CnfPermitirReanudacionTest == null)
             {
                 CnfPermitirReanudacionTest = doc.CreateElement("PermitirReanudacionTest");
-                NuevaAutoescuela.AppendChild(CnfPermitirReanudacionTest);
+                CnfNovaTest.AppendChild(CnfPermitirReanudacionTest);
             }
             CnfPermitirReanudacionTest.InnerText = EnviarTestNoFinalizados.ToString();
 
-            XmlNode CnfModoAyuda = NuevaAutoescuela.SelectSingleNode("ModoAyuda");
+            XmlNode CnfModoAyuda = CnfNovaTest.SelectSingleNode("ModoAyuda");
             if (CnfModoAyuda == null)
             {
                 CnfModoAyuda = doc.CreateElement("ModoAyuda");
-                NuevaAutoescuela.AppendChild(CnfModoAyuda);
+                CnfNovaTest.AppendChild(CnfModoAyuda);
             }
 
             XmlNode CnfAyudaConfirmar = CnfModoAyuda.SelectSingleNode("Confirmar");
@@ -604,11 +604,11 @@ namespace NovaSincronizadorServicio
             }
             CnfAyudaAutoFallo.InnerText = MarcarAutomaticamenteSinContestar.ToString();
 
-            XmlNode CnfTiposTest = NuevaAutoescuela.SelectSingleNode("TiposTest");
+            XmlNode CnfTiposTest = CnfNovaTest.SelectSingleNode("TiposTest");
             if (CnfTiposTest == null)
             {
                 CnfTiposTest = doc.CreateElement("TiposTest");
-                NuevaAutoescuela.AppendChild(CnfTiposTest);
+                CnfNovaTest.AppendChild(CnfTiposTest);
             }
 
             XmlNode CnfTiposTestActivarTestRnd = CnfTiposTest.SelectSingleNode("ActivarTestRnd");
@@ -619,11 +619,11 @@ namespace NovaSincronizadorServicio
             }
             CnfTiposTestActivarTestRnd.InnerText = ActivarTestRnd.ToString();
 
-            XmlNode CnfDificultades = NuevaAutoescuela.SelectSingleNode("Dificultades");
+            XmlNode CnfDificultades = CnfNovaTest.SelectSingleNode("Dificultades");
             if (CnfDificultades == null)
             {
                 CnfDificultades = doc.CreateElement("Dificultades");
-                NuevaAutoescuela.AppendChild(CnfDificultades);
+                CnfNovaTest.AppendChild(CnfDificultades);
             }
             CnfDificultades.InnerText = Dificultades.ToString();
 
@@ -995,33 +995,33 @@ namespace NovaSincronizadorServicio
                     General.RemoveChild(DificultadModo);
             }
 
-            XmlNode NuevaAutoescuela = root.SelectSingleNode("NovaTest");
-            if (NuevaAutoescuela == null)
+            XmlNode CnfNovaTest = root.SelectSingleNode("NovaTest");
+            if (CnfNovaTest == null)
             {
-                NuevaAutoescuela = doc.CreateElement("NovaTest");
-                root.AppendChild(NuevaAutoescuela);
+                CnfNovaTest = doc.CreateElement("NovaTest");
+                root.AppendChild(CnfNovaTest);
             }
-            XmlNode CnfMaxRepeticionesTest = NuevaAutoescuela.SelectSingleNode("MaxRepeticionesTest");
+            XmlNode CnfMaxRepeticionesTest = CnfNovaTest.SelectSingleNode("MaxRepeticionesTest");
             if (ConfigMaxRepeticionesTest < 1)
             {
                 if (CnfMaxRepeticionesTest != null)
-                    NuevaAutoescuela.RemoveChild(CnfMaxRepeticionesTest);
+                    CnfNovaTest.RemoveChild(CnfMaxRepeticionesTest);
             }
             else
             {
                 if (CnfMaxRepeticionesTest == null)
                 {
                     CnfMaxRepeticionesTest = doc.CreateElement("MaxRepeticionesTest");
-                    NuevaAutoescuela.AppendChild(CnfMaxRepeticionesTest);
+                    CnfNovaTest.AppendChild(CnfMaxRepeticionesTest);
                 }
                 CnfMaxRepeticionesTest.InnerText = ConfigMaxRepeticionesTest.ToString();
             }
 
-            XmlNode CnfModoAyuda = NuevaAutoescuela.SelectSingleNode("ModoAyuda");
+            XmlNode CnfModoAyuda = CnfNovaTest.SelectSingleNode("ModoAyuda");
             if (CnfModoAyuda == null)
             {
                 CnfModoAyuda = doc.CreateElement("ModoAyuda");
-                NuevaAutoescuela.AppendChild(CnfModoAyuda);
+                CnfNovaTest.AppendChild(CnfModoAyuda);
             }
             XmlNode CnfAyudaVisibleAntesConfirm = CnfModoAyuda.SelectSingleNode("VisibleAntesConfirm");
             if (ColPersonOk)
@@ -1073,11 +1073,11 @@ namespace NovaSincronizadorServicio
             }
 
 
-            XmlNode CnfTiposTest = NuevaAutoescuela.SelectSingleNode("TiposTest");
+            XmlNode CnfTiposTest = CnfNovaTest.SelectSingleNode("TiposTest");
             if (CnfTiposTest == null)
             {
                 CnfTiposTest = doc.CreateElement("TiposTest");
-                NuevaAutoescuela.AppendChild(CnfTiposTest);
+                CnfNovaTest.AppendChild(CnfTiposTest);
             }
 
             XmlNode CnfTiposTestActivarTestRnd = CnfTiposTest.SelectSingleNode("ActivarTestRnd");
@@ -1096,18 +1096,18 @@ namespace NovaSincronizadorServicio
                 CnfTiposTestActivarTestRnd.InnerText = ActivarTestRndValor.ToString();
             }
 
-            XmlNode CnfColeccionesDefault = NuevaAutoescuela.SelectSingleNode("ColeccionesDefault");
+            XmlNode CnfColeccionesDefault = CnfNovaTest.SelectSingleNode("ColeccionesDefault");
             if (!Person)
             {
                 if (CnfColeccionesDefault != null)
-                    NuevaAutoescuela.RemoveChild(CnfColeccionesDefault);
+                    CnfNovaTest.RemoveChild(CnfColeccionesDefault);
             }
             else
             {
                 if (CnfColeccionesDefault == null)
                 {
                     CnfColeccionesDefault = doc.CreateElement("ColeccionesDefault");
-                    NuevaAutoescuela.AppendChild(CnfColeccionesDefault);
+                    CnfNovaTest.AppendChild(CnfColeccionesDefault);
                 }
                 CnfColeccionesDefault.InnerText = (!Person).ToString();
             }
