@@ -888,9 +888,9 @@ namespace NovaSincronizadorServicio
         private static string DatosAlumno(string DatosOld, bool Person, DataRow[] drCfg)
         {
             int ConfigMaxRepeticionesTest = 0;  // CnfMaxRepeticionesTest
-            bool ColPersonOk = true;           // ColPerson
+            bool VisibleAntesConfirmDefecto = true;
             bool VisibleAntesConfirm = true;    // CnfAyudaVisibleAntesConfirm
-            bool EnviarTestNoFinalizados = true;// CnfEnviarTestNoFinalizados
+            bool VisibleDespuesConfirmDefecto = true;
             bool VisibleDespuesConfirm = true;  // CnfAyudaVisibleDespuesConfirm
             bool AyudaAutoFalloDefecto = true;
             bool AyudaAutoFallo = false;        // CnfAyudaAutoFallo
@@ -916,7 +916,7 @@ namespace NovaSincronizadorServicio
                 {
                     if ((int)dr["CfAValor"] != -1)
                     {
-                        ColPersonOk = false;
+                        VisibleAntesConfirmDefecto = false;
                         VisibleAntesConfirm = (int)dr["CfAValor"] == 1;
                     }
                 }
@@ -924,7 +924,7 @@ namespace NovaSincronizadorServicio
                 {
                     if ((int)dr["CfAValor"] != -1)
                     {
-                        EnviarTestNoFinalizados = false;
+                        VisibleDespuesConfirmDefecto = false;
                         VisibleDespuesConfirm = (int)dr["CfAValor"] == 1;
                     }
                 }
@@ -1024,7 +1024,7 @@ namespace NovaSincronizadorServicio
                 CnfNovaTest.AppendChild(CnfModoAyuda);
             }
             XmlNode CnfAyudaVisibleAntesConfirm = CnfModoAyuda.SelectSingleNode("VisibleAntesConfirm");
-            if (ColPersonOk)
+            if (VisibleAntesConfirmDefecto)
             {
                 if (CnfAyudaVisibleAntesConfirm != null)
                     CnfModoAyuda.RemoveChild(CnfAyudaVisibleAntesConfirm);
@@ -1041,7 +1041,7 @@ namespace NovaSincronizadorServicio
 
 
             XmlNode CnfAyudaVisibleDespuesConfirm = CnfModoAyuda.SelectSingleNode("VisibleDespuesConfirm");
-            if (EnviarTestNoFinalizados)
+            if (VisibleDespuesConfirmDefecto)
             {
                 if (CnfAyudaVisibleDespuesConfirm != null)
                     CnfModoAyuda.RemoveChild(CnfAyudaVisibleDespuesConfirm);
