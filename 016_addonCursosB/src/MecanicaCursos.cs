@@ -101,9 +101,9 @@ namespace addonCursosB
             if (curid > 0)
             {
                 // This assumes a selected row exists whenever curid is positive.
-                var currentIndex = dgvCursos.SelectedRows[0];
+                var filaSeleccionada = dgvCursos.SelectedRows[0];
 
-                var RowView = (currentIndex.DataBoundItem as DataRowView);
+                var RowView = (filaSeleccionada.DataBoundItem as DataRowView);
                 if (RowView != null)
                 {
                     var FechaIni = Convert.ToDateTime(RowView["CurFechaInicio"]);
