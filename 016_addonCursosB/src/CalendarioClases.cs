@@ -43,7 +43,7 @@ namespace addonCursosB
                 ShowWarning.Show(@"Debe escribir una hora para agregar la clase");
                 return;
             }
-            bool ret = true;
+            bool todoCorrecto = true;
             foreach (DateTime MyDateTime in monthCalendarAdd.SelectedDates)
             {
                 
@@ -54,7 +54,7 @@ namespace addonCursosB
                     DateTime diaHoraSeleccionado = Convert.ToDateTime(diaSeleccionado + " " + txtDesde.Text);
                     if (!WSCliente.WS.Servicios.MyWSCursos.SetCalendarioCurso(diaHoraSeleccionado, CurId))
                     {
-                        ret = false;
+                        todoCorrecto = false;
                         ShowWarning.Show("No se ha podido crear la clase del dia " + diaSeleccionado);
                     }
                 
@@ -62,7 +62,7 @@ namespace addonCursosB
 
             // A single failed day suppresses the success message and the reload, but dates already
             // created stay created.
-            if (ret)
+            if (todoCorrecto)
             {
                 ShowWarning.Show("Clases creadas correctamente");
                 reloadHoras();
@@ -71,7 +71,7 @@ namespace addonCursosB
 
         private void btnDelClase_Click(object sender, EventArgs e)
         {
-            bool ret = true;
+            bool todoCorrecto = true;
             if (lstHoras.SelectedItems.Count == 0)
             {
                 ShowWarning.Show(@"Debe seleccionar una hora del dia para eliminar la clase");
@@ -92,11 +92,11 @@ namespace addonCursosB
 
                     if (!WSCliente.WS.Servicios.MyWSCursos.DelCalendarioCurso(diaHoraSelecionado, CurId))
                     {
-                        ret = false;
+                        todoCorrecto = false;
                         ShowWarning.Show("No se ha podido eliminar la clase");
                     }
             }
-            if (ret)
+            if (todoCorrecto)
             {
                 ShowWarning.Show("Clases eliminadas correctamente");
                 reloadHoras();
