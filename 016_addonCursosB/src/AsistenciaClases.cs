@@ -211,8 +211,8 @@ namespace addonCursosB
 
             // Row 0 is read directly, so the course report data set must hold at least one row.
             DataSet dsd = WSCliente.WS.Servicios.MyWSCursos.getDataSetCursoReporte(CurId);
-            string cod = dsd.Tables[0].Rows[0]["CurCodigo"].ToString();
-            string cads = dsd.Tables[0].Rows[0]["CurNaut"].ToString();
+            string codigoCurso = dsd.Tables[0].Rows[0]["CurCodigo"].ToString();
+            string codigoNaut = dsd.Tables[0].Rows[0]["CurNaut"].ToString();
 
 
 
@@ -244,21 +244,21 @@ namespace addonCursosB
 
             // This left-pads the course code with zeros up to 10 characters. Values of 10 or more
             // characters pass through unchanged, so the record then grows wider.
-            if (cod.Length < 10)
+            if (codigoCurso.Length < 10)
             {
-                for (int x = cod.Length; x < 10; x++)
+                for (int x = codigoCurso.Length; x < 10; x++)
                 {
-                    cod = "0" + cod;
+                    codigoCurso = "0" + codigoCurso;
                 }
 
             }
 
             // This applies the same zero-padding up to 10 characters to CurNaut.
-            if (cads.Length < 10)
+            if (codigoNaut.Length < 10)
             {
-                for (int x = cads.Length; x < 10; x++)
+                for (int x = codigoNaut.Length; x < 10; x++)
                 {
-                    cads = "0" + cads;
+                    codigoNaut = "0" + codigoNaut;
                 }
 
             }
@@ -302,7 +302,7 @@ namespace addonCursosB
                 // Each record is the concatenation of CurNaut, CurCodigo, the DNI, the date, the
                 // time, the E/S flag and the observations, with no separators. For example,
                 // CurNaut "45" and CurCodigo "123" become "0000000045" and "0000000123".
-                String cadena = cads + cod + dni + fec + hor + E + obs;
+                String cadena = codigoNaut + codigoCurso + dni + fec + hor + E + obs;
 
                 dr["cadena"] = cadena;
             }
@@ -320,9 +320,9 @@ namespace addonCursosB
                 dsx.Tables.AddRange(new DataTable[] { dt.Copy(), dt1.Copy() });
                 // The report receives two tables, named "Alumnos" (with the extra "cadena" column)
                 // and "Clases" (a copy of the loaded calendar).
-                ClsReportes clase = new ClsReportes(sender);
+                ClsReportes reportes = new ClsReportes(sender);
 
-                clase.ClaseCursos(dsx);
+                reportes.ClaseCursos(dsx);
             }
             else
             {
@@ -474,9 +474,9 @@ namespace addonCursosB
             DataTable dt1 = dtCal.Copy();
             DateTime fecha = monthCalendar1.SelectedDates[0];
             String hora = string.Empty;
-            foreach (DataRow dt in dt1.Rows)
+            foreach (DataRow row in dt1.Rows)
             {
-                if (Convert.ToInt32(dt["CucId"]) == CucId)
+                if (Convert.ToInt32(row["CucId"]) == CucId)
                 {
                     fecha = Convert.ToDateTime(dt1.Rows[0]["CucDia"]);
                     DateTime horax = Convert.ToDateTime(dt1.Rows[0]["CucHora"]);
