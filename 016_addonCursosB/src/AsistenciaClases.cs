@@ -302,9 +302,7 @@ namespace addonCursosB
                 // Each record is the concatenation of CurNaut, CurCodigo, the DNI, the date, the
                 // time, the E/S flag and the observations, with no separators. For example,
                 // CurNaut "45" and CurCodigo "123" become "0000000045" and "0000000123".
-                String cadena = codigoNaut + codigoCurso + dni + fec + hor + E + obs;
-
-                dr["cadena"] = cadena;
+                dr["cadena"] = codigoNaut + codigoCurso + dni + fec + hor + E + obs;
             }
 
 
