@@ -64,10 +64,10 @@ namespace addonFranquicias
 
         private void Buscar()
         {
-            var @in = WSCliente.WS.Servicios.MyWSUtilidades.GetFraAsoc();
+            var asociadas = WSCliente.WS.Servicios.MyWSUtilidades.GetFraAsoc();
             listBox1.ValueMember = "AutID";
             listBox1.DisplayMember = "AutNombre";
-            listBox1.DataSource = @in;
+            listBox1.DataSource = asociadas;
         }
 
         private bool GrabarToken(string AE, ref string token)
