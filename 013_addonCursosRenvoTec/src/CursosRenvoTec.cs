@@ -328,8 +328,8 @@ namespace addonCursosRenvoTec
                 return;
             }
 
-            var row = (CursoRenvoTec)dgvCursos.SelectedRows[0].DataBoundItem;
-            ActivaDia(row.FechaInicio);
+            var curso = (CursoRenvoTec)dgvCursos.SelectedRows[0].DataBoundItem;
+            ActivaDia(curso.FechaInicio);
         }
 
         private void dgvCursos_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
