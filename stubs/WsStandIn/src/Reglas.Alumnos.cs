@@ -157,15 +157,15 @@ namespace WsStandIn
                     return null;
                 case "getDataSetProfesoresAlumno":
                     // (AluId, SecId): the student's theory and practice instructors ("Defecto" when the student takes the section's) and director.
-                    DataRow profe = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    DataRow alumnoProfes = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
                     DataRow sec = Almacen.PorClave(Almacen.Tabla("Secciones"), p.Texto(1)).FirstOrDefault();
                     DataTable profes = new DataTable("Table");
                     foreach (string c in new[] { "AluTeoricaPrfId", "AluPracticasPrfId", "SecTeoricaPrfId", "SecPracticasPrfId", "AluDirectorPrfId" }) profes.Columns.Add(c, typeof(int));
                     profes.Columns.Add("AluTeoricaPrfIdDefecto", typeof(bool));
                     profes.Columns.Add("AluPracticasPrfIdDefecto", typeof(bool));
                     Func<DataRow, string, object> valor = (r, c) => r == null || r[c] == DBNull.Value || Respuesta.Escalar(r[c]) == "" ? (object)DBNull.Value : Convert.ToInt32(r[c]);
-                    profes.Rows.Add(valor(profe, "AluTeoricaPrfId"), valor(profe, "AluPracticasPrfId"), valor(sec, "SecTeoricaPrfId"), valor(sec, "SecPracticasPrfId"),
-                        valor(profe, "AluDirectorPrfId"), valor(profe, "AluTeoricaPrfId") == DBNull.Value, valor(profe, "AluPracticasPrfId") == DBNull.Value);
+                    profes.Rows.Add(valor(alumnoProfes, "AluTeoricaPrfId"), valor(alumnoProfes, "AluPracticasPrfId"), valor(sec, "SecTeoricaPrfId"), valor(sec, "SecPracticasPrfId"),
+                        valor(alumnoProfes, "AluDirectorPrfId"), valor(alumnoProfes, "AluTeoricaPrfId") == DBNull.Value, valor(alumnoProfes, "AluPracticasPrfId") == DBNull.Value);
                     return Almacen.Empaqueta(profes);
                 case "setDataSetProfesoresAlumno":
                     // (AluId, theory PrfId, practice PrfId), 0 = the section's.
@@ -221,18 +221,18 @@ namespace WsStandIn
                     return curso["PrCId"];
                 case "getDataSetTarifasLineasDatosAlumno":
                     // (AluId): the lines of the student's rate for the student's licence and rate option, with the charge's and concept's names and the price after the student's discount.
-                    DataRow tarifa = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
+                    DataRow alumnoTarifa = Almacen.PorClave(alumnos, p.Texto(0)).FirstOrDefault();
                     DataTable lineas = Almacen.Tabla("TarifasLineas");
-                    DataSet lineasAlumno = Almacen.Resultado(lineas, tarifa == null ? new DataRow[0] : Almacen.Filas(lineas, "TaLTarId", Respuesta.Escalar(tarifa["AluTarId"]))
-                        .Where(l => (l["TaLPerId"] == DBNull.Value || Respuesta.Escalar(l["TaLPerId"]) == "" || Respuesta.Escalar(l["TaLPerId"]) == Respuesta.Escalar(tarifa["AluPermiso"]))
-                            && (l["TaLTaOId"] == DBNull.Value || Respuesta.Escalar(l["TaLTaOId"]) == "0" || Respuesta.Escalar(l["TaLTaOId"]) == Respuesta.Escalar(tarifa["AluTaOId"]))));
+                    DataSet lineasAlumno = Almacen.Resultado(lineas, alumnoTarifa == null ? new DataRow[0] : Almacen.Filas(lineas, "TaLTarId", Respuesta.Escalar(alumnoTarifa["AluTarId"]))
+                        .Where(l => (l["TaLPerId"] == DBNull.Value || Respuesta.Escalar(l["TaLPerId"]) == "" || Respuesta.Escalar(l["TaLPerId"]) == Respuesta.Escalar(alumnoTarifa["AluPermiso"]))
+                            && (l["TaLTaOId"] == DBNull.Value || Respuesta.Escalar(l["TaLTaOId"]) == "0" || Respuesta.Escalar(l["TaLTaOId"]) == Respuesta.Escalar(alumnoTarifa["AluTaOId"]))));
                     foreach (string c in new[] { "CarNombre", "ConNombre" }) lineasAlumno.Tables[0].Columns.Add(c, typeof(string));
                     lineasAlumno.Tables[0].Columns.Add("TalTotalDto", typeof(decimal));
                     foreach (DataRow l in lineasAlumno.Tables[0].Rows)
                     {
                         l["CarNombre"] = AluNombreDe("Cargos", "CarNombre", l["TaLCarId"]);
                         l["ConNombre"] = AluNombreDe("Conceptos", "ConNombre", l["TaLConId"]);
-                        l["TalTotalDto"] = AluImporte(l["TaLImporte"]) * (100 - AluImporte(tarifa["AluDto"])) / 100;
+                        l["TalTotalDto"] = AluImporte(l["TaLImporte"]) * (100 - AluImporte(alumnoTarifa["AluDto"])) / 100;
                     }
                     return lineasAlumno;
                 case "getAlumnosById":

@@ -96,7 +96,7 @@ namespace WsStandIn
                 .Where(a => a["ArqFecha"] != DBNull.Value && (usuario == 0 || Respuesta.Escalar(a["ArqAsigUsuId"]) == usuario.ToString()));
         }
 
-        private static DataTable TablaArqueo(string nombre, params string[] columnas)
+        private static DataTable TablaTipada(string nombre, params string[] columnas)
         {
             DataTable r = new DataTable(nombre);
             foreach (string c in columnas)
@@ -117,7 +117,7 @@ namespace WsStandIn
         /// </summary>
         private DataSet Arqueo(int id, string seccion, int usuario)
         {
-            DataTable r = TablaArqueo("Table", ColumnasLinea);
+            DataTable r = TablaTipada("Table", ColumnasLinea);
             DataTable lineas = Almacen.Tabla("ArqueoLineas");
             Func<DataRow, string> pago = l => Almacen.PorClave(Almacen.Tabla("Pagos"), Respuesta.Escalar(l["ArLPagId"])).Select(f => f["PagNombre"].ToString()).FirstOrDefault() ?? "";
             if (id != 0)
@@ -150,7 +150,7 @@ namespace WsStandIn
                 l["Descuadre"] = (decimal)l["ArLDeclarado"] - (decimal)l["ArLFondoAnterior"] - (decimal)l["ArLReal"] - (decimal)l["ArLIncrementoFondo"] + (decimal)l["ArLSalidaAdelantada"];
                 l["Salida"] = (decimal)l["ArLDeclarado"] - (decimal)l["ArLFondo"];
             }
-            DataTable total = TablaArqueo("Table1", ColumnasLinea.Skip(2).ToArray());
+            DataTable total = TablaTipada("Table1", ColumnasLinea.Skip(2).ToArray());
             total.Rows.Add(total.Columns.Cast<DataColumn>().Select(c => c.ColumnName == "PagNombre" ? (object)"Total" : r.Rows.Cast<DataRow>().Sum(l => (decimal)l[c.ColumnName])).ToArray());
             DataSet ds = Almacen.Empaqueta(r);
             ds.Tables.Add(total);
@@ -165,7 +165,7 @@ namespace WsStandIn
         /// </summary>
         private DataSet BuscaArqueos(Peticion p)
         {
-            DataTable r = TablaArqueo("Table", "ArqId:int", "ArqFecha:date", "ArqTipo:str", "ArqObs:str", "ArqRevisado:str", "ArqSecId:int", "ArqUsuId:int", "ArqAsigUsuId:int",
+            DataTable r = TablaTipada("Table", "ArqId:int", "ArqFecha:date", "ArqTipo:str", "ArqObs:str", "ArqRevisado:str", "ArqSecId:int", "ArqUsuId:int", "ArqAsigUsuId:int",
                 "ArqPendiZ:str", "UltFecha:date", "UsuNombre:str", "SecNombre:str", "PagNombre:str", "ArLReal:dec", "ArLDeclarado:dec", "ArLFondo:dec", "ArLFondoAnterior:dec", "Descuadre:dec", "Salida:dec");
             Func<string, string, object, string> nombre = (tabla, columna, id) =>
                 Almacen.PorClave(Almacen.Tabla(tabla), Respuesta.Escalar(id)).Select(f => f[columna].ToString()).FirstOrDefault() ?? "";
@@ -423,8 +423,8 @@ namespace WsStandIn
             DateTime desde = DateTime.Parse(p.Texto(2), CultureInfo.InvariantCulture).Date;
             DateTime hasta = DateTime.Parse(p.Texto(3), CultureInfo.InvariantCulture).Date;
             string texto = p.Texto(7).Trim();
-            DataTable r = TablaArqueo("Table", ColumnasDocs);
-            DataTable iva = TablaArqueo("Iva", "IVA:str", "Base:dec", "Cuota:dec", "Total:dec");
+            DataTable r = TablaTipada("Table", ColumnasDocs);
+            DataTable iva = TablaTipada("Iva", "IVA:str", "Base:dec", "Cuota:dec", "Total:dec");
             foreach (DataRow d in Almacen.Tabla("Docs").Rows.Cast<DataRow>().Where(d => d["DocFecha"] != DBNull.Value).OrderBy(d => (DateTime)d["DocFecha"]).ThenBy(NumeroFactura))
             {
                 DateTime fecha = ((DateTime)d["DocFecha"]).Date;
@@ -448,9 +448,9 @@ namespace WsStandIn
                     for (int k = 0; k < 3; k++) fila[k + 1] = (decimal)fila[k + 1] + lt[k];
                 }
             }
-            DataTable total = TablaArqueo("Total", "Base:dec", "Cuota:dec", "Total:dec");
+            DataTable total = TablaTipada("Total", "Base:dec", "Cuota:dec", "Total:dec");
             total.Rows.Add(r.Rows.Cast<DataRow>().Sum(f => (decimal)f["Base"]), r.Rows.Cast<DataRow>().Sum(f => (decimal)f["Cuota"]), r.Rows.Cast<DataRow>().Sum(f => (decimal)f["TotalPagar"]));
-            DataTable cabecera = TablaArqueo("Cabecera", "Desde:date", "Hasta:date", "Serie:str", "Tipo:str");
+            DataTable cabecera = TablaTipada("Cabecera", "Desde:date", "Hasta:date", "Serie:str", "Tipo:str");
             cabecera.Rows.Add(desde, hasta, p.Texto(8), p.Texto(9));
             DataSet ds = Almacen.Empaqueta(r);
             foreach (DataTable t in new[] { total, iva, cabecera }) ds.Tables.Add(t);
@@ -464,7 +464,7 @@ namespace WsStandIn
         /// </summary>
         private DataSet MovimientosAFacturar(int alumno, int agenda, bool porPagos)
         {
-            DataTable r = TablaArqueo("Table", "CajId:int", "CajAluId:int", "CajAgeId:int", "CajSecId:int", "CajConId:int", "CajIvaId:int", "CajFAlta:date", "Seccion:str", "CajNumero:int",
+            DataTable r = TablaTipada("Table", "CajId:int", "CajAluId:int", "CajAgeId:int", "CajSecId:int", "CajConId:int", "CajIvaId:int", "CajFAlta:date", "Seccion:str", "CajNumero:int",
                 "ConNombre:str", "CajNombre:str", "CajCargo:dec", "CajImporte:dec", "CajDto:dec", "Cargo:dec", "PagNombre:str", "DocId:int", "DocNum:int", "DocFecha:date", "DoSNombre:str",
                 "DocAnulada:bool", "DocErrores:str", "DocEstadoTBAI:int");
             r.Columns.Add("TieneIva", typeof(bool));
@@ -512,7 +512,7 @@ namespace WsStandIn
             DataTable lineas = Almacen.Resultado(Almacen.Tabla("DocLineas"), Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", id)).Tables[0].Copy();
             lineas.TableName = "DoL";
             foreach (string c in new[] { "Base", "Cuota", "Total", "IvaValor" }) lineas.Columns.Add(c, typeof(decimal));
-            DataTable iva = TablaArqueo("Iva", "IVA:dec", "Base:dec", "Cuota:dec", "Total:dec");
+            DataTable iva = TablaTipada("Iva", "IVA:dec", "Base:dec", "Cuota:dec", "Total:dec");
             foreach (DataRow l in lineas.Rows)
             {
                 decimal[] lt = TotalesLinea(l);
@@ -580,12 +580,12 @@ namespace WsStandIn
                     return Almacen.Resultado(campos, Almacen.Filas(campos, "CoCTabla", p.Texto(0)).Where(c => Respuesta.Escalar(c["CoCVCoId"]) == p.Texto(1)).OrderBy(c => (int)c["CoCOrden"]));
                 case "getDataSetIvaConta":
                     // (sales): the VAT rates with the sub-account of output (sales) or input (purchases) VAT as IvaConta.
-                    DataTable ivas = TablaArqueo("Table", "IvaId:int", "IvaNombre:str", "IvaValor:dec", "IvaConta:str");
+                    DataTable ivas = TablaTipada("Table", "IvaId:int", "IvaNombre:str", "IvaValor:dec", "IvaConta:str");
                     foreach (DataRow iva in Almacen.Tabla("TipoIva").Rows) ivas.Rows.Add(iva["IvaId"], iva["IvaNombre"], iva["IvaValor"], iva[p.Logico(0) ? "IvaConta" : "IvaConta2"]);
                     return Almacen.Empaqueta(ivas);
                 case "getDataSetDoLConta":
                     // (invoice, purchases): its base and VAT per rate and concept, with the concept's income (or expense) sub-account.
-                    DataTable lineas = TablaArqueo("Table", "DoLIva:int", "ConNombre:str", "ConConta:str", "Base:dec", "CuotaIva:dec");
+                    DataTable lineas = TablaTipada("Table", "DoLIva:int", "ConNombre:str", "ConConta:str", "Base:dec", "CuotaIva:dec");
                     // A rate's last concept takes what rounding leaves, so each rate adds up to the invoice's base and VAT.
                     foreach (var tipo in Almacen.Filas(Almacen.Tabla("DocLineas"), "DoLDocId", p.Texto(0)).GroupBy(l => Respuesta.Escalar(l["DoLIva"])))
                     {
@@ -605,7 +605,7 @@ namespace WsStandIn
                     string[] cuenta = CuentasContables[p.Texto(0)];
                     DataTable tabla = Almacen.Tabla(cuenta[0]);
                     string prefijo = Almacen.Prefijo(tabla);
-                    DataTable subcuentas = TablaArqueo("Table", tabla.Columns[0].ColumnName + ":int", "Nombre:str", prefijo + "Conta:str");
+                    DataTable subcuentas = TablaTipada("Table", tabla.Columns[0].ColumnName + ":int", "Nombre:str", prefijo + "Conta:str");
                     if (cuenta.Length > 3) subcuentas.Columns.Add(prefijo + "Conta2", typeof(string));
                     foreach (DataRow r in tabla.Rows)
                         subcuentas.Rows.Add(new[] { r[0], r[cuenta[1]], r[prefijo + "Conta"] }.Concat(cuenta.Length > 3 ? new[] { r[prefijo + "Conta2"] } : new object[0]).ToArray());

@@ -110,8 +110,8 @@ namespace WsStandIn
                 case "getNTasasExamen":
                     // (FechaPresentacion): the fees that day's new files need, one for each candidate opening a file (N).
                     DateTime dia = Dia(p, 0);
-                    var ese = examenes.Rows.Cast<DataRow>().Where(e => Entre(e["ExaFPresentacion"], dia, dia)).Select(e => Respuesta.Escalar(e["ExaId"])).ToList();
-                    return convocados.Rows.Cast<DataRow>().Count(c => ese.Contains(Respuesta.Escalar(c["ExAExaId"])) && Respuesta.Escalar(c["ExATExp"]) == "N");
+                    var idsDelDia = examenes.Rows.Cast<DataRow>().Where(e => Entre(e["ExaFPresentacion"], dia, dia)).Select(e => Respuesta.Escalar(e["ExaId"])).ToList();
+                    return convocados.Rows.Cast<DataRow>().Count(c => idsDelDia.Contains(Respuesta.Escalar(c["ExAExaId"])) && Respuesta.Escalar(c["ExATExp"]) == "N");
                 case "ValidarTasas":
                     // (Tasa[]): those already stored.
                     return ObjetosTasa(LeeTasas(p, 0).Where(t => Almacen.PorClave(tasas, t.Item1).Any()).Select(t => Almacen.PorClave(tasas, t.Item1).First()));
