@@ -48,11 +48,11 @@ namespace Tests.DatosCompartidos
             // The instructor's screen asks for the list again after a save, so the diary sees the first instructor made.
             WsStandIn.Almacen almacen = Servidor.Arranca();
             Caches.getProfesores();
-            DataRow pedro = almacen.Agrega("Profesores", "PrfId", 77, "PrfNombre", "Recargado", "PrfApellido1", "Ruiz", "PrfActivo", true);
+            DataRow profesor = almacen.Agrega("Profesores", "PrfId", 77, "PrfNombre", "Recargado", "PrfApellido1", "Ruiz", "PrfActivo", true);
             Assert.DoesNotContain(Caches.getProfesores(), p => p.Nombre == "Recargado");
             Assert.Contains(Caches.getProfesores(true), p => p.Nombre == "Recargado");
             // The screens' tests that follow read the cached list: it is left as the store was.
-            almacen.Tabla("Profesores").Rows.Remove(pedro);
+            almacen.Tabla("Profesores").Rows.Remove(profesor);
             Caches.getProfesores(true);
         }
     }
