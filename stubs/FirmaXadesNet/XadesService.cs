@@ -180,7 +180,7 @@ namespace FirmaXadesNet
             return new SignatureDocument(doc);
         }
 
-        static byte[] SinSigno(byte[] b) { var c = (byte[])b.Clone(); var r = new byte[c.Length + 1]; Array.Copy(c, r, c.Length); return r; }
+        static byte[] SinSigno(byte[] b) { var r = new byte[b.Length + 1]; Array.Copy(b, r, b.Length); return r; }
 
         static XmlElement Ds_(XmlDocument doc, string nombre) => doc.CreateElement("ds", nombre, Ds);
         static XmlElement Xa(XmlDocument doc, string nombre) => doc.CreateElement("xades", nombre, Xades);

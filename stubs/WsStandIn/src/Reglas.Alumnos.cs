@@ -398,8 +398,7 @@ namespace WsStandIn
                     // (AluId, ConId): the student's next free voucher of that concept.
                     DataRow libre = AluValeLibre(p.Texto(0), p.Texto(1));
                     DataTable linea = Almacen.Tabla("ValesLineas");
-                    DataTable r0 = Almacen.Resultado(linea, libre == null ? new DataRow[0] : new[] { libre }).Tables[0];
-                    return r0.DataSet;
+                    return Almacen.Resultado(linea, libre == null ? new DataRow[0] : new[] { libre });
                 case "setDataSetClaseNVale":
                     // (ClaId, state, VLiId 0 = none, notes, ...): the class takes that state and voucher.
                     foreach (DataRow c in Almacen.PorClave(Almacen.Tabla("Clases"), p.Texto(0)))
