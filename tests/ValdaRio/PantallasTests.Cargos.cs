@@ -17,8 +17,8 @@ namespace Tests.ValdaRio
             _almacen.Agrega("TarifasLineas", "TaLId", 2, "TaLTarId", 1, "TaLConId", 2, "TaLCarId", "PEx", "TaLNombre", "Primer examen", "TaLImporte", 20m);
             _almacen.Agrega("TarifasLineas", "TaLId", 3, "TaLTarId", 1, "TaLConId", 3, "TaLCarId", "ACl", "TaLNombre", "Clase", "TaLImporte", 25m);
             _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(30), "ExaFPresentacion", DateTime.Today.AddDays(20));
-            global::Tests.addonADR.Pantalla.Concede(_almacen, 223);
-            global::Tests.addonADR.Pantalla.Concede(_almacen, 221);
+            global::Tests.addonADR.Pantalla.Concede(_almacen, global::ValdaRio.Accesos.Examenes_ConvocarGrabar_Nuevo);
+            global::Tests.addonADR.Pantalla.Concede(_almacen, global::ValdaRio.Accesos.Alumnos_OtraSeccion);
             // The questions after the save (print the application? open the account?) are answered no.
             var avisos = new Timer { Interval = 200 };
             avisos.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is RalriRia.ShowControl.ShowWarning).ToList()) f.Close(); };

@@ -16,7 +16,7 @@ namespace Tests.ValdaRio
             _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(30), "ExaFPresentacion", DateTime.Today.AddDays(20));
             _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 0, "ExASecId", 1, "ExATExp", "N", "ExANExp", 1, "ExACExp", 1, "ExAEstado", "0");
             _almacen.Agrega("Tasas", "TasId", 2345678901234L, "TasVersion", "2.1", "TasImporte", 94.05m, "TasFecha", DateTime.Today, "TasExaId", 1, "TasAluId", 1);
-            global::Tests.addonADR.Pantalla.Concede(_almacen, 223);
+            global::Tests.addonADR.Pantalla.Concede(_almacen, global::ValdaRio.Accesos.Examenes_ConvocarGrabar_Nuevo);
             using (var f = new global::ValdaRio.Examenes.ConvocarAlumno { ExaId = 1, AluId = 1, Nuevo = false })
             {
                 Muestra(f);

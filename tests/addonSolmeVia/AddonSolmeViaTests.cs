@@ -37,7 +37,7 @@ namespace Tests.addonSolmeVia
         {
             WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
             foreach (DataRow r in almacen.Tabla("UsuariosAccesos").Select("UacAccId = 172")) r.Delete();
-            Pantalla.Concede(almacen, 173);
+            Pantalla.Concede(almacen, (int)global::ObdeTro.Privilegios.PrivilegiosCursosAreaPrivada.CursosHomologacion);
             ToolStripItem item = (ToolStripItem)new Addon().GetMainMenuItems()[MainMenuItem.AreaPrivada];
 
             Assert.Equal("Homologación", item.Text);
