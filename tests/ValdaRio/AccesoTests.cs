@@ -110,7 +110,7 @@ namespace Tests.ValdaRio
                 Assert.True(Campo<ToolStripItem>(main, "tablasMaestrasToolStripMenuItem").Available);
             }
 
-            // NoAlumnos (32 in the stand-in's Accesos) takes the students' menu away.
+            // NoAlumnos takes the students' menu away.
             Servidor.Almacen.Agrega("UsuariosAccesos", "UacId", 1000, "UacUsuId", 1, "UacAccId", (int)global::ObdeTro.Privilegios.Permisos.NoAlumnos);
             Caches.getPrivilegiosUsuario(true);
             using (var main = new global::ValdaRio.Main())

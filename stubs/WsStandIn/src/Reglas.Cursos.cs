@@ -155,7 +155,7 @@ namespace WsStandIn
 
         /// <summary>
         /// Filters of the course lists: estado ("Todos" or the state) and activo ("Todos", "Activos", else the inactive).
-        /// The date range is not applied: clients send it as text, some in their own culture and some as dd/MM/yyyy.
+        /// desde and hasta come as text, some in the client's culture and some as dd/MM/yyyy (FechaCliente reads both).
         /// </summary>
         private static IEnumerable<DataRow> FiltraCursos(IEnumerable<DataRow> filas, string estado, string desde, string hasta, string activo)
         {

@@ -523,8 +523,6 @@ namespace WsStandIn
             return t;
         }
 
-        /// <summary>The items of an array parameter.</summary>
-
         /// <summary>A field of an object parameter.</summary>
         private static string Campo(Peticion p, int n, string campo)
         {

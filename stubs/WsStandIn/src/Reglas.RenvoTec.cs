@@ -115,7 +115,7 @@ namespace WsStandIn
             return new XElement("r", CamposCurso(r), DetalleCurso(r));
         }
 
-        /// <summary>The course's students, teachers and class hours, replacing the empty lists of CamposCurso.</summary>
+        /// <summary>The course's students, teachers and class hours, which follow CamposCurso's fields.</summary>
         private IEnumerable<XElement> DetalleCurso(DataRow curso)
         {
             int curId = Convert.ToInt32(curso["CurId"]);
