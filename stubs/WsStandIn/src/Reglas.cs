@@ -28,7 +28,7 @@ namespace WsStandIn
                 {
                     if (linea.StartsWith("#")) continue;
                     string[] c = linea.Split('\t');
-                    // The union merge of the areas' branches keeps a method's old line with no rule beside its new one.
+                    // A method listed again with no rule keeps the rule of its earlier line.
                     if (c[3] == "" && _catalogo.ContainsKey(c[0] + "." + c[1])) continue;
                     _catalogo[c[0] + "." + c[1]] = c;
                     if (!_catalogo.ContainsKey(c[1])) _catalogo[c[1]] = c;
