@@ -46,7 +46,7 @@ namespace Tests.ValdaRio
             Busca<DataGridView>(f).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row);
 
         [Fact]
-        public void M1_UnParametroCambiadoSeGuarda()
+        public void UnParametroCambiadoSeGuarda()
         {
             using (var f = new global::ValdaRio.Maestras.ParamCfg.ParamCfg())
             {
@@ -58,7 +58,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M2_UnAulaNuevaSeListaYSuBajaLaDesactiva()
+        public void UnAulaNuevaSeListaYSuBajaLaDesactiva()
         {
             using (var f = new global::ValdaRio.Utilidades.Aula())
             {
@@ -78,7 +78,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M3_ElCertificadoElegidoGuardaElDniDeSuNombreAlternativo()
+        public void ElCertificadoElegidoGuardaElDniDeSuNombreAlternativo()
         {
             // Self-signed, its alternative name a directory name { OID.1.3.6.1.4.1.5734.1.4 = "IDCES-12345678Z" }, as the FNMT issues them.
             var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(
@@ -109,7 +109,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M22_UnProfesorAsignadoAlCursoDelPortalSeGuardaYSeDesactiva()
+        public void UnProfesorAsignadoAlCursoDelPortalSeGuardaYSeDesactiva()
         {
             Servidor.Almacen.Agrega("Profesores", "PrfId", 1, "PrfNombre", "Ana", "PrfApellido1", "Ruiz");
             int curso = (int)Tabla("Cursos").Select("CurTipo = 'LANRIZO'")[0]["CurId"];
@@ -129,7 +129,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M11_UnaSerieNuevaSeGuardaYSeLista()
+        public void UnaSerieNuevaSeGuardaYSeLista()
         {
             using (var f = new global::ValdaRio.Maestras.Autoescuelas.SeriesFra(true) { Id = 0, Tipo = 1 })
             {
@@ -146,7 +146,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M13_UnaFormaDePagoNuevaGuardaSusSecciones()
+        public void UnaFormaDePagoNuevaGuardaSusSecciones()
         {
             using (var f = new global::ValdaRio.Maestras.Autoescuelas.Pagos { Id = 0 })
             {
@@ -161,7 +161,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M17_UnaNumeracionNuevaSeGuardaConElNumeroDeSuSeccion()
+        public void UnaNumeracionNuevaSeGuardaConElNumeroDeSuSeccion()
         {
             using (var f = new global::ValdaRio.Maestras.Alumnos.Numeraciones { Id = int.MaxValue })
             {
@@ -176,7 +176,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M18_ElNombreEscritoSeGuardaSinValidarYLaJefaturaSaleEnLaCache()
+        public void ElNombreEscritoSeGuardaSinValidarYLaJefaturaSaleEnLaCache()
         {
             using (var f = new global::ValdaRio.Maestras.Examenes.Jefaturas { Id = 0 })
             {
@@ -189,7 +189,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M19_LosTiposDeExamenSeListanPorPrueba()
+        public void LosTiposDeExamenSeListanPorPrueba()
         {
             using (var f = new global::ValdaRio.Maestras.Examenes.BusquedaGruposExamen(true))
             {
@@ -200,7 +200,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M20_LasRestriccionesSeGuardanPorPrueba()
+        public void LasRestriccionesSeGuardanPorPrueba()
         {
             using (var f = new global::ValdaRio.Maestras.Examenes.ExamenRestri())
             {
@@ -215,7 +215,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M23_LasColeccionesProhibidasEnLaWebSeGuardan()
+        public void LasColeccionesProhibidasEnLaWebSeGuardan()
         {
             using (var panel = new global::ValdaRio.Maestras.Nova.Paneles.PanelWebProhiColecciones())
             using (var f = new Form())
@@ -230,7 +230,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M25_ConZenvomexContratadoSuConfiguracionSeGuarda()
+        public void ConZenvomexContratadoSuConfiguracionSeGuarda()
         {
             var contratadas = typeof(global::DatosCompartidos.AplicacionesAutoescuela).GetField("_ApAutoescuela", BindingFlags.NonPublic | BindingFlags.Static);
             object antes = contratadas.GetValue(null);
@@ -253,7 +253,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M8_LaCopiaDeSeguridadGuardaCadaTablaEnElZipSinContrasenas()
+        public void LaCopiaDeSeguridadGuardaCadaTablaEnElZipSinContrasenas()
         {
             string zip = Path.Combine(_datos, "copia.zip");
             using (var f = new global::ObdeTro.Utilidades.Backup())
@@ -281,7 +281,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M9_LosPrivilegiosDeUnUsuarioSeGuardanYLaListaNoMuestraContrasenas()
+        public void LosPrivilegiosDeUnUsuarioSeGuardanYLaListaNoMuestraContrasenas()
         {
             using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
             {
@@ -298,7 +298,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void M9_OtroUsuarioElegidoMuestraSoloSusPrivilegios()
+        public void OtroUsuarioElegidoMuestraSoloSusPrivilegios()
         {
             using (var f = new global::ValdaRio.Usuarios.BusquedaUsuarios())
             {
@@ -311,7 +311,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void I1_ProgramarUnInformeLoGuardaYAnotaSuLog()
+        public void ProgramarUnInformeLoGuardaYAnotaSuLog()
         {
             using (var f = new global::ValdaRio.Informes.Informes())
             {
@@ -332,7 +332,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void I2_LaEstadisticaDeCobrosSumaLaCajaPorMesYFormaDePago()
+        public void LaEstadisticaDeCobrosSumaLaCajaPorMesYFormaDePago()
         {
             Servidor.Almacen.Agrega("Caja", "CajId", 1, "CajFAlta", new DateTime(2026, 3, 2), "CajImporte", 30m, "CajPagId", 1);
             Servidor.Almacen.Agrega("Caja", "CajId", 2, "CajFAlta", new DateTime(2026, 3, 20), "CajImporte", 12.5m, "CajPagId", 1);
@@ -351,7 +351,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void I4_LaGraficaDeAptosSeVeConLasCifrasDelAlmacen()
+        public void LaGraficaDeAptosSeVeConLasCifrasDelAlmacen()
         {
             using (var f = new global::ObdeTro.Envios.EstadisticasDGT())
             {
@@ -365,7 +365,7 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
-        public void I3_ElRankingOrdenaLasAutoescuelasPorAprobados()
+        public void ElRankingOrdenaLasAutoescuelasPorAprobados()
         {
             using (var f = new global::ObdeTro.Estadistica.DGTRanking())
             {
