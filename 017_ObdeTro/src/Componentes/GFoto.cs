@@ -244,7 +244,6 @@ namespace ObdeTro.Componentes
 
         public void GFoto_Resize(object sender, EventArgs e)
         {
-            var mypanel = this.Parent;
         }
 
         private void GFoto_VisibleChanged(object sender, EventArgs e)

@@ -878,8 +878,6 @@ namespace ObdeTro.Clases.AUES
             {
 
                 WSCliente.WS.Servicios.MyWSExamenes.InsertLogsAues(AuthHeader.UserId, "SolicitudTrasladoExpediente de  CORRECTA", "");
-                int userId = AuthHeader.UserId;
-
                 WSCliente.WS.Servicios.MyWSExamenes.SetSolicitudTraslado(DateTime.Now, 
                     tramitabilidad.documento, (long)Convert.ToDouble(request.datosSolicitud.tasa), generaJustificante, _identificacion.codigoSecAutoescuela, "X");
 

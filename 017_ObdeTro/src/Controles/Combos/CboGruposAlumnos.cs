@@ -126,7 +126,6 @@ namespace ObdeTro.Controles.Combos
             // Events and _controlCargado are only reached when the list is not null.
             if (_grupos != null)
             {
-                int x = _selectedId;
                 foreach (GrupoAlumno p in Items)
                 {
                     if (p.Id.Equals(_selectedId))

@@ -138,7 +138,6 @@ namespace ObdeTro.Controles.Combos
                 }
             }
 
-            int x = _selectedId;
             foreach (KeyValuePair<int, string> p in Items)
             {
                 if (p.Key.Equals(_selectedId))
