@@ -142,8 +142,7 @@ namespace ObdeTro.Clases
                 {
                     // Only a DNI already known is sent here. This happens before _certificado is
                     // set, so extendedInfo may still be empty.
-                    string DNITitular = _dni;
-                    MyWSGeneral.SetCertificado(SubjectName, IssuerName, DateTime.Parse(NotAfter), FriendlyName, fcollection[0].SerialNumber, DNITitular);
+                    MyWSGeneral.SetCertificado(SubjectName, IssuerName, DateTime.Parse(NotAfter), FriendlyName, fcollection[0].SerialNumber, _dni);
                 }
             }
 

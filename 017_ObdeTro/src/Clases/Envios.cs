@@ -271,8 +271,7 @@ namespace ObdeTro.Clases
                 // WhatsApp goes through the e-mail form, using the recipient's EMail.
                 case TipoEnvio.whatsapp:
                     oMail = new EMail(false, "");
-                    DestinatarioEmail de = new DestinatarioEmail { Nombre = dt.Nombre, EMail = dt.EMail };
-                    oMail.destinatarios.Add(de);
+                    oMail.destinatarios.Add(new DestinatarioEmail { Nombre = dt.Nombre, EMail = dt.EMail });
                     oMail.ShowDialog(_formOrigen);
                     oMail.Close();
                     oMail.Dispose();

@@ -43,8 +43,7 @@ namespace ObdeTro.Dialogos
         /// </summary>
         public void SetLabel(string Mensaje, params string[] Parametros)
         {
-            string Nmensaje = ShowFormat.MyFormat(Mensaje, Parametros);
-            this.gnLabelH31.Text = Nmensaje;
+            this.gnLabelH31.Text = ShowFormat.MyFormat(Mensaje, Parametros);
         }
         private void gnToolStripButtonAceptar1_Click(object sender, EventArgs e)
         {

@@ -158,10 +158,9 @@ namespace ObdeTro.Diario
             {
                 try
                 {
-                    var aux = Convert.ToDateTime(r["HorHora"]);
                     // Short times such as "8:05" are padded to "08:05", keeping the stored value
                     // in the 00:00 form.
-                    r["HorHora"] = aux.ToShortTimeString().PadLeft(5, '0');
+                    r["HorHora"] = Convert.ToDateTime(r["HorHora"]).ToShortTimeString().PadLeft(5, '0');
                 }
                 catch
                 {

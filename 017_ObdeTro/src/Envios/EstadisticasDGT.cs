@@ -475,16 +475,13 @@ namespace ObdeTro.Envios
                 if (combo3.SelectedValue != null)
                     valorCombo3 = combo3.SelectedValue.ToString();
 
-                string CodNomAe = "";
-                CodNomAe = txtCodNomAe.Text;
-
                 DataSet dsRes = new DataSet();
                 DataSet dsMia = new DataSet();
                 dsRes = Gzip.UnzipDataSet(WSCliente.WS.Servicios.MyWSUtilidades.getDataSetResultEstadisticaV2Gzip(Filtro,
                   ((ItemComboStr)this.comboOrden.SelectedItem).Value,
                   comboTipo.Value, comboSeccion.IdSeccion.ToString(), comboPermiso.IdPermiso,
                   comboTarifa.IdTarifa, comboActivo.SelectedIndex, comboGrupo.Value,
-                  (int)dt.Rows[bSEtd.Position]["EtdId"], dateTimePicker1.Value, dateTimePicker2.Value, valorCombo1, valorCombo2, valorCombo3, CodNomAe)
+                  (int)dt.Rows[bSEtd.Position]["EtdId"], dateTimePicker1.Value, dateTimePicker2.Value, valorCombo1, valorCombo2, valorCombo3, txtCodNomAe.Text)
                   );
 
                 if (chkComparar.Checked)

@@ -110,9 +110,7 @@ namespace ObdeTro.Facturacion
 
         private (RespuestaEnvioFactura, string) SendXML(string Xml, string url, bool anulacion = false, string accionZuzendu = "", bool silencio = false)
         {
-            string xmlRespuesta = string.Empty;
-            string ServiceUrl = url;
-            return SendXmlTBAI(ServiceUrl, Xml, anulacion, false, silencio);
+            return SendXmlTBAI(url, Xml, anulacion, false, silencio);
         }
 
         private (RespuestaEnvioFactura, string) SendXmlTBAI(string ServiceUrl, string xml, bool anulacion = false, bool zuzendu = false, bool silencio = false)

@@ -682,12 +682,10 @@ namespace ObdeTro.Facturacion
                 hacienda = EnvioHacienda.GetInstance().Hacienda;
             }
 
-            var url = hacienda.UrlQr;
-
             // The importe is factura.Total with two decimals and a dot separator, not the
             // ImporteTotal recomputed for the record. The two can differ when line rounding
             // differs.
-            string dataQR = url + "?nif=" + Aplicacion.SeccionActiva.CifFiscal + "&numserie=" + factura.SerieNumero + "&fecha=" + factura.Fecha.ToString(@"dd-MM-yyyy") + "&importe=" + factura.Total.ToString("F2", new CultureInfo("en-EN"));
+            string dataQR = hacienda.UrlQr + "?nif=" + Aplicacion.SeccionActiva.CifFiscal + "&numserie=" + factura.SerieNumero + "&fecha=" + factura.Fecha.ToString(@"dd-MM-yyyy") + "&importe=" + factura.Total.ToString("F2", new CultureInfo("en-EN"));
 
             QRCodeGenerator qrGenerator = new QRCodeGenerator();
             QRCodeData qrCodeData = qrGenerator.CreateQrCode(dataQR, QRCodeGenerator.ECCLevel.M);

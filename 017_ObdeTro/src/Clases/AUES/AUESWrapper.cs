@@ -360,8 +360,7 @@ namespace ObdeTro.Clases.AUES
             if (response == null) response = new respuestaBusquedaTeorico() { doiAspirantes = new string[0] };
             if (response.doiAspirantes == null) response.doiAspirantes = new string[0] { };
 
-            string[] ala = response.doiAspirantes;
-            String sAlum = String.Join(",", ala);
+            String sAlum = String.Join(",", response.doiAspirantes);
 
             String sErrores = string.Empty;
             DataSet dt = new DataSet();
@@ -385,8 +384,7 @@ namespace ObdeTro.Clases.AUES
             }
             else
             {
-                DataTable _dt = new DataTable();
-                dt.Tables.Add(_dt);
+                dt.Tables.Add(new DataTable());
             }
 
             return dt;
@@ -415,8 +413,7 @@ namespace ObdeTro.Clases.AUES
             if (response == null) response = new respuestaBusquedaDestreza() { doiAspirantes = new string[0] };
             if (response.doiAspirantes == null) response.doiAspirantes = new string[0] { };
 
-            string[] ala = response.doiAspirantes;
-            String sAlum = String.Join(",", ala);
+            String sAlum = String.Join(",", response.doiAspirantes);
 
             String sErrores = string.Empty;
             DataSet dt = new DataSet();
@@ -437,8 +434,7 @@ namespace ObdeTro.Clases.AUES
             }
             else
             {
-                DataTable _dt = new DataTable();
-                dt.Tables.Add(_dt);
+                dt.Tables.Add(new DataTable());
             }
             return dt;
         }
@@ -464,8 +460,7 @@ namespace ObdeTro.Clases.AUES
             if (response == null) response = new respuestaBusquedaCirculacion() { doiAspirantes = new string[0] };
             if (response.doiAspirantes == null) response.doiAspirantes = new string[0] { };
 
-            string[] ala = response.doiAspirantes;
-            String sAlum = String.Join(",", ala);
+            String sAlum = String.Join(",", response.doiAspirantes);
 
             String sErrores = string.Empty;
             DataSet dt = new DataSet();
@@ -486,8 +481,7 @@ namespace ObdeTro.Clases.AUES
             }
             else
             {
-                DataTable _dt = new DataTable();
-                dt.Tables.Add(_dt);
+                dt.Tables.Add(new DataTable());
             }
             return dt;
         }

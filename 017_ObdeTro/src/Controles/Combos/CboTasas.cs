@@ -95,8 +95,7 @@ namespace ObdeTro.Controles.Combos
             int currentIndex = 0;
             foreach (DataRow r in _tasas.AsEnumerable().OrderBy(t => t["Value"].ToString()))
             {
-                ItemComboStr ite = new ItemComboStr(r["Display"].ToString(), r["Value"].ToString());
-                this.Items.Add(ite);
+                this.Items.Add(new ItemComboStr(r["Display"].ToString(), r["Value"].ToString()));
                 // The Defecto column is optional; without it the first entry stays preselected.
                 if (_tasas.Columns.IndexOf("Defecto") > -1)
                 {
@@ -150,8 +149,7 @@ namespace ObdeTro.Controles.Combos
             _selectedId = id;
             if (this.DataSource != null)
             {
-                DataRow r = ((DataTable)DataSource).AsEnumerable().FirstOrDefault(r2 => r2.Field<string>("TasId") == id);
-                base.SelectedItem = r;
+                base.SelectedItem = ((DataTable)DataSource).AsEnumerable().FirstOrDefault(r2 => r2.Field<string>("TasId") == id);
             }
             else
             {

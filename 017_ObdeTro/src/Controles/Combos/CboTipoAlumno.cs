@@ -205,8 +205,7 @@ namespace ObdeTro.Controles.Combos
             _selectedId = id;
             if (_tiposalumno != null)
             {
-                TipoAlumno r = _tiposalumno.FirstOrDefault(r2 => r2.Id.Equals(id));
-                SelectedItem = r;
+                SelectedItem = _tiposalumno.FirstOrDefault(r2 => r2.Id.Equals(id));
             }
         }
         #endregion

@@ -78,8 +78,7 @@ namespace ObdeTro.Controles.Combos
                 // selection.
                 if (SelectedItem != null)
                 {
-                    Aula a = (Aula)SelectedItem;
-                    _idAula = a.Id;
+                    _idAula = ((Aula)SelectedItem).Id;
                     return _idAula;
                 }
                 return 0;
