@@ -154,23 +154,23 @@ namespace ObdeTro
         /// Returns true only for a real boxed bool that is true. Null, DBNull and any other type
         /// count as false.
         /// </summary>
-        public static bool BoolBBDD(object sender)
+        public static bool BoolBBDD(object valor)
         {
-            if (sender == null)
+            if (valor == null)
             {
                 return false;
             }
 
-            if (sender == System.DBNull.Value)
+            if (valor == System.DBNull.Value)
             {
                 return false;
             }
-            if (sender.GetType() != typeof(bool))
+            if (valor.GetType() != typeof(bool))
             {
                 return false;
             }
 
-            return (bool)sender;
+            return (bool)valor;
         }
         /// <param name="Data"></param>
         /// <param name="ASCII">True ASCII False Unicode</param>

@@ -40,15 +40,15 @@ namespace ObdeTro
         /// </summary>
         public bool DrawDataGridView(Graphics g)
         {
-            Rectangle margenes = documento.DefaultPageSettings.Bounds;
+            Rectangle pagina = documento.DefaultPageSettings.Bounds;
             Margins m = documento.DefaultPageSettings.Margins;
             // In points (a hundredth of an inch, the page settings' unit, is 0.72 pt): Mono's printer surface
             // (libgdiplus) places text in points whatever the page unit.
             g.PageUnit = GraphicsUnit.Point;
             const float k = 0.72f;
             float izquierda = m.Left * k, y = m.Top * k;
-            float ancho = (margenes.Width - m.Left - m.Right) * k;
-            float fondo = (margenes.Height - m.Bottom) * k;
+            float ancho = (pagina.Width - m.Left - m.Right) * k;
+            float fondo = (pagina.Height - m.Bottom) * k;
 
             var columnas = new System.Collections.Generic.List<DataGridViewColumn>();
             float total = 0;

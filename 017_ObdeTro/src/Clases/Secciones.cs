@@ -83,14 +83,14 @@ namespace ObdeTro.Clases
         public static string editaSeccion(int secId)
         {
             ShowWarning.Show("El número de autoescuela no es correcto. Por favor, revísalo en la pantalla de secciones para que cumpla con el formato de AUES");
-            ObdeTro.Secciones.Secciones od = new ObdeTro.Secciones.Secciones();
-            od.Id = secId;
-            od.CargarDatos();
-            if (od.ShowDialog() == System.Windows.Forms.DialogResult.OK && od.dsSecciones.Tables[0].Rows.Count > 0)
+            ObdeTro.Secciones.Secciones fichaSeccion = new ObdeTro.Secciones.Secciones();
+            fichaSeccion.Id = secId;
+            fichaSeccion.CargarDatos();
+            if (fichaSeccion.ShowDialog() == System.Windows.Forms.DialogResult.OK && fichaSeccion.dsSecciones.Tables[0].Rows.Count > 0)
             {
                 // Refreshing the cache makes later lookups see the edited number.
                 Caches.getSecciones(true);
-                return od.dsSecciones.Tables[0].Rows[0]["SecNAuto"].ToString();
+                return fichaSeccion.dsSecciones.Tables[0].Rows[0]["SecNAuto"].ToString();
             }
             return null;
         }

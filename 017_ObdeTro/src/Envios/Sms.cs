@@ -268,7 +268,7 @@ namespace ObdeTro.Envios
             // Drops carriage returns so each line break counts as one character. Assigning Text
             // fires this handler again, but only when the text actually changes.
             texto.Text = texto.Text.Replace("\r", "");
-            int car = texto.SelectionStart;
+            int posicionCursor = texto.SelectionStart;
             int totaldescontar = texto.Text.Length;
             // Each character in this list is counted twice toward the 160 limit. For example, 158
             // plain characters plus one '€' count as 160.
@@ -295,7 +295,7 @@ namespace ObdeTro.Envios
                 texto.Text = texto.Text.Substring(0, texto.Text.Length - 1);
                 // The caret position is saved before any trimming, so after trimming it is put
                 // back where the user was typing.
-                texto.SelectionStart = car;
+                texto.SelectionStart = posicionCursor;
             }
         }
 

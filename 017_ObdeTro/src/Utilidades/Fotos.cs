@@ -84,9 +84,9 @@ namespace ObdeTro.Utilidades
             if (e is null) return;
             // The handler keeps its own copy of the captured frame rather than the bitmap passed
             // in.
-            var E = (Bitmap)e.Clone();
-            pictureBox3.Image = E;
-            pictureBox2.Image = E;
+            var copia = (Bitmap)e.Clone();
+            pictureBox3.Image = copia;
+            pictureBox2.Image = copia;
         }
 
         private void gnToolStripButtonAceptar1_Click(object sender, EventArgs e)
@@ -194,9 +194,9 @@ namespace ObdeTro.Utilidades
 
         private void gnButton1_Click(object sender, EventArgs e)
         {
-            var I = capturaFoto1.CapturaImagen();
-            pictureBox3.Image = I;
-            pictureBox2.Image = I;
+            var captura = capturaFoto1.CapturaImagen();
+            pictureBox3.Image = captura;
+            pictureBox2.Image = captura;
         }
 
         private void label3_Click(object sender, EventArgs e)

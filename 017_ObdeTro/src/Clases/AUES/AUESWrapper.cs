@@ -363,7 +363,7 @@ namespace ObdeTro.Clases.AUES
             String sAlum = String.Join(",", response.doiAspirantes);
 
             String sErrores = string.Empty;
-            DataSet dt = new DataSet();
+            DataSet ds = new DataSet();
 
             if (response.numErrores > 0)
             {
@@ -380,14 +380,14 @@ namespace ObdeTro.Clases.AUES
                 // The DOIs are joined with commas and resolved to student rows through the
                 // school's own service. When the service reports errors, the returned DataSet has
                 // no tables at all.
-                dt = WSCliente.WS.Servicios.MyWSExamenes.GetDataSetAlumnosDoi(sAlum, 0);
+                ds = WSCliente.WS.Servicios.MyWSExamenes.GetDataSetAlumnosDoi(sAlum, 0);
             }
             else
             {
-                dt.Tables.Add(new DataTable());
+                ds.Tables.Add(new DataTable());
             }
 
-            return dt;
+            return ds;
         }
 
 
@@ -416,7 +416,7 @@ namespace ObdeTro.Clases.AUES
             String sAlum = String.Join(",", response.doiAspirantes);
 
             String sErrores = string.Empty;
-            DataSet dt = new DataSet();
+            DataSet ds = new DataSet();
 
             if (response.numErrores > 0)
             {
@@ -430,13 +430,13 @@ namespace ObdeTro.Clases.AUES
             else
             if (sAlum != "")
             {
-                dt = WSCliente.WS.Servicios.MyWSExamenes.GetDataSetAlumnosDoi(sAlum, 0);
+                ds = WSCliente.WS.Servicios.MyWSExamenes.GetDataSetAlumnosDoi(sAlum, 0);
             }
             else
             {
-                dt.Tables.Add(new DataTable());
+                ds.Tables.Add(new DataTable());
             }
-            return dt;
+            return ds;
         }
 
         public DataSet BusquedaAspirantesCirculacion(DateTime fechaInicio, DateTime fechaFin)
@@ -463,7 +463,7 @@ namespace ObdeTro.Clases.AUES
             String sAlum = String.Join(",", response.doiAspirantes);
 
             String sErrores = string.Empty;
-            DataSet dt = new DataSet();
+            DataSet ds = new DataSet();
 
             if (response.numErrores > 0)
             {
@@ -477,13 +477,13 @@ namespace ObdeTro.Clases.AUES
             else
             if (sAlum != "")
             {
-                dt = WSCliente.WS.Servicios.MyWSExamenes.GetDataSetAlumnosDoi(sAlum, 0);
+                ds = WSCliente.WS.Servicios.MyWSExamenes.GetDataSetAlumnosDoi(sAlum, 0);
             }
             else
             {
-                dt.Tables.Add(new DataTable());
+                ds.Tables.Add(new DataTable());
             }
-            return dt;
+            return ds;
         }
         #endregion
 

@@ -106,9 +106,9 @@ namespace ObdeTro.Controles.Combos
                     _estudios.Clear();
                     // Every enum member needs a DescriptionAttribute; the exception is swallowed below
                     // and the combo stays empty.
-                    Enum.GetValues(typeof(Estudios)).Cast<Estudios>().ToList().ForEach(operador =>
+                    Enum.GetValues(typeof(Estudios)).Cast<Estudios>().ToList().ForEach(estudio =>
                     {
-                        _estudios.Add((int)operador, operador.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
+                        _estudios.Add((int)estudio, estudio.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
                     });
                 }
 

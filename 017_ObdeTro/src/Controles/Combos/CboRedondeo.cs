@@ -107,9 +107,9 @@ namespace ObdeTro.Controles.Combos
                     _redondeos.Clear();
                     // Every enum member needs a DescriptionAttribute; the exception is swallowed below
                     // and the combo stays empty.
-                    Enum.GetValues(typeof(Redondeos)).Cast<Redondeos>().ToList().ForEach(operador =>
+                    Enum.GetValues(typeof(Redondeos)).Cast<Redondeos>().ToList().ForEach(redondeo =>
                     {
-                        _redondeos.Add((int)operador, operador.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
+                        _redondeos.Add((int)redondeo, redondeo.GetAttributeOfType<System.ComponentModel.DescriptionAttribute>().Description);
                     });
                 }
 
