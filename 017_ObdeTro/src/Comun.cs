@@ -127,7 +127,7 @@ namespace ObdeTro
 
 
         /// <summary>
-        /// Analiza los controles y salta a los hijos, guarda los hijos en ds
+        /// Analiza los controles y salta a los hijos; añade a dt una columna por cada campo vinculado
         /// </summary>
         /// <param name="controls"></param>
         /// <param name="dt"></param>
@@ -191,12 +191,11 @@ namespace ObdeTro
             return encoding.GetBytes(Data);
         }
         /// <summary>   
-        /// Obtiene un paramentro de BBDD y lo deja en entrada separado por el valos añadiendo
+        /// Une los valores de los campos Campos de dr separados por Separador; los vacíos no se añaden
         /// </summary>
-        /// <param name="Entrada"></param>
-        /// <param name="Valor"></param>
+        /// <param name="dr">Fila de la que se leen los campos</param>
+        /// <param name="Campos">Nombres de los campos, en el orden en que se unen</param>
         /// <param name="Separador"></param>
-        /// <param name="Campo"></param>
         public static string ConcadenaRow(DataRow dr, List<string> Campos, string Separador)
         {
             string Entrada = "";
@@ -210,12 +209,10 @@ namespace ObdeTro
             return Entrada;
         }
         /// <summary>   
-        /// Obtiene un paramentro de BBDD y lo deja en entrada separado por el valos
+        /// Añade Valor a Entrada separado por ", "; un Valor vacío no se añade
         /// </summary>
         /// <param name="Entrada"></param>
         /// <param name="Valor"></param>
-        /// <param name="Separador"></param>
-        /// <param name="Campo"></param>
         public static void Concadena(ref string Entrada, string Valor)
         {
             Concadena(ref Entrada, Valor, ", ");
@@ -225,13 +222,12 @@ namespace ObdeTro
             Concadena(ref Entrada, Valor, Separador, true);
         }
         /// <summary>
-        /// Concadean un DataRow (SP) con un campo Entrada
+        /// Añade Valor al final de Entrada, con Separador delante cuando Entrada ya tiene texto
         /// </summary>
         /// <param name="Entrada">Campo principal</param>
         /// <param name="Valor">Valor a añadir</param>
         /// <param name="Separador">Separador</param>
-        /// <param name="dr">DataRow que tiene ese campo</param>
-        /// <param name="Campo">Campo vacío para vacias el campo Campo tras anyadirlo a Entrada</param>
+        /// <param name="SaltaSiVacio">Con true, un Valor vacío no se añade</param>
         public static void Concadena(ref string Entrada, string Valor, string Separador, bool SaltaSiVacio)
         {
             if (SaltaSiVacio && Valor.Length == 0)
@@ -583,7 +579,7 @@ namespace ObdeTro
         /// <param name="Combo"></param>
         /// <param name="dt">La tabla tiene que llamarse como el combo y llamarse value y display los campos</param>
         /// <param name="Todos"></param>
-        /// <param name="Default"></param>
+        /// <param name="index"></param>
         public static void CargaCombo(GnComboBox Combo, DataTable dt, string Todos = "", int index = -1)
         {
             if (Todos != string.Empty)
@@ -773,7 +769,7 @@ namespace ObdeTro
         /// Obtains a specified system information property value from a WMI class.
         /// </summary>
         /// <param name="strTable">The WMI table name (class name)</param>
-        /// <param name="strPropertyName">The class' property name</param>
+        /// <param name="strProperties">The class' property name or names</param>
         /// <returns>A string containing the property value.</returns>
         public static string GetSystemInfo(string strTable, string strProperties)
         {

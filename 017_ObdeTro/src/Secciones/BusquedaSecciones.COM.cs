@@ -47,9 +47,9 @@ namespace ObdeTro.Secciones
             Close();
         }
 
-		// Procedimiento que manda imprimir mediante un evento directo
-		// del toolstriprint en lugar de un procedimiento asignado
-		// desde el propio botón del objeto GNTollstripbutton.
+		// Procedimiento de impresión que el constructor asigna al botón
+		// gnToolStripButtonImprimir1 con AsignaProcedimientoImpresion:
+		// imprime el listado de secciones.
 		private void toolStripImprimir_Click(object sender, EventArgs e)
 		{
 			new ClsReportes(sender).Secciones();
