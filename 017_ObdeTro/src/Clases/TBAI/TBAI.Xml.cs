@@ -202,7 +202,7 @@ namespace ObdeTro.Clases.TBAI
                     {
                         // The record is stored only when accionZuzendu is empty. Otherwise the
                         // signed path is returned with nothing stored.
-                        if (!MyWSConta.SetXMLDocCabTBAI1(xmlDocument, tbai.factura.DocId, xmlCodigoHuella, 3))
+                        if (!MyWSConta.SetXMLDocCabTBAI1(xmlDocument, tbai.factura.DocId, xmlCodigoHuella, (int)AccionEnum.Anular))
                         {
                             ShowWarning.Show("No se pudo insertar el Xml en la tabla");
                             return string.Empty;
