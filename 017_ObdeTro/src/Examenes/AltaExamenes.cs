@@ -48,17 +48,17 @@ namespace ObdeTro.Examenes
             this.Tag = "FechasExamen";
 
             gnToolStripButtonImprimir1.AsignaProcedimientoImpresion(toolStripImprimir_Click);
-            DataTable ds = WSCombo.getDataTabla(WSComboTipo.Jefaturas, true,true);
+            DataTable dtJefaturas = WSCombo.getDataTabla(WSComboTipo.Jefaturas, true,true);
             // If the office list fails validation, the constructor stops and the zone combo and
             // office privilege are left unset.
-            if (!Comprobaciones.ValidaJefaturas(ds))
+            if (!Comprobaciones.ValidaJefaturas(dtJefaturas))
                 return;
-            Comun.CargaCombo(comboJefatura, ds, "");
+            Comun.CargaCombo(comboJefatura, dtJefaturas, "");
 
-            DataTable dsZonas = WSCombo.getDataTabla(WSComboTipo.Zonas, true);
-            Comun.CargaCombo(ComboZona, dsZonas, true);
+            DataTable dtZonas = WSCombo.getDataTabla(WSComboTipo.Zonas, true);
+            Comun.CargaCombo(ComboZona, dtZonas, true);
             // Runs after the combo is loaded, so it only changes the source table's first row.
-            dsZonas.Rows[0][0] = DBNull.Value;
+            dtZonas.Rows[0][0] = DBNull.Value;
             comboJefatura.Enabled = Privilegios.GetPrivilegios(123);
         }
 
