@@ -27,16 +27,16 @@ namespace ObdeTro
         /// </summary>
         public string Info()
         {
-            string v = "";
+            string versionFastReport = "";
             try
             {
-                v = FastReport.Utils.Config.Version;
+                versionFastReport = FastReport.Utils.Config.Version;
             }
             catch (Exception ex)
             {
-                v = "Error(" + ex.Message + ")";
+                versionFastReport = "Error(" + ex.Message + ")";
             }
-            return Info(v);
+            return Info(versionFastReport);
         }
 
         public string FrameWorks() => FrameWorks("", 0);
