@@ -305,7 +305,6 @@ namespace ValdaRio
 
         private void examenesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Importante el privilegio es 21
             if (!ObdeTro.Privilegios.ShowPrivilegios((int)ObdeTro.Privilegios.Permisos.Examenes))
                 return;
 

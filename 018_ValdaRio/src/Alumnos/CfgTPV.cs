@@ -93,7 +93,7 @@ namespace ValdaRio.Alumnos
                 }
 
                 // The merchant number is the encryption key, so the stored key can only be read
-                // back with the same number; line 38 decrypts with the stored number.
+                // back with the same number; the constructor decrypts with the stored number.
                 using (AES256 lEncoder = new AES256(textBoxNumComercio.Text))
                 {
                     ds.Tables[0].Rows[0]["PagTPVWebClave"] = lEncoder.EncryptText(clave);

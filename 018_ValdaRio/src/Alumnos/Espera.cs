@@ -276,8 +276,8 @@ namespace ValdaRio.Alumnos
 		// ------------------------------
 		private void RecuperaDatos()
 		{
-			// The zone is read before the worker thread starts the web service call, and the
-			// binding source is only set back on the UI thread.
+			// The zone is read and the web service called on the worker thread, and the binding
+			// source is only set back on the UI thread.
 			_ = Task.Run(() =>
 			{
 				DataSet ds = MyWSAlumnos.getDataSetEspera(ZonId);

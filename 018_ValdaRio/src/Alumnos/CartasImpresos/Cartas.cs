@@ -706,9 +706,8 @@ namespace ValdaRio.Alumnos.CartasImpresos
 
                         WriteCellOTS(doc, contAlum, 3, ds.Tables["Alumno"].Rows[0]["AluPermiso"].ToString());
 
-                        // Only a fee of version "4.1" is written; if several rows match, the last
-                        // one overwrites the cell because each call appends another paragraph to
-                        // the same cell.
+                        // Only a fee of version "4.1" is written; if several rows match, each one is
+                        // appended to the same cell as another paragraph.
                         foreach (DataRow r in ds.Tables["MovEco"].Rows)
                         {
                             if (r["TasId"] != DBNull.Value)
@@ -951,8 +950,8 @@ namespace ValdaRio.Alumnos.CartasImpresos
                     bool encontrado = primerAlum;
 
                     // Cancellation blocks are 20 rows tall in the second table, starting at row 7,
-                    // so only rows 7 and 27 can take a student; a third would start at 47 and the
-                    // next step reaches 67, which ends the export.
+                    // so rows 7, 27 and 47 can take a student; once row 47 is taken the next step
+                    // reaches 67, which ends the export.
                     while (primerAlum)
                     {
                         primerAlum = CheckCellOTS(doc, 2, contAlum, 1);

@@ -283,8 +283,8 @@ namespace ValdaRio.Alumnos.Vales
             int ValId;
             ValId = (int)dsValAdq.Tables[0].Rows[fila]["ValId"];
 
-            // Reprint history for one voucher; the other constructor uses only the student id, to
-            // list all of that student's vouchers.
+            // Reprint history for one voucher; toolStripHisValTodo_Click passes only the student
+            // id, to list all of that student's vouchers.
             var bus = new HistReImpVales(ValId, 0, 0);
             bus.ShowDialog(this);
             bus.Close();
