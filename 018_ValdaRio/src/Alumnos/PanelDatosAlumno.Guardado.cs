@@ -345,10 +345,10 @@ namespace ValdaRio.Alumnos
 
             var tiposAlumnos = Caches.GetTiposAlumno(false).Where(t => t.Activo == true).ToList();
 
-            int num = aleatorio.Next(tiposAlumnos.Count - 1);
+            int indiceTipo = aleatorio.Next(tiposAlumnos.Count - 1);
 
-            _alumno.IdTipoAlumno = tiposAlumnos[num].Id;
-            _alumno.IdTarifa = tiposAlumnos[num].IdTarifa;
+            _alumno.IdTipoAlumno = tiposAlumnos[indiceTipo].Id;
+            _alumno.IdTarifa = tiposAlumnos[indiceTipo].IdTarifa;
 
             _alumno.IdPermiso = Caches.getPermisos(false).FirstOrDefault(p => p.Defecto == true)?.Id;
 

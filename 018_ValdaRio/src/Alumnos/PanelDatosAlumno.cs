@@ -281,9 +281,9 @@ namespace ValdaRio.Alumnos
                 return;
             }
 
-            // flag records that the checked path already logged the change, so the unconditional
-            // log below is not repeated.
-            bool flag = false;
+            // registrado records that the checked path already logged the change, so the
+            // unconditional log below is not repeated.
+            bool registrado = false;
             if (chkComercial.Checked)
             {
                 DriveNWinAutComercial DNA = new DriveNWinAutComercial();
@@ -306,12 +306,12 @@ namespace ValdaRio.Alumnos
                     _alumnoService.RegistroAluComercial(_alumno.Id, WSCliente.AuthHeader.UserId, chkComercial.Checked);
                 }
 
-                flag = true;
+                registrado = true;
             }
 
             // Unchecking, or any click once loaded, records the new state; it is skipped for
             // students not yet saved (Id 0) because there is no row to attach it to.
-            if (loaded && !flag && _alumno.Id > 0)
+            if (loaded && !registrado && _alumno.Id > 0)
             {
                 _alumnoService.RegistroAluComercial(_alumno.Id, WSCliente.AuthHeader.UserId, chkComercial.Checked);
             }
@@ -381,7 +381,7 @@ namespace ValdaRio.Alumnos
                 }
 
                 // Falls back to tariff 0 when the type has none.
-                int num = comboTipo.TipoAlumno?.IdTarifa ?? 0;
+                int idTarifa = comboTipo.TipoAlumno?.IdTarifa ?? 0;
                 if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.CrearAlumno_Por_Defecto_Cuenta_Recepcion_CTRL_P))
                 {
                     if (comboTipo.SelectedValue?.ToString() == "4")
@@ -394,7 +394,7 @@ namespace ValdaRio.Alumnos
                     }
                 }
 
-                _alumno.IdTarifa = num;
+                _alumno.IdTarifa = idTarifa;
             }
         }
 
@@ -426,10 +426,10 @@ namespace ValdaRio.Alumnos
         /// </summary>
         private void gnFlowLayoutPanel1_Resize(object sender, EventArgs e)
         {
-            int num;
+            int ancho;
             if (Width < 1280)
             {
-                num =
+                ancho =
                     Width
                     - gnFlowLayoutPanel1.Padding.Left
                     - gnFlowLayoutPanel1.Padding.Right
@@ -439,23 +439,23 @@ namespace ValdaRio.Alumnos
                 {
                     if (control is GnAccordionBox)
                     {
-                        control.Width = num - control.Margin.Left - control.Margin.Right;
+                        control.Width = ancho - control.Margin.Left - control.Margin.Right;
                     }
                 }
 
                 return;
             }
 
-            int num2 =
+            int anchoInterior =
                 Width
                 - gnFlowLayoutPanel1.Padding.Left
                 - gnFlowLayoutPanel1.Padding.Right;
-            int num3 = num2 / 2 - SystemInformation.VerticalScrollBarWidth - 5;
+            int anchoColumna = anchoInterior / 2 - SystemInformation.VerticalScrollBarWidth - 5;
             foreach (Control control2 in gnFlowLayoutPanel1.Controls)
             {
                 if (control2 is GnAccordionBox)
                 {
-                    control2.Width = num3 - control2.Margin.Left - control2.Margin.Right;
+                    control2.Width = anchoColumna - control2.Margin.Left - control2.Margin.Right;
                 }
             }
         }
@@ -644,11 +644,11 @@ namespace ValdaRio.Alumnos
             {
                 return true;
             }
-            bool flag;
+            bool valido;
             if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.AutoComercial_Net_disponible) ||
                 AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.AutoComercial_Net_Drive))
             {
-                flag = Comprobaciones.ValidarVacios(Silencioso, comboTipo, comboSeccion, comboPermiso, comboTarifa,
+                valido = Comprobaciones.ValidarVacios(Silencioso, comboTipo, comboSeccion, comboPermiso, comboTarifa,
                     textNumero, textNombre, textApellido1, textApellido2, TextDNI, comboSexo);
             }
             else
@@ -661,47 +661,47 @@ namespace ValdaRio.Alumnos
                     return false;
                 }
 
-                List<object> list = new List<object>();
-                List<string> list2 = new List<string>();
+                List<object> controles = new List<object>();
+                List<string> nombres = new List<string>();
                 for (int i = 0; i < _camposObligatorios.Count; i++)
                 {
-                    string text = _camposObligatorios[i].NombreControl?.ToString();
-                    if (!string.IsNullOrEmpty(text))
+                    string nombreControl = _camposObligatorios[i].NombreControl?.ToString();
+                    if (!string.IsNullOrEmpty(nombreControl))
                     {
                         // Controls are found by name recursively; a configured name with no
                         // matching control is silently skipped from the empty check.
-                        Control[] array = Controls.Find(text, true);
-                        if (array.Length != 0)
+                        Control[] encontrados = Controls.Find(nombreControl, true);
+                        if (encontrados.Length != 0)
                         {
-                            list.Add(array[0]);
+                            controles.Add(encontrados[0]);
                         }
 
-                        list2.Add(text);
+                        nombres.Add(nombreControl);
                     }
                 }
 
-                flag = Comprobaciones.ValidarVacios(Silencioso, list.ToArray());
+                valido = Comprobaciones.ValidarVacios(Silencioso, controles.ToArray());
                 // Email is checked only when its textbox is among the required fields.
-                if (flag && list2.Contains("textBox20") && textBox20 != null)
+                if (valido && nombres.Contains("textBox20") && textBox20 != null)
                 {
-                    flag = Comprobaciones.ValidaEmail(textBox20.Text);
+                    valido = Comprobaciones.ValidaEmail(textBox20.Text);
                 }
             }
 
-            if (flag)
+            if (valido)
             {
-                flag = ValidarNumero(Silencioso);
+                valido = ValidarNumero(Silencioso);
             }
 
-            if (flag)
+            if (valido)
             {
                 string cif = TextDNI?.Text ?? "";
                 // ValidaDniCif9 receives the text by ref and may normalise it; the result is not
                 // written back to the textbox.
-                flag = Comprobaciones.ValidaDniCif9(ref cif);
+                valido = Comprobaciones.ValidaDniCif9(ref cif);
             }
 
-            if (flag)
+            if (valido)
             {
                 // Any digit in name or surnames fails validation, and this message shows even when
                 // Silencioso is true.
@@ -716,17 +716,17 @@ namespace ValdaRio.Alumnos
                 }
             }
 
-            return flag;
+            return valido;
         }
 
         private bool ValidarNumero(bool Silencioso)
         {
-            int num;
+            int numero;
             // "[AUTO]" means the number is assigned by the service, so no uniqueness check is
             // made.
             if (textNumero.Text == "[AUTO]")
             {
-                num = -1;
+                numero = -1;
             }
             else
             {
@@ -734,7 +734,7 @@ namespace ValdaRio.Alumnos
                 {
                     // Non-digit characters are stripped first; an empty or overflowing result
                     // throws and is reported as invalid.
-                    num = Convert.ToInt32(Comprobaciones.SoloNumeros(textNumero.Text));
+                    numero = Convert.ToInt32(Comprobaciones.SoloNumeros(textNumero.Text));
                 }
                 catch
                 {
@@ -743,7 +743,7 @@ namespace ValdaRio.Alumnos
                 }
             }
 
-            if (num == -1)
+            if (numero == -1)
             {
                 return true;
             }
@@ -751,14 +751,14 @@ namespace ValdaRio.Alumnos
             bool result = true;
             // Service returns a negative value when the number is already used for this type and
             // section; a positive value is adopted as the number when the record still holds "-1".
-            int num2 = _alumnoService.ValidarNumeroAlumno(_alumno.Id, num, comboTipo.TipoAlumno.Id, comboSeccion.IdSeccion);
-            if (num2 > 0 && _alumno.Numero == "-1")
+            int numeroServicio = _alumnoService.ValidarNumeroAlumno(_alumno.Id, numero, comboTipo.TipoAlumno.Id, comboSeccion.IdSeccion);
+            if (numeroServicio > 0 && _alumno.Numero == "-1")
             {
-                _alumno.Numero = num2.ToString();
+                _alumno.Numero = numeroServicio.ToString();
                 bS.ResetBindings(false);
             }
 
-            if (num2 < 0)
+            if (numeroServicio < 0)
             {
                 result = false;
             }
