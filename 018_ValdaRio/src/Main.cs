@@ -1474,11 +1474,11 @@ namespace ValdaRio
                     }
                 }
 
-                var dict = from row in servTable.AsEnumerable()
-                           from localrow in fileLocTable.AsEnumerable()
-                           where row.Field<string>("Fichero") == localrow.Field<string>("Fichero") &&
-                                 row.Field<string>("Crc32") != localrow.Field<string>("Crc32")
-                           select localrow.Field<string>("Fichero");
+                var ficherosCambiados = from row in servTable.AsEnumerable()
+                                        from localrow in fileLocTable.AsEnumerable()
+                                        where row.Field<string>("Fichero") == localrow.Field<string>("Fichero") &&
+                                              row.Field<string>("Crc32") != localrow.Field<string>("Crc32")
+                                        select localrow.Field<string>("Fichero");
 
                 string[] servs = (from DataRow j in servTable.Rows
                                   select j[0].ToString()).ToArray();
@@ -1489,11 +1489,11 @@ namespace ValdaRio
                 var resultado = locs.Except(servs);
 
                 foreach (var v in resultado)
-                    dict.ToList().Add(v);
+                    ficherosCambiados.ToList().Add(v);
 
-                foreach (var blub in dict)
+                foreach (var fichero in ficherosCambiados)
                 {
-                    File.Delete(carpeta + blub);
+                    File.Delete(carpeta + fichero);
                 }
 
                 log.Debug($"Fin de eliminar cartas obsoletas en {_sw.ElapsedMilliseconds}");

@@ -428,8 +428,8 @@ namespace ValdaRio
                     string configPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Sellebex\\GestionNet\\Preferencias.config";
                     if (File.Exists(configPath))
                     {
-                        string mForm = System.Environment.CurrentDirectory + "\\GestionNet.ver";
-                        if (File.Exists(mForm))
+                        string ficheroVersion = System.Environment.CurrentDirectory + "\\GestionNet.ver";
+                        if (File.Exists(ficheroVersion))
                         {
                             bool UpdateActivado = Aplicacion.MyConfig.GetValue("Server", "Update", false);
                             if (UpdateActivado)
@@ -442,7 +442,7 @@ namespace ValdaRio
                             {
                                 return true;
                             }
-                            string version = File.ReadAllLines(mForm)[0];
+                            string version = File.ReadAllLines(ficheroVersion)[0];
 
 
                             string UpdaterUrl = Aplicacion.MyConfig.GetValue("Server", "UpdateUrl", "https://updates.example");

@@ -92,11 +92,11 @@ namespace ValdaRio.Agenda
                 // details.
                 if (dsAgenda.Tables[0].Rows.Count > 0 && dsAgenda.Tables[0].Rows[0]["AgeSecId"] != DBNull.Value)
                     secId = (int)dsAgenda.Tables[0].Rows[0]["AgeSecId"];
-                DataTable dsSeccion = MyWSSecciones.getDataSetSecciones(secId).Tables[0];
+                DataTable dtSeccion = MyWSSecciones.getDataSetSecciones(secId).Tables[0];
                 // Columns matching "*Id" and photos are removed from the report data, and the
                 // branch logo is added as the "Logo" image.
                 new ClsReportes(sender)
-                .SetReporte("Ags").AgregaTabla("Seccion", dsSeccion)
+                .SetReporte("Ags").AgregaTabla("Seccion", dtSeccion)
                 .AgregaTabla("Agenda", dsAgenda.Tables[0])
                 .QuitaCampos(new []{ "*Id" }).BorraFotos()
                 .AgregaImagen("Logo", CacheImagenes.CargaImagen(secId, "SeI"))

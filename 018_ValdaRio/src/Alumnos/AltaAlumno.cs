@@ -142,8 +142,8 @@ namespace ValdaRio.Alumnos
             // copied.
             if (BusquedaId > 0)
             {
-                var ds = WSCliente.WS.Servicios.MyWSAlumnos.getAlumno(BusquedaId);
-                var alu = Newtonsoft.Json.JsonConvert.DeserializeObject<DatosCompartidos.Modelos.Alumno>(ds);
+                var json = WSCliente.WS.Servicios.MyWSAlumnos.getAlumno(BusquedaId);
+                var alu = Newtonsoft.Json.JsonConvert.DeserializeObject<DatosCompartidos.Modelos.Alumno>(json);
                 DatosPersonales1.CopiarDatos(alu);
                 DatosPersonales1.PosiblesHermanos();
             }

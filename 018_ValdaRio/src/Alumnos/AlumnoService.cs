@@ -18,9 +18,9 @@ namespace ValdaRio.Alumnos
 
         public Alumno GetAlumno(int id)
         {
-            var ds = MyWSAlumnos.getAlumno(id);
+            var json = MyWSAlumnos.getAlumno(id);
             // The service returns the student as a JSON string, not a DataSet.
-            return JsonConvert.DeserializeObject<Alumno>(ds);
+            return JsonConvert.DeserializeObject<Alumno>(json);
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace ValdaRio.Alumnos
 
         public Alumno GetAlumnoFranquiciado(int id, string dni, int autIdOrigen)
         {
-            var ds = MyWSAlumnos.getAlumnoFranquiciado(id, dni, autIdOrigen);
-            return JsonConvert.DeserializeObject<Alumno>(ds);
+            var json = MyWSAlumnos.getAlumnoFranquiciado(id, dni, autIdOrigen);
+            return JsonConvert.DeserializeObject<Alumno>(json);
         }
 
         public int ValidarNumeroAlumno(int id, int numero, int tipoId, int seccionId)

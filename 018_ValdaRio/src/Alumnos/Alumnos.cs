@@ -743,8 +743,8 @@ namespace ValdaRio.Alumnos
 
             // The AluId values of all rows are joined with commas, for example "12,15,40", so the
             // exams of every listed student come back in one call.
-            string examenesId = string.Join(",", ds.Tables[0].AsEnumerable().Select(r => r["AluId"].ToString()));
-            dynamic examenes = MyWSExamenes.GetExamenesAlumnos(examenesId).Tables[0];
+            string idsAlumnos = string.Join(",", ds.Tables[0].AsEnumerable().Select(r => r["AluId"].ToString()));
+            dynamic examenes = MyWSExamenes.GetExamenesAlumnos(idsAlumnos).Tables[0];
 
             // The class totals are fetched for the selected student before the branch on the
             // active page, so this line needs _alumnoSeleccionado to be set even when printing the

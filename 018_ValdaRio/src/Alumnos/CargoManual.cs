@@ -47,16 +47,16 @@ namespace ValdaRio.Alumnos
             // The id is read after ShowDialog returns, so it reflects whatever the catalogue left
             // set; 0 or less means nothing new to select.
             frm.ShowDialog(this);
-            var recarga = frm.Id;
+            var idConcepto = frm.Id;
             frm.Close();
             frm.Dispose();
-            if (recarga > 0)
+            if (idConcepto > 0)
             {
                 // Forces the cached concepts table to be fetched again so the newly created
                 // concept appears in the list.
                 WSCombo.FuerzaRecarga = true;
                 Comun.CargaCombo(comboConceptos, WSCombo.getDataTablaConceptos(false, false, false), "[Automatico]",
-                    recarga.ToString());
+                    idConcepto.ToString());
             }
         }
 

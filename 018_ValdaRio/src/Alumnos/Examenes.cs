@@ -388,9 +388,9 @@ namespace ValdaRio.Alumnos
             {
                 PrfId = 0;
             }
-            string AutIdStateMachine = string.Empty;
-            // The call's return value is discarded, so AutIdStateMachine stays empty when it is
-            // sent as AutIdFranquicia below.
+            string autIdFranquicia = string.Empty;
+            // The call's return value is discarded, so autIdFranquicia stays empty when it is
+            // sent as the AutIdFranquicia header below.
             if (_alumno.AutIdOrigen.HasValue)
             {
                 MyWSAlumnos.getBBDDAutoescuela(_alumno.AutIdOrigen.Value);
@@ -424,7 +424,7 @@ namespace ValdaRio.Alumnos
                         {
                             try
                             {
-                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = autIdFranquicia;
                                 MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "");
                             }
                             finally
@@ -440,7 +440,7 @@ namespace ValdaRio.Alumnos
                         {
                             try
                             {
-                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
+                                MyWSExamenes.AuthHeaderValue.AutIdFranquicia = autIdFranquicia;
                                 MyWSExamenes.SetExamenAlumnosEstado((int)ds.Tables[0].Rows[bS.PositionSource]["ExAExaId"], _alumno.AutIdOrigen.Value, PrfId, ((GnToolStripMenuItem)sender).Tag.ToString(), "2");
                             }
                             finally
@@ -467,7 +467,7 @@ namespace ValdaRio.Alumnos
                 {
                     try
                     {
-                        MyWSExamenes.AuthHeaderValue.AutIdFranquicia = AutIdStateMachine;
+                        MyWSExamenes.AuthHeaderValue.AutIdFranquicia = autIdFranquicia;
                         // This writes the origin id into row 0 of the local table, not into the
                         // selected row. The calls below read ExAExaId, not this column.
                         ds.Tables[0].Rows[0]["ExaAluId"] = _alumno.AutIdOrigen.Value;

@@ -142,13 +142,13 @@ namespace ValdaRio.Alumnos
             decimal WSaldo = Convert.ToDecimal(textTotal.Text.Replace("€", "")) * -1;
             if (WSaldo <= 0) return;
             _sumaNoSaldado = 0;
-            DataTable ds = (DataTable)dataGridNoSalda.DataSource;
+            DataTable dt = (DataTable)dataGridNoSalda.DataSource;
             // Walks the grid rows but reads the bound table by the same index, so this relies on
             // the grid order matching the table order; sorting the grid would select different
             // rows from those displayed.
             for (int i = 0; i < dataGridNoSalda.Rows.Count; i++)
             {
-                var Wrow = ds.Rows[i];
+                var Wrow = dt.Rows[i];
                 if ((decimal)Wrow["Cargo"] > 0)
                 {
                     Wrow["Seleccionado"] = true;
@@ -156,7 +156,7 @@ namespace ValdaRio.Alumnos
                 }
             }
             dataGridNoSalda.Columns["SelSalda"].Visible = _sumaNoSaldado > 0;
-            registro1.SumaNoSaldado(_sumaNoSaldado, ds);
+            registro1.SumaNoSaldado(_sumaNoSaldado, dt);
             return;
         }
 

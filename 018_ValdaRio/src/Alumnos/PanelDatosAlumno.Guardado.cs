@@ -88,11 +88,11 @@ namespace ValdaRio.Alumnos
 
                     // The service replies with the stored student. Replacing _alumno and rebinding
                     // keeps the form in step with what the server actually saved.
-                    var seraliza = JsonConvert.SerializeObject(_alumno);
-                    var adevolver = WSCliente.WS.Servicios.MyWSAlumnos.ModificaAlumno(seraliza);
+                    var alumnoJson = JsonConvert.SerializeObject(_alumno);
+                    var respuestaJson = WSCliente.WS.Servicios.MyWSAlumnos.ModificaAlumno(alumnoJson);
                     // After this, _alumno is a new object, so any reference held to the old one is
                     // out of date.
-                    _alumno = JsonConvert.DeserializeObject<Alumno>(adevolver);
+                    _alumno = JsonConvert.DeserializeObject<Alumno>(respuestaJson);
                     bS.DataSource = _alumno;
                     bS.ResetBindings(false);
 
@@ -175,9 +175,9 @@ namespace ValdaRio.Alumnos
 
             _alumno.Estudios = comboEstudios.Value.ToString();
 
-            var seraliza = JsonConvert.SerializeObject(_alumno);
-            var adevolver = WSCliente.WS.Servicios.MyWSAlumnos.NuevoAlumno(seraliza);
-            _alumno = JsonConvert.DeserializeObject<Alumno>(adevolver);
+            var alumnoJson = JsonConvert.SerializeObject(_alumno);
+            var respuestaJson = WSCliente.WS.Servicios.MyWSAlumnos.NuevoAlumno(alumnoJson);
+            _alumno = JsonConvert.DeserializeObject<Alumno>(respuestaJson);
 
             return true;
         }

@@ -397,46 +397,46 @@ namespace ValdaRio.Caja
                 // still take part in the header blanking below.
                 if (row["ArqTipo"].ToString() != "X")
                 {
-                    DataRow dt;
+                    DataRow filaTotal;
                     String nombre = row["PagNombre"].ToString();
                     // One totals row per PagNombre, created the first time the name appears. Rows
                     // with an empty name share a single "" bucket.
                     if (pagos.ContainsKey(nombre))
                     {
-                        dt = pagos[nombre];
+                        filaTotal = pagos[nombre];
                     }
                     else
                     {
-                        dt = dst.Tables[0].NewRow();
-                        dt["PagNombre"] = nombre;
-                        dt["ArLReal"] = 0;
-                        dt["Descuadre"] = 0;
-                        dt["Salida"] = 0;
-                        dt["ArLFondo"] = 0;
-                        pagos.Add(nombre, dt);
-                        dst.Tables[0].Rows.Add(dt);
+                        filaTotal = dst.Tables[0].NewRow();
+                        filaTotal["PagNombre"] = nombre;
+                        filaTotal["ArLReal"] = 0;
+                        filaTotal["Descuadre"] = 0;
+                        filaTotal["Salida"] = 0;
+                        filaTotal["ArLFondo"] = 0;
+                        pagos.Add(nombre, filaTotal);
+                        dst.Tables[0].Rows.Add(filaTotal);
                     }
 
                     if (row["ArLReal"] != DBNull.Value)
                     {
-                        dt["ArLReal"] = (decimal)dt["ArLReal"] + (decimal)row["ArLReal"];
+                        filaTotal["ArLReal"] = (decimal)filaTotal["ArLReal"] + (decimal)row["ArLReal"];
                     }
 
                     if (row["Descuadre"] != DBNull.Value)
                     {
-                        dt["Descuadre"] = (decimal)dt["Descuadre"] + (decimal)row["Descuadre"];
+                        filaTotal["Descuadre"] = (decimal)filaTotal["Descuadre"] + (decimal)row["Descuadre"];
                     }
 
                     if (row["Salida"] != DBNull.Value)
                     {
-                        dt["Salida"] = (decimal)dt["Salida"] + (decimal)row["Salida"];
+                        filaTotal["Salida"] = (decimal)filaTotal["Salida"] + (decimal)row["Salida"];
                     }
 
                     // The fund is not summed. The last non-null value read wins, so the result
                     // depends on the row order returned by the service.
                     if (row["ArLFondo"] != DBNull.Value)
                     {
-                        dt["ArLFondo"] = (decimal)row["ArLFondo"];
+                        filaTotal["ArLFondo"] = (decimal)row["ArLFondo"];
                     }
                 }
 
@@ -469,13 +469,13 @@ namespace ValdaRio.Caja
             // instead of being empty.
             if (dst.Tables[0].Rows.Count == 0)
             {
-                DataRow dt = dst.Tables[0].NewRow();
-                dt["PagNombre"] = "";
-                dt["ArLReal"] = 0;
-                dt["Descuadre"] = 0;
-                dt["Salida"] = 0;
-                dt["ArLFondo"] = 0;
-                dst.Tables[0].Rows.Add(dt);
+                DataRow filaTotal = dst.Tables[0].NewRow();
+                filaTotal["PagNombre"] = "";
+                filaTotal["ArLReal"] = 0;
+                filaTotal["Descuadre"] = 0;
+                filaTotal["Salida"] = 0;
+                filaTotal["ArLFondo"] = 0;
+                dst.Tables[0].Rows.Add(filaTotal);
             }
             return dst;
         }

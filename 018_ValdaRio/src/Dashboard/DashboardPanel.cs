@@ -418,9 +418,9 @@ namespace ValdaRio.Dashboard
                 splitContainer1.Panel1Collapsed = true;
                 // The foreach casts every grid control to GnWidget, so the preview PictureBox has
                 // to be gone before the view is toggled.
-                foreach (GnWidget user in gridWidgets.Controls)
+                foreach (GnWidget widget in gridWidgets.Controls)
                 {
-                    user.setDesignMode(false);
+                    widget.setDesignMode(false);
                 }
 
                 gridWidgets.Refresh();
@@ -437,9 +437,9 @@ namespace ValdaRio.Dashboard
                 gridWidgets.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
                 splitContainer1.Panel1Collapsed      = false;
                 gridWidgets.AutoScroll                 = false;
-                foreach (GnWidget user in gridWidgets.Controls)
+                foreach (GnWidget widget in gridWidgets.Controls)
                 {
-                    user.setDesignMode(true);
+                    widget.setDesignMode(true);
                 }
             }
 

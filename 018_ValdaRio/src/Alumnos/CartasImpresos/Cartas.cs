@@ -292,9 +292,9 @@ namespace ValdaRio.Alumnos.CartasImpresos
                 return;
             }
 
-            string stipoReporte = _reporteSeleccionado.Nombre;
+            string nombreReporte = _reporteSeleccionado.Nombre;
 
-            string txt = PideTexto.GetTexto("Escriba el nombre para el reporte personalizado : {0}", stipoReporte, "Nombre", stipoReporte);
+            string txt = PideTexto.GetTexto("Escriba el nombre para el reporte personalizado : {0}", nombreReporte, "Nombre", nombreReporte);
 
             if (txt != string.Empty)
             {
@@ -313,29 +313,29 @@ namespace ValdaRio.Alumnos.CartasImpresos
                 return;
             }
 
-            string id = "";
-            string complete = "";
+            string descripcion = "";
+            string ficheroOrigen = "";
 
             if (_reporteSeleccionado.Tipo == TipoReporte.General)
             {
-                complete = Aplicacion.FilesPath + "\\Frx\\" + RepId + _reporteSeleccionado.Nombre + ".frx";
-                id = "general : " + _reporteSeleccionado.Nombre;
+                ficheroOrigen = Aplicacion.FilesPath + "\\Frx\\" + RepId + _reporteSeleccionado.Nombre + ".frx";
+                descripcion = "general : " + _reporteSeleccionado.Nombre;
             }
             else
             {
-                complete = CacheReportes.GetNombreFichero(_reporteSeleccionado.IdReportePersonalizado, RepId);
-                id = "personalizado : " + _reporteSeleccionado.Nombre;
+                ficheroOrigen = CacheReportes.GetNombreFichero(_reporteSeleccionado.IdReportePersonalizado, RepId);
+                descripcion = "personalizado : " + _reporteSeleccionado.Nombre;
             }
 
-            var txt = PideTexto.GetTexto("Se va a crear un nuevo reporte copiando el reporte {0}.", "", "Nombre del nuevo reporte", id);
+            var txt = PideTexto.GetTexto("Se va a crear un nuevo reporte copiando el reporte {0}.", "", "Nombre del nuevo reporte", descripcion);
 
             if (txt != string.Empty)
             {
-                int rep = MyWSUtilidades.insertReportesPersonal(RepId, txt);
+                int idNuevo = MyWSUtilidades.insertReportesPersonal(RepId, txt);
                 // The new custom template starts as a copy of the source file under the id the
                 // server just returned, overwriting any stale file with that id.
-                File.Copy(complete, CacheReportes.GetNombreFichero(rep, RepId), true);
-                CacheReportes.SetFichero(rep, RepId);
+                File.Copy(ficheroOrigen, CacheReportes.GetNombreFichero(idNuevo, RepId), true);
+                CacheReportes.SetFichero(idNuevo, RepId);
 
                 CargaReportes(true);
             }

@@ -35,9 +35,9 @@ namespace ValdaRio.Dashboard.Widgets
                     var nombre = Nombre.Trim().ToUpper();
                     var nombres = nombre.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (nombres.Length == 0) { return ""; }
-                    var iniciles = nombres[0].Substring(0, 1);
-                    if(nombres.Length > 1) { iniciles += nombres[1].Substring(0, 1); }
-                    return iniciles;
+                    var iniciales = nombres[0].Substring(0, 1);
+                    if(nombres.Length > 1) { iniciales += nombres[1].Substring(0, 1); }
+                    return iniciales;
                 }
             }
         }
