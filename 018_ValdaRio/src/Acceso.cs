@@ -396,14 +396,14 @@ namespace ValdaRio
 		/// with BeginInvoke. A wrong centre or password reopens registration; any other error shows
 		/// the retry panel through PrintError.
 		/// </summary>
-		private async Task CargaCombosAsync(string par1, string par2)
+		private async Task CargaCombosAsync(string autoescuela, string passwordCifrado)
 		{
 			txtAutoEscuelaEnabled(true);
 			await Task.Run(() =>
 			               {
 			               	try
 			               	{
-			               		DataTable res = WS.Servicios.MyWSGeneral.getComboSeccionesAcceso(par1, par2).Tables[0];
+			               		DataTable res = WS.Servicios.MyWSGeneral.getComboSeccionesAcceso(autoescuela, passwordCifrado).Tables[0];
 			               		this.BeginInvoke(
 			               			new Action(() =>
 			               			           {

@@ -240,12 +240,12 @@ namespace ValdaRio.Agenda
             // confirm, because a change affects all of them.
             if (this.AgeId > 0)
             {
-                int num = MyWSUtilidades.getNumAlumnosAsignadosAgenda(this.AgeId, TipoAgenda == eTipoAgenda.Representante);
-                // e.g. num 3 warns that 3 students share these data; num 1 goes straight to
-                // editing.
-                if (num >= 2)
+                int alumnosAsignados = MyWSUtilidades.getNumAlumnosAsignadosAgenda(this.AgeId, TipoAgenda == eTipoAgenda.Representante);
+                // e.g. alumnosAsignados 3 warns that 3 students share these data; alumnosAsignados
+                // 1 goes straight to editing.
+                if (alumnosAsignados >= 2)
                 {
-                    if (ShowControl.ShowWarning.Show("Hay {0} alumnos asignados a estos mismos datos.|Sí solo quieres afectar a este alumno en concreto tienes que usar 'Añadir'.|¿Deseas modificar estos datos igualmente?", true, num.ToString()) != DialogResult.OK)
+                    if (ShowControl.ShowWarning.Show("Hay {0} alumnos asignados a estos mismos datos.|Sí solo quieres afectar a este alumno en concreto tienes que usar 'Añadir'.|¿Deseas modificar estos datos igualmente?", true, alumnosAsignados.ToString()) != DialogResult.OK)
                         return;
                 }
             }
@@ -563,8 +563,8 @@ namespace ValdaRio.Agenda
                 ShowControl.ShowWarning.Show("No se ha especificado ningún nombre");
                 return false;
             }
-            string text = this.textDNI.Text;
-            if (!Comprobaciones.ValidaDniCif9(ref text))
+            string dni = this.textDNI.Text;
+            if (!Comprobaciones.ValidaDniCif9(ref dni))
                 return false;
             return true;
         }

@@ -65,21 +65,21 @@ namespace ValdaRio.Alumnos
         {
             // Id 0 opens the detail dialog for a new entry; the list reloads after it closes,
             // whatever the result.
-            DispoDetalles t = new DispoDetalles(this._alumno, 0);
-            t.ShowDialog(this);
-            t.Close();
-            t.Dispose();
+            DispoDetalles detalles = new DispoDetalles(this._alumno, 0);
+            detalles.ShowDialog(this);
+            detalles.Close();
+            detalles.Dispose();
             CargarDatos();
         }
         private void ToolStripModificar_Click(object sender, EventArgs e)
         {
             if (this.dataGridLineas.SelectedRows.Count > 0)
             {
-                DisponibilidadAlumno l = (DisponibilidadAlumno)this.dataGridLineas.SelectedRows[0].DataBoundItem;
-                DispoDetalles t = new DispoDetalles(this._alumno, l.Id);
-                t.ShowDialog(this);
-                t.Close();
-                t.Dispose();
+                DisponibilidadAlumno disponibilidad = (DisponibilidadAlumno)this.dataGridLineas.SelectedRows[0].DataBoundItem;
+                DispoDetalles detalles = new DispoDetalles(this._alumno, disponibilidad.Id);
+                detalles.ShowDialog(this);
+                detalles.Close();
+                detalles.Dispose();
                 CargarDatos();
             }
         }
@@ -88,14 +88,14 @@ namespace ValdaRio.Alumnos
             if (this.dataGridLineas.SelectedRows.Count == 0)
                 return;
 
-            DisponibilidadAlumno l = (DisponibilidadAlumno)this.dataGridLineas.SelectedRows[0].DataBoundItem;
+            DisponibilidadAlumno disponibilidad = (DisponibilidadAlumno)this.dataGridLineas.SelectedRows[0].DataBoundItem;
 
 
             if (ShowControl.ShowWarning.Show("¿Está seguro de borrar esta disponibilidad?", true) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
-                    WSCliente.WS.Servicios.MyWSAlumnos.DeleteDisponibilidad(l.Id);
+                    WSCliente.WS.Servicios.MyWSAlumnos.DeleteDisponibilidad(disponibilidad.Id);
                 }
                 catch (Exception ex)
                 {
@@ -156,10 +156,10 @@ namespace ValdaRio.Alumnos
             // Opening the diary requires privilege 38.
             if (!ObdeTro.Privilegios.ShowPrivilegios(38))
                 return;
-            Diario.Diario t = new Diario.Diario();
-            t.ShowDialog(this);
-            t.Close();
-            t.Dispose();
+            Diario.Diario diario = new Diario.Diario();
+            diario.ShowDialog(this);
+            diario.Close();
+            diario.Dispose();
         }
 
         private void DataGridLineas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -855,7 +855,7 @@ namespace ValdaRio.Alumnos
 
             // Both queries run in parallel, but WaitAll blocks the UI thread until both services
             // answer.
-            var PegaTareaArriba = new Task(new System.Action(() =>
+            var tareaExamenes = new Task(new System.Action(() =>
                 {
                     if (_alumno.AutIdOrigen.HasValue)
                     {
@@ -868,7 +868,7 @@ namespace ValdaRio.Alumnos
                 }
             ));
 
-            var PegaTareaAbajo = new Task(new System.Action(() =>
+            var tareaPruebas = new Task(new System.Action(() =>
                 {
                     if (_alumno.AutIdOrigen.HasValue)
                     {
@@ -881,9 +881,9 @@ namespace ValdaRio.Alumnos
                 }
             ));
 
-            PegaTareaArriba.Start();
-            PegaTareaAbajo.Start();
-            Task.WaitAll(PegaTareaAbajo, PegaTareaArriba);
+            tareaExamenes.Start();
+            tareaPruebas.Start();
+            Task.WaitAll(tareaPruebas, tareaExamenes);
 
 
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains("ExaJptId"))

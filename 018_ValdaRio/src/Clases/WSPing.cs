@@ -53,9 +53,9 @@ namespace ValdaRio.Clases
             numericUpDown1.Value++;
             // Since the day of the month is used, a reply that crosses into a new month gives a
             // negative time.
-            TimeSpan temp = new TimeSpan(DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second,
+            TimeSpan fin = new TimeSpan(DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second,
                 DateTime.Now.Millisecond);
-            TimeSpan temp2 = temp.Subtract(Start);
+            TimeSpan temp2 = fin.Subtract(Start);
             Tiempo = temp2.TotalMilliseconds;
             MyTextBox.Text = Tiempo.ToString();
         }
