@@ -924,7 +924,6 @@ namespace ValdaRio
 
         private void toolStripMenuItemTuPermiso_Click(object sender, EventArgs e)
         {
-            var parentForm = (Form)this;
             var fileExists = File.Exists("addonTuPermiso.com.dll");
 
 
@@ -940,7 +939,7 @@ namespace ValdaRio
 
                 // Crear la instancia del formulario y ejecutar el método ShowDialog con el parámetro this
                 object formInstance = Activator.CreateInstance(formType);
-                showDialogMethod.Invoke(formInstance, new object[] { parentForm });
+                showDialogMethod.Invoke(formInstance, new object[] { this });
             }
         }
 
@@ -977,8 +976,7 @@ namespace ValdaRio
         {
             get
             {
-                ObdeTro.Config.ConfigGeneral config = new ObdeTro.Config.ConfigGeneral();
-                return config.MenuSiempreDespliege;
+                return new ObdeTro.Config.ConfigGeneral().MenuSiempreDespliege;
             }
         }
 
@@ -1238,8 +1236,7 @@ namespace ValdaRio
 
             if (DatosCompartidos.AplicacionesAutoescuela.ApAutoescuela(DatosCompartidos.ApAutoescuela.ChecksCloudSave) && DatosCompartidos.GoogleDrive.CheckArchivo())
             {
-                var conectaDrive = DatosCompartidos.GoogleDrive.conectaDriveService();
-                var decide = await conectaDrive;
+                var decide = await DatosCompartidos.GoogleDrive.conectaDriveService();
                 if (decide)
                 {
                     toolStripStatusLabel1.Text = "Conexión establecida con Google Drive";
@@ -1507,8 +1504,7 @@ namespace ValdaRio
                 System.Threading.Thread.Sleep(60000);
                 log.Debug("ControlUsuarioActivo: Actualizando actividad del usuario");
 
-                object[] Datos = { WS.Servicios.MyWSUtilidades.ActualizacionesV2(FechaServer, Aplicacion.Version) };
-                WSCliente.WSUtilidades.ResultActualizaciones res = (WSCliente.WSUtilidades.ResultActualizaciones)Datos[0];
+                WSCliente.WSUtilidades.ResultActualizaciones res = WS.Servicios.MyWSUtilidades.ActualizacionesV2(FechaServer, Aplicacion.Version);
 
                 if ((res.MensajeGeneral != String.Empty) & (MensajeGeneral != res.MensajeGeneral))
                 {

@@ -207,8 +207,7 @@ namespace ValdaRio
             ConfigGeneral config_general = new ConfigGeneral();
             RalriRia.Clases.Theme.Tema = config_general.Tema;
 
-            int fSize = Aplicacion.MyConfig.GetValue("ConfigGeneral", "Fuente", 10);
-            RalriRia.Clases.Theme.FontSize = (RalriRia.Temas.TamanosLetra)fSize;
+            RalriRia.Clases.Theme.FontSize = (RalriRia.Temas.TamanosLetra)Aplicacion.MyConfig.GetValue("ConfigGeneral", "Fuente", 10);
         }
         /// <summary>
         /// Determina si el usuario tiene derechos de escritura en un directorio

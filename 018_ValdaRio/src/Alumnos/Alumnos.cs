@@ -654,10 +654,9 @@ namespace ValdaRio.Alumnos
                 //En caso de que no haya escrito un motivo para la baja
                 if (motivo == string.Empty) { return; }
 
-                int codalu = Convert.ToInt32(_alumnoSeleccionado.Id);
                 // The reason sent to the service has " por " and the current user's name appended
                 // to it.
-                MyWSAlumnos.delDataSetAlumnos(codalu, motivo + " por " + AuthHeader.Username);
+                MyWSAlumnos.delDataSetAlumnos(_alumnoSeleccionado.Id, motivo + " por " + AuthHeader.Username);
                 // After deregistering, the form returns to the search page and searches again with
                 // the same filter, so the list refreshes.
                 MostrarPanel(PaginaAlumnos.Busqueda);

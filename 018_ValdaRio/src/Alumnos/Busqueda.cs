@@ -154,8 +154,7 @@ namespace ValdaRio.Alumnos
                 // has the same columns.
                 dsAlu.Tables.Add(dt.Clone());
 
-                DataRow rowAlu = dsAlu.Tables[0].NewRow();
-                rowAlu = panelBusqueda1._alumnoSeleccionado.Row;
+                DataRow rowAlu = panelBusqueda1._alumnoSeleccionado.Row;
 
                 // ImportRow copies the selected row into the new table; a row from another table
                 // cannot be added directly.

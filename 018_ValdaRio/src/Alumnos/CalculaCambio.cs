@@ -22,8 +22,7 @@ namespace ValdaRio.Alumnos
             textBox2.TextChanged += textBox2_TextChanged;
             textBox2.Validated += TextBox2_Validated;
 
-            var tt = Importe.ToString("C", new CultureInfo("es-ES"));
-            labelImporte.Text = tt;
+            labelImporte.Text = Importe.ToString("C", new CultureInfo("es-ES"));
         }
 
         private void TextBox2_Validated(object sender, EventArgs e)
@@ -60,8 +59,7 @@ namespace ValdaRio.Alumnos
             // 12.50 and received 20 gives 7,50 €, while received 10 gives 0,00 €.
             if (calculo < 0)
                 calculo = 0;
-            var str = calculo.ToString("C", new System.Globalization.CultureInfo("es-ES"));
-            lblImporteDevolver.Text = str;
+            lblImporteDevolver.Text = calculo.ToString("C", new System.Globalization.CultureInfo("es-ES"));
         }
     }
 }

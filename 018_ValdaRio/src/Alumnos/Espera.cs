@@ -116,8 +116,7 @@ namespace ValdaRio.Alumnos
 					// the note dialog through a recursive call.
 					if (!Comprobaciones.ComprobarLongitudMaximaString(f.Observacion, MAX_LENGTH_OBS))
 					{
-						DialogResult wR = ShowWarning.Show($"La longitud máxima permitida en una observación es {MAX_LENGTH_OBS}, tu observación actualmente tiene {f.Observacion.Length} caracteres." + Environment.NewLine + "Por favor, acorta la longitud de la observación", false);
-						if (wR == DialogResult.OK)
+						if (ShowWarning.Show($"La longitud máxima permitida en una observación es {MAX_LENGTH_OBS}, tu observación actualmente tiene {f.Observacion.Length} caracteres." + Environment.NewLine + "Por favor, acorta la longitud de la observación", false) == DialogResult.OK)
 						{
 							toolStripRenombrar_Click(null, null);
 							return;

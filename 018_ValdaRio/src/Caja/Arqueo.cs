@@ -268,8 +268,7 @@ namespace ValdaRio.Caja {
             // This runs the recalculation once per row, with column 5 passed as a nominal column,
             // so the mismatch and cash-out values are correct on first display.
             for (int i = 0; i < bS.Count; i++) {
-                DataGridViewCellEventArgs cev = new DataGridViewCellEventArgs(5, i);
-                dataGridArqueo_CellValueChanged(null, cev);
+                dataGridArqueo_CellValueChanged(null, new DataGridViewCellEventArgs(5, i));
             }
 
             timerFecha_Tick(null, null);

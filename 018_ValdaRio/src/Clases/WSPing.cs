@@ -55,8 +55,7 @@ namespace ValdaRio.Clases
             // negative time.
             TimeSpan fin = new TimeSpan(DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second,
                 DateTime.Now.Millisecond);
-            TimeSpan temp2 = fin.Subtract(Start);
-            Tiempo = temp2.TotalMilliseconds;
+            Tiempo = fin.Subtract(Start).TotalMilliseconds;
             MyTextBox.Text = Tiempo.ToString();
         }
     }

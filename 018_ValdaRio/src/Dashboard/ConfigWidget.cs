@@ -41,8 +41,7 @@ namespace ValdaRio.Dashboard
         /// </summary>
         private void gnButton1_Click(object sender, EventArgs e)
         {
-            bool ok = this.ValidateValues();
-            if (ok)
+            if (this.ValidateValues())
             {
                 this.DialogResult = DialogResult.OK;
             }

@@ -70,8 +70,7 @@ namespace ValdaRio.Dashboard
                     // TipoWidget reads WidgetAttribute from the type, so every concrete GnWidget
                     // subclass needs that attribute or building the list fails on this background
                     // thread.
-                    TipoWidget temp = new TipoWidget(type);
-                    widgets.Add(temp);
+                    widgets.Add(new TipoWidget(type));
                     
                 }
                 
@@ -331,9 +330,8 @@ namespace ValdaRio.Dashboard
         {
             // Pixel origin is the cell size times its index, which matches the real offset only
             // when the cells up to that index are all the same size.
-            Point result = new Point(gridWidgets.GetColumnWidths()[clientMousePosition.Value.X] * clientMousePosition.Value.X,
+            return new Point(gridWidgets.GetColumnWidths()[clientMousePosition.Value.X] * clientMousePosition.Value.X,
                 gridWidgets.GetRowHeights()[clientMousePosition.Value.Y] * clientMousePosition.Value.Y);
-            return result;
         }
         /// <summary>
         /// Evento para el MouseDown del icono de mover -> Esto comenzará el proceso de arrastre
@@ -427,8 +425,7 @@ namespace ValdaRio.Dashboard
                 // Comprobar valores de scrollbar
                 SetBarrasDesplazamientoNecesarias();
                 // Guardar configuración de usuario
-                var dashboardConfiguration = SerializeDashboard(gridWidgets);
-                Properties.Settings.Default.ValdaRio_Dashboard_UserConfig = dashboardConfiguration;
+                Properties.Settings.Default.ValdaRio_Dashboard_UserConfig = SerializeDashboard(gridWidgets);
                 Properties.Settings.Default.Save();
             }
             else

@@ -252,8 +252,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             // and are never deletable.
             toolStripModificar.Enabled = _forzarDiseno;
             toolStripBaja.Enabled = false;
-            Reporte rp = listViewGeneral.SelectedItems[0].Tag as Reporte;
-            _reporteSeleccionado = rp;
+            _reporteSeleccionado = listViewGeneral.SelectedItems[0].Tag as Reporte;
             muestraReporte();
         }
 
@@ -270,8 +269,7 @@ namespace ValdaRio.Alumnos.CartasImpresos
             }
             listViewGeneral.SelectedItems.Clear();
 
-            Reporte rp = listViewPersonalizado.SelectedItems[0].Tag as Reporte;
-            _reporteSeleccionado = rp;
+            _reporteSeleccionado = listViewPersonalizado.SelectedItems[0].Tag as Reporte;
             muestraReporte();
         }
 

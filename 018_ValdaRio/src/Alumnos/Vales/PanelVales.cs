@@ -305,8 +305,7 @@ namespace ValdaRio.Alumnos.Vales
 
         private void toolStripEstadoClase_Click(object sender, EventArgs e)
         {
-            string estado = (string)((ToolStripItem)sender).Tag;
-            CambiaEstadoClase(estado);
+            CambiaEstadoClase((string)((ToolStripItem)sender).Tag);
         }
         private void toolStripButtonNVale_Click(object sender, EventArgs e)
         {
@@ -602,8 +601,7 @@ namespace ValdaRio.Alumnos.Vales
         }
         private void estadoClaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string estado = (string)((ToolStripItem)sender).Tag;
-            CambiaEstadoClase(estado);
+            CambiaEstadoClase((string)((ToolStripItem)sender).Tag);
         }
         #endregion
         #endregion
