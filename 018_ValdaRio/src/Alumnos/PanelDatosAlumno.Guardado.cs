@@ -411,7 +411,7 @@ namespace ValdaRio.Alumnos
             _alumno.Activo = true;
 
             // REDONDEO
-            _alumno.Redondeo = 2;
+            _alumno.Redondeo = (int)DatosCompartidos.Modelos.Enums.Redondeos.ALaBaja;
 
             _alumno.Telefono1 = faker.Phone.PhoneNumber("91#######");
             _alumno.Telefono2 = faker.Phone.PhoneNumber("6########");
