@@ -1236,8 +1236,8 @@ namespace ValdaRio
 
             if (DatosCompartidos.AplicacionesAutoescuela.ApAutoescuela(DatosCompartidos.ApAutoescuela.ChecksCloudSave) && DatosCompartidos.GoogleDrive.CheckArchivo())
             {
-                var decide = await DatosCompartidos.GoogleDrive.conectaDriveService();
-                if (decide)
+                var conectado = await DatosCompartidos.GoogleDrive.conectaDriveService();
+                if (conectado)
                 {
                     toolStripStatusLabel1.Text = "Conexión establecida con Google Drive";
                     toolStripStatusLabel1.Visible = true;
