@@ -426,7 +426,7 @@ namespace ValdaRio.Alumnos
 
             // registro1 keeps references to the history table and the full data set, so it must be
             // assigned after historial1 has loaded its data.
-            registro1.dsHistorial = (DataTable)historial1.bS.DataSource;
+            registro1.dtHistorial = (DataTable)historial1.bS.DataSource;
             if (historial1.FichaEconomica1 == null)
                 historial1.FichaEconomica1 = this;
             registro1.dsDetalle = dsDatos;
@@ -492,7 +492,7 @@ namespace ValdaRio.Alumnos
             }
 
             if (historial1.dataGridDetalles.SelectedRows.Count > 0)
-                historial1.ToolStripBaja(true);
+                historial1.ToolStripAbono(true);
 
 
 

@@ -88,14 +88,14 @@ namespace ValdaRio.Alumnos
             dataGridDetalles_SelectionChanged(null, null);
         }
 
-        public void ToolStripBaja(bool habilitado)
+        public void ToolStripAbono(bool habilitado)
         {
             toolStripAbono.Enabled = habilitado && _autIdOrigen <= 0;
         }
 
         public void dataGridDetalles_SelectionChanged(object sender, EventArgs e)
         {
-            ToolStripBaja(dataGridDetalles.SelectedRows.Count > 0);
+            ToolStripAbono(dataGridDetalles.SelectedRows.Count > 0);
         }
 
         private DataRow FilaSeleccionada

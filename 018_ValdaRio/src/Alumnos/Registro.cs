@@ -24,7 +24,7 @@ namespace ValdaRio.Alumnos;
 
 public class Registro : GnControlBase
 {
-    public DataTable dsHistorial;
+    public DataTable dtHistorial;
     public DataSet dsDetalle;
     private Alumno _alumno;
     private decimal _NoSaldado;
@@ -104,7 +104,7 @@ public class Registro : GnControlBase
 
     private void toolStripConfigImp_Click(object sender, EventArgs e)
     {
-        var dt = dsHistorial;
+        var dt = dtHistorial;
         var iNum = -1;
         // The list is searched from the end, so the most recent row that has a payment is used as
         // the sample for the print layout.
