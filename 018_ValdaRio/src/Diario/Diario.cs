@@ -272,8 +272,8 @@ namespace ValdaRio.Diario
             TimeSpan R = TF - TI;
             System.Diagnostics.Debug.Print("Constructor " + R.ToString());
 
-            // This is created after the try block, so it exists even when setup stopped early
-            // because no zone was loaded.
+            // This is created after the try block, so it also exists when setup failed with no
+            // professors. When no zone was loaded the constructor has already returned above.
             MyConfigGeneral = new ConfigGeneral();
 
         }

@@ -231,9 +231,8 @@ namespace ValdaRio.Diario
             if (e.KeyCode == Keys.Return)
             {
                 bool valida = ProcesarNVale();
-                // Enter is suppressed only when ProcesarNVale returns false, which happens only
-                // when the number could not be parsed.
-                if (!valida) //NºVale incorrecto, no coordino con foco
+                // ProcesarNVale returns false on every path, so Enter is always suppressed.
+                if (!valida)
                     e.SuppressKeyPress = true;
             }
         }
