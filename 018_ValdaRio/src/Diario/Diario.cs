@@ -1018,28 +1018,28 @@ namespace ValdaRio.Diario
             //dejamos enganchado el fin de semana lo ultmo que se ha elegido.
             fecha0 = SumaFechas(fecha0);
 
-            // The names Lunes to Domingo are slots 1 to 7, not weekdays. Each slot is the next
+            // fechaGrid1 to fechaGrid7 are the dates of grids 1 to 7. Each one is the next
             // shown day after the one before it. Example with Salto 0 and Thursday: Thursday,
             // Friday, Monday, Tuesday, Wednesday.
-            DateTime fechaLunes = fecha0;
+            DateTime fechaGrid1 = fecha0;
             fecha0 = SumaFechas(fecha0);
-            DateTime fechaMartes = fecha0;
+            DateTime fechaGrid2 = fecha0;
             fecha0 = SumaFechas(fecha0);
-            DateTime fechaMiercoles = fecha0;
+            DateTime fechaGrid3 = fecha0;
             fecha0 = SumaFechas(fecha0);
-            DateTime fechaJueves = fecha0;
+            DateTime fechaGrid4 = fecha0;
             fecha0 = SumaFechas(fecha0);
-            DateTime fechaViernes = fecha0;
+            DateTime fechaGrid5 = fecha0;
             fecha0 = SumaFechas(fecha0);
-            DateTime fechaSabado = fecha0;
+            DateTime fechaGrid6 = fecha0;
             fecha0 = SumaFechas(fecha0);
-            DateTime fechaDomingo = fecha0;
+            DateTime fechaGrid7 = fecha0;
 
             // With a single column, the first grid shows the calendar date exactly, even when that
             // day would be skipped.
             if (tableLayoutPanel3.ColumnStyles[1].Width == 0)
             {
-                fechaLunes = FechaCalendario;
+                fechaGrid1 = FechaCalendario;
             }
 
             // With checked professors, every slot shows the calendar date, one professor per grid.
@@ -1047,37 +1047,37 @@ namespace ValdaRio.Diario
             if (comboProfesor.GetCheckedsItems().Count > 0)
             {
                 profesorSeleccionado1 = getProfesorSeleccionado(0);
-                fechaLunes = FechaCalendario;
+                fechaGrid1 = FechaCalendario;
             }
             if (comboProfesor.GetCheckedsItems().Count > 1)
             {
                 profesorSeleccionado2 = getProfesorSeleccionado(1);
-                fechaMartes = FechaCalendario;
+                fechaGrid2 = FechaCalendario;
             }
             if (comboProfesor.GetCheckedsItems().Count > 2)
             {
                 profesorSeleccionado3 = getProfesorSeleccionado(2);
-                fechaMiercoles = FechaCalendario;
+                fechaGrid3 = FechaCalendario;
             }
             if (comboProfesor.GetCheckedsItems().Count > 3)
             {
                 profesorSeleccionado4 = getProfesorSeleccionado(3);
-                fechaJueves = FechaCalendario;
+                fechaGrid4 = FechaCalendario;
             }
             if (comboProfesor.GetCheckedsItems().Count > 4)
             {
                 profesorSeleccionado5 = getProfesorSeleccionado(4);
-                fechaViernes = FechaCalendario;
+                fechaGrid5 = FechaCalendario;
             }
             if (comboProfesor.GetCheckedsItems().Count > 5)
             {
                 profesorSeleccionado6 = getProfesorSeleccionado(5);
-                fechaSabado = FechaCalendario;
+                fechaGrid6 = FechaCalendario;
             }
             if (comboProfesor.GetCheckedsItems().Count > 6)
             {
                 profesorSeleccionado7 = getProfesorSeleccionado(6);
-                fechaDomingo = FechaCalendario;
+                fechaGrid7 = FechaCalendario;
             }
 
 
@@ -1097,11 +1097,11 @@ namespace ValdaRio.Diario
                 gridDiario7.dataGridClases.DataSource = null;
             }
 
-            gridDiario1.Calendario = fechaLunes;
+            gridDiario1.Calendario = fechaGrid1;
             gridDiario1.Profesor = profesorSeleccionado1;
             // calendario
             this.monthCalendar1.Dates.Clear();
-            NuevoItem(fechaLunes);
+            NuevoItem(fechaGrid1);
 
             // An empty slot takes the first professor. In multi-day mode every grid therefore
             // shows the same professor on consecutive days.
@@ -1113,9 +1113,9 @@ namespace ValdaRio.Diario
             // values in place.
             if (tableLayoutPanel3.ColumnStyles[1].Width != 0)
             {
-                gridDiario2.Calendario = fechaMartes;
+                gridDiario2.Calendario = fechaGrid2;
                 gridDiario2.Profesor = profesorSeleccionado2;
-                NuevoItem(fechaMartes);
+                NuevoItem(fechaGrid2);
             }
             if (profesorSeleccionado3 == null)
             {
@@ -1123,9 +1123,9 @@ namespace ValdaRio.Diario
             }
             if (tableLayoutPanel3.ColumnStyles[2].Width != 0)
             {
-                gridDiario3.Calendario = fechaMiercoles;
+                gridDiario3.Calendario = fechaGrid3;
                 gridDiario3.Profesor = profesorSeleccionado3;
-                NuevoItem(fechaMiercoles);
+                NuevoItem(fechaGrid3);
             }
             if (profesorSeleccionado4 == null)
             {
@@ -1133,9 +1133,9 @@ namespace ValdaRio.Diario
             }
             if (tableLayoutPanel3.ColumnStyles[3].Width != 0)
             {
-                gridDiario4.Calendario = fechaJueves;
+                gridDiario4.Calendario = fechaGrid4;
                 gridDiario4.Profesor = profesorSeleccionado4;
-                NuevoItem(fechaJueves);
+                NuevoItem(fechaGrid4);
             }
             if (profesorSeleccionado5 == null)
             {
@@ -1143,9 +1143,9 @@ namespace ValdaRio.Diario
             }
             if (tableLayoutPanel3.ColumnStyles[4].Width != 0)
             {
-                gridDiario5.Calendario = fechaViernes;
+                gridDiario5.Calendario = fechaGrid5;
                 gridDiario5.Profesor = profesorSeleccionado5;
-                NuevoItem(fechaViernes);
+                NuevoItem(fechaGrid5);
             }
             if (profesorSeleccionado6 == null)
             {
@@ -1153,9 +1153,9 @@ namespace ValdaRio.Diario
             }
             if (tableLayoutPanel3.ColumnStyles[5].Width != 0)
             {
-                gridDiario6.Calendario = fechaSabado;
+                gridDiario6.Calendario = fechaGrid6;
                 gridDiario6.Profesor = profesorSeleccionado6;
-                NuevoItem(fechaSabado);
+                NuevoItem(fechaGrid6);
             }
             if (profesorSeleccionado7 == null)
             {
@@ -1163,9 +1163,9 @@ namespace ValdaRio.Diario
             }
             if (tableLayoutPanel3.ColumnStyles[6].Width != 0)
             {
-                gridDiario7.Calendario = fechaDomingo;
+                gridDiario7.Calendario = fechaGrid7;
                 gridDiario7.Profesor = profesorSeleccionado7;
-                NuevoItem(fechaDomingo);
+                NuevoItem(fechaGrid7);
             }
 
             #endregion
@@ -1186,12 +1186,12 @@ namespace ValdaRio.Diario
             {
                 if (ctrl.GetType() == typeof(GridDiario))
                 {
-                    GridDiario di = (GridDiario)ctrl;
+                    GridDiario grid = (GridDiario)ctrl;
                     // A GridDiarioSel with an empty name clears nothing. Otherwise every grid
                     // except that one loses its selection.
-                    if (GridDiarioSel.Name != "" && di.Name != GridDiarioSel.Name)
+                    if (GridDiarioSel.Name != "" && grid.Name != GridDiarioSel.Name)
                     {				
-                        di.dataGridClases.ClearSelection();
+                        grid.dataGridClases.ClearSelection();
                     }
                 }
             }
@@ -1390,13 +1390,13 @@ namespace ValdaRio.Diario
             DataRow row = GridDiarioSelecionado.rowSeleccionada;
             if (filaVehiculo != null)
             {
-                VehiculoDiario v = new VehiculoDiario(Convert.ToInt32(filaVehiculo["VehId"].ToString()), 
+                VehiculoDiario vehiculo = new VehiculoDiario(Convert.ToInt32(filaVehiculo["VehId"].ToString()), 
                     filaVehiculo["Vehiculo"].ToString());
                     
 
-                row["ClaVehId"] = v.VehId;
-                row["Vehiculo"] = v.VehNombre;
-                GridDiarioSelecionado.vehiculoSeleccionado = v;
+                row["ClaVehId"] = vehiculo.VehId;
+                row["Vehiculo"] = vehiculo.VehNombre;
+                GridDiarioSelecionado.vehiculoSeleccionado = vehiculo;
                 
             }
             else

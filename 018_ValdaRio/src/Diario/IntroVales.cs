@@ -408,19 +408,19 @@ namespace ValdaRio.Diario
                 }
 
                 // comprobamos que no esté repetido
-                bool hay = false;
+                bool repetido = false;
                 // A voucher counts as repeated when its NVale text equals any row already in the
                 // list, including rows that were rejected earlier.
                 for (int i = 0; i < dsVales.Tables[0].Rows.Count; i++)
                 {
                     if (dsVales.Tables[0].Rows[i]["NVale"].ToString() == NuevaFila["NVale"].ToString())
                     {
-                        hay = true;
+                        repetido = true;
                         break;
                     }
                 }
 
-                if (hay)
+                if (repetido)
                 {
                     NuevaFila["ClaEstado"] = 2;
                     NuevaFila["Resultado"] = " NºVale repetido ¡No pase dos veces el mismo vale!";
@@ -445,7 +445,7 @@ namespace ValdaRio.Diario
                         else
                         {
                             string cambioconcepto = "";
-                            DataRow cli = null;
+                            DataRow claseVale = null;
                             foreach (
                                 DataRow rowClase in dsClases.Tables[0].Rows) //comprobamos que el vale coincide este dia
                             {
@@ -461,15 +461,15 @@ namespace ValdaRio.Diario
                                         // classes with concepts 7 and 9 and a voucher for 9 pick
                                         // the second class. A voucher for 5 picks the first class
                                         // and overwrites its concept with 5.
-                                        if (cli == null)
+                                        if (claseVale == null)
                                         {
-                                            cli = rowClase;
+                                            claseVale = rowClase;
                                         }
 
                                         if (rowClase["ClaConId"] != DBNull.Value &&
                                             (int) rowClase["ClaConId"] == (int) dt.Rows[0]["ConId"])
                                         {
-                                            cli = rowClase;
+                                            claseVale = rowClase;
                                             cambioconcepto = "";
                                             break;
                                         }
@@ -480,13 +480,13 @@ namespace ValdaRio.Diario
                                 }
                             }
 
-                            if (cli != null)
+                            if (claseVale != null)
                             {
                                 // dataGridVales.Tag counts matched vouchers. It goes up even when
                                 // the result is flagged as a warning (state 3), and Aceptar
                                 // refuses to close while it is 0.
                                 dataGridVales.Tag = (int) dataGridVales.Tag + 1;
-                                NuevaFila["Resultado"] = "OK " + cli["ClaHora"];
+                                NuevaFila["Resultado"] = "OK " + claseVale["ClaHora"];
                                 NuevaFila["ClaEstado"] = 1;
                                 NuevaFila["ClaEstadoBool"] = true;
                                 error = false;
@@ -494,7 +494,7 @@ namespace ValdaRio.Diario
                                 {
                                     NuevaFila["Resultado"] = NuevaFila["Resultado"] + cambioconcepto;
                                     NuevaFila["ClaEstado"] = 3;
-                                    cli["ClaConId"] = dt.Rows[0]["ConId"];
+                                    claseVale["ClaConId"] = dt.Rows[0]["ConId"];
                                     error = true;
                                 }
 
@@ -510,13 +510,13 @@ namespace ValdaRio.Diario
                                 // The matched class takes the current bulk state plus the voucher,
                                 // cash and number references. The values kept in NVNVale, VLIId
                                 // and NVObs are those of the last matched voucher only.
-                                cli["ClaEstado"] = NVEstado;
-                                cli["ClaVLiId"] = NuevaFila["VLiId"];
-                                cli["ClaCajId"] = NuevaFila["CajId"];
-                                cli["NVale"] = NuevaFila["NVale"];
+                                claseVale["ClaEstado"] = NVEstado;
+                                claseVale["ClaVLiId"] = NuevaFila["VLiId"];
+                                claseVale["ClaCajId"] = NuevaFila["CajId"];
+                                claseVale["NVale"] = NuevaFila["NVale"];
                                 NVNVale = NuevaFila["NVale"].ToString();
                                 VLIId = (int) NuevaFila["VLiId"];
-                                NVObs = cli["ClaObs"].ToString();
+                                NVObs = claseVale["ClaObs"].ToString();
                             }
                             else
                             {
