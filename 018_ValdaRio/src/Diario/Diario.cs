@@ -505,9 +505,7 @@ namespace ValdaRio.Diario
         {
             // Each status menu item carries its status code as a string in Tag: "1" received, "0"
             // voucher missing, "2" not attended, "3" excused, "4" not reviewed.
-            string E = (string)((GnToolStripMenuItem)sender).Tag;
-
-            GridDiarioSelecionado.cambiaEstado(E);
+            GridDiarioSelecionado.cambiaEstado((string)((GnToolStripMenuItem)sender).Tag);
             
             // After the status changes, the lesson panel is refreshed before moving down. The
             // panel therefore shows the row that was just changed, not the next one.
@@ -853,31 +851,31 @@ namespace ValdaRio.Diario
 
             // desindicamos todos los grid menos el insertado por el evento para que no estén
             // seleccionados varios a la vez...
-            if (((GridDiario)sender).Name != "gridDiario1" && gridDiario1.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario1" && gridDiario1.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario1.dataGridClases.SelectedCells[0].Selected = false;
             }
-            if (((GridDiario)sender).Name != "gridDiario2" && gridDiario2.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario2" && gridDiario2.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario2.dataGridClases.SelectedCells[0].Selected = false;
             }
-            if (((GridDiario)sender).Name != "gridDiario3" && gridDiario3.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario3" && gridDiario3.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario3.dataGridClases.SelectedCells[0].Selected = false;
             }
-            if (((GridDiario)sender).Name != "gridDiario4" && gridDiario4.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario4" && gridDiario4.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario4.dataGridClases.SelectedCells[0].Selected = false;
             }
-            if (((GridDiario)sender).Name != "gridDiario5" && gridDiario5.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario5" && gridDiario5.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario5.dataGridClases.SelectedCells[0].Selected = false;
             }
-            if (((GridDiario)sender).Name != "gridDiario6" && gridDiario6.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario6" && gridDiario6.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario6.dataGridClases.SelectedCells[0].Selected = false;
             }
-            if (((GridDiario)sender).Name != "gridDiario7" && gridDiario7.dataGridClases.SelectedCells.Count > 0)
+            if (senderDiario.Name != "gridDiario7" && gridDiario7.dataGridClases.SelectedCells.Count > 0)
             {
                 gridDiario7.dataGridClases.SelectedCells[0].Selected = false;
             }

@@ -27,8 +27,7 @@ namespace ValdaRio.Diario
 
             // Turns CRLF line breaks into plain \n before TrazadoAndroid parses the trace.
             Firma = Firma.Replace("\r", "");
-            var imagenFirma = new ObdeTro.TrazadoAndroid(Firma).Imagen;
-            pictureBox1.Image = imagenFirma;
+            pictureBox1.Image = new ObdeTro.TrazadoAndroid(Firma).Imagen;
 
         }
     }

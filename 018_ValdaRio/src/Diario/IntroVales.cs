@@ -210,7 +210,6 @@ namespace ValdaRio.Diario
             if (!ObdeTro.Privilegios.ShowPrivilegios(5))
                 return;
 
-            var ds = (DataSet) dataGridVales.DataSource;
             if (dataGridVales.SelectedRows.Count == 0)
                 return;
 

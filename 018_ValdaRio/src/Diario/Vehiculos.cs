@@ -114,8 +114,7 @@ namespace ValdaRio.Diario
 		/// </summary>
 		private void toolStripImprimir_Click(object sender, EventArgs e)
 		{
-			ClsReportes Reportes = new ClsReportes(sender);
-			Reportes.Vehiculo(this.Id);
+			new ClsReportes(sender).Vehiculo(this.Id);
 		}
 
 		/// <summary>
@@ -141,9 +140,7 @@ namespace ValdaRio.Diario
         {
             // A nonzero vehId overrides the form's Id for loading, but the insert defaults below
             // still depend on this.Id alone.
-            int v = (vehId == 0 ? this.Id : vehId);
-
-            DataSet vehiculo = Servicios.MyWSDiario.getDataSetVehiculos(v);
+            DataSet vehiculo = Servicios.MyWSDiario.getDataSetVehiculos(vehId == 0 ? this.Id : vehId);
 
             // When Id is 0 the form is inserting a new vehicle, so defaults are written into the
             // first row before binding; the row must already exist in the returned DataSet.
