@@ -137,9 +137,10 @@ namespace ValdaRio.Examenes
 
                 {
                     // Reservas counts toward the grand total because it is an int column whose
-                    // name does not end in "Total". Line 121 must run before this loop, or the
-                    // cast fails on an unset cell. Example: Teo 3+2, Man 1+1+0+0, Cir 4+0+1 and
-                    // Reservas 2 give TeoTotal 5, ManTotal 2, CirTotal 5 and Total 14.
+                    // name does not end in "Total". The Reservas assignment above must run before
+                    // this loop, or the cast fails on an unset cell. Example: Teo 3+2, Man
+                    // 1+1+0+0, Cir 4+0+1 and Reservas 2 give TeoTotal 5, ManTotal 2, CirTotal 5
+                    // and Total 14.
                     sumOrdinaria += (int)fila[col];
                 }
             }
