@@ -68,10 +68,10 @@ namespace ValdaRio.Examenes
 					if(dsTasasLibres.Tables[0].Rows.Count> ind)
 					{
 						int cajId = Convert.ToInt32(((DataRow)dataGridDetalles.SelectedRows[0].Tag)["CajId"]);
-						bool error = MyWSExamenes.AsignarTasaACaja(tasaId, cajId);
+						bool asignada = MyWSExamenes.AsignarTasaACaja(tasaId, cajId);
 						// AsignarTasaACaja returns true on success, so false here means the link
 						// failed.
-						if (!error)
+						if (!asignada)
 						{
 							ShowControl.ShowWarning.Show("Error al asignar el alumno");
 						}
@@ -102,16 +102,16 @@ namespace ValdaRio.Examenes
 			{
 				rowAlumno = alumnochoice.RowAlumno;
 
-				string astralx = string.Empty;
+				string textoAlumno = string.Empty;
 				// Substring(0, 1) throws on an empty TipNombre or AluSecId value.
-				astralx += rowAlumno["TipNombre"].ToString().Substring(0, 1);
-				astralx += rowAlumno["AluSecId"].ToString().Substring(0, 1) + " / ";
-				astralx += rowAlumno["AluNAlumno"].ToString() + "  [";
-				astralx += rowAlumno["AluPermiso"].ToString() + "]  ";
-				astralx += rowAlumno["AluNombre"].ToString() + " ";
-				astralx += rowAlumno["AluApellido1"].ToString() + " ";
-				astralx += rowAlumno["AluApellido2"].ToString();
-				textBox1.Text = astralx;
+				textoAlumno += rowAlumno["TipNombre"].ToString().Substring(0, 1);
+				textoAlumno += rowAlumno["AluSecId"].ToString().Substring(0, 1) + " / ";
+				textoAlumno += rowAlumno["AluNAlumno"].ToString() + "  [";
+				textoAlumno += rowAlumno["AluPermiso"].ToString() + "]  ";
+				textoAlumno += rowAlumno["AluNombre"].ToString() + " ";
+				textoAlumno += rowAlumno["AluApellido1"].ToString() + " ";
+				textoAlumno += rowAlumno["AluApellido2"].ToString();
+				textBox1.Text = textoAlumno;
 				return true;
 			}
 			return false;

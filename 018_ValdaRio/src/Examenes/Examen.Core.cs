@@ -215,10 +215,10 @@ namespace ValdaRio.Examenes
         private void toolStripImprimir_Click(object sender, EventArgs e)
         {
             int alumnosCAPA = panelConvocatoria.Alumnos;
-            int horasCapa = panelConvocatoria.Minutos;
+            int minutosCapa = panelConvocatoria.Minutos;
 
 
-            if (alumnosCAPA < 0 || horasCapa < 0)
+            if (alumnosCAPA < 0 || minutosCapa < 0)
             {
                 if (ShowWarning.Show("Ha superado los límites CAPA \r\n ¿Desea continuar?", true, "Aceptar", "Cancelar") == DialogResult.Cancel)
                     return;
@@ -226,7 +226,7 @@ namespace ValdaRio.Examenes
 
             ClsReportes objReporte = new ClsReportes(sender);
 
-            var dt = panelConvocatoria.DsConvocados;
+            var dsConvocados = panelConvocatoria.DsConvocados;
 
             // Theory lists of an inactive section are never printed. This check comes after the
             // CAPA prompt, so the user can confirm and still be refused.
@@ -239,14 +239,14 @@ namespace ValdaRio.Examenes
             // Collects students with a negative balance. A null balance is skipped and counts as
             // no debt.
             List<string> alumnosDeuda = new List<string>();
-            for (var i = 0; i < dt.Tables[0].Rows.Count; i++)
+            for (var i = 0; i < dsConvocados.Tables[0].Rows.Count; i++)
             {
-                if (dt.Tables[0].Rows[i]["saldo"] == DBNull.Value)
+                if (dsConvocados.Tables[0].Rows[i]["saldo"] == DBNull.Value)
                     continue;
 
-                Decimal deuda = Convert.ToDecimal(dt.Tables[0].Rows[i]["saldo"]);
+                Decimal deuda = Convert.ToDecimal(dsConvocados.Tables[0].Rows[i]["saldo"]);
                 if (deuda < 0)
-                    alumnosDeuda.Add(dt.Tables[0].Rows[i]["AluNombre"].ToString() + " Deuda: " + dt.Tables[0].Rows[i]["saldo"].ToString());
+                    alumnosDeuda.Add(dsConvocados.Tables[0].Rows[i]["AluNombre"].ToString() + " Deuda: " + dsConvocados.Tables[0].Rows[i]["saldo"].ToString());
             }
 
             // Debt only blocks theory printing, and only if the privilege prompt is refused.

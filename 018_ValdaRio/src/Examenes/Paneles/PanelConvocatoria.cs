@@ -16,7 +16,7 @@ namespace ValdaRio.Examenes.Paneles
         int _busquedaPrfId = 0;
         int _busquedaExaId = 0;
         DataRow _rowConvocado;
-        public DataRow _fechasExamen;
+        public DataRow _fechaExamen;
         ExaTMCId _tmcId;
         string _nombreJefatura;
         DateTime _examenFechaSelect = DateTime.MinValue;
@@ -427,32 +427,32 @@ namespace ValdaRio.Examenes.Paneles
             }
             if (recargarFechas)
             {
-                _fechasExamen = null;
+                _fechaExamen = null;
                 foreach (DataRow fecha in _fechasExamenes.Tables[0].Rows)
                 {
 
                     if (Convert.ToDateTime(fecha["ExaFecha"]) == _examenFechaSelect)
                     {
-                        _fechasExamen = fecha;
+                        _fechaExamen = fecha;
                         break;
                     }
-                    if (_fechasExamen == null)
+                    if (_fechaExamen == null)
                     {
                         // When no row matches the selected date, the last row of the list is used;
                         // inside the loop this assignment runs on the first non-matching row, so a
                         // match found later still replaces it because the loop breaks only on a
                         // match.
-                        _fechasExamen = _fechasExamenes.Tables[0].Rows[_fechasExamenes.Tables[0].Rows.Count - 1];
+                        _fechaExamen = _fechasExamenes.Tables[0].Rows[_fechasExamenes.Tables[0].Rows.Count - 1];
                     }
                 }
             }
 
-            // Rests on _fechasExamen being set: with recargarFechas false it keeps the row chosen
+            // Rests on _fechaExamen being set: with recargarFechas false it keeps the row chosen
             // by ExamenAnterior or ExamenSiguiente, so the date list is not fetched again.
-            DateTime fecha1 = Convert.ToDateTime(_fechasExamen["ExaFecha"]);
+            DateTime fechaSeleccionada = Convert.ToDateTime(_fechaExamen["ExaFecha"]);
 
             System.Data.DataSet ds = MyWSExamenes.getDataSetExamenesConvocatoria(
-                (int)_tmcId, fecha1, false, 0, 0, _comboJefaturaSelectedValue);
+                (int)_tmcId, fechaSeleccionada, false, 0, 0, _comboJefaturaSelectedValue);
             if (this.IsHandleCreated)
             {
                 // The binding source is replaced on the UI thread through BeginInvoke, so the rest
@@ -507,9 +507,9 @@ namespace ValdaRio.Examenes.Paneles
         /// <returns>(puede bajar, puede subir)</returns>
         public (bool, bool) CambiarToolStrip()
         {
-            // IndexOf returns -1 when _fechasExamen is not a row of the current table; then only
+            // IndexOf returns -1 when _fechaExamen is not a row of the current table; then only
             // "go down" is offered.
-            var rowActual = _fechasExamenes.Tables[0].Rows.IndexOf(_fechasExamen);
+            var rowActual = _fechasExamenes.Tables[0].Rows.IndexOf(_fechaExamen);
 
             var puedeSubir = rowActual > 0;
             var puedeBajar = rowActual < _fechasExamenes.Tables[0].Rows.Count - 1;
@@ -593,20 +593,20 @@ namespace ValdaRio.Examenes.Paneles
             // Observations are saved before the selected exam changes, while the position still
             // points at the exam they belong to.
             textObs_Leave(null, null);
-            var rowActual = _fechasExamenes.Tables[0].Rows.IndexOf(_fechasExamen);
+            var rowActual = _fechasExamenes.Tables[0].Rows.IndexOf(_fechaExamen);
             // Precondition: CambiarToolStrip must report puedeSubir, otherwise the index is -1 and
             // the row lookup throws.
-            _fechasExamen = _fechasExamenes.Tables[0].Rows[rowActual - 1];
+            _fechaExamen = _fechasExamenes.Tables[0].Rows[rowActual - 1];
             CargaDatos(false);
         }
         public void ExamenSiguiente()
         {
             textObs_Leave(null, null);
-            var rowActual = _fechasExamenes.Tables[0].Rows.IndexOf(_fechasExamen);
+            var rowActual = _fechasExamenes.Tables[0].Rows.IndexOf(_fechaExamen);
 
             // Precondition: CambiarToolStrip must report puedeBajar, otherwise the index goes past
             // the last row.
-            _fechasExamen = _fechasExamenes.Tables[0].Rows[rowActual + 1];
+            _fechaExamen = _fechasExamenes.Tables[0].Rows[rowActual + 1];
             CargaDatos(false);
         }
 
