@@ -366,8 +366,7 @@ namespace ValdaRio.Examenes
                         // list, so changes made there show up.
                         if (result == DialogResult.Retry)
                         {
-                            int busquedaId = search.BusquedaId;
-                            DatosCompartidos.Modelos.Alumno alumno = new DatosCompartidos.Modelos.Alumno(MyWSAlumnos.getDataSetAlumnos(busquedaId).Tables[0].Rows[0]);
+                            DatosCompartidos.Modelos.Alumno alumno = new DatosCompartidos.Modelos.Alumno(MyWSAlumnos.getDataSetAlumnos(search.BusquedaId).Tables[0].Rows[0]);
                             DatosCompartidos.Aplicacion.MostrarAlumno(alumno, DatosCompartidos.Modelos.PaginaAlumnos.Examenes);
                             CargarDatos(ExaId, PrfId, SecId);
 

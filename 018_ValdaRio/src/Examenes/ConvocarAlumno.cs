@@ -218,8 +218,7 @@ namespace ValdaRio.Examenes
         }
         private void ImprimeSolicitud(object sender)
         {
-            ClsReportes rpt = new ClsReportes(sender);
-            rpt.Solicitud(ExaId, AluId, _prfId);
+            new ClsReportes(sender).Solicitud(ExaId, AluId, _prfId);
             this.gnToolStripButtonImprimir1.Tag = true; //lo hacemos para que si vuelve a convocar no aparezca el dialogo de confirmar impresion de solicitud
         }
 
@@ -343,7 +342,6 @@ namespace ValdaRio.Examenes
                     RalriRia.ShowControl.ShowWarning.Show("Tiene que seleccionar un vehículo");
                     return false;
                 }
-                DataSet dsVehi = (DataSet)dataGridVeh.DataSource;
                 // The vehicle is read from the data row bound to the selected grid row.
                 dsTemp.Tables[0].Rows[0]["ExAVehId"] = ((DataRowView)dataGridVeh.SelectedRows[0].DataBoundItem)["VehId"];
             }

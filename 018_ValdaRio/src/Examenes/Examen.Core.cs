@@ -174,12 +174,9 @@ namespace ValdaRio.Examenes
 
             int ExaAbierto = 1;
 
-            IWin32Window owner = this;
-
             if (AddonManager.Manager.HayAddon("addonReportes"))
             {
                 int[] parametrosEntrada = new int[] { panelConvocatoria.ExaId, panelConvocatoria.PrfId, (Int32)panelConvocatoria.TMCId, ExaAbierto }; ;
-                object[] o = new object[] { parametrosEntrada };
 
                 ParameterModifier[] commandLineArgsParameters = new ParameterModifier[1];
                 // Marks the single int[] argument for the method lookup.
@@ -191,7 +188,7 @@ namespace ValdaRio.Examenes
 
                 MethodInfo CargaDatos = type.GetMethod("CargaDatos", new[] { parametrosEntrada.GetType() }, commandLineArgsParameters);
                 object instanceReportes = Activator.CreateInstance(type);
-                CargaDatos.Invoke(instanceReportes, o);
+                CargaDatos.Invoke(instanceReportes, new object[] { parametrosEntrada });
 
             }
 
@@ -337,7 +334,6 @@ namespace ValdaRio.Examenes
         private void comboJefatura_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            var owner = (Control)sender;
             if (this._settingJefatura)
                 return;
 
@@ -451,28 +447,24 @@ namespace ValdaRio.Examenes
                     // Assumes the student row exists, since row 0 is read without a count check.
                     DataSet dsalumno = WSCliente.WS.Servicios.MyWSAlumnos.getDataSetAlumnos(Convert.ToInt32(panelConvocatoria.RowConvocado["ExaAluId"]));
 
-                    var dest = new ObdeTro.Clases.Destinatario()
+                    return new ObdeTro.Clases.Destinatario()
                     {
                         Nombre = "Alumno: " + dsalumno.Tables[0].Rows[0]["AluNombre"].ToString() + " " + dsalumno.Tables[0].Rows[0]["AluApellido1"].ToString() + " " + dsalumno.Tables[0].Rows[0]["AluApellido2"].ToString(),
                         EMail = dsalumno.Tables[0].Rows[0]["AluEmail"].ToString(),
                         Telefono = Comun.DameMovil(dsalumno.Tables[0].Rows[0]["AluTelefono1"].ToString(), dsalumno.Tables[0].Rows[0]["AluTelefono2"].ToString())
                     };
-
-                    return dest;
                 }
 
                 DataSet dsProfesor = WSCliente.WS.Servicios.MyWSDiario.getDataSetProfesores(panelConvocatoria.PrfId);
                 if (dsProfesor.Tables[0].Rows.Count == 0)
                     return null;
 
-                var dest2 = new ObdeTro.Clases.Destinatario()
+                return new ObdeTro.Clases.Destinatario()
                 {
                     Nombre = "Profesor: " + dsProfesor.Tables[0].Rows[0]["PrfNombre"].ToString() + " " + dsProfesor.Tables[0].Rows[0]["PrfApellido1"].ToString() + " " + dsProfesor.Tables[0].Rows[0]["PrfApellido2"].ToString(),
                     EMail = dsProfesor.Tables[0].Rows[0]["PrfEmail"].ToString(),
                     Telefono = Comun.DameMovil(dsProfesor.Tables[0].Rows[0]["PrfTelefono1"].ToString(), dsProfesor.Tables[0].Rows[0]["PrfTelefono2"].ToString())
                 };
-
-                return dest2;
             },
             CamposVisibles: _surrogados
             );

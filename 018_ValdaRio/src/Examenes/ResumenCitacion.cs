@@ -150,8 +150,7 @@ namespace ValdaRio.Examenes
 
             tabla.Rows.Add(fila);
 
-            ClsReportes reportes = new ClsReportes(sender);
-            reportes.ResumenCitacion(tabla);
+            new ClsReportes(sender).ResumenCitacion(tabla);
         }
 
         private void Cargar()
