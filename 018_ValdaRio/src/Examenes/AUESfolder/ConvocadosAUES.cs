@@ -284,30 +284,30 @@ namespace ValdaRio.Examenes.AUESfolder
             {
                 _buscandoAlumnos = true;
                 mostrarCargandoDatos(true);
-                DataSet ax = new DataSet();
+                DataSet dsAspirantes = new DataSet();
                 switch (_tipoConvocatoria)
                 {
                     case TipoConvocatoria.Teorica:
-                        ax = aw.BusquedaAspirantesTeorico(desdeFecha, hastaFecha);
+                        dsAspirantes = aw.BusquedaAspirantesTeorico(desdeFecha, hastaFecha);
                         break;
                     case TipoConvocatoria.Maniobras:
-                        ax = aw.BusquedaAspirantesDestreza(desdeFecha, hastaFecha);
+                        dsAspirantes = aw.BusquedaAspirantesDestreza(desdeFecha, hastaFecha);
                         break;
                     case TipoConvocatoria.Circulacion:
-                        ax = aw.BusquedaAspirantesCirculacion(desdeFecha, hastaFecha);
+                        dsAspirantes = aw.BusquedaAspirantesCirculacion(desdeFecha, hastaFecha);
                         break;
                     default:
                         throw new ArgumentException("Tipo de solicitud no soportada");
                 }
 
-                if (ax != null && ax.Tables.Count > 0 && ax.Tables[0].Rows.Count > 0)
+                if (dsAspirantes != null && dsAspirantes.Tables.Count > 0 && dsAspirantes.Tables[0].Rows.Count > 0)
                 {
                     mostrarMensajeNoDatos(false);
                     // Convocado is a local column added to the returned table. It exists only in
                     // this control and starts as DBNull for every row, which is why every reader
                     // checks DBNull first.
-                    ax.Tables[0].Columns.Add("Convocado", typeof(bool));
-                    bS.DataSource = ax.Tables[0];
+                    dsAspirantes.Tables[0].Columns.Add("Convocado", typeof(bool));
+                    bS.DataSource = dsAspirantes.Tables[0];
                     bS.ResetBindings(false);
                     // This sets the toolbar for the first row by hand, since binding a new source
                     // does not raise RowEnter for it. It assumes at least one row, which the check

@@ -49,8 +49,8 @@ namespace ValdaRio.Examenes.AUESfolder
             {
                 if (dataGridView1.SelectedRows.Count > 0)
                 {
-                    WSCliente.WSExamenes.SolicitudesPendientes lista = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.SelectedRows[0].DataBoundItem;
-                    return lista.CLEAluId;
+                    WSCliente.WSExamenes.SolicitudesPendientes solicitud = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.SelectedRows[0].DataBoundItem;
+                    return solicitud.CLEAluId;
                 }
                 return 0;
             }
@@ -118,8 +118,8 @@ namespace ValdaRio.Examenes.AUESfolder
                 // selection; during RowEnter the selection may still point at the previous row.
                 if (onAlumnoSeleccionado != null)
                 {
-                    WSCliente.WSExamenes.SolicitudesPendientes lista = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.Rows[e.RowIndex].DataBoundItem;
-                    onAlumnoSeleccionado.Invoke(this, lista.CLEAluId);
+                    WSCliente.WSExamenes.SolicitudesPendientes solicitud = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.Rows[e.RowIndex].DataBoundItem;
+                    onAlumnoSeleccionado.Invoke(this, solicitud.CLEAluId);
                 }
                 // Tramitar stays disabled after each load until the user enters a row.
                 toolStripTramitar.Enabled = true;
@@ -135,9 +135,9 @@ namespace ValdaRio.Examenes.AUESfolder
                 return;
             }
 
-            WSCliente.WSExamenes.SolicitudesPendientes lista = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.SelectedRows[0].DataBoundItem;
+            WSCliente.WSExamenes.SolicitudesPendientes solicitud = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.SelectedRows[0].DataBoundItem;
 
-            ProcesaSolicitud(lista.CLEAluId);
+            ProcesaSolicitud(solicitud.CLEAluId);
         }   
 
         private void toolStripButton2_Click(object sender, EventArgs e)
@@ -177,12 +177,12 @@ namespace ValdaRio.Examenes.AUESfolder
             {
                 //Le pasa a la interfaz la tramitabilidad porque al devolverse el respuestatramitabilidad que viene en tramitabilidad no data los datos personales
                 //Sabemos que en el caso de querer hacercon con tramitabilidad es exactamente igual asi que se lo pasamos
-                var gQuieres = new GenerarSolicitudAUES(AluId, respuesta, false) { tramitabilidad = tramitabilidad };
-                gQuieres.ShowDialog();
+                var generarSolicitud = new GenerarSolicitudAUES(AluId, respuesta, false) { tramitabilidad = tramitabilidad };
+                generarSolicitud.ShowDialog();
 
                 // The list is reloaded only when the dialog confirms, so a generated application
                 // drops out of the pending list.
-                if (gQuieres.DialogResult == DialogResult.OK)
+                if (generarSolicitud.DialogResult == DialogResult.OK)
                 {
                     CargaDatos();
                 }
