@@ -372,8 +372,6 @@ namespace ValdaRio.Examenes.AUESfolder
         /// </summary>
         private bool compruebaCamposRequeridos(Control control)
         {
-            bool resultado = true;
-
             foreach (Control controlInterno in control.Controls)
             {
                 if (String.IsNullOrEmpty(controlInterno.Name))
@@ -395,7 +393,7 @@ namespace ValdaRio.Examenes.AUESfolder
 
             }
 
-            return resultado;
+            return true;
         }
 
         private void txtCPostal_TextChanged(object sender, EventArgs e)

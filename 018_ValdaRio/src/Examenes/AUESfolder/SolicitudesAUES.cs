@@ -147,8 +147,7 @@ namespace ValdaRio.Examenes.AUESfolder
             Alumnos.Busqueda buscar = new Alumnos.Busqueda(false);
             if (DialogResult.OK == buscar.ShowDialog())
             {
-                var aluId = buscar.BusquedaId;
-                ProcesaSolicitud(aluId);
+                ProcesaSolicitud(buscar.BusquedaId);
             }
 
         }
