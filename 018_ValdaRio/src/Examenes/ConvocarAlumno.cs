@@ -649,7 +649,7 @@ namespace ValdaRio.Examenes
             Comun.CargaCombo(comboTipo, WSCliente.WS.Servicios.MyWSGeneral.getComboExamenTExpediente().Tables[0], "", -1);
             chkReserva.Visible = comboTMC.SelectedIndex >= 2 ? true : false;
 
-            if (dsDatos.Tables[0].Rows[0]["XTMCId"] != DBNull.Value && (int)dsDatos.Tables[0].Rows[0]["XTMCId"] == 1)
+            if (dsDatos.Tables[0].Rows[0]["XTMCId"] != DBNull.Value && (int)dsDatos.Tables[0].Rows[0]["XTMCId"] == (int)Paneles.ExaTMCId.Teorico)
             {
                 if (dsDatos.Tables[0].Rows[0]["ExAEstado"].ToString() != "0")
                     textBoxConvocatoriaExamen.Label = "Convocatoria" + " " + "Comun";
@@ -662,10 +662,10 @@ namespace ValdaRio.Examenes
                     textBoxConvocatoriaExamen.Label = "Convocatoria" + " " + "Comun/Especifico";
             }
 
-            if ((int)dsDatos.Tables[0].Rows[0]["XTMCId"] == 2)
+            if ((int)dsDatos.Tables[0].Rows[0]["XTMCId"] == (int)Paneles.ExaTMCId.Maniobra)
                 textBoxConvocatoriaExamen.Label = "Convocatoria" + " " + "maniobra";
 
-            if ((int)dsDatos.Tables[0].Rows[0]["XTMCId"] == 3)
+            if ((int)dsDatos.Tables[0].Rows[0]["XTMCId"] == (int)Paneles.ExaTMCId.Circulacion)
                 textBoxConvocatoriaExamen.Label = "Convocatoria" + " " + "circulación";
 
             // A new call gets the server's warnings. An existing call can only be changed while it

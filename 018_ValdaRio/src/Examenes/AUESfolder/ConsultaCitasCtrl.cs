@@ -253,7 +253,7 @@ namespace ValdaRio.Examenes.AUESfolder
                     }
 
                     // Si es la fase de orden anulamos el alumno de la aplicación del Núcleo.
-                    if (r.Examen.ExaTMCId == 1)
+                    if (r.Examen.ExaTMCId == (int)ValdaRio.Examenes.Paneles.ExaTMCId.Teorico)
                     {
                         NucleoNovaSincronizador.DesactivaAlumnos(r.Alumno.AluId);
                     }

@@ -391,9 +391,9 @@ namespace ValdaRio.Examenes.AUESfolder
         {
             NAlumnosCount = 0;
             MinutosCount = 0;
-            // Minutes and student counts are added up only when TMCId is 3. For other values both
-            // counters stay at zero, and the refresh event is still raised.
-            if (TMCId == 3)
+            // Minutes and student counts are added up only when TMCId is the road test. For other
+            // values both counters stay at zero, and the refresh event is still raised.
+            if (TMCId == (int)ValdaRio.Examenes.Paneles.ExaTMCId.Circulacion)
             {
                 var dsProf = MyWSExamenes.GetMinutosCapa();
                 foreach (DataRow dr in ds.Tables[0].Rows)

@@ -90,7 +90,7 @@ namespace ValdaRio.Examenes.AUESfolder
                 var row = (WSCliente.WSExamenes.SolicitudesPendientes)dataGridView1.Rows[e.RowIndex].DataBoundItem;
                 // Id 1 is a theory test whose subtype comes from CLETMCTipo; ids 2 and 3 have no
                 // subtype. Any other value leaves the cell empty.
-                if (row.CLETMCId == 1)
+                if (row.CLETMCId == (int)ValdaRio.Examenes.Paneles.ExaTMCId.Teorico)
                 {
                     if (row.CLETMCTipo == 0) 
                         prueba = "Teórica común";
@@ -99,9 +99,9 @@ namespace ValdaRio.Examenes.AUESfolder
                     else if (row.CLETMCTipo == 2) 
                         prueba = "Común + Específico";
                 }
-                else if (row.CLETMCId == 2) 
+                else if (row.CLETMCId == (int)ValdaRio.Examenes.Paneles.ExaTMCId.Maniobra) 
                     prueba = "Destreza";
-                else if (row.CLETMCId == 3) 
+                else if (row.CLETMCId == (int)ValdaRio.Examenes.Paneles.ExaTMCId.Circulacion) 
                     prueba = "Circulación";
 
                 dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = prueba;
