@@ -289,23 +289,23 @@ namespace ValdaRio.Facturas
                     // These three dictionaries are rebuilt for each invoice, so the flags and sums
                     // never carry over between invoices. Add throws if IvasContabilidad repeats an
                     // IvaId.
-                    Dictionary<int, bool> ivasVentasYcompras = new Dictionary<int, bool>();
+                    Dictionary<int, bool> ivasUsados = new Dictionary<int, bool>();
                     foreach (DataRow dr3 in IvasContabilidad.Tables[0].Rows)
                     {
-                        ivasVentasYcompras.Add((int)dr3["IvaId"], false);
+                        ivasUsados.Add((int)dr3["IvaId"], false);
                     }
 
 
-                    Dictionary<int, decimal> cuotasYbases = new Dictionary<int, decimal>();
+                    Dictionary<int, decimal> cuotas = new Dictionary<int, decimal>();
                     foreach (DataRow dr4 in IvasContabilidad.Tables[0].Rows)
                     {
-                        cuotasYbases.Add((int)dr4["IvaId"], 0);
+                        cuotas.Add((int)dr4["IvaId"], 0);
                     }
 
-                    Dictionary<int, decimal> cuotasYbases2 = new Dictionary<int, decimal>();
+                    Dictionary<int, decimal> bases = new Dictionary<int, decimal>();
                     foreach (DataRow dr5 in IvasContabilidad.Tables[0].Rows)
                     {
-                        cuotasYbases2.Add((int)dr5["IvaId"], 0);
+                        bases.Add((int)dr5["IvaId"], 0);
                     }
 
 
@@ -324,12 +324,12 @@ namespace ValdaRio.Facturas
 
                             // The indexer throws KeyNotFoundException if a line's DoLIva is not an
                             // IvaId in IvasContabilidad.
-                            ivasVentasYcompras[(int)doc_iva["DoLIva"]] = true;
+                            ivasUsados[(int)doc_iva["DoLIva"]] = true;
                             // Quota and base are rounded per line before they are summed. Two
                             // lines with a quota of 0.005 each add up to 0.00, while rounding
                             // their total would give 0.01.
-                            cuotasYbases[(int)doc_iva["DoLIva"]] = cuotasYbases[(int)doc_iva["DoLIva"]] + Redondeo(doc_iva["CuotaIva"]);
-                            cuotasYbases2[(int)doc_iva["DoLIva"]] = cuotasYbases2[(int)doc_iva["DoLIva"]] + Redondeo(doc_iva["Base"]);
+                            cuotas[(int)doc_iva["DoLIva"]] = cuotas[(int)doc_iva["DoLIva"]] + Redondeo(doc_iva["CuotaIva"]);
+                            bases[(int)doc_iva["DoLIva"]] = bases[(int)doc_iva["DoLIva"]] + Redondeo(doc_iva["Base"]);
 
                             asignaCampo(dr, "Asien", numAsiento);
                             asignaCampo(dr, "Fecha", doc.Field<DateTime>("DocFecha"));
@@ -375,7 +375,7 @@ namespace ValdaRio.Facturas
                         // A VAT line is written only for types with a non-negative IvaId that had
                         // at least one non-zero base in this invoice. It carries the summed base
                         // and uses the agent's subaccount as Contra.
-                        if ((int)dr6["IvaId"] >= 0 && ivasVentasYcompras[(int)dr6["IvaId"]] == true)
+                        if ((int)dr6["IvaId"] >= 0 && ivasUsados[(int)dr6["IvaId"]] == true)
                         { 
 
                             dr = DTS1_Diario.Tables[0].NewRow();
@@ -384,8 +384,8 @@ namespace ValdaRio.Facturas
                             asignaCampo(dr, "Fecha", doc.Field<DateTime>("DocFecha"));
                             asignaCampo(dr, "SubCta", Convert.ToString(dr6["IvaConta"]));
                             asignaCampo(dr, "Contra", Convert.ToString(doc["SubCta"]));
-                            asignaCampo(dr, "Baseimpo", ToPtas(cuotasYbases2[(int)dr6["IvaId"]]));
-                            asignaCampo(dr, "BaseEuro", cuotasYbases2[(int)dr6["IvaId"]]);
+                            asignaCampo(dr, "Baseimpo", ToPtas(bases[(int)dr6["IvaId"]]));
+                            asignaCampo(dr, "BaseEuro", bases[(int)dr6["IvaId"]]);
                             asignaCampo(dr, "IVA", (int)dr6["IvaId"]);
                             asignaCampo(dr, "L340", false);
                             asignaCampo(dr, "NoConv", false);
@@ -395,14 +395,14 @@ namespace ValdaRio.Facturas
                             asignaCampo(dr, "MonedaUso", "2");   // 1: pesetas 2: euros
                             if (ventas) {
                                 asignaCampo(dr, "PtaDebe", 0);
-                                asignaCampo(dr, "PtaHaber", ToPtas(cuotasYbases[(int)dr6["IvaId"]]));
+                                asignaCampo(dr, "PtaHaber", ToPtas(cuotas[(int)dr6["IvaId"]]));
                                 asignaCampo(dr, "EuroDebe", 0);
-                                asignaCampo(dr, "EuroHaber", Redondeo(cuotasYbases[(int)dr6["IvaId"]]));
+                                asignaCampo(dr, "EuroHaber", Redondeo(cuotas[(int)dr6["IvaId"]]));
                             } else {
                                 asignaCampo(dr, "PtaHaber", 0);
-                                asignaCampo(dr, "PtaDebe", ToPtas(cuotasYbases[(int)dr6["IvaId"]]));
+                                asignaCampo(dr, "PtaDebe", ToPtas(cuotas[(int)dr6["IvaId"]]));
                                 asignaCampo(dr, "EuroHaber", 0);
-                                asignaCampo(dr, "EuroDebe", Redondeo(cuotasYbases[(int)dr6["IvaId"]]));
+                                asignaCampo(dr, "EuroDebe", Redondeo(cuotas[(int)dr6["IvaId"]]));
                             }
                         }
                     }
@@ -922,7 +922,7 @@ namespace ValdaRio.Facturas
             /// </summary>
             public static void generaFicheroCSV(List<ExpandoObject> datos, string ficheroDestino) 
             {
-                var headers = new List<string>();
+                var lineas = new List<string>();
                 foreach (var item in datos)
                 {
                     IDictionary<string, object> propertyValues = item;
@@ -962,10 +962,10 @@ namespace ValdaRio.Facturas
                         } catch (Exception) {}
                         pri = false;
                     }
-                    headers.Add(linea);
+                    lineas.Add(linea);
                 }
                 // Encoding.UTF8 writes a byte order mark at the start of the file.
-                System.IO.File.WriteAllLines(ficheroDestino, headers.ToArray(), System.Text.Encoding.UTF8);
+                System.IO.File.WriteAllLines(ficheroDestino, lineas.ToArray(), System.Text.Encoding.UTF8);
             }
             
             /// <summary>
@@ -975,7 +975,7 @@ namespace ValdaRio.Facturas
             /// </summary>
             public static void generaFicheroASCII(DataSet datos, string ficheroDestino)
             {
-                var headers = new List<string>();
+                var lineas = new List<string>();
                 
                 if (datos.Tables[0].Rows.Count>0) 
                 {
@@ -1031,13 +1031,13 @@ namespace ValdaRio.Facturas
                                 }
                             } catch (Exception) { }
                         }
-                        headers.Add(linea);
+                        lineas.Add(linea);
                     }
                 }
                 // Encoding.ASCII turns any non-ASCII character, such as ñ or accented letters in
                 // names, into '?'. The file is rewritten even when the table has no rows, which
                 // leaves it empty.
-                System.IO.File.WriteAllLines(ficheroDestino, headers.ToArray(), System.Text.Encoding.ASCII);
+                System.IO.File.WriteAllLines(ficheroDestino, lineas.ToArray(), System.Text.Encoding.ASCII);
             }
 
             /// <summary>

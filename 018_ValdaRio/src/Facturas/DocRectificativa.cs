@@ -166,43 +166,43 @@ namespace ValdaRio.Facturas
         {
             if (_datosRectificacion == null)
                 return;
-            foreach (var v in _datosRectificacion.facturasRectificativas)
+            foreach (var rectificativa in _datosRectificacion.facturasRectificativas)
             {
-                foreach(var linea in v.lineas)
+                foreach(var linea in rectificativa.lineas)
                 {
                     // Folds each earlier rectification of the same concept back into the original
                     // line, so the editable copy starts from what is left to rectify. Only the
                     // first original line with that concept is changed.
-                    var ls = _facturaOriginal.Detalle.Where(l => l.IdConcepto == linea.DoLConId);
-                    if (ls.Count() > 0)
+                    var lineasConcepto = _facturaOriginal.Detalle.Where(l => l.IdConcepto == linea.DoLConId);
+                    if (lineasConcepto.Count() > 0)
                     {
                         // Both units and price differ: the base is rebuilt as new units times new
                         // price plus old units times old price, then spread over the remaining
                         // units. Example: original 4 × 10 = 40, earlier rectification 1 × 12 = 12;
                         // the base becomes 52, the units 4 − 1 = 3, and the price 52 / 3.
-                        if (ls.ElementAt(0).Unidades != linea.DoLUnidades && ls.ElementAt(0).Importe != linea.DoLImporte)
+                        if (lineasConcepto.ElementAt(0).Unidades != linea.DoLUnidades && lineasConcepto.ElementAt(0).Importe != linea.DoLImporte)
                         {
                             decimal nuevoTotalBase = linea.DoLUnidades.Value * linea.DoLImporte.Value;
-                            decimal baseTotalOriginal = ls.ElementAt(0).Importe * ls.ElementAt(0).Unidades;
+                            decimal baseTotalOriginal = lineasConcepto.ElementAt(0).Importe * lineasConcepto.ElementAt(0).Unidades;
                             decimal baseTotalFinal = nuevoTotalBase + baseTotalOriginal;
-                            ls.ElementAt(0).Unidades = ls.ElementAt(0).Unidades - (linea.DoLUnidades ?? 0);
+                            lineasConcepto.ElementAt(0).Unidades = lineasConcepto.ElementAt(0).Unidades - (linea.DoLUnidades ?? 0);
                             // The remaining units are converted to an integer here, so a result of
                             // zero throws DivideByZeroException and a fractional count is rounded
                             // before dividing.
-                            ls.ElementAt(0).Importe = baseTotalFinal / Convert.ToInt32(ls.ElementAt(0).Unidades);
+                            lineasConcepto.ElementAt(0).Importe = baseTotalFinal / Convert.ToInt32(lineasConcepto.ElementAt(0).Unidades);
                         }
                         else
                         {
                             // Only one of the two values differs, so that value is added to the
                             // original. A null value from the earlier rectification turns the
                             // whole sum into null, and the field is then set to 0.
-                            if (ls.ElementAt(0).Unidades != linea.DoLUnidades)
+                            if (lineasConcepto.ElementAt(0).Unidades != linea.DoLUnidades)
                             {
-                                ls.ElementAt(0).Unidades = (ls.ElementAt(0).Unidades + linea.DoLUnidades) ?? 0;
+                                lineasConcepto.ElementAt(0).Unidades = (lineasConcepto.ElementAt(0).Unidades + linea.DoLUnidades) ?? 0;
                             }
-                            else if (ls.ElementAt(0).Importe != linea.DoLImporte)
+                            else if (lineasConcepto.ElementAt(0).Importe != linea.DoLImporte)
                             {
-                                ls.ElementAt(0).Importe = (ls.ElementAt(0).Importe + linea.DoLImporte) ?? 0;
+                                lineasConcepto.ElementAt(0).Importe = (lineasConcepto.ElementAt(0).Importe + linea.DoLImporte) ?? 0;
                             }
                         }
                     }

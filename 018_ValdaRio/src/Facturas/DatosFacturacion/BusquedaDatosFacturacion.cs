@@ -24,12 +24,12 @@ namespace ValdaRio.Facturas.DatosFacturacion
 
         public int AgeId => _ageId;
 
-        public BusquedaDatosFacturacion(BusquedaDatosFacturaTipo modoPantalla, TipoDatosFacturacion TipoAgenda)
+        public BusquedaDatosFacturacion(BusquedaDatosFacturaTipo modoPantalla, TipoDatosFacturacion tipoFacturacion)
         {
             InitializeComponent();
 
             _modoPantalla = modoPantalla;
-            _tipoFacturacion = TipoAgenda;
+            _tipoFacturacion = tipoFacturacion;
             if (_tipoFacturacion == TipoDatosFacturacion.DatosFacturacionCompra)
             {
                 _tipoAgenda = PanelControlAgenda.eTipoAgenda.DatosFacturacionCompra;

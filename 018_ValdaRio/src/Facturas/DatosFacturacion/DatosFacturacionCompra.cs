@@ -140,7 +140,7 @@ namespace ValdaRio.Facturas.DatosFacturacion
                 DataSet dsFicha = MyWSAlumnos.getDataSetCajaDetalleV2(0, AgeId, historial1.esGasto, "", "", "");
                 DataTable dtAgenda = MyWSUtilidades.getDataSetAgenda(AgeId, 0).Tables[0];
                 DataSet dsFacturas = MyWSConta.getDataSetDocsAlumnos(0, AgeId, historial1.esGasto, AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.Autoescuelas));
-                ClsReportes clase = new ClsReportes(sender).SetReporte(reporte).
+                ClsReportes informe = new ClsReportes(sender).SetReporte(reporte).
                     AgregaTabla("Ficha economica", dsFicha.Tables[0]).
                     AgregaTabla("Alumno", dsAlumno.Tables[0]).
                     AgregaTabla("Docs", dsFacturas.Tables[0]).
@@ -152,15 +152,15 @@ namespace ValdaRio.Facturas.DatosFacturacion
                 // The details report gets the contact row as "Agenda"; the other reports also get
                 // the sections and the plain agenda table.
                 if (_pestanaActual == 1)
-                    clase.AgregaTabla("Agenda", dsAlumno.Tables[0]);
+                    informe.AgregaTabla("Agenda", dsAlumno.Tables[0]);
                 else
                 {
-                    clase.AgregaTabla("Secciones", dtSecciones);
-                    clase.AgregaTabla("Agenda", dtAgenda);
-                    clase.AgregaTabla("Age", dsAlumno.Tables[0]);
+                    informe.AgregaTabla("Secciones", dtSecciones);
+                    informe.AgregaTabla("Agenda", dtAgenda);
+                    informe.AgregaTabla("Age", dsAlumno.Tables[0]);
                 }
 
-                clase.Accion();
+                informe.Accion();
             }
             catch (Exception Ex)
             {
