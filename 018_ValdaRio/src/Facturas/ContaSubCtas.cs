@@ -136,7 +136,7 @@ namespace ValdaRio.Facturas
                 {
                     try
                     {
-                        var re = Servicios.MyWSConta.SetSubCta(this._prefijo.ToString(), true);
+                        Servicios.MyWSConta.SetSubCta(this._prefijo.ToString(), true);
                         if (!this.IsDisposed && this.IsHandleCreated)
                         {
                             BeginInvoke(new Action(() => CargarDatos()));

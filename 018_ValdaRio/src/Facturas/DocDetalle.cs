@@ -88,7 +88,6 @@ namespace ValdaRio.Facturas
         private void subsanarFactura(object sender, EventArgs e)
         {
 
-            DataSet dsDatos = bS.DataSource as DataSet;
 
             switch (_factura.EstadoHacienda)
             {

@@ -45,9 +45,7 @@ namespace ValdaRio.Facturas
 
         private void gnToolStripButtonImprimir1_ButtonClick(object sender, EventArgs e)
         {
-            var informe = new ObdeTro.ClsReportes(sender);
-            
-            informe.Ivas(dsReportes,0,DocTipo,this.dateTimeDesde.Value, this.dateTimeHasta.Value, ObdeTro.Comun.StrToInt(this.textBox1.Text, 0), ObdeTro.Comun.StrToInt(this.textBox2.Text, 0), (int)comboTipo.SelectedValue, this.textSuNum.Text, "", comboTipo.Text, cmbConcepto.Text, cmbGrConcept.Text);
+            new ObdeTro.ClsReportes(sender).Ivas(dsReportes,0,DocTipo,this.dateTimeDesde.Value, this.dateTimeHasta.Value, ObdeTro.Comun.StrToInt(this.textBox1.Text, 0), ObdeTro.Comun.StrToInt(this.textBox2.Text, 0), (int)comboTipo.SelectedValue, this.textSuNum.Text, "", comboTipo.Text, cmbConcepto.Text, cmbGrConcept.Text);
         }
 
         private void toolStripAceptar_Click(object sender, EventArgs e)

@@ -265,12 +265,9 @@ namespace ValdaRio.Facturas
 
         public decimal calculaTotalFactura()
         {
-            decimal totalBases = 0;
             // Only lines with Iva of zero or more are summed, so lines with a negative Iva value
             // are left out of the total.
-            var le = _factura.Detalle.Where(l => l.Iva >= 0);
-            totalBases = le.Sum(l => l.Total);
-            return totalBases;
+            return _factura.Detalle.Where(l => l.Iva >= 0).Sum(l => l.Total);
         }
         private string[] CabeceraFra()
         {

@@ -165,8 +165,7 @@ namespace ValdaRio.Facturas.DatosFacturacion
 
         private void BusquedaAgenda_Shown(object sender, EventArgs e)
         {
-            var item = _tipoFacturacion.GetAttributeOfType<DescriptionAttribute>().Description;
-            Text = "Búsqueda de " + item;
+            Text = "Búsqueda de " + _tipoFacturacion.GetAttributeOfType<DescriptionAttribute>().Description;
         }
 
         private void ModoBuscar()
