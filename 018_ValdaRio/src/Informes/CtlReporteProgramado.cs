@@ -46,11 +46,11 @@ namespace ValdaRio.Informes
                         // previous selection in place.
                         gnFrecuencia.Id = (int)Enum.Parse(typeof(Frecuencias), _row["IPrFrecuencia"].ToString());
                     }
-                    bool dato = false;
-                    // TryParse leaves dato false when the column is empty or not a boolean, so
+                    bool enviar = false;
+                    // TryParse leaves enviar false when the column is empty or not a boolean, so
                     // such rows load with sending off.
-                    bool.TryParse(_row["IPrEnviar"].ToString(), out dato);
-                    gnToggleButtonActivo.Checked = dato;
+                    bool.TryParse(_row["IPrEnviar"].ToString(), out enviar);
+                    gnToggleButtonActivo.Checked = enviar;
                     _loading = false;
                 }
 

@@ -75,15 +75,15 @@ namespace ValdaRio.Tarifas
 
         private void toolStripRefrescar_Click(object sender, EventArgs e)
         {
-            ModiBloque iF = new ModiBloque();
+            ModiBloque modiBloque = new ModiBloque();
             // Id 0 together with the "Todas las tarifas" label makes the bulk edit cover every
             // price list.
-            iF.Id = 0;
-            iF.labelTarifa.Text = "Todas las tarifas";
-            iF.CargarDatos();
-            iF.ShowDialog(this);
-            iF.Close();
-            iF.Dispose();
+            modiBloque.Id = 0;
+            modiBloque.labelTarifa.Text = "Todas las tarifas";
+            modiBloque.CargarDatos();
+            modiBloque.ShowDialog(this);
+            modiBloque.Close();
+            modiBloque.Dispose();
         }
 
         private void toolStripImprimir_Click(object sender, EventArgs e)
@@ -153,14 +153,14 @@ namespace ValdaRio.Tarifas
         /// </summary>
         private void toolStripAlta_Click(object sender, EventArgs e)
         {
-            Tarifas iTr = new Tarifas();
+            Tarifas ficha = new Tarifas();
             // Id 0 with the "AltaTarifa" tag opens the Tarifas form for a new record.
-            iTr.Id = 0;
-            iTr.CargarDatos();
-            iTr.Tag = "AltaTarifa";
-            iTr.ShowDialog(this);
-            iTr.Close();
-            iTr.Dispose();
+            ficha.Id = 0;
+            ficha.CargarDatos();
+            ficha.Tag = "AltaTarifa";
+            ficha.ShowDialog(this);
+            ficha.Close();
+            ficha.Dispose();
             // The grid is reloaded after the dialog closes, whether or not anything was saved.
             toolStripBuscar_Click(sender, e);
         }
@@ -181,12 +181,12 @@ namespace ValdaRio.Tarifas
             {
                 int id = GetSelectedId();
 
-                Tarifas iTr = new Tarifas();
-                iTr.Id = id;
-                iTr.CargarDatos();
-                iTr.ShowDialog(this);
-                iTr.Close();
-                iTr.Dispose();
+                Tarifas ficha = new Tarifas();
+                ficha.Id = id;
+                ficha.CargarDatos();
+                ficha.ShowDialog(this);
+                ficha.Close();
+                ficha.Dispose();
                 toolStripBuscar_Click(sender, e);
             }
         }

@@ -110,19 +110,19 @@ namespace ValdaRio.Tarifas
             
             // The DAL is set up and given the DataSet before the central price is sent, so a
             // failed web call still happens after the local save is prepared.
-            var Diales=new WSDal("TarifasLineas");
-            Diales.NumeroIds=2;
-            Diales.InicioInsercion=1;
-            Diales.setDataSet(ds);
+            var dal=new WSDal("TarifasLineas");
+            dal.NumeroIds=2;
+            dal.InicioInsercion=1;
+            dal.setDataSet(ds);
 
             if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.BaseDatosCentral))
             {
                 if (ds.Tables[0].Columns.Contains("TaLIdOrigen")
                     && ds.Tables[0].Rows[0]["TaLIdOrigen"] != DBNull.Value)
                 {
-                    ValdaRio.ElneRen.ElneRenSoapClient w = new ValdaRio.ElneRen.ElneRenSoapClient();
+                    ValdaRio.ElneRen.ElneRenSoapClient clienteElneRen = new ValdaRio.ElneRen.ElneRenSoapClient();
 
-                    ValdaRio.ElneRen.TarifaPrecio tprecio = w.getTarifaPrecio(Sollelin.Auth.getAuth(), WS.Servicios.BBDD,
+                    ValdaRio.ElneRen.TarifaPrecio tprecio = clienteElneRen.getTarifaPrecio(Sollelin.Auth.getAuth(), WS.Servicios.BBDD,
                         Convert.ToInt32(ds.Tables[0].Rows[0]["TaLIdOrigen"]));
 
                     // No central price exists yet for this line, so one is built for this database
@@ -139,9 +139,9 @@ namespace ValdaRio.Tarifas
                         tprecio.TPrPrecio = Convert.ToDecimal(ds.Tables[0].Rows[0]["TaLImporte"]);
                     }
 
-                    w.setTarifaPrecio(Sollelin.Auth.getAuth(), WS.Servicios.BBDD, tprecio);
+                    clienteElneRen.setTarifaPrecio(Sollelin.Auth.getAuth(), WS.Servicios.BBDD, tprecio);
 
-                    w.Close();
+                    clienteElneRen.Close();
                 }
             }
             DialogResult = DialogResult.OK;
