@@ -128,9 +128,8 @@ namespace ValdaRio.Informes
                 // Drops the trailing ", " left by the last item; for example "frecuencia, emails,
                 // " becomes "frecuencia, emails".
                 faltan = faltan.Substring(0, faltan.Length - 2);
-                string cadena = "Por favor, establezca " + faltan
-                     + " antes de activar el reporte";
-                ShowWarning.Show(cadena);
+                ShowWarning.Show("Por favor, establezca " + faltan
+                     + " antes de activar el reporte");
                 // Resetting the toggle raises this handler again; it then writes false to the row
                 // and raises Cambio.
                 gnToggleButtonActivo.Checked = false;
@@ -149,9 +148,7 @@ namespace ValdaRio.Informes
         {
             string idPer = _row["InId"].ToString();
             DataTable dtParam = new DataTable();
-            // dr is never added to the table; the single row comes from Rows.Add, and the one
-            // column is added after it.
-            DataRow dr = dtParam.NewRow();
+            // The single row comes from Rows.Add, and the one column is added after it.
             dtParam.Rows.Add();
             dtParam.Columns.Add();
             string frecuencia = string.Empty;
@@ -209,7 +206,6 @@ namespace ValdaRio.Informes
 
                             //Cacheamos el fichero
 
-                            MemoryStream outStreamFile = new MemoryStream(file);
                             string stringFile = System.Text.Encoding.UTF8.GetString(file);
 
                             // The definition is written under a different name (PerInf plus IGeId)
@@ -217,7 +213,7 @@ namespace ValdaRio.Informes
                             // a later preview.
                             File.WriteAllText(Aplicacion.FilesPath + "\\Frx\\Per" + doc + IGeId.ToString() + ".frx", stringFile);
                             CacheReportes.SetFicheroInformes(IGeId, doc, "");
-                            string rutaNombre = CacheReportes.GetNombreFichero(IGeId, doc);
+                            CacheReportes.GetNombreFichero(IGeId, doc);
                             CacheReportes.SetFicheroInformes(IGeId, doc, dtInforme.Rows[0]["IGeQuery"].ToString());
 
                             FrxMaster frGenerado = new FrxMaster("\\Frx\\Per" + doc + IGeId.ToString() + ".frx");

@@ -19,8 +19,7 @@ namespace ValdaRio.Informes
 
         private void Informes_Load(object sender, EventArgs e)
         {
-            var resultado = MyWSUtilidades.CheckSeccionesMail();
-            if (!resultado)
+            if (!MyWSUtilidades.CheckSeccionesMail())
             {
                 ShowWarning.Show(
                     "Por favor, diríjase a la pantalla de secciones y configure el correo para la Seccion1");
@@ -70,7 +69,7 @@ namespace ValdaRio.Informes
             }
 
             //ListadoLogs de informes
-            var dtLogs = MyWSUtilidades.getDataSetInformesLogs();
+            MyWSUtilidades.getDataSetInformesLogs();
 
 
             ResumeLayout(false);

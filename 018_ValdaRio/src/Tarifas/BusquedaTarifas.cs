@@ -88,8 +88,7 @@ namespace ValdaRio.Tarifas
 
         private void toolStripImprimir_Click(object sender, EventArgs e)
         {
-            ClsReportes clsRpt = new ClsReportes(sender);
-            clsRpt.Tarifas();
+            new ClsReportes(sender).Tarifas();
         }
 
         private void toolStripArriba_Click(object sender, EventArgs e)
