@@ -17,7 +17,7 @@ namespace ValdaRio.Maestras
 {
     /// <summary>
     /// Configuration panel: a scrolling flow of tiles, each opening one maintenance dialog modally
-    /// over this control. Six tiles first check a privilege and do nothing when it is refused.
+    /// over this control. Seven tiles first check a privilege and do nothing when it is refused.
     /// </summary>
     public class PanelAe : RalriRia.Formularios.GnControlBase
     {
