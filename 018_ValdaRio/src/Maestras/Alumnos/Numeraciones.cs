@@ -24,12 +24,12 @@ namespace ValdaRio.Maestras.Alumnos
             // sent.
             dataGridNumeracion.EndEdit();
             bS.EndEdit();
-            ObdeTro.WSDal WSDal = new ObdeTro.WSDal("Numeraciones");
+            ObdeTro.WSDal dal = new ObdeTro.WSDal("Numeraciones");
             DataSet ds = (DataSet)dataGridNumeracion.DataSource;
-            WSDal.ReturnIdentity = true;
+            dal.ReturnIdentity = true;
             // The series is stored before the sections so its identity exists when the section
             // rows are linked to it.
-            Id = WSDal.setDataSet((DataSet)bS.DataSource);
+            Id = dal.setDataSet((DataSet)bS.DataSource);
             if (Id>0)
             {
                 // The returned identity links each section row to the series just stored; if
@@ -39,12 +39,12 @@ namespace ValdaRio.Maestras.Alumnos
                     ds.Tables[0].Rows[i]["NSeNumId"] = Id;
                 }
             }
-            WSDal = new ObdeTro.WSDal("NumSecciones");
-            WSDal.NumeroIds = 2;
-            WSDal.ComprubaAccion = true;
-            WSDal.ReturnIdentity = false;
-            WSDal.InicioInsercion = 0;
-            WSDal.setDataSet(ds);
+            dal = new ObdeTro.WSDal("NumSecciones");
+            dal.NumeroIds = 2;
+            dal.ComprubaAccion = true;
+            dal.ReturnIdentity = false;
+            dal.InicioInsercion = 0;
+            dal.setDataSet(ds);
             
             Close();
         }

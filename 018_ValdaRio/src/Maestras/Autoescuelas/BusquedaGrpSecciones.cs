@@ -68,17 +68,17 @@ namespace ValdaRio.Maestras.Autoescuelas
             {
                 if (ShowWarning.Show("¿Está seguro de dar de baja?", true) == DialogResult.OK)
                 {
-                    int i = this.GetSelectedId();
+                    int id = this.GetSelectedId();
 
                     // The group with id 1 can never be deactivated; the check runs after
                     // confirmation, so the user confirms before being told.
-                    if (i == 1)
+                    if (id == 1)
                     {
                         ShowWarning.Show("No se puede quitar");
                         return;
                     }
                     else
-                        MyWSUtilidades.DesactivaGrpSecciones(i);
+                        MyWSUtilidades.DesactivaGrpSecciones(id);
 
                     // Reload so the Activo column reflects the deactivation.
                     this.toolStripBuscar_Click(sender, e);

@@ -94,13 +94,13 @@ namespace ValdaRio.Maestras.Autoescuelas
         }
         private void toolStripAlta_Click(object sender, EventArgs e)
         {
-            Pagos FA = new Pagos();
+            Pagos frm = new Pagos();
             // Id 0 opens the edit form for a new entry.
-            FA.Id = 0;
-            FA.CargarDatos();
-            FA.ShowDialog(this);
-            FA.Close();
-            FA.Dispose();
+            frm.Id = 0;
+            frm.CargarDatos();
+            frm.ShowDialog(this);
+            frm.Close();
+            frm.Dispose();
             toolStripBuscar_Click(sender, e);
 
         }
@@ -113,12 +113,12 @@ namespace ValdaRio.Maestras.Autoescuelas
         {
             if (bS.DataMember != string.Empty && dataGridView1.SelectedRows.Count > 0)
             {
-                Pagos Pagos = new Pagos();
-                Pagos.Id = GetIdSeleccionado();
-                Pagos.CargarDatos();
-                Pagos.ShowDialog(this);
-                Pagos.Close();
-                Pagos.Dispose();
+                Pagos frm = new Pagos();
+                frm.Id = GetIdSeleccionado();
+                frm.CargarDatos();
+                frm.ShowDialog(this);
+                frm.Close();
+                frm.Dispose();
                 toolStripBuscar_Click(sender, e);
             }
         }

@@ -153,15 +153,15 @@ namespace ValdaRio.Maestras.Autoescuelas
                     break;
                 }
             }
-            List<ItemComboStr> saalret = new List<ItemComboStr>();
-            saalret.Add(new ItemComboStr("Sin esta prueba", "0"));
+            List<ItemComboStr> opciones = new List<ItemComboStr>();
+            opciones.Add(new ItemComboStr("Sin esta prueba", "0"));
 
             foreach (string sKey in ht.Keys)
             {
-                saalret.Add(new ItemComboStr("Prueba obligatoria, convalida con: "+ht[sKey], sKey));
+                opciones.Add(new ItemComboStr("Prueba obligatoria, convalida con: "+ht[sKey], sKey));
             }
-            saalret.Add(new ItemComboStr("No convalida con ningun otro permiso", sCar));
-            return saalret;
+            opciones.Add(new ItemComboStr("No convalida con ningun otro permiso", sCar));
+            return opciones;
         }
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -64,8 +64,8 @@ namespace ValdaRio.Maestras.Autoescuelas
                 dsDatos.Tables[0].Rows[0]["PagTPVWebPlataforma"] = (int)cmbPlataformas.SelectedValue;
             }
 
-            WSDal ws = new("Pagos");
-            Id = ws.setDataSet(dsDatos, 1, true);
+            WSDal dal = new("Pagos");
+            Id = dal.setDataSet(dsDatos, 1, true);
             // Refreshes the cached payment methods after the save so other screens see the change.
             Caches.getFormasPago(true);
 
@@ -144,9 +144,9 @@ namespace ValdaRio.Maestras.Autoescuelas
         private void buttonCfgTPV_Click(object sender, EventArgs e)
         {
             // Throws if no platform is selected.
-            int ptelEmpresa = (int)cmbPlataformas.SelectedValue;
+            int idPlataforma = (int)cmbPlataformas.SelectedValue;
 
-            CfgTPV frm = new(this.bS , ptelEmpresa);
+            CfgTPV frm = new(this.bS , idPlataforma);
             frm.ShowDialog(this);
             frm.Close();
             frm.Dispose();

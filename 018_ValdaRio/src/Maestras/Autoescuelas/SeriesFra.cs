@@ -38,19 +38,19 @@ namespace ValdaRio.Maestras.Autoescuelas
         {
 
             DataSet ds = ((DataSet)bS.DataSource);
-            int? tipo = ds.Tables[0].Rows[0]["DoSId"] as int?;
+            int? serieId = ds.Tables[0].Rows[0]["DoSId"] as int?;
             int num = numericUpDown1.Value;
 
             // The duplicate-number check runs before anything is written, so a refusal leaves the
             // form open with the row untouched.
-            if (!CompruebaDocNum(tipo ?? 0, num))
+            if (!CompruebaDocNum(serieId ?? 0, num))
                 return;
 
             // Moving focus off the name box lets its binding push the pending text into the row
             // before EndEdit commits it.
             textBox1.Focus();
             bS.EndEdit();
-            WSDal d = new WSDal("DocSeries");
+            WSDal dal = new WSDal("DocSeries");
             // Indexes follow the combo item order (Normal, Anulacion, Cargo, Abono, Rectificación
             // parcial). Any other index keeps the stored code.
             switch (comboTipoFactura.SelectedIndex)
@@ -74,7 +74,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             if (ds.Tables[0].Rows[0]["DoSNombre"].ToString() == string.Empty)
                 ds.Tables[0].Rows[0]["DoSNombre"] = "";
 
-            d.setDataSet(ds);
+            dal.setDataSet(ds);
             // The series cache is reloaded after saving so later lookups include this series.
             DatosCompartidos.Caches.GetSeriesFactura(true);
 
@@ -188,7 +188,7 @@ namespace ValdaRio.Maestras.Autoescuelas
         {
             // Name and number are captured first because CargarDatos rebinds the row and would
             // overwrite what the user typed.
-            string s = textBox1.Text;
+            string nombre = textBox1.Text;
             string nume = numericUpDown1.Value.ToString();
 
             CargarDatos();
@@ -209,7 +209,7 @@ namespace ValdaRio.Maestras.Autoescuelas
             df.Tables[0].Rows[0]["DosContactoFiscal"] = ds.Tables[0].Rows[0]["SecTelefono1"];
             bS.DataSource = df;
             bS.EndEdit();
-            textBox1.Text = s;
+            textBox1.Text = nombre;
             // Id is left at 0 here, which CargarDatos treats as a new series.
             Id = 0;
             checkBox1.Checked = true;
