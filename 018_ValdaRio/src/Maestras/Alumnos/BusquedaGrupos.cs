@@ -32,8 +32,7 @@ namespace ValdaRio.Maestras.Alumnos
         }
         private void toolStripImprimir_Click(object sender, EventArgs e)
         {           
-                ClsReportes f = new ClsReportes(sender);
-                f.Tarifas();           
+                new ClsReportes(sender).Tarifas();
         }
 
         private void RenametoolStripButton_Click(object sender, EventArgs e)

@@ -21,8 +21,7 @@ namespace ValdaRio.Maestras.Alumnos
         private bool painted = false;
         private void toolStripImprimir_Click(object sender, EventArgs e)
         {
-            var report = new ClsReportes(sender);
-            report.Numeraciones();
+            new ClsReportes(sender).Numeraciones();
         }
         private void toolStripAceptar_Click(object sender, EventArgs e)
         {

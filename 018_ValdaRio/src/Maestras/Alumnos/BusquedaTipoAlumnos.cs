@@ -35,8 +35,7 @@ public partial class BusquedaTipoAlumnos : GnFormBase
         // The type's own rate (TipTarId); a type with none matches no rate.
         object tipTarId = (this.dataGridView1.SelectedRows[0].DataBoundItem as DataRowView)["TipTarId"];
         int TarId = tipTarId == DBNull.Value ? 0 : Convert.ToInt32(tipTarId);
-        var Servicio = WS.Servicios.MyWSAlumnos.getDataSetBusquedaTarifas(0, "");
-        var Busqueda = Servicio.Tables[0];
+        var Busqueda = WS.Servicios.MyWSAlumnos.getDataSetBusquedaTarifas(0, "").Tables[0];
         // Sharing a type depends on its rate being shared first, so the whole rate list is fetched
         // and filtered client-side for the selected row's TarId with TarPropagar set.
         var r1 = Busqueda.AsEnumerable()
@@ -64,8 +63,7 @@ public partial class BusquedaTipoAlumnos : GnFormBase
 
     private void toolStripImprimir_Click(object sender, EventArgs e)
     {
-        var report = new ClsReportes(sender);
-        report.TipoAlumnos();
+        new ClsReportes(sender).TipoAlumnos();
     }
 
     private void toolStripAceptar_Click(object sender, EventArgs e)

@@ -32,7 +32,6 @@ namespace ValdaRio.Maestras.Paneles
     {
       if (Privilegios.ShowPrivilegios((int)Privilegios.Nombres.Empresa))
       {
-        var control = this;
         var rutaAddOn = "addonFranquicias.dll";
         // The file is checked by a relative path, so it is looked up from the current directory;
         // if it is absent the click does nothing, with no message.
@@ -51,7 +50,7 @@ namespace ValdaRio.Maestras.Paneles
             var method = type.GetMethod("ShowDialog",
               new System.Type[] { typeof(IWin32Window) });
             var dialog = Activator.CreateInstance(type);
-            method.Invoke(dialog, new object[] { control });
+            method.Invoke(dialog, new object[] { this });
           }
           // Es un enlace para un franquiciado
           else if (AplicacionesAutoescuela.ApAutoescuela(ApAutoescuela.FranquiciadoEnlace))
@@ -61,7 +60,7 @@ namespace ValdaRio.Maestras.Paneles
             var method = type.GetMethod("ShowDialog",
               new System.Type[] { typeof(IWin32Window) });
             var dialog = Activator.CreateInstance(type);
-            method.Invoke(dialog, new object[] { control });
+            method.Invoke(dialog, new object[] { this });
           }
         }
       }
