@@ -101,7 +101,7 @@ namespace ValdaRio.Utilidades
             Close();
         }
 
-        private static bool IsThirdLevel(TreeNode node)
+        private static bool IsRootNode(TreeNode node)
         {
             return (node.Parent == null);
         }

@@ -59,17 +59,17 @@ namespace ValdaRio.Maestras.Examenes
                 f.operacion = operacion;
                 if (autorizado != null) f.Autorizado = autorizado;
                 if (f.ShowDialog(this) != DialogResult.OK) return;
-                var a = f.Autorizado;
-                _aues.GestionAutorizados(a.nombre, a.apellido1, a.apellido2, a.doiAutorizado, operacion);
+                var datos = f.Autorizado;
+                _aues.GestionAutorizados(datos.nombre, datos.apellido1, datos.apellido2, datos.doiAutorizado, operacion);
             }
             Buscar();
         }
 
         private void toolStripBaja_Click(object sender, EventArgs e)
         {
-            var a = Seleccionado;
-            if (a == null || ShowWarning.Show("¿Está seguro de dar de baja?", true) != DialogResult.OK) return;
-            _aues.GestionAutorizados(a.nombre, a.apellido1, a.apellido2, a.doiAutorizado, "B");
+            var datos = Seleccionado;
+            if (datos == null || ShowWarning.Show("¿Está seguro de dar de baja?", true) != DialogResult.OK) return;
+            _aues.GestionAutorizados(datos.nombre, datos.apellido1, datos.apellido2, datos.doiAutorizado, "B");
             Buscar();
         }
     }

@@ -34,10 +34,10 @@ namespace ValdaRio.Maestras.Examenes
             bS.EndEdit();
 
             DataSet ds = (DataSet)bS.DataSource;
-            var Dal = new ObdeTro.WSDal(Tabla);
+            var dal = new ObdeTro.WSDal(Tabla);
             // Asks the save to return the identity, so a new record's id lands in Id.
-            Dal.ReturnIdentity = true;
-            Id = Dal.setDataSet(ds);
+            dal.ReturnIdentity = true;
+            Id = dal.setDataSet(ds);
             DialogResult = DialogResult.OK;
             Close();
         }

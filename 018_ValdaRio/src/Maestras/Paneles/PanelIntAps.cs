@@ -60,11 +60,11 @@ namespace ValdaRio.Maestras.Paneles
       {
         // The using block already disposes the dialog, so the later Close and Dispose calls repeat
         // that cleanup.
-        using (var cfgqlases = new CfgZenvomex())
+        using (var cfgZenvomex = new CfgZenvomex())
         {
-          cfgqlases.ShowDialog(this);
-          cfgqlases.Close();
-          cfgqlases.Dispose();
+          cfgZenvomex.ShowDialog(this);
+          cfgZenvomex.Close();
+          cfgZenvomex.Dispose();
         }
       }
     }

@@ -126,15 +126,15 @@ namespace ValdaRio.Maestras.ParamCfg
             // The panel's current values must reach the DataSet before it is copied, or the last
             // edits would be lost.
             panel1.VuelcaValores();
-            DataSet dsOriginal = ds.Copy();
+            DataSet dsEnvio = ds.Copy();
             try
             {
                 // Display-only columns are removed from the copy sent to the service; the
                 // on-screen DataSet keeps them.
-                dsOriginal.Tables[0].Columns.Remove(dsOriginal.Tables[0].Columns["GCfNombre"]);
-                dsOriginal.Tables[0].Columns.Remove(dsOriginal.Tables[0].Columns["GCfMedida"]);
-                dsOriginal.Tables[0].Columns.Remove(dsOriginal.Tables[0].Columns["GCfOrden"]);
-                dsOriginal.Tables[0].Columns.Remove(dsOriginal.Tables[0].Columns["GCfTipo"]);
+                dsEnvio.Tables[0].Columns.Remove(dsEnvio.Tables[0].Columns["GCfNombre"]);
+                dsEnvio.Tables[0].Columns.Remove(dsEnvio.Tables[0].Columns["GCfMedida"]);
+                dsEnvio.Tables[0].Columns.Remove(dsEnvio.Tables[0].Columns["GCfOrden"]);
+                dsEnvio.Tables[0].Columns.Remove(dsEnvio.Tables[0].Columns["GCfTipo"]);
 
             }
             catch (Exception e)
@@ -142,7 +142,7 @@ namespace ValdaRio.Maestras.ParamCfg
 
             }          
 
-            MyWSUtilidades.setDataSetConfig(dsOriginal, 0);
+            MyWSUtilidades.setDataSetConfig(dsEnvio, 0);
 
             // The restart request runs on a pool thread so saving never waits on it, and any
             // failure there is ignored.

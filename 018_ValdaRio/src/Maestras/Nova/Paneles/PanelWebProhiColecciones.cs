@@ -27,53 +27,53 @@ namespace ValdaRio.Maestras.Nova.Paneles
         {
             if (_designMode) return;
             var ds = MyWSUtilidades.getDataSetNovaWebProhiColecciones();
-            TreeNode treeNode1 = null;
-            TreeNode treeNode2 = null;
-            TreeNode treeNode3 = null;
-            TreeNode treeNode4 = null;
+            TreeNode nPrueba = null;
+            TreeNode nFamilia = null;
+            TreeNode nIdioma = null;
+            TreeNode nColeccion = null;
             // Nodes are grouped only by comparing each row with the previous one. Rows must arrive
             // ordered by Prueba, Familia and Idioma, or the same group appears as several sibling
             // nodes.
             foreach (DataRow row in ds.Tables[0].Rows)
             {
-                if ((treeNode1 == null) || (treeNode1.Text != row["Prueba"].ToString()))
+                if ((nPrueba == null) || (nPrueba.Text != row["Prueba"].ToString()))
                 {
-                    treeNode1 = new TreeNode(row["Prueba"].ToString());
-                    treeView1.Nodes.Add(treeNode1);
+                    nPrueba = new TreeNode(row["Prueba"].ToString());
+                    treeView1.Nodes.Add(nPrueba);
                     // A node's handle exists only once it belongs to the tree. Each node must be
                     // added before its checkbox is hidden.
-                    HideCheckBox(treeView1, treeNode1);
+                    HideCheckBox(treeView1, nPrueba);
                     // A new parent resets the lower levels, so the next row starts fresh children
                     // under it.
-                    treeNode2 = null;
-                    treeNode3 = null;
-                    treeNode4 = null;
+                    nFamilia = null;
+                    nIdioma = null;
+                    nColeccion = null;
                 }
-                if ((treeNode2 == null) || (treeNode2.Text != row["Familia"].ToString()))
+                if ((nFamilia == null) || (nFamilia.Text != row["Familia"].ToString()))
                 {
-                    treeNode2 = new TreeNode(row["Familia"].ToString());
-                    treeNode1.Nodes.Add(treeNode2);
-                    HideCheckBox(treeView1, treeNode2);
-                    treeNode3 = null;
-                    treeNode4 = null;
+                    nFamilia = new TreeNode(row["Familia"].ToString());
+                    nPrueba.Nodes.Add(nFamilia);
+                    HideCheckBox(treeView1, nFamilia);
+                    nIdioma = null;
+                    nColeccion = null;
                 }
-                if ((treeNode3 == null) || (treeNode3.Text != row["Idioma"].ToString()))
+                if ((nIdioma == null) || (nIdioma.Text != row["Idioma"].ToString()))
                 {
-                    treeNode3 = new TreeNode(row["Idioma"].ToString());
-                    treeNode2.Nodes.Add(treeNode3);
-                    HideCheckBox(treeView1, treeNode3);
-                    treeNode2.ExpandAll();
-                    treeNode4 = null;
+                    nIdioma = new TreeNode(row["Idioma"].ToString());
+                    nFamilia.Nodes.Add(nIdioma);
+                    HideCheckBox(treeView1, nIdioma);
+                    nFamilia.ExpandAll();
+                    nColeccion = null;
                 }
-                if ((treeNode4 == null) || (treeNode4.Text != row["Coleccion"].ToString()))
+                if ((nColeccion == null) || (nColeccion.Text != row["Coleccion"].ToString()))
                 {
-                    treeNode4 = new TreeNode(row["Coleccion"].ToString());
-                    treeNode4.Checked = (bool)row["Prohi"];
+                    nColeccion = new TreeNode(row["Coleccion"].ToString());
+                    nColeccion.Checked = (bool)row["Prohi"];
                     // Only collection nodes carry a Tag. checkNodes, AfterSelect and GuardarDatos
                     // rely on that to tell them apart from grouping nodes.
-                    treeNode4.Tag = new NodoGuid((Guid)row["idColeccion"],true);
-                    treeNode3.Nodes.Add(treeNode4);
-                    treeNode3.ExpandAll();
+                    nColeccion.Tag = new NodoGuid((Guid)row["idColeccion"],true);
+                    nIdioma.Nodes.Add(nColeccion);
+                    nIdioma.ExpandAll();
                 }
             }
             if (treeView1.Nodes.Count > 0)
@@ -88,7 +88,7 @@ namespace ValdaRio.Maestras.Nova.Paneles
                 NodosRecusivos(n.Nodes, ref lNodos);
             }
         }
-        private static bool IsThirdLevel(TreeNode node)
+        private static bool IsRootNode(TreeNode node)
         {
             return node.Parent == null;
         }
