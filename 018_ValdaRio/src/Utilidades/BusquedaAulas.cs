@@ -26,17 +26,17 @@ namespace ValdaRio.Utilidades
         /// </summary>
         private void ToolStripBaja_Click(object sender, EventArgs e)
         {
-            var a = getSeleccionado();
-            if (a == null) return;
-            a.Activo = false;
-            Servicios.MyWSCursos.SetAula(a);
+            var aula = getSeleccionado();
+            if (aula == null) return;
+            aula.Activo = false;
+            Servicios.MyWSCursos.SetAula(aula);
             toolStripBuscar_Click(null, null);
         }
 
         private void ToolStripAlta_Click(object sender, EventArgs e)
         {
-            Aula p = new Aula();
-            p.ShowDialog();
+            Aula ficha = new Aula();
+            ficha.ShowDialog();
             // Refreshes the grid whether the dialog was accepted or cancelled.
             toolStripBuscar_Click(null, null);
         }
@@ -60,10 +60,10 @@ namespace ValdaRio.Utilidades
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            var a = getSeleccionado();
-            if (a == null) return;
-            Aula p = new Aula(a);
-            p.ShowDialog();
+            var aula = getSeleccionado();
+            if (aula == null) return;
+            Aula ficha = new Aula(aula);
+            ficha.ShowDialog();
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace ValdaRio.Utilidades
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
 
-            var inac = (WSCliente.WSCursos.Aula)dataGridView1.Rows[e.RowIndex].DataBoundItem;
-            if (inac != null && !inac.Activo)
+            var aula = (WSCliente.WSCursos.Aula)dataGridView1.Rows[e.RowIndex].DataBoundItem;
+            if (aula != null && !aula.Activo)
             {
                 e.CellStyle.ForeColor = Color.Gray;
                 e.CellStyle.Font = new Font(e.CellStyle.Font, FontStyle.Strikeout);

@@ -57,13 +57,13 @@ namespace ValdaRio.Utilidades
             List<Guid> lColecciones = new List<Guid>();
             List<Guid> lFamilias = new List<Guid>();
 
-            List<TreeNode> l = new List<TreeNode>();
+            List<TreeNode> nodos = new List<TreeNode>();
 
-            NodosRecusivos(treeView1.Nodes, ref l);
+            NodosRecusivos(treeView1.Nodes, ref nodos);
 
             // Only nodes carrying a NodoGuid are considered, so test and language headings are
             // never sent.
-            foreach (TreeNode tn in l)
+            foreach (TreeNode tn in nodos)
             {
                 NodoGuid nGuid = tn.Tag as NodoGuid;
                 // The server receives the unchecked items, not the checked ones.

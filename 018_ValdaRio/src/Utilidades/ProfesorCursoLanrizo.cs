@@ -38,11 +38,11 @@ namespace ValdaRio.Utilidades
             // area options are shown, which requires an "Areas" table from the service.
             if (nuevo || cambios_CursosProfesores || (panelOpcionesAreas.Visible && (cambios_CursosProfesoresAreas || todasAreasOld != radioButtonTodasAreas.Checked)))
             {
-                DataSet d = new DataSet();
+                DataSet cambios = new DataSet();
 
                 if (nuevo || cambios_CursosProfesores)
                 {
-                    d.Tables.Add(dtCursosProfesores.Copy());
+                    cambios.Tables.Add(dtCursosProfesores.Copy());
                 }
 
                 if (panelOpcionesAreas.Visible)
@@ -54,18 +54,18 @@ namespace ValdaRio.Utilidades
                             // An empty table with the schema of the area table means "all areas".
                             // This is the same rule the load uses, where zero area rows selects
                             // the all-areas option.
-                            d.Tables.Add(dtCursosProfesoresAreas.Clone());
+                            cambios.Tables.Add(dtCursosProfesoresAreas.Clone());
                         }
                         else
                         {
-                            d.Tables.Add(dtCursosProfesoresAreas.Copy());
+                            cambios.Tables.Add(dtCursosProfesoresAreas.Copy());
                         }
                     }
                 }
 
                 try
                 {
-                    WSCliente.WS.Servicios.MyWSCursos.setProfesorCursoLanrizo(nuevo, idCurso, Id, d);
+                    WSCliente.WS.Servicios.MyWSCursos.setProfesorCursoLanrizo(nuevo, idCurso, Id, cambios);
                 }
                 catch (Exception ex)
                 {
@@ -179,7 +179,7 @@ namespace ValdaRio.Utilidades
             TreeNode nodoPadre = null;
             Dictionary<int, TreeNode> dNodos = new Dictionary<int, TreeNode>();
             List<TreeNode> lNodos = new List<TreeNode>();
-            int num = -1;
+            int nivel = -1;
 
             EnumerableRowCollection<DataRow> cpareas = dtCursosProfesoresAreas.AsEnumerable();
 
@@ -194,20 +194,20 @@ namespace ValdaRio.Utilidades
                 // The length of the mask gives the node's depth. A node with a mask of length 3 is
                 // added under the most recent node of length 2. This requires rows to arrive with
                 // each parent before its children.
-                num = drArea["Mascara"].ToString().Length;
+                nivel = drArea["Mascara"].ToString().Length;
 
-                if (dNodos.ContainsKey(num))
+                if (dNodos.ContainsKey(nivel))
                 {
-                    dNodos[num] = nodo;
+                    dNodos[nivel] = nodo;
                 }
                 else
                 {
-                    dNodos.Add(num, nodo);
+                    dNodos.Add(nivel, nodo);
                 }
 
                 // A mask of length 1 starts a new top-level branch. The branch that was open until
                 // now is complete, so it is sorted and stored.
-                if (num == 1)
+                if (nivel == 1)
                 {
                     // Como no estamos ordenando por máscaras, tenemos que mirar si se han generado todos los nodos con mascara 1
                     if (nodoPadre != null)
@@ -220,7 +220,7 @@ namespace ValdaRio.Utilidades
                 }
                 else
                 {
-                    dNodos[num - 1].Nodes.Add(nodo);
+                    dNodos[nivel - 1].Nodes.Add(nodo);
                 }
 
                 // Checked areas are shown with their ancestors expanded so they are visible on

@@ -156,10 +156,10 @@ namespace ValdaRio.Utilidades.Alertas
             // Clone copies only the schema, so the filtered table starts empty and receives
             // matching rows through ImportRow.
             DataTable dataTable = dsOriginal.Tables[0].Clone();
-            string text = comboTipo.SelectedItem.ToString();
+            string tipo = comboTipo.SelectedItem.ToString();
             foreach (DataRow dataRow in dsOriginal.Tables[0].Rows)
             {
-                switch (text)
+                switch (tipo)
                 {
                     case "Todos":
                         dataTable.ImportRow(dataRow);
@@ -242,17 +242,17 @@ namespace ValdaRio.Utilidades.Alertas
             }
 
             DataSet dataSet;
-            string text = comboTipo.SelectedItem.ToString();
+            string tipo = comboTipo.SelectedItem.ToString();
             // Extends the upper bound to the last second of the chosen end day, so a whole day is
             // included. For example, an end date of 11/02 14:30 becomes 11/02 23:59:59.
-            DateTime dateTime = dateTimeHasta.Value.Date.AddDays(1.0).AddSeconds(-1.0);
-            if (text == "Todos")
+            DateTime finDia = dateTimeHasta.Value.Date.AddDays(1.0).AddSeconds(-1.0);
+            if (tipo == "Todos")
             {
-                dataSet = MyWSUtilidades.GetAlertasYCaducidades(dateTimeDesde.Value, dateTime, Comun.StrToInt(AuthHeader.Seccion));
+                dataSet = MyWSUtilidades.GetAlertasYCaducidades(dateTimeDesde.Value, finDia, Comun.StrToInt(AuthHeader.Seccion));
             }
             else
             {
-                dataSet = MyWSUtilidades.GetAlertasYCaducidadesFiltrado(dateTimeDesde.Value, dateTime, Comun.StrToInt(AuthHeader.Seccion), text);
+                dataSet = MyWSUtilidades.GetAlertasYCaducidadesFiltrado(dateTimeDesde.Value, finDia, Comun.StrToInt(AuthHeader.Seccion), tipo);
             }
             // On a null result, both the grid and dsOriginal keep the previous data.
             if (dataSet != null)
@@ -316,7 +316,7 @@ namespace ValdaRio.Utilidades.Alertas
         /// </summary>
         private void DesactivarAlerta()
         {
-            bool flag = false;
+            bool desactivada = false;
             if (gnGrid1.SelectedRows.Count == 0)
             {
                 ShowWarning.Show("Por favor, selecciona una alerta para desactivar");
@@ -330,12 +330,12 @@ namespace ValdaRio.Utilidades.Alertas
                 AlertaId = Comun.StrToInt(dataRow["CalId"].ToString()),
             };
             // Ids of zero or less, including a CalId that StrToInt cannot parse, skip the service
-            // call. They end in the error message because flag stays false.
+            // call. They end in the error message because desactivada stays false.
             if (alerta.AlertaId > 0)
             {
-                flag = MyWSUtilidades.DesactivarAlerta(alerta.AlertaId);
+                desactivada = MyWSUtilidades.DesactivarAlerta(alerta.AlertaId);
             }
-            if (flag)
+            if (desactivada)
             {
                 BuscarAlertas();
                 return;
