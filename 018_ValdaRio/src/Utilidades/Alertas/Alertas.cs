@@ -291,8 +291,6 @@ namespace ValdaRio.Utilidades.Alertas
                 ShowWarning.Show("Por favor, selecciona una alerta para modificar");
                 return;
             }
-            int index = gnGrid1.SelectedRows[0].Index;
-            DataSet dataSet = (DataSet)gnGrid1.DataSource;
             // Takes the data row bound to the selected grid row, so the current sort order of
             // the grid does not matter.
             DataRow dataRow = ((DataRowView)gnGrid1.SelectedRows[0].DataBoundItem).Row;
@@ -322,8 +320,6 @@ namespace ValdaRio.Utilidades.Alertas
                 ShowWarning.Show("Por favor, selecciona una alerta para desactivar");
                 return;
             }
-            int index = gnGrid1.SelectedRows[0].Index;
-            DataSet dataSet = (DataSet)gnGrid1.DataSource;
             DataRow dataRow = ((DataRowView)gnGrid1.SelectedRows[0].DataBoundItem).Row;
             Alerta alerta = new Alerta
             {
