@@ -63,7 +63,7 @@ namespace ValdaRio.Utilidades
             {
             }
 
-            // ValdaRio.ver must exist in the application folder and have at least one line,
+            // GestionNet.ver must exist in the application folder and have at least one line,
             // because the first line is used for the title; otherwise loading throws.
             string[] texto = File.ReadAllLines(Aplicacion.AppPath + @"\GestionNet.ver");
             Text = "Gestión.Net Versión : " + texto[0];
