@@ -433,11 +433,11 @@ namespace ValdaRio.Diario
                 case TipoEnvio.EMail2:
                     ObdeTro.Envios.EMail EMail2 = new ObdeTro.Envios.EMail(false);
 
-                    ObdeTro.Envios.DestinatarioEmail dp1 = new ObdeTro.Envios.DestinatarioEmail();
+                    ObdeTro.Envios.DestinatarioEmail destinatario = new ObdeTro.Envios.DestinatarioEmail();
 
-                    dp1.Nombre = "Profesor: " + ds.Tables[0].Rows[0]["PrfNombre"].ToString() + " " + ds.Tables[0].Rows[0]["PrfApellido1"].ToString() + " " + ds.Tables[0].Rows[0]["PrfApellido2"].ToString();
-                    dp1.EMail = ds.Tables[0].Rows[0]["PrfEmail"].ToString();
-                    EMail2.destinatarios.Add(dp1);
+                    destinatario.Nombre = "Profesor: " + ds.Tables[0].Rows[0]["PrfNombre"].ToString() + " " + ds.Tables[0].Rows[0]["PrfApellido1"].ToString() + " " + ds.Tables[0].Rows[0]["PrfApellido2"].ToString();
+                    destinatario.EMail = ds.Tables[0].Rows[0]["PrfEmail"].ToString();
+                    EMail2.destinatarios.Add(destinatario);
 
                     EMail2.ShowDialog(this);
                     EMail2.Close();

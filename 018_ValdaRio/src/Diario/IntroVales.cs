@@ -324,22 +324,22 @@ namespace ValdaRio.Diario
 
         public static string QuitaNVale(string Obs)
         {
-            var obss = Obs.Split(' ');
+            var palabras = Obs.Split(' ');
 
-            var Aux = "";
-            int vuelta = 0;
+            var resultado = "";
+            int primera = 0;
             // Drops the first two space-separated words when the text starts with "NºVale". For
             // example, "NºVale 123 llega tarde" becomes "llega tarde". Any other text comes back
             // unchanged except for a trailing space being trimmed.
-            if (obss.Length > 0 && obss[0].StartsWith("NºVale")) vuelta = 2;
-            for (int i = vuelta; i < obss.Length; i++)
+            if (palabras.Length > 0 && palabras[0].StartsWith("NºVale")) primera = 2;
+            for (int i = primera; i < palabras.Length; i++)
             {
-                Aux += obss[i] + " ";
+                resultado += palabras[i] + " ";
             }
 
-            if (Aux.EndsWith(" "))
-                Aux = Aux.Remove(Aux.Length - 1); //quitamos el " " del final
-            return Aux;
+            if (resultado.EndsWith(" "))
+                resultado = resultado.Remove(resultado.Length - 1); //quitamos el " " del final
+            return resultado;
         }
 
         private bool ProcesarNVale()

@@ -189,25 +189,25 @@ namespace ValdaRio.Maestras.Autoescuelas
             // Name and number are captured first because CargarDatos rebinds the row and would
             // overwrite what the user typed.
             string nombre = textBox1.Text;
-            string nume = numericUpDown1.Value.ToString();
+            string numeracion = numericUpDown1.Value.ToString();
 
             CargarDatos();
            // Id is switched to the branch only for the section lookup. CargarDatos above has
            // already reloaded the series with the previous Id.
            Id = Convert.ToInt32(AuthHeader.Seccion);
-            DataSet ds = MyWSSecciones.getDataSetSecciones(Id);
-            DataSet df = ((DataSet)bS.DataSource);
-            df.Tables[0].Rows[0]["DosTipo"] = Tipo;
-            df.Tables[0].Rows[0]["DoSNumeracion"] = nume;
-            df.Tables[0].Rows[0]["DosNombreFiscal"] = ds.Tables[0].Rows[0]["SecNombre"];
-            df.Tables[0].Rows[0]["DosCifFiscal"] = ds.Tables[0].Rows[0]["SecCif"];
-            df.Tables[0].Rows[0]["DosDomicilioFiscal"] = ds.Tables[0].Rows[0]["SecDomicilio"];
-            df.Tables[0].Rows[0]["DosCodPosFiscal"] = ds.Tables[0].Rows[0]["SecCodPos"];
-            df.Tables[0].Rows[0]["DosLocalidadFiscal"] = ds.Tables[0].Rows[0]["SecLocalidad"];
-            df.Tables[0].Rows[0]["DosProvinciaFiscal"] = ds.Tables[0].Rows[0]["SecProId"];
-            df.Tables[0].Rows[0]["DosProvinciaFiscal"] = ds.Tables[0].Rows[0]["SecProId"];
-            df.Tables[0].Rows[0]["DosContactoFiscal"] = ds.Tables[0].Rows[0]["SecTelefono1"];
-            bS.DataSource = df;
+            DataSet dsSeccion = MyWSSecciones.getDataSetSecciones(Id);
+            DataSet dsSerie = ((DataSet)bS.DataSource);
+            dsSerie.Tables[0].Rows[0]["DosTipo"] = Tipo;
+            dsSerie.Tables[0].Rows[0]["DoSNumeracion"] = numeracion;
+            dsSerie.Tables[0].Rows[0]["DosNombreFiscal"] = dsSeccion.Tables[0].Rows[0]["SecNombre"];
+            dsSerie.Tables[0].Rows[0]["DosCifFiscal"] = dsSeccion.Tables[0].Rows[0]["SecCif"];
+            dsSerie.Tables[0].Rows[0]["DosDomicilioFiscal"] = dsSeccion.Tables[0].Rows[0]["SecDomicilio"];
+            dsSerie.Tables[0].Rows[0]["DosCodPosFiscal"] = dsSeccion.Tables[0].Rows[0]["SecCodPos"];
+            dsSerie.Tables[0].Rows[0]["DosLocalidadFiscal"] = dsSeccion.Tables[0].Rows[0]["SecLocalidad"];
+            dsSerie.Tables[0].Rows[0]["DosProvinciaFiscal"] = dsSeccion.Tables[0].Rows[0]["SecProId"];
+            dsSerie.Tables[0].Rows[0]["DosProvinciaFiscal"] = dsSeccion.Tables[0].Rows[0]["SecProId"];
+            dsSerie.Tables[0].Rows[0]["DosContactoFiscal"] = dsSeccion.Tables[0].Rows[0]["SecTelefono1"];
+            bS.DataSource = dsSerie;
             bS.EndEdit();
             textBox1.Text = nombre;
             // Id is left at 0 here, which CargarDatos treats as a new series.

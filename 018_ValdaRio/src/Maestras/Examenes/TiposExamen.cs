@@ -79,10 +79,10 @@ namespace ValdaRio.Maestras.Examenes
 
         private void AltaExamenes_VisibleChanged(object sender, EventArgs e)
         {
-            DataSet res = WSCliente.WS.Servicios.MyWSGeneral.getComboTMC();
+            DataSet tmcs = WSCliente.WS.Servicios.MyWSGeneral.getComboTMC();
             // Uses TMC as a 1-based position in the combo table, so TMC 3 reads row 2. A TMC of 0
             // or one past the row count throws.
-            labelTMC.Text = this.Text + " " + res.Tables[0].Rows[TMC - 1]["Display"].ToString();
+            labelTMC.Text = this.Text + " " + tmcs.Tables[0].Rows[TMC - 1]["Display"].ToString();
         }
     }
 }
