@@ -91,9 +91,9 @@ namespace ValdaRio.Diario
                 dsClases = WS.Servicios.MyWSDiario.getDataSetDiario((int) textPrf.Tag, (DateTime) textFecha.Tag);
                 // Keeps only the rows that have a client and are in state "4". AcceptChanges then
                 // removes the deleted rows, so the grid and the later counts see only those.
-                foreach (DataRow rows in dsClases.Tables[0].Rows)
-                    if (rows["ClaAluid"] == DBNull.Value || rows["ClaEstado"].ToString() != "4")
-                        rows.Delete();
+                foreach (DataRow fila in dsClases.Tables[0].Rows)
+                    if (fila["ClaAluid"] == DBNull.Value || fila["ClaEstado"].ToString() != "4")
+                        fila.Delete();
                 dsClases.AcceptChanges();
             }
             else
@@ -574,12 +574,12 @@ namespace ValdaRio.Diario
             if (ds == null)
                 return;
 
-            foreach (DataRow rows in ds.Tables[0].Rows)
+            foreach (DataRow fila in ds.Tables[0].Rows)
             {
                 // Rows still in state "4" are left unchanged by a bulk state change. Only reviewed
                 // rows take NVEstado.
-                if (rows["ClaEstado"].ToString() != "4")
-                    rows["ClaEstado"] = NVEstado;
+                if (fila["ClaEstado"].ToString() != "4")
+                    fila["ClaEstado"] = NVEstado;
             }
         }
 
