@@ -74,12 +74,12 @@ namespace ValdaRio.Diario
             foreach (DataRow row in Columnas.Rows)
             {
                 var configDia = MyConfigGeneral.GetColumnasDiario((int)row["Dia"]);
-                row["Concepto"] = configDia[0];
-                row["Vehiculo"] = configDia[1];
-                row["Observaciones"] = configDia[2];
-                row["Permiso"] = configDia[3];
-                row["NVale"] = configDia[4];
-                row["Firma"] = configDia[5];
+                row["Concepto"] = configDia[(int)ConfigColumnasDiario.Columnas.Concepto];
+                row["Vehiculo"] = configDia[(int)ConfigColumnasDiario.Columnas.Vehiculo];
+                row["Observaciones"] = configDia[(int)ConfigColumnasDiario.Columnas.Observaciones];
+                row["Permiso"] = configDia[(int)ConfigColumnasDiario.Columnas.Permiso];
+                row["NVale"] = configDia[(int)ConfigColumnasDiario.Columnas.NVale];
+                row["Firma"] = configDia[(int)ConfigColumnasDiario.Columnas.Firma];
             }
 
             return Columnas;

@@ -24,12 +24,12 @@ namespace ValdaRio.Diario
         {
             var valores = GetColumnasDiario(Dia);
             var config  = new ColumnasDiarioConfig();
-            config.Concepto      = valores.Length > 5 ? valores[0] : true;
-            config.Vehiculo      = valores.Length > 5 ? valores[1] : false;
-            config.Observaciones = valores.Length > 5 ? valores[2] : true;
-            config.Permiso       = valores.Length > 5 ? valores[3] : true;
-            config.NVale         = valores.Length > 5 ? valores[4] : true;
-            config.Firma         = valores.Length > 5 ? valores[5] : true;
+            config.Concepto      = valores.Length > 5 ? valores[(int)Columnas.Concepto] : true;
+            config.Vehiculo      = valores.Length > 5 ? valores[(int)Columnas.Vehiculo] : false;
+            config.Observaciones = valores.Length > 5 ? valores[(int)Columnas.Observaciones] : true;
+            config.Permiso       = valores.Length > 5 ? valores[(int)Columnas.Permiso] : true;
+            config.NVale         = valores.Length > 5 ? valores[(int)Columnas.NVale] : true;
+            config.Firma         = valores.Length > 5 ? valores[(int)Columnas.Firma] : true;
             return config;
         }
 

@@ -96,12 +96,12 @@ namespace ValdaRio.Diario
                 _columnas = value;
                 if (_columnas == null || _columnas.Length < 6)
                     return;
-                ColConcepto.Visible = _columnas[0];
-                ColVehiculo.Visible = _columnas[1];
-                ColObservaciones.Visible = _columnas[2];
-                ColPermiso.Visible = _columnas[3];
-                ColNVale.Visible = _columnas[4];
-                ColFirma.Visible = _columnas[5];
+                ColConcepto.Visible = _columnas[(int)ConfigColumnasDiario.Columnas.Concepto];
+                ColVehiculo.Visible = _columnas[(int)ConfigColumnasDiario.Columnas.Vehiculo];
+                ColObservaciones.Visible = _columnas[(int)ConfigColumnasDiario.Columnas.Observaciones];
+                ColPermiso.Visible = _columnas[(int)ConfigColumnasDiario.Columnas.Permiso];
+                ColNVale.Visible = _columnas[(int)ConfigColumnasDiario.Columnas.NVale];
+                ColFirma.Visible = _columnas[(int)ConfigColumnasDiario.Columnas.Firma];
             }
         }
 
