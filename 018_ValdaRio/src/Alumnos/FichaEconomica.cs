@@ -66,7 +66,7 @@ namespace ValdaRio.Alumnos
             log.Debug($"FichaEconomica: Iniciados componentes en {sw.ElapsedMilliseconds}");
             if (IsInDesignMode) return;
             textTotal.HideSelection = true;
-            Comun.CambioTamFuente(35, dataGridNoSalda.Columns["RelNoSaldado"]);
+            Comun.CambioTamFuente(TamanoColumnas.Relacion, dataGridNoSalda.Columns["RelNoSaldado"]);
             Comun.CambioTamFuente(100, dataGridNoSalda.Columns["FechaNoSaldado"]);
             Comun.CambioTamFuente(60, dataGridNoSalda.Columns["PorSaldar"]);
 

@@ -108,7 +108,7 @@ namespace ValdaRio.Alumnos
                 this.panel1.Visible = true;
             }
 
-            Comun.CambioTamFuente(55, this.dataGridView1.Columns["Seccion"]);
+            Comun.CambioTamFuente(TamanoColumnas.Seccion, this.dataGridView1.Columns["Seccion"]);
         }
 
         private void toolStripImprimir_Click(object sender, EventArgs e)

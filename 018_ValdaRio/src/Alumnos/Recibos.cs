@@ -23,12 +23,12 @@ namespace ValdaRio.Alumnos
             this.gnToolStripButtonImprimir1.AsignaProcedimientoImpresion(new EventHandler(toolStripImprimir_Click));
 
             ObdeTro.Comun.CambioTamFuente(30, this.dataGridDetalles.Columns["Numeracion"]); ;
-            ObdeTro.Comun.CambioTam(25, this.dataGridDetalles.Columns["Estado"]);
+            ObdeTro.Comun.CambioTam(TamanoColumnas.Imagen, this.dataGridDetalles.Columns["Estado"]);
             ObdeTro.Comun.CambioTamFuente(100, this.dataGridDetalles.Columns["Fecha"]);
-            ObdeTro.Comun.CambioTamFuente(55, this.dataGridDetalles.Columns["Seccion"]);
-            ObdeTro.Comun.CambioTamFuente(60, this.dataGridDetalles.Columns["Usuario"]);
-            ObdeTro.Comun.CambioTamFuente(30, this.dataGridDetalles.Columns["Cantidad"]);
-            ObdeTro.Comun.CambioTamFuente(50, this.dataGridDetalles.Columns["Pago"]);
+            ObdeTro.Comun.CambioTamFuente(TamanoColumnas.Seccion, this.dataGridDetalles.Columns["Seccion"]);
+            ObdeTro.Comun.CambioTamFuente(TamanoColumnas.Usuario, this.dataGridDetalles.Columns["Usuario"]);
+            ObdeTro.Comun.CambioTamFuente(TamanoColumnas.Unidades, this.dataGridDetalles.Columns["Cantidad"]);
+            ObdeTro.Comun.CambioTamFuente(TamanoColumnas.Importe, this.dataGridDetalles.Columns["Pago"]);
         }
 
         #region Control de eventos

@@ -32,12 +32,12 @@ namespace ValdaRio.Caja {
 
             gnToolStripButtonImprimir1.AsignaProcedimientoImpresion(new EventHandler(toolStripImprimir_Click));
 
-            Comun.CambioTam(25, dataGridArqueo.Columns["Estado"]);
-            Comun.CambioTam(25, dataGridArqueoTotal.Columns["EstadoTotal"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridArqueo.Columns["Estado"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridArqueoTotal.Columns["EstadoTotal"]);
 
-            Comun.CambioTam(25, dataGridArqueo.Columns["BCal"]);
-            Comun.CambioTam(25, dataGridArqueoTotal.Columns["BCalTotal"]);
-            Comun.CambioTam(25, dataGridFondo.Columns["BCal3"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridArqueo.Columns["BCal"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridArqueoTotal.Columns["BCalTotal"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridFondo.Columns["BCal3"]);
         }
 
         private void toolStripImprimir_Click(object sender, EventArgs e) {

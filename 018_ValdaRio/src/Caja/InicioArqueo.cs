@@ -19,8 +19,8 @@ namespace ValdaRio.Caja
         public InicioArqueo()
         {
             InitializeComponent();
-            Comun.CambioTam(25, dataGridArqueo.Columns["BCal"]);
-            Comun.CambioTam(25, dataGridArqueoTotal.Columns["BCalTotal"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridArqueo.Columns["BCal"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridArqueoTotal.Columns["BCalTotal"]);
             comboSec.Enabled = Privilegios.GetPrivilegios(FmPrivilegios.ArqueoCajasPermitidasCambiar);
             Ciego = !Privilegios.GetPrivilegios(FmPrivilegios.ArqueoCajaVerDatosArqueo);
         }

@@ -38,11 +38,11 @@ namespace ValdaRio.Diario
             gnToolStripButton2.Visible = false;
             DeshabilitarEnter = true;
 
-            ObdeTro.Comun.CambioTamFuente(80, dataGridVales.Columns["NVale"]);
+            ObdeTro.Comun.CambioTamFuente(ObdeTro.TamanoColumnas.NVale, dataGridVales.Columns["NVale"]);
             ObdeTro.Comun.CambioTamFuente(100, dataGridVales.Columns["Fecha"]);
-            ObdeTro.Comun.CambioTamFuente(30, dataGridVales.Columns["Permiso"]);
+            ObdeTro.Comun.CambioTamFuente(ObdeTro.TamanoColumnas.Permiso, dataGridVales.Columns["Permiso"]);
 
-            ObdeTro.Comun.CambioTamFuente(80, dataGridClases.Columns["NValeCla"]);
+            ObdeTro.Comun.CambioTamFuente(ObdeTro.TamanoColumnas.NVale, dataGridClases.Columns["NValeCla"]);
 
             try
             {

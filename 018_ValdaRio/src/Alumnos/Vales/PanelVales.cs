@@ -85,13 +85,13 @@ namespace ValdaRio.Alumnos.Vales
                 return;
 
             menuEstadoClase.Renderer = new GnToolStripRenderer();
-            Comun.CambioTam(25, dataGridClases.Columns["ColEstado"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridClases.Columns["ColEstado"]);
             Comun.CambioTamFuente(100, dataGridClases.Columns["ColFechaRec"]);
 
-            Comun.CambioTam(25, dataGridValesAdquiridos.Columns["Estado"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridValesAdquiridos.Columns["Estado"]);
             Comun.CambioTam(30, dataGridValesAdquiridos.Columns["ColImpartidas"]);
-            Comun.CambioTamFuente(55, dataGridValesAdquiridos.Columns["ColSec"]);
-            Comun.CambioTamFuente(60, dataGridValesAdquiridos.Columns["ColUsu"]);
+            Comun.CambioTamFuente(TamanoColumnas.Seccion, dataGridValesAdquiridos.Columns["ColSec"]);
+            Comun.CambioTamFuente(TamanoColumnas.Usuario, dataGridValesAdquiridos.Columns["ColUsu"]);
             Comun.CambioTamFuente(100, dataGridValesAdquiridos.Columns["ColFecha"]);
             Comun.CambioTamFuente(30, dataGridValesAdquiridos.Columns["ColNum"]);
 

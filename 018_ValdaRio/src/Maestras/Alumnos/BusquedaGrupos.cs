@@ -27,7 +27,7 @@ namespace ValdaRio.Maestras.Alumnos
             // the prompt. The toolbar click passes a sender and so asks for a new title.
             RenametoolStripButton_Click(null, null);
 
-            Comun.CambioTam(25, dataGridView1.Columns["ColDefecto"]);
+            Comun.CambioTam(TamanoColumnas.Imagen, dataGridView1.Columns["ColDefecto"]);
 
         }
         private void toolStripImprimir_Click(object sender, EventArgs e)
