@@ -93,6 +93,11 @@ namespace Tests.Replicacion
             Tabla tabla = new Tabla("NovaNet", "dbo", "Nueva").IncluirColumna("A");
             Assert.Throws<Exception>(() => tabla.IncluirColumna("A"));
             Assert.Throws<Exception>(() => tabla.ExcluirColumna("B"));
+
+            // Refused by a replica that already holds lanrizo.Cursos, the table stays out of the registry, free for another replica.
+            Tabla otraBase = new Tabla("OtraBase", "lanrizo", "Cursos");
+            Assert.Throws<Exception>(() => ReplicasGrupos.Replicas["novanet"].AddTabla(otraBase));
+            Assert.Null(ReplicasGrupos.Tablas[otraBase.Nombre3Partes()]);
         }
 
         [Fact]

@@ -51,9 +51,6 @@ namespace Replicacion {
     /// <param name="tabla">Tabla </param>
     /// <returns>Si se ha añadido la tabla a la réplica</returns>
     public bool AddTabla(Tabla tabla) {
-      // The table goes into the shared registry first, so if either check below throws it stays
-      // registered and cannot be added again anywhere.
-      ReplicasGrupos.Tablas.AddTabla(tabla);
       if (this[tabla.Nombre2Partes()] != null) {
         throw new Exception("La tabla '" + tabla.Nombre2Partes() + "' ya existe en la réplica '" + Nombre + "'");
       }
@@ -61,6 +58,8 @@ namespace Replicacion {
       if (tabla.Replica != null) {
         throw new Exception("La tabla '" + tabla.Nombre2Partes() + "' ya está replicada en '" + Nombre + "'");
       }
+      // The table goes into the shared registry only once both checks pass.
+      ReplicasGrupos.Tablas.AddTabla(tabla);
       Tablas.Add(tabla);
       // Back-reference set after adding; Tabla.Replicada depends on it.
       tabla.Replica = this;
