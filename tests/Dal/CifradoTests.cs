@@ -35,6 +35,11 @@ namespace Tests.Dal
             ds.Tables[0].Rows.Add("Ana");
             var copia = (DataSet)Gzip.UnzipObject(Gzip.ZipObject(ds));
             Assert.Equal("Ana", copia.Tables["Alumnos"].Rows[0]["Nombre"]);
+
+            // Only what makes up a DataSet is read back; a blob of any other type is refused.
+            ds.RemotingFormat = SerializationFormat.Binary;
+            Assert.Equal("Ana", ((DataSet)Gzip.UnzipObject(Gzip.ZipObject(ds))).Tables[0].Rows[0][0]);
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => Gzip.UnzipObject(Gzip.ZipObject(new System.Collections.Generic.List<int> { 1 })));
         }
     }
 }

@@ -114,6 +114,7 @@ namespace Dal.Utilidades
 
                 // Convierte el Arry de Bytes en un Objeto
                 BinaryFormatter Bf = new BinaryFormatter();
+                Bf.Binder = new DataSetBinder();
                 using (MemoryStream Memoriabuble = new MemoryStream(mso.ToArray()))
                 {
                     return Bf.Deserialize(Memoriabuble);
@@ -147,4 +148,25 @@ namespace Dal.Utilidades
         #endregion
     }
 
+    /// <summary>
+    /// Admite solo los tipos que forman un DataSet o un DataTable, en formato Xml o Binary; cualquier otro tipo hace
+    /// fallar la deserialización.
+    /// </summary>
+    internal sealed class DataSetBinder : System.Runtime.Serialization.SerializationBinder
+    {
+        private static readonly Type[] Admitidos = {
+            typeof(DataSet), typeof(DataTable), typeof(SerializationFormat), typeof(PropertyCollection), typeof(Version),
+            typeof(System.Collections.ArrayList), typeof(System.Collections.BitArray), typeof(System.Collections.Hashtable), typeof(Guid),
+            typeof(object).Assembly.GetType("System.UnitySerializationHolder")
+        };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            foreach (Type tipo in Admitidos)
+            {
+                if (tipo != null && tipo.FullName == typeName) return tipo;
+            }
+            throw new System.Runtime.Serialization.SerializationException("Tipo no permitido: " + typeName);
+        }
+    }
 }
