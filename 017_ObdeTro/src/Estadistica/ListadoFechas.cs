@@ -32,7 +32,9 @@ namespace ObdeTro.Estadistica
 
         private void toolStripAceptar_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
+            desde = dtpDesde.Value.ToShortDateString();
+            hasta = dtpHasta.Value.ToShortDateString();
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
     }

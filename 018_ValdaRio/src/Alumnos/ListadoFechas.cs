@@ -50,7 +50,9 @@ namespace ValdaRio.Alumnos
 
         private void toolStripAceptar_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.Cancel;
+            desde = dtpDesde.Value.ToShortDateString();
+            hasta = dtpHasta.Value.ToShortDateString();
+            DialogResult = DialogResult.OK;
             Close();
         }
 
