@@ -304,9 +304,9 @@ namespace ValdaRio
 
 				ObdeTro.Ahora.Now = WS.Servicios.MyWSGeneral.getTime();
 				WS.Servicios.SetAuthHeaders();
-				// The permission check uses the section saved in the configuration, with 0 when it
-				// is missing or not numeric, not the one selected in the combo.
-				if (WS.Servicios.MyWSGeneral.getAutorizacionSeccionAcceso(ObdeTro.Comun.StrToInt(DatosCompartidos.Aplicacion.MyConfig.GetValue("Login", "Seccion", "0"), 0)) == false)
+				// The permission check uses the section the session is opened with (AuthHeader.Seccion),
+				// with 0 when it is empty or not numeric.
+				if (WS.Servicios.MyWSGeneral.getAutorizacionSeccionAcceso(ObdeTro.Comun.StrToInt(AuthHeader.Seccion, 0)) == false)
 				{
 					AuthHeader.Inicializa();
 					WS.Servicios.SetAuthHeaders();

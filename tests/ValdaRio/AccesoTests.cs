@@ -155,6 +155,20 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElPermisoSeCompruebaEnLaSeccionElegida()
+        {
+            // A second section, which the seeded user may not enter.
+            Servidor.Almacen.Agrega("Secciones", "SecId", 2, "SecNombre", "Sucursal Norte", "SecActivo", true);
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+            using (var acceso = Abre())
+            {
+                global::ObdeTro.Comun.SelecionaCombo(Campo<RalriRia.Combos.GnComboBox>(acceso, "comboSeccion"), "2");
+                Entra(acceso, Semilla.Usuario, Semilla.UsuPassword);
+                Assert.Contains("No tiene permiso para entrar en la sección que ha elegido", avisos.Textos);
+            }
+        }
+
+        [Fact]
         public void UnaContrasenaErroneaSeRechaza()
         {
             using (var acceso = Abre())
