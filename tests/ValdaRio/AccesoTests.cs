@@ -169,6 +169,27 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElUsuarioYLaContrasenaDeLaLineaDeOrdenesInicianLaSesion()
+        {
+            AuthHeader.Inicializa();
+            global::ObdeTro.Clases.CmdArgumentos.setArgs(new[] { Semilla.Usuario, global::Dal.Encryption.Encryption.EncryptData(Semilla.UsuPassword) });
+            try
+            {
+                using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+                using (var acceso = new global::ValdaRio.Acceso(false))
+                {
+                    IntPtr h = acceso.Handle;
+                    Llama(acceso, "Acceso_Load");
+                    Assert.Equal(1, AuthHeader.UserId);
+                }
+            }
+            finally
+            {
+                global::ObdeTro.Clases.CmdArgumentos.ResetUserPass();
+            }
+        }
+
+        [Fact]
         public void UnaContrasenaErroneaSeRechaza()
         {
             using (var acceso = Abre())

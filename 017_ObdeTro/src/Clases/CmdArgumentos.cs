@@ -60,13 +60,12 @@ namespace ObdeTro.Clases
                 arg_list.RemoveAt(index);
             }
 
-            // Each positional argument needs one more item after it, so "user pass" sets only
-            // Usuario, and a lone argument sets nothing.
-            if (arg_list.Count > 1)
+            // The positional arguments are, in order, the user, the password and the section.
+            if (arg_list.Count > 0)
                 Usuario = arg_list[0];
-            if (arg_list.Count > 2)
+            if (arg_list.Count > 1)
                 Contrasena = arg_list[1];
-            if (arg_list.Count > 3)
+            if (arg_list.Count > 2)
                 Seccion = arg_list[2];
         }
 
