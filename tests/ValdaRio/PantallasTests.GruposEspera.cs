@@ -62,5 +62,23 @@ namespace Tests.ValdaRio
             Assert.Equal(new object[] { "Luis Garcia Lopez", "Ana Garcia Lopez" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["HInicio"].Value).ToArray());
             f.Dispose();  // and here, closing the window
         }
+
+        [Fact]
+        public void ElAlumnoQuitadoDeUnaListaDeEsperaQueQuedaVaciaSePuedeVolverAAnadir()
+        {
+            Alumno luis = Alta("Luis", "Garcia", "87654321X");
+            global::WSCliente.WS.Servicios.MyWSAlumnos.insertDataSetEspera(luis.Id, 1);
+            using (var f = new RalriRia.Formularios.GnFormBase { Width = 1000, Height = 400 })
+            {
+                var espera = new global::ValdaRio.Alumnos.Espera { Dock = DockStyle.Fill, Alumno = luis };
+                f.Controls.Add(espera);
+                Muestra(f);
+                Espera(() => espera.dataGridLineas.Rows.Count == 1);
+                Llama(espera, "toolStripBaja_Click");
+                Assert.Equal(0, espera.dataGridLineas.Rows.Count);
+                Assert.True(Campo<ToolStripItem>(espera, "toolStripAlta").Enabled);
+                Assert.False(Campo<ToolStripItem>(espera, "toolStripBaja").Enabled);
+            }
+        }
     }
 }

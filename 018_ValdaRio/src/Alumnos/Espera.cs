@@ -322,15 +322,15 @@ namespace ValdaRio.Alumnos
 					// looks chosen.
 					if (SelectIndex == -1 && dataGridLineas.SelectedRows.Count > 0)
 						dataGridLineas.Rows[dataGridLineas.SelectedRows[0].Index].Selected = false;
-					
-					toolStripAlta.Enabled =SelectIndex == -1;
-					toolStripBaja.Enabled = SelectIndex > -1;
-					// Down is enabled only above the last row and up only below the first; with
-					// SelectIndex at -1, up stays off.
-					toolStripAbajo.Enabled = SelectIndex < ds.Tables[0].Rows.Count - 1;
-					toolStripArriba.Enabled = SelectIndex > 0;
-					gnToolStripObservacion.Enabled = SelectIndex > -1;
 				}
+
+				toolStripAlta.Enabled =SelectIndex == -1;
+				toolStripBaja.Enabled = SelectIndex > -1;
+				// Down is enabled only above the last row and up only below the first; with
+				// SelectIndex at -1, up stays off.
+				toolStripAbajo.Enabled = SelectIndex < ds.Tables[0].Rows.Count - 1;
+				toolStripArriba.Enabled = SelectIndex > 0;
+				gnToolStripObservacion.Enabled = SelectIndex > -1;
 			}
 		}
 	}
