@@ -232,6 +232,36 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void UnaFechaEscritaEnLaFilaNuevaAntesQueElPermisoSeGuardaConEl()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            int libres = HilosLibres();
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelOtrosDatos();
+                f.Controls.Add(panel);
+                Muestra(f);
+                var grid = Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1");
+                var bS = Campo<System.Windows.Forms.BindingSource>(panel, "bS");
+                panel.Alumno = ana;
+                Espera(() => bS.DataSource != null && Campo<bool>(panel, "loaded") && ((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Permiso"]).Items.Count > 1);
+                object lista = bS.DataSource;
+                // As a user: types the date in the new row first (no licence chosen yet), then the licence and the expiry.
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["FExpedicion"];
+                int fila = grid.CurrentCell.RowIndex;
+                Action<string, string> escribe = (columna, texto) => { grid.CurrentCell = grid.Rows[fila].Cells[columna]; grid.BeginEdit(true); grid.EditingControl.Text = texto; };
+                escribe("FExpedicion", "01/01/2020");
+                escribe("Permiso", "A");
+                escribe("FCaducidad", "01/01/2030");
+                grid.CurrentCell = grid.Rows[fila].Cells["Observaciones"];
+                Espera(() => bS.DataSource != null && bS.DataSource != lista && grid.Rows.Count == 2);
+                EsperaCargas(libres);
+            }
+            DataRow permiso = MyWSAlumnos.getPermisosAlumnos(ana.Id).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "A", new DateTime(2020, 1, 1) }, new[] { permiso["PeAPerId"], permiso["PeAFExpedicion"] });
+        }
+
+        [Fact]
         public void LaProgramacionDeCursosEmpiezaConElPermisoDelAlumno()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

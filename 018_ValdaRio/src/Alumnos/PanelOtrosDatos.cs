@@ -272,9 +272,9 @@ namespace ValdaRio.Alumnos
 			if (e.RowIndex < 0)
 				return;
 			
-			// A Permiso cell that has become DBNull means the user cleared the permission, so the
-			// row is deleted on the service and the grid is reloaded.
-			if (loaded && dataGridView1.Rows[e.RowIndex].Cells["Permiso"].Value == DBNull.Value)
+			// A Permiso cell that has become DBNull on a saved row (one with an Id) means the user cleared
+			// the permission, so the row is deleted on the service and the grid is reloaded.
+			if (loaded && dataGridView1.Rows[e.RowIndex].Cells["Permiso"].Value == DBNull.Value && dataGridView1.Rows[e.RowIndex].Cells["Id"].Value != DBNull.Value)
 			{
 				WSCliente.WS.Servicios.MyWSAlumnos.deletePermisosAlumnos(Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["Id"].Value), _alumno.Id);
 				// Mono's DataRow takes no null (.NET's stores DBNull), and its EndEdit needs the current cell the reload clears.
