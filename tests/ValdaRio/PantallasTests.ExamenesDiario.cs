@@ -130,6 +130,31 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void CancelarLasPartesDelTeoricoNoCambiaElEstado()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            _almacen.Agrega("Examenes", "ExaId", 1, "ExaTMCId", 1, "ExaJptId", 1, "ExaFecha", DateTime.Today.AddDays(3));
+            _almacen.Agrega("ExamenAlumnos", "ExAExaId", 1, "ExAAluId", 1, "ExAPrfId", 0, "ExASecId", 1, "ExAOrden", 1, "ExAEstado", "", "ExAEstado2", "");
+            using (var avisos = new global::Tests.addonAccesoManual.Avisos(t => DialogResult.OK))
+            using (var partes = new Timer { Interval = 100 })
+            using (var f = new Form())
+            {
+                // The user closes the common/specific parts dialog with Cancelar.
+                partes.Tick += (s, e) => { foreach (Form p in Application.OpenForms.OfType<global::ValdaRio.Examenes.PruebasExamen>().Where(p => p.Visible).ToList()) p.DialogResult = DialogResult.Cancel; };
+                partes.Start();
+                var convocados = new global::ValdaRio.Examenes.Convocados();
+                f.Controls.Add(convocados);
+                Muestra(f);
+                convocados.CargarDatos(1, 0, 1);
+                convocados.TMCId = global::ValdaRio.Examenes.Paneles.ExaTMCId.Teorico;
+                var boton = Campo<global::RalriRia.ToolStripControls.GnToolStripMenuItem>(convocados, "toolStripButtonNoApto");
+                convocados.GetType().GetMethod("toolStripButton1_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(convocados, new object[] { boton, EventArgs.Empty });
+            }
+            DataRow fila = _almacen.Tabla("ExamenAlumnos").Rows[0];
+            Assert.Equal(new[] { "", "" }, new[] { fila["ExAEstado"].ToString(), fila["ExAEstado2"].ToString() });
+        }
+
+        [Fact]
         public void BorrarUnConvocadoLoQuitaDeLaListaDelExamen()
         {
             _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);

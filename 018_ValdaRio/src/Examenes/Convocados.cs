@@ -808,8 +808,10 @@ namespace ValdaRio.Examenes
                         }
                     }
                 }
-                else
+                else if (TMCId != Paneles.ExaTMCId.Teorico)
                 {
+                    // Reached without the dialog (TMCId is not Teorico). A cancelled dialog
+                    // writes nothing.
                     bienHecho = (pruebaExamen.checkComun.Checked | (ds.Tables[0].Rows[bS.PositionSource]["ExAEstado"].ToString() == "1") | (ds.Tables[0].Rows[bS.PositionSource]["ExAEstado"].ToString() == "0"))
                         & (pruebaExamen.checkEspecifico.Checked | (ds.Tables[0].Rows[bS.PositionSource]["ExAEstado2"].ToString() == "1") | (ds.Tables[0].Rows[bS.PositionSource]["ExAEstado2"].ToString() == "0"));
 
