@@ -319,5 +319,22 @@ namespace Tests.ValdaRio
                 .Single(r => r["EGrNombre"].ToString() == "Circulación mañana");
             Assert.True((bool)grupo["EGrActivo"]);
         }
+
+        [Fact]
+        public void ElTipoDeExamenNombraSuPruebaAunqueNoSeaLaPrimeraDeLaLista()
+        {
+            // The theory test (TMCId 1) stands last in the list of tests.
+            DataTable tmcs = Servidor.Almacen.Tabla("ExamenTMC");
+            DataRow teorico = tmcs.Select("TMCId = 1")[0];
+            object[] valores = teorico.ItemArray;
+            tmcs.Rows.Remove(teorico);
+            tmcs.Rows.Add(valores);
+            using (var f = new global::ValdaRio.Maestras.Examenes.TiposExamen { Text = "Tipos de examen", Id = 1 })
+            {
+                f.CargarDatos();
+                f.Show();
+                Assert.Equal("Tipos de examen Teórico", Busca<RalriRia.Labels.GnLabelH4>(f, l => l.Name == "labelTMC").Text);
+            }
+        }
     }
 }

@@ -167,8 +167,8 @@ namespace ObdeTro.Examenes
             DataSet ds = MyWSGeneral.getComboTMC();
             if (TMC < 4)
             {
-                // Assumes combo rows are ordered by test number, so TMC 1 reads row 0.
-                labelTMC.Text = "Examen " + ds.Tables[0].Rows[TMC - 1]["Display"].ToString();
+                // The test's row is the one whose Value is TMC, wherever it stands in the table.
+                labelTMC.Text = "Examen " + ds.Tables[0].Select("Value = " + TMC)[0]["Display"].ToString();
             }
             else
             {

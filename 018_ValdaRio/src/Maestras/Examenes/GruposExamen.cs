@@ -61,7 +61,8 @@ namespace ValdaRio.Maestras.Examenes
             }
             bS.DataSource = ds;
             bS.DataMember = t.TableName;
-            if (TMC > 0 && TMC <= tmcs.Rows.Count) labelTMC.Text = Text + " " + tmcs.Rows[TMC - 1]["Display"];
+            DataRow[] tmc = tmcs.Select("Value = " + TMC);
+            if (tmc.Length > 0) labelTMC.Text = Text + " " + tmc[0]["Display"];
         }
 
         private void toolStripAceptar_Click(object sender, EventArgs e)

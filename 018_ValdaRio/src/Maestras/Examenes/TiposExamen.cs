@@ -80,9 +80,10 @@ namespace ValdaRio.Maestras.Examenes
         private void AltaExamenes_VisibleChanged(object sender, EventArgs e)
         {
             DataSet tmcs = WSCliente.WS.Servicios.MyWSGeneral.getComboTMC();
-            // Uses TMC as a 1-based position in the combo table, so TMC 3 reads row 2. A TMC of 0
-            // or one past the row count throws.
-            labelTMC.Text = this.Text + " " + tmcs.Tables[0].Rows[TMC - 1]["Display"].ToString();
+            // The category is the combo row whose Value is TMC, wherever it stands in the table. A
+            // TMC with no row (0 before one is set) shows the form's text alone.
+            DataRow[] tmc = tmcs.Tables[0].Select("Value = " + TMC);
+            labelTMC.Text = this.Text + (tmc.Length > 0 ? " " + tmc[0]["Display"].ToString() : "");
         }
     }
 }
