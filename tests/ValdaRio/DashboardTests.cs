@@ -52,6 +52,7 @@ namespace Tests.ValdaRio
         [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr nombre);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr pantalla);
         [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr pantalla, uint boton, bool pulsado, IntPtr retraso);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr pantalla, int numero, int x, int y, IntPtr retraso);
 
         [Fact]
         public void MoverWidget_EmpiezaElArrastre()
@@ -89,6 +90,42 @@ namespace Tests.ValdaRio
                 }
                 Assert.True(vuelto);
                 Assert.True(arrastrando);
+            }
+        }
+
+        [Fact]
+        public void MoverWidget_SoltadoFueraDeLaCuadricula_VuelveASuSitio()
+        {
+            // DragOver quita de la cuadrícula el widget que se mueve y solo una suelta válida lo volvía a poner: soltado
+            // fuera, desaparecía y no se guardaba. Aquí el ratón pasa por la cuadrícula, sale de la ventana y suelta.
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                DashboardPanel panel = Muestra(form);
+                GnWidget widget = new ADAltaAlumno();
+                panel.gridWidgets.Controls.Add(widget, 2, 3);
+                DisposicionTests.Bombea(500);
+                Point dentro = panel.gridWidgets.PointToScreen(new Point(500, 300)), fuera = Screen.PrimaryScreen.Bounds.Location + Screen.PrimaryScreen.Bounds.Size - new Size(5, 5);
+                int latido = 0;
+                using (Timer reloj = new Timer { Interval = 300 })
+                {
+                    reloj.Tick += (s, e) =>
+                    {
+                        IntPtr pantalla = XOpenDisplay(IntPtr.Zero);
+                        // Entrar en la cuadrícula da DragEnter; el siguiente movimiento, DragOver.
+                        if (latido < 2) XTestFakeMotionEvent(pantalla, -1, dentro.X + latido, dentro.Y, IntPtr.Zero);
+                        else if (latido == 2) XTestFakeMotionEvent(pantalla, -1, fuera.X, fuera.Y, IntPtr.Zero);
+                        else if (latido == 3) { XTestFakeButtonEvent(pantalla, 1, true, IntPtr.Zero); XTestFakeButtonEvent(pantalla, 1, false, IntPtr.Zero); }
+                        XCloseDisplay(pantalla);
+                        latido++;
+                    };
+                    reloj.Start();
+                    MethodInfo mover = typeof(DashboardPanel).GetMethod("Mover_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                    form.BeginInvoke(new Action(() => mover.Invoke(panel, new object[] { widget.movePictureBox, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })));
+                    DisposicionTests.Bombea(2500);
+                }
+                Assert.Same(panel.gridWidgets, widget.Parent);
+                Assert.Equal(new TableLayoutPanelCellPosition(2, 3), panel.gridWidgets.GetCellPosition(widget));
+                Assert.DoesNotContain(panel.gridWidgets.Controls.Cast<Control>(), c => c is PictureBox);
             }
         }
 

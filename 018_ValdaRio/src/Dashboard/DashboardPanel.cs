@@ -243,7 +243,8 @@ namespace ValdaRio.Dashboard
                 gridWidgets.SetRowSpan(_widget, _filas);
                 gridWidgets.SetColumnSpan(_widget, _columnas);
                 // The moved widget was already taken off the grid during DragOver; clearing the
-                // reference ends the move once the widget is placed again.
+                // reference ends the move once the widget is placed again, so Mover_MouseDown does
+                // not put it back in its old cell.
                 _widgetMoving = null;
             }
             else
@@ -350,12 +351,23 @@ namespace ValdaRio.Dashboard
             _posicionValida     = true;
             // Usamos movingWidget para mover
             _widgetMoving = widget;            
+            TableLayoutPanelCellPosition celda = gridWidgets.GetCellPosition(widget);
             // The drag is started from the toolstrip button, with the placed widget as the data;
             // the grid's DragEnter then picks it up as _widget. Mono's ToolStripItem.DoDragDrop
             // does nothing, so there the grid starts it and takes the mouse capture first: the
             // move handle that holds it leaves the grid with the widget in DragOver.
             if (System.Type.GetType("Mono.Runtime") != null) { gridWidgets.Capture = true; gridWidgets.DoDragDrop(widget, DragDropEffects.Copy); }
             else gnToolStripButtonPequenoModificar1.DoDragDrop(widget, DragDropEffects.Copy);
+            // DoDragDrop returns once the drag ends; a drag that ended at an invalid position or
+            // outside the grid did not place the widget, which goes back to its old cell.
+            if (_widgetMoving is not null)
+            {
+                gridWidgets.Controls.Remove(_previewWidget);
+                gridWidgets.Controls.Add(widget, celda.Column, celda.Row);
+                gridWidgets.SetRowSpan(widget,    widget.Filas);
+                gridWidgets.SetColumnSpan(widget, widget.Columnas);
+                _widgetMoving = null;
+            }
         }
 
         /// <summary>
