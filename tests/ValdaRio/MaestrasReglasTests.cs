@@ -230,6 +230,28 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void UnClicEnElNombreDeUnaColeccionLaMarcaYQuitarUnaFamiliaQuitaSusColecciones()
+        {
+            // Los manejadores del árbol no estaban suscritos: el clic en el nombre no cambiaba la marca y la familia no
+            // arrastraba a sus colecciones.
+            using (var web = new global::ValdaRio.Maestras.Nova.Paneles.PanelWebProhiColecciones())
+            using (var colecciones = new global::ValdaRio.Maestras.Nova.Paneles.PanelColecciones())
+            using (var f = new Form())
+            {
+                f.Controls.Add(web);
+                f.Controls.Add(colecciones);
+                f.Show();
+                TreeView arbol = Busca<TreeView>(web);
+                arbol.SelectedNode = arbol.Nodes[0].Nodes[0].Nodes[0].Nodes[1];
+                web.GuardarDatos();
+                Busca<TreeView>(colecciones).Nodes[0].Nodes[0].Checked = false;
+                colecciones.GuardarDatos();
+            }
+            Assert.Equal(new[] { true, false }, Tabla("NovaColecciones").Select("", "NCoNombre DESC").Select(r => (bool)r["NCoProhibida"]));
+            Assert.Equal(3, Tabla("NovaDesactivadas").Rows.Count);
+        }
+
+        [Fact]
         public void ConZenvomexContratadoSuConfiguracionSeGuarda()
         {
             var contratadas = typeof(global::DatosCompartidos.AplicacionesAutoescuela).GetField("_ApAutoescuela", BindingFlags.NonPublic | BindingFlags.Static);

@@ -28,6 +28,8 @@ namespace ValdaRio.Maestras.Nova.Paneles
             this.treeView1.Name = "treeView1";
             this.treeView1.Size = new System.Drawing.Size(1047, 645);
             this.treeView1.TabIndex = 21;
+            this.treeView1.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterCheck);
+            this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
             // 
             // PanelColecciones
             // 
