@@ -72,6 +72,24 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void VolverAPulsarDatosGuardaLoEscritoSinRecargarlo()
+        {
+            _almacen.Agrega("Agenda", "AgeId", 1, "AgeNombre", "Talleres Este", "AgeDni", "12345678Z", "AgeTipoAgenda", "DatosFacturacionCompra", "AgeActivo", true, "AgeSecId", 1);
+            // As Movimientos manuales (compras) › Modificar: the supplier opens on Datos, a new name is typed there, then Datos is clicked again.
+            using (var f = new global::ValdaRio.Facturas.DatosFacturacion.DatosFacturacion(global::ValdaRio.Facturas.DatosFacturacion.TipoDatosFacturacion.DatosFacturacionCompra))
+            {
+                f.SetAgenda(1, "Talleres Este");
+                Muestra(f);
+                var nombre = Campo<Control>(Campo<global::ValdaRio.Agenda.PanelControlAgenda>(f, "controlAgenda1"), "textNombre");
+                nombre.Text = "Talleres Oeste";
+                f.ValidateChildren();
+                Llama(f, "gnColumnaOpcion2_Click");
+                Assert.Equal("Talleres Oeste", nombre.Text);
+            }
+            Assert.Equal(new object[] { "Talleres Oeste" }, _almacen.Tabla("Agenda").Rows.Cast<DataRow>().Select(r => r["AgeNombre"]));
+        }
+
+        [Fact]
         public void ElCargoDeUnClienteNuevoSaleEnSusFacturasAlVerlasPorPrimeraVez()
         {
             // As Movimientos manuales › Nuevo: the customer saved on leaving Datos, a charge made on Ficha económica, then Facturas.

@@ -215,7 +215,9 @@ namespace ValdaRio.Facturas.DatosFacturacion
         private void gnColumnaOpcion2_Click(object sender, EventArgs e)
         {
             entroEnDatos = true;
-            controlAgenda1.CargaDatos("", "");
+            // On the details tab already, the edits stay on screen for CambiaPestana to save.
+            if (_pestanaActual != 1)
+                controlAgenda1.CargaDatos("", "");
             CambiaPestana(1);
 
         }
