@@ -83,6 +83,28 @@ namespace Tests.ValdaRio
             });
         }
 
+        [Fact]
+        public void ElLibroDeIvaSigueOrdenadoPorTipoTrasOtraBusqueda()
+        {
+            Factura(1, 1, 1, "Ana", 1, 121m);
+            Factura(2, 1, 2, "Luis", 1, 50m);
+            Factura(3, 1, 3, "Eva", 1, 60.5m);
+            _almacen.Tabla("DocLineas").Rows[1]["DoLIva"] = "2";
+            EnCastellano(() =>
+            {
+                using (var f = new global::ValdaRio.Facturas.DocListadoIVA { DocTipo = 3 })
+                {
+                    // As Main opens it, then Buscar once the list has been painted.
+                    f.CargarDatos();
+                    Muestra(f);
+                    f.Refresh();
+                    Llama(f, "toolStripBuscar_Click");
+                    f.Refresh();
+                    Assert.Equal(new[] { "21", "21", "0" }, f.dataGridDetalles.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+                }
+            });
+        }
+
         /// <summary>In the program's culture: some forms write their dates day first and read them back.</summary>
         private static void EnCastellano(Action accion)
         {

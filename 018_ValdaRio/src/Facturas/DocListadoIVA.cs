@@ -77,35 +77,30 @@ namespace ValdaRio.Facturas
         }
         private void dataGridDetalles_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            // Rows are matched to ds.Tables[0] by e.RowIndex. That only lines up while the grid
-            // keeps the table's order, so colouring is skipped once a column is sorted.
-            if (dataGridDetalles.SortedColumn != null) return;
-
             DataSet ds = (DataSet)bS.DataSource;
             if (ds.Tables.Count > 0)
             {
+                // The painted row's own data row, so the colours follow the grid's sort.
+                DataRow fila = ((DataRowView)dataGridDetalles.Rows[e.RowIndex].DataBoundItem).Row;
                 if (DocTipo == 1)
                 {
                     // MalaFecha and MalNum are added empty by CargarDatos, so they stay DBNull
                     // until something sets them. The DBNull check must come before the bool cast.
-                    if (ds.Tables[0].Rows[e.RowIndex]["MalaFecha"] != System.DBNull.Value && (bool)ds.Tables[0].Rows[e.RowIndex]["MalaFecha"])
+                    if (fila["MalaFecha"] != System.DBNull.Value && (bool)fila["MalaFecha"])
                     {
                         dataGridDetalles.Rows[e.RowIndex].Cells["Fecha"].Style.ForeColor = System.Drawing.Color.Red;
                     }
                     // In sales mode, rows whose DocTipoFac is "AN" get a coral background.
-                    if (ds.Tables[0].Rows[e.RowIndex]["DocTipoFac"].ToString() == "AN")
+                    if (fila["DocTipoFac"].ToString() == "AN")
                     {
                         dataGridDetalles.Rows[e.RowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.LightCoral;
                     }
-                    if(ds.Tables[0].Rows[e.RowIndex].Field<bool?>("DocAnulada") == true)
+                    if(fila.Field<bool?>("DocAnulada") == true)
                     {
                         dataGridDetalles.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(this.Font, System.Drawing.FontStyle.Strikeout);
                     }
                 }
-                this.dataGridDetalles.Sort(this.dataGridDetalles.Columns[0], System.ComponentModel.ListSortDirection.Descending);
-                // Under Mono the sort takes the row being painted out of the grid; the sorted grid paints again.
-                e.Handled = true;
-                if (ds.Tables[0].Rows[e.RowIndex]["MalNum"] != System.DBNull.Value && (bool)ds.Tables[0].Rows[e.RowIndex]["MalNum"] == true)
+                if (fila["MalNum"] != System.DBNull.Value && (bool)fila["MalNum"] == true)
                 {
                     dataGridDetalles.Rows[e.RowIndex].Cells["Num"].Style.ForeColor = System.Drawing.Color.Red;
                 }
@@ -231,6 +226,7 @@ namespace ValdaRio.Facturas
 
             this.dataGridDetalles.DataSource = ds;
             this.dataGridDetalles.DataMember = "Doc";
+            this.dataGridDetalles.Sort(this.dataGridDetalles.Columns[0], System.ComponentModel.ListSortDirection.Descending);
 
             this.dataGridIva.DataSource = ds;
             this.dataGridIva.DataMember = "Iva";
