@@ -52,5 +52,27 @@ namespace Tests.ValdaRio
             Assert.Equal(DateTime.Today, apunte.Date);
             Assert.InRange((DateTime.Now.TimeOfDay - apunte.TimeOfDay).TotalMinutes, -1, 5);
         }
+
+        [Fact]
+        public void UnPrecioAMedioEscribirEnUnCargoManualNoRompeLaVentana()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            EnCastellano(() =>
+            {
+                using (var f = new global::ValdaRio.Alumnos.CargoManual { AluId = 1 })
+                {
+                    f.Cargo_o_Pago(global::ValdaRio.Alumnos.CargoManual.eTipoMovimiento.Cargo);
+                    Muestra(f);
+                    f.textUnidades.Text = "2";
+                    f.textUnitario.Text = "12,5";
+                    Assert.Equal("25,0", f.textImporte.Text);
+                    // The unit price cut back to its comma, then a letter typed.
+                    f.textUnitario.Text = ",";
+                    f.textUnitario.Text = "a";
+                    Assert.Equal("", f.textUnitario.Text);
+                    Assert.Equal("25,0", f.textImporte.Text);
+                }
+            });
+        }
     }
 }

@@ -42,5 +42,25 @@ namespace Tests.ValdaRio
             Assert.Equal(new[] { "1 x 30" }, lineas("RP"));
             Assert.Equal("True", _almacen.Tabla("Docs").Rows[0]["DocRectificada"].ToString());
         }
+
+        [Fact]
+        public void ElImporteDeUnaLineaAMedioEscribirNoRompeLaVentana()
+        {
+            EnCastellano(() =>
+            {
+                // As DocRectificativa › Modificar línea opens it; the amount typed a piece at a time.
+                using (var f = new global::ValdaRio.Facturas.EditLineaRect(0, new global::DatosCompartidos.Modelos.LineaFactura { Unidades = 2, Importe = 10m }))
+                {
+                    Muestra(f);
+                    var total = Campo<global::RalriRia.TextBoxes.GnTextBox>(f, "numTotal");
+                    f.numDoLImporte.Text = "12,5";
+                    Assert.Equal("25,0", total.Text);
+                    foreach (string parcial in new[] { ",", "-", "a" })
+                        f.numDoLImporte.Text = parcial;
+                    Assert.Equal("", f.numDoLImporte.Text);
+                    Assert.Equal("25,0", total.Text);
+                }
+            });
+        }
     }
 }

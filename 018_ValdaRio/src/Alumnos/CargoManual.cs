@@ -376,14 +376,15 @@ namespace ValdaRio.Alumnos
 
         private void textUnitario_TextChanged(object sender, EventArgs e)
         {
-            Comprobaciones.SoloDecimales(textUnitario.Text , false);
-            if (textUnitario.Text != string.Empty && textUnidades.Text != string.Empty)
-                textImporte.Text = (Convert.ToDecimal(textUnitario.Text) * Convert.ToInt32(textUnidades.Text)).ToString();
+            textUnitario.Text = Comprobaciones.SoloDecimales(textUnitario.Text , false);
+            // Blank, a lone ',' or units that are not a whole number leave the total as it was.
+            if (decimal.TryParse(textUnitario.Text, out decimal unitario) && int.TryParse(textUnidades.Text, out int unidades))
+                textImporte.Text = (unitario * unidades).ToString();
         }
 
         private void textUnidades_TextChanged(object sender, EventArgs e)
         {
-            Comprobaciones.SoloNumeros(textUnidades.Text, AgeId != 0);
+            textUnidades.Text = Comprobaciones.SoloNumeros(textUnidades.Text, AgeId != 0);
             try
             {
                 if (textUnitario.Text != string.Empty && textUnidades.Text != string.Empty)
@@ -399,7 +400,7 @@ namespace ValdaRio.Alumnos
 
         private void textImporte_TextChanged(object sender, EventArgs e)
         {
-            Comprobaciones.SoloDecimales(textImporte.Text , AgeId != 0);
+            textImporte.Text = Comprobaciones.SoloDecimales(textImporte.Text , AgeId != 0);
         }
 
         private void CargoManual_Shown(object sender, EventArgs e)

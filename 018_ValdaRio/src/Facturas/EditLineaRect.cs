@@ -111,7 +111,7 @@ namespace ValdaRio.Facturas
 
         private void txtDoLImporte_TextChanged(object sender, EventArgs e)
         {
-            Comprobaciones.SoloDecimales(numDoLImporte.Text, false);
+            numDoLImporte.Text = Comprobaciones.SoloDecimales(numDoLImporte.Text, false);
         }
 
         private void cboConceptos1_onCambio(object sender, EventArgs e)
@@ -138,11 +138,11 @@ namespace ValdaRio.Facturas
         private void numDoLImporte_TextChanged(object sender, EventArgs e)
         {
             CultureInfo ci = CultureInfo.CurrentCulture;
-            ObdeTro.Clases.Comprobaciones.SoloDecimales(numDoLImporte.Text, false);
-            // The total is only refreshed when units are above zero, so setting units to zero
-            // leaves the previous total on screen.
-            if (numDoLImporte.Text != string.Empty && numDoLUnidades.Value > 0)
-                numTotal.Text = (decimal.Parse(numDoLImporte.Text, ci.NumberFormat) * numDoLUnidades.Value).ToString();
+            numDoLImporte.Text = ObdeTro.Clases.Comprobaciones.SoloDecimales(numDoLImporte.Text, false);
+            // The total is only refreshed when units are above zero and the amount reads as a
+            // number (not while it is blank or a lone ','), so otherwise the previous total stays.
+            if (decimal.TryParse(numDoLImporte.Text, NumberStyles.Number, ci.NumberFormat, out decimal importe) && numDoLUnidades.Value > 0)
+                numTotal.Text = (importe * numDoLUnidades.Value).ToString();
         }
     }
 }
