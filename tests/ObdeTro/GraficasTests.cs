@@ -45,6 +45,16 @@ namespace Tests.ObdeTro
         }
 
         [Fact]
+        public void CancelarLasFechasDeUnaEstadisticaLaCancela()
+        {
+            var f = new ListadoFechas();
+            // As a caller reads it: ShowDialog's answer once the button is pressed.
+            f.Shown += (s, e) => f.BeginInvoke((Action)(() => ((ToolStrip)f.Controls.Find("gnToolStrip1", true)[0]).Items["gnToolStripButtonCancelar1"].PerformClick()));
+            using (f)
+                Assert.Equal(DialogResult.Cancel, f.ShowDialog());
+        }
+
+        [Fact]
         public void LaGraficaDeFranquiciasPoneLasCifrasDeCadaAutoescuelaEnSusColumnas()
         {
             // Two schools' figures keyed by month: the second school's columns follow the first's in the same row.

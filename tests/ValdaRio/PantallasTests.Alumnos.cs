@@ -465,6 +465,16 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void CancelarLasFechasDelListadoDeAlumnosLoCancela()
+        {
+            var f = new global::ValdaRio.Alumnos.ListadoFechas();
+            // As a caller reads it: ShowDialog's answer once the button is pressed.
+            f.Shown += (s, e) => f.BeginInvoke((Action)(() => ((System.Windows.Forms.ToolStrip)f.Controls.Find("gnToolStrip1", true)[0]).Items["gnToolStripButtonCancelar1"].PerformClick()));
+            using (f)
+                Assert.Equal(System.Windows.Forms.DialogResult.Cancel, f.ShowDialog());
+        }
+
+        [Fact]
         public void LaSolicitudDgtSeRellenaConLosDatosGuardadosDelAlumno()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

@@ -25,7 +25,7 @@ namespace ObdeTro.Estadistica
         {
             desde = string.Empty;
             hasta = string.Empty;
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

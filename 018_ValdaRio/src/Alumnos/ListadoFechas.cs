@@ -44,7 +44,7 @@ namespace ValdaRio.Alumnos
             // Cancel clears both bounds to empty strings.
             desde = string.Empty;
             hasta = string.Empty;
-            DialogResult = DialogResult.OK;
+            DialogResult = DialogResult.Cancel;
             Close();
         }
 
