@@ -74,5 +74,36 @@ namespace Tests.ValdaRio
                 }
             });
         }
+
+        [Fact]
+        public void UnPagoOUnCargoSinUnImporteQueSeLeaAvisaYNoSeApunta()
+        {
+            _almacen.Agrega("Alumnos", "AluId", 1, "AluNombre", "Ana", "AluSecID", 1, "AluActivo", true);
+            EnCastellano(() =>
+            {
+                using (var avisos = new global::Tests.addonAccesoManual.Avisos())
+                {
+                    using (var f = new global::ValdaRio.Alumnos.CargoManual { AluId = 1 })
+                    {
+                        f.Cargo_o_Pago(global::ValdaRio.Alumnos.CargoManual.eTipoMovimiento.Pago);
+                        Muestra(f);
+                        f.textImporte.Text = ",";
+                        Llama(f, "toolStripAceptar_Click");
+                    }
+                    using (var f = new global::ValdaRio.Alumnos.CargoManual { AluId = 1 })
+                    {
+                        f.Cargo_o_Pago(global::ValdaRio.Alumnos.CargoManual.eTipoMovimiento.Cargo);
+                        Muestra(f);
+                        f.textUnidades.Text = "1";
+                        f.textUnitario.Text = "20";
+                        // The unit price cleared again; the total keeps the 20 worked out before.
+                        f.textUnitario.Text = "";
+                        Llama(f, "toolStripAceptar_Click");
+                    }
+                    Assert.Equal(new[] { "Debe introducir un importe en el campo Pago", "Debe introducir un importe en el campo Importe unitario" }, avisos.Textos);
+                }
+            });
+            Assert.Empty(_almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(c => WsStandIn.Respuesta.Escalar(c["CajAluId"]) == "1"));
+        }
     }
 }

@@ -62,5 +62,28 @@ namespace Tests.ValdaRio
                 }
             });
         }
+
+        [Fact]
+        public void AceptarUnaLineaSinUnImporteQueSeLeaAvisaYNoLaCambia()
+        {
+            EnCastellano(() =>
+            {
+                using (var avisos = new Avisos())
+                {
+                    foreach (string importe in new[] { "", "," })
+                    {
+                        using (var f = new global::ValdaRio.Facturas.EditLineaRect(0, new global::DatosCompartidos.Modelos.LineaFactura { Descripcion = "Clase", Unidades = 2, Importe = 10m }))
+                        {
+                            Muestra(f);
+                            f.numDoLImporte.Text = importe;
+                            Llama(f, "gnToolStripButton1_Click_1");
+                            Assert.Equal(System.Windows.Forms.DialogResult.None, f.DialogResult);
+                            Assert.Equal(10m, f.Linea.Importe);
+                        }
+                    }
+                    Assert.Equal(new[] { "Debe introducir un importe", "Debe introducir un importe" }, avisos.Textos);
+                }
+            });
+        }
     }
 }

@@ -90,7 +90,11 @@ namespace ValdaRio.Alumnos
                         RalriRia.ShowControl.ShowWarning.Show("El campo unidades no puede estar vacío");
                         return;
                     }
-                    importe = Convert.ToDecimal(textUnitario.Text);
+                    if (!decimal.TryParse(textUnitario.Text, out importe))
+                    {
+                        RalriRia.ShowControl.ShowWarning.Show($"Debe introducir un importe en el campo {textUnitario.Label}");
+                        return;
+                    }
                     DateTime hora = DateTime.Now;
                     // With privilege 103 the chosen day is kept and the current time of day is
                     // appended; without it the charge is stamped with the current moment.
@@ -529,6 +533,12 @@ namespace ValdaRio.Alumnos
             if (textImporte.Text == string.Empty)
             {
                 RalriRia.ShowControl.ShowWarning.Show($"El campo {textImporte.Label} no puede estar vacío");
+                return false;
+            }
+
+            if (!decimal.TryParse(textImporte.Text, out _))
+            {
+                RalriRia.ShowControl.ShowWarning.Show($"Debe introducir un importe en el campo {textImporte.Label}");
                 return false;
             }
 

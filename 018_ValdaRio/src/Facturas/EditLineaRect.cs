@@ -79,10 +79,15 @@ namespace ValdaRio.Facturas
                 return;
             }
 
+            if (!decimal.TryParse(numDoLImporte.Text, out decimal importe))
+            {
+                RalriRia.ShowControl.ShowWarning.Show("Debe introducir un importe");
+                return;
+            }
+
             Linea.Unidades = numDoLUnidades.Value;
             Linea.Descripcion = txtDoLNombre.Text;
-            // Throws if the amount box is empty or does not parse with the current culture.
-            Linea.Importe = Convert.ToDecimal(numDoLImporte.Text);
+            Linea.Importe = importe;
             Linea.IdConcepto = cboConceptos1.SelectedItem.Id;
             DialogResult = DialogResult.OK;
             Close();
