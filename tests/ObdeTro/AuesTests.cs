@@ -28,7 +28,7 @@ namespace Tests.ObdeTro
     public class AuesTests
     {
         /// <summary>Certificado con clave RSA, hecho aquí para firmar.</summary>
-        private static X509Certificate2 Certificado()
+        internal static X509Certificate2 Certificado()
         {
             var generador = new RsaKeyPairGenerator();
             generador.Init(new KeyGenerationParameters(new SecureRandom(), 2048));

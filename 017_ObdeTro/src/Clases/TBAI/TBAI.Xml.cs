@@ -240,8 +240,8 @@ namespace ObdeTro.Clases.TBAI
                 XadesService xadesService = new XadesService();
 
                 SignatureParameters parameters = new SignatureParameters();
-                // The Araba policy is the default. Bizkaia and any unknown territory name keep it,
-                // and the "Pruebas" test territories use the same policy as production.
+                // The Araba policy is the default, which any unknown territory name keeps, and the
+                // "Pruebas" test territories use the same policy as production.
                 parameters.SignaturePolicyInfo = new SignaturePolicyInfo();
                 parameters.SignaturePolicyInfo.PolicyIdentifier = "https://ticketbai.araba.eus/tbai/sinadura/";
                 parameters.SignaturePolicyInfo.PolicyHash = "4Vk3uExj7tGn9DyUCPDsV9HRmK6KZfYdRiW3StOjcQA=";
@@ -260,6 +260,8 @@ namespace ObdeTro.Clases.TBAI
                         parameters.SignaturePolicyInfo.PolicyHash = "vSe1CH7eAFVkGN0X2Y7Nl9XGUoBnziDA5BGUSsyt8mg=";
                         break;
                     case "Bizkaia":
+                        parameters.SignaturePolicyInfo.PolicyIdentifier = "https://www.batuz.eus/fitxategiak/batuz/ticketbai/sinadura_elektronikoaren_zehaztapenak_especificaciones_de_la_firma_electronica_v1_0.pdf";
+                        parameters.SignaturePolicyInfo.PolicyHash = "Quzn98x3PMbSHwbUzaj5f5KOpiH0u8bvmwbbbNkO9Es=";
                         break;
                     default:
                         break;
