@@ -177,7 +177,7 @@ namespace ObdeTro.Facturacion
                         ShowWarning.Show(errores);
                         // Indexes ResultadosValidacion[0], so a rejection is expected to carry at
                         // least one validation result.
-                        return (RespuestaEnvioFactura.ConAvisoConexion, result.Salida.Descripcion + ": " + result.Salida.ResultadosValidacion[0].Descripcion);
+                        return (RespuestaEnvioFactura.Rechazada, result.Salida.Descripcion + ": " + result.Salida.ResultadosValidacion[0].Descripcion);
                     }
                     else if (result.Salida.Estado == 0 && result.Salida.ResultadosValidacion?.Length > 0)
                     {
@@ -463,8 +463,8 @@ namespace ObdeTro.Facturacion
 
             (RespuestaEnvioFactura respuesta, string mensaje) = SendXML(filePath, tbai.url, anulacion, tbai.accionZuzendu, silencio);
             // The invoice is marked as processed if it was already sent, or if the service
-            // answered with any Con outcome, warnings included. ErrorConexion and ErrorInterno
-            // record false unless the invoice was already marked as sent.
+            // answered with any Con outcome, warnings included. Rechazada, ErrorConexion and
+            // ErrorInterno record false unless the invoice was already marked as sent.
             bool proceso = factura.EnviadoHacienda || respuesta == RespuestaEnvioFactura.Con || respuesta == RespuestaEnvioFactura.ConAvisoConexion || respuesta == RespuestaEnvioFactura.ConAvisoValidacion;
             // The status code and message are stored even when the send failed, so the stored
             // record always reflects the last attempt.
