@@ -108,8 +108,8 @@ namespace ValdaRio.Tarifas
                 }
             }
             
-            // The DAL is set up and given the DataSet before the central price is sent, so a
-            // failed web call still happens after the local save is prepared.
+            // setDataSet saves the line before the central price is sent, so a failed central
+            // call leaves the line already saved.
             var dal=new WSDal("TarifasLineas");
             dal.NumeroIds=2;
             dal.InicioInsercion=1;
