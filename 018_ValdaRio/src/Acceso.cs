@@ -635,10 +635,8 @@ namespace ValdaRio
 				Aplicacion.SeccionActiva = new DatosCompartidos.Modelos.Seccion(dsSeccion.Tables[0].Rows[0]);
 			});
 			
-			// Waits for six of the seven loads. seccionActiva is not awaited, so
-			// Aplicacion.SeccionActiva may still be unset when the session starts, and an
-			// exception inside that task is not observed here.
-			Task.WaitAll(datosAutoesc,otros,certificado,privilegios, permisos, secciones);
+			// Waits for all seven loads, so Aplicacion.SeccionActiva is set when the session starts.
+			Task.WaitAll(datosAutoesc,otros,certificado,privilegios, permisos, secciones, seccionActiva);
 		}
 
 		/// <summary>

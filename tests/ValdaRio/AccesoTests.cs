@@ -4,6 +4,8 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DatosCompartidos;
 using WSCliente;
@@ -151,6 +153,55 @@ namespace Tests.ValdaRio
                 Assert.True(Aplicacion.IsSesionIniciada);
                 Assert.Equal(1, AuthHeader.UserId);
                 Assert.Equal(Semilla.BBDD, AuthHeader.BBDD);
+            }
+        }
+
+        [Fact]
+        public void LaSeccionActivaEstaCargadaCuandoLaSesionEmpieza()
+        {
+            Aplicacion.SeccionActiva = null;
+            int puerto = PuertoLibre();
+            using (var lento = new HttpListener())
+            using (var acceso = Abre())
+            {
+                // A server that answers the session's section later than the other loads of the login.
+                lento.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
+                lento.Start();
+                Task.Run(() =>
+                {
+                    while (lento.IsListening)
+                    {
+                        HttpListenerContext ctx;
+                        try { ctx = lento.GetContext(); } catch { return; }
+                        Task.Run(() =>
+                        {
+                            if ((ctx.Request.Headers["SOAPAction"] ?? "").Contains("getDataSetSecciones")) Thread.Sleep(3000);
+                            var reenvio = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + _puerto + ctx.Request.Url.PathAndQuery);
+                            reenvio.Method = "POST";
+                            reenvio.Host = ctx.Request.Headers["Host"];
+                            reenvio.ContentType = ctx.Request.ContentType;
+                            reenvio.Headers["SOAPAction"] = ctx.Request.Headers["SOAPAction"];
+                            using (Stream cuerpo = reenvio.GetRequestStream()) ctx.Request.InputStream.CopyTo(cuerpo);
+                            WebResponse respuesta;
+                            try { respuesta = reenvio.GetResponse(); }
+                            catch (WebException ex) when (ex.Response != null) { respuesta = ex.Response; ctx.Response.StatusCode = 500; }
+                            ctx.Response.ContentType = respuesta.ContentType;
+                            using (respuesta) respuesta.GetResponseStream().CopyTo(ctx.Response.OutputStream);
+                            ctx.Response.Close();
+                        });
+                    }
+                });
+                WS.Servicios.SetServerDefecto("http://127.0.0.1:" + puerto + "/pro");
+                try
+                {
+                    Entra(acceso, Semilla.Usuario, Semilla.UsuPassword);
+                    Assert.True(Aplicacion.IsSesionIniciada);
+                    Assert.Equal(Semilla.SecId, Aplicacion.SeccionActiva?.Id);
+                }
+                finally
+                {
+                    WS.Servicios.SetServerDefecto(Servidor.BaseUrl);
+                }
             }
         }
 
