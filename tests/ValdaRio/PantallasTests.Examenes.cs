@@ -141,5 +141,55 @@ namespace Tests.ValdaRio
                     Campo<global::ValdaRio.Examenes.Paneles.PanelConvocatoria>(f, "panelConvocatoria").TMCId);
             }
         }
+
+        [Fact]
+        public void GenerarLaCitacionDeLaFilaElegidaLaPideConSuDniYPermiso()
+        {
+            int puerto = PuertoLibre();
+            var urlAues = typeof(global::ObdeTro.Memoria).GetField("_urlAues", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            urlAues.SetValue(null, "http://127.0.0.1:" + puerto);
+            global::ObdeTro.Comun.certificado = new global::ObdeTro.Clases.Certificados { Dni = "00000000T" };
+            try
+            {
+                using (var servidorAues = new System.Net.HttpListener())
+                using (var f = new Form())
+                {
+                    servidorAues.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
+                    servidorAues.Start();
+                    var recibida = System.Threading.Tasks.Task.Run(() =>
+                    {
+                        var ctx = servidorAues.GetContext();
+                        string cuerpo = new System.IO.StreamReader(ctx.Request.InputStream).ReadToEnd();
+                        byte[] respuesta = System.Text.Encoding.UTF8.GetBytes(
+                            "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
+                            "<GeneraCitacionResponse xmlns=\"http://tempuri.org/\"><GeneraCitacionResult><numErrores>0</numErrores></GeneraCitacionResult></GeneraCitacionResponse>" +
+                            "</soap:Body></soap:Envelope>");
+                        ctx.Response.ContentType = "text/xml; charset=utf-8";
+                        ctx.Response.OutputStream.Write(respuesta, 0, respuesta.Length);
+                        ctx.Response.Close();
+                        return cuerpo;
+                    });
+                    var consulta = new global::ValdaRio.Examenes.AUESfolder.ConsultaCitasCtrl();
+                    f.Controls.Add(consulta);
+                    Muestra(f);
+                    // A DGT appointment as the consultation lists it.
+                    consulta.GetType().GetField("fechas", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(consulta, new[]
+                    {
+                        new global::ConsultaAUESService.citaNuevaConsultaWS { dni = "12345678Z", permiso = "B", fechaPeticionCita = new DateTime(2026, 3, 2), estado = "Pendiente Cita Jefatura" }
+                    });
+                    consulta.GetType().GetMethod("MuestraDatos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(consulta, null);
+                    var grid = Campo<DataGridView>(consulta, "dgvAlumnosConv");
+                    grid.Rows[0].Selected = true;
+                    Llama(consulta, "generarConvocatoriaToolStripMenuItem_Click");
+                    Assert.True(recibida.Wait(20000));
+                    Assert.Contains("<fecha>2026-03-02T00:00:00</fecha><citacion><doiAlumno xmlns=\"\">12345678Z</doiAlumno><tipoPermiso xmlns=\"\">B</tipoPermiso></citacion>", recibida.Result);
+                }
+            }
+            finally
+            {
+                urlAues.SetValue(null, null);
+                global::ObdeTro.Comun.certificado = null;
+            }
+        }
     }
 }

@@ -78,13 +78,13 @@ namespace ValdaRio.Examenes.AUESfolder
             if (dgvAlumnosConv.SelectedRows.Count == 0)
                 return;
             DataGridViewRow rowSeleccionado = dgvAlumnosConv.SelectedRows[0];
-            ConsultaAUESService.citaciones fila = (ConsultaAUESService.citaciones)rowSeleccionado.DataBoundItem;
+            citaNuevaConsultaWS fila = (citaNuevaConsultaWS)rowSeleccionado.DataBoundItem;
             var citacion = new ConsultaAUESService.citaciones
             {
-                doiAlumno = fila.doiAlumno,
-                tipoPermiso = fila.tipoPermiso
+                doiAlumno = fila.dni,
+                tipoPermiso = fila.permiso
             };
-            respuestaGeneraCitacion res = _AuesTest.GeneraCitacion(_identificacionAues, _fecha.fechaPeticionCita, citacion);
+            respuestaGeneraCitacion res = _AuesTest.GeneraCitacion(_identificacionAues, fila.fechaPeticionCita, citacion);
             // The grid is refreshed only when the service reports no errors; otherwise nothing
             // visible changes.
             if (res.numErrores == 0)
@@ -322,15 +322,15 @@ namespace ValdaRio.Examenes.AUESfolder
             if (dgvAlumnosConv.SelectedRows.Count == 0)
                 return;
             DataGridViewRow rowSeleccionado = dgvAlumnosConv.SelectedRows[0];
-            ConsultaAUESService.citaciones fila = (ConsultaAUESService.citaciones)rowSeleccionado.DataBoundItem;
+            citaNuevaConsultaWS fila = (citaNuevaConsultaWS)rowSeleccionado.DataBoundItem;
             var citacion = new ConsultaAUESService.citaciones
             {
-                doiAlumno = fila.doiAlumno,
-                tipoPermiso = fila.tipoPermiso,
-                horaExamen = fila.horaExamen,
+                doiAlumno = fila.dni,
+                tipoPermiso = fila.permiso,
+                horaExamen = fila.fechaExamen.ToString("HH:mm"),
             };
 
-            respuestaAsignaResultado res = _AuesTest.AsignaResultado(_identificacionAues, _fecha.fechaPeticionCita, citacion, (int)resultado);
+            respuestaAsignaResultado res = _AuesTest.AsignaResultado(_identificacionAues, fila.fechaPeticionCita, citacion, (int)resultado);
             if (res.numErrores == 0)
                 MuestraDatos();
         }
