@@ -199,7 +199,7 @@ namespace DatosCompartidos
         public static extern int ScriptorListReaders(
             int context,
             string groups,
-            string readers,
+            char[] readers,
             ref int size);
 
         [DllImport("winscard.dll", EntryPoint = "SCardTransmit", SetLastError = true)]

@@ -325,7 +325,7 @@ namespace ValdaRio.Clases
 			Collection<string> LectNom = new Collection<string>();
 			if (DatosCompartidos.ApiWindows.ScriptorListReaders(nContext, null, null, ref Longitud) == 0)
 			{
-				string Nombres = "".PadLeft(Longitud);
+				char[] Nombres = new char[Longitud];
 				if (DatosCompartidos.ApiWindows.ScriptorListReaders(nContext, null, Nombres, ref Longitud) == 0)
 				{
 					var Nombre = string.Empty;
