@@ -36,6 +36,8 @@ namespace solmeVia
             // have fired when the toolbar is clicked.
             if (dgvAlumnos.SelectedRows.Count > 0)
                 dgvAlumnos.SelectedRows[0].Cells["CuaObservaciones"].Value = txtObservaciones.Text;
+            // Rows saved with every visible period decided.
+            int evaluados = 0;
             // SE GUARDA EL RESULTADO DEFINITIVO DEL ALUMNO
             foreach (DataGridViewRow row in dgvAlumnos.Rows)
             {
@@ -59,13 +61,13 @@ namespace solmeVia
                 {
                     // A value of 2 is the checkbox's indeterminate state, meaning the period is
                     // still undecided. Each branch of this chain covers one period count, from
-                    // five down to one. The course becomes "Finalizado" once a row has every
-                    // visible period at 0 or 1.
+                    // five down to one. A row counts as evaluated when it has every visible
+                    // period at 0 or 1.
                     if ((int)row.Cells["CuaP1"].Value != 2 && dgvAlumnos.Columns[8].Visible && (int)row.Cells["CuaP2"].Value != 2 && dgvAlumnos.Columns[9].Visible
                          && (int)row.Cells["CuaP3"].Value != 2 && dgvAlumnos.Columns[10].Visible && (int)row.Cells["CuaP4"].Value != 2
                          && dgvAlumnos.Columns[11].Visible && (int)row.Cells["CuaP5"].Value != 2)
                     {
-                        resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                        evaluados++;
                     }
                     else
                     {
@@ -73,7 +75,7 @@ namespace solmeVia
                          && (int)row.Cells["CuaP3"].Value != 2 && dgvAlumnos.Columns[10].Visible && (int)row.Cells["CuaP4"].Value != 2
                          && dgvAlumnos.Columns[11].Visible == false)
                         {
-                            resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                            evaluados++;
                         }
                         else
                         {
@@ -81,34 +83,33 @@ namespace solmeVia
                          && (int)row.Cells["CuaP3"].Value != 2 && dgvAlumnos.Columns[10].Visible == false
                          && dgvAlumnos.Columns[11].Visible == false)
                             {
-                                resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                                evaluados++;
                             }
                             else
                             {
                                 if ((int)row.Cells["CuaP1"].Value != 2 && dgvAlumnos.Columns[8].Visible && (int)row.Cells["CuaP2"].Value != 2 && dgvAlumnos.Columns[9].Visible == false
                          && dgvAlumnos.Columns[10].Visible == false && dgvAlumnos.Columns[11].Visible == false)
                                 {
-                                    resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                                    evaluados++;
                                 }
                                 else
                                 {
                                     if ((int)row.Cells["CuaP1"].Value != 2 && dgvAlumnos.Columns[8].Visible == false && dgvAlumnos.Columns[9].Visible == false
                          && dgvAlumnos.Columns[10].Visible == false && dgvAlumnos.Columns[11].Visible == false)
                                     {
-                                        resultado = WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid);
+                                        evaluados++;
                                     }
                                 }
                             }
                         }
                     }
-                    // resultado now holds the state-update result when a branch ran. Otherwise it still
-                    // holds the positive save result, so this check passes.
-                    if (resultado <= 0)
-                    {
-                        ShowControl.ShowWarning.Show("Es estado no se guardó correctamente");
-                        break;
-                    }
                 }
+            }
+            // The course becomes "Finalizado" once, when every row was saved and evaluated.
+            if (evaluados > 0 && evaluados == dgvAlumnos.Rows.Count)
+            {
+                if (WSCliente.WS.Servicios.MyWSCursos.updateEstadoCurso("Finalizado", curid) <= 0)
+                    ShowControl.ShowWarning.Show("Es estado no se guardó correctamente");
             }
             Close();
         }
