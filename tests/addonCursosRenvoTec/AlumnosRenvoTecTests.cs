@@ -78,5 +78,17 @@ namespace Tests.addonCursosRenvoTec
 
             Assert.Equal(new[] { "16:00 - 18:00 Irene Soto " }, horas);
         }
+
+        [Fact]
+        public void ElegirTodosEnElEstadoDelAlumnoNoSeLeeComoSinEvaluar()
+        {
+            using (global::addonCursosRenvoTec.Controles.cboEstadoAlumno estado = new global::addonCursosRenvoTec.Controles.cboEstadoAlumno { OpcionTodos = true })
+            {
+                estado.SelectedIndex = 0;
+                Assert.Null(estado.EstadoAlumno);
+                estado.SelectedIndex = 2;
+                Assert.Equal(global::addonCursosRenvoTec.Controles.EstadoAlumno.Apto, estado.EstadoAlumno);
+            }
+        }
     }
 }

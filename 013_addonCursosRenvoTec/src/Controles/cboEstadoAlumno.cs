@@ -64,25 +64,28 @@ namespace addonCursosRenvoTec.Controles
         }
         /// <summary>
         /// Reads the selected text back into the enum by turning spaces into underscores, so "Sin
-        /// evaluar" parses as Sin_evaluar.
+        /// evaluar" parses as Sin_evaluar; "Todos" reads as null.
         /// </summary>
-        public EstadoAlumno EstadoAlumno
+        public EstadoAlumno? EstadoAlumno
         {
             get
             {
                 // With nothing selected the getter reports Sin_evaluar rather than failing.
                 if (SelectedItem == null)
                 {
-                    return EstadoAlumno.Sin_evaluar;
+                    return Controles.EstadoAlumno.Sin_evaluar;
                 }
                 EstadoAlumno result;
-                _ = Enum.TryParse(SelectedItem.ToString().Replace(" ", "_"), out result);
+                if (!Enum.TryParse(SelectedItem.ToString().Replace(" ", "_"), out result))
+                {
+                    return null;
+                }
                 return result;
             }
 
             set
             {
-                SelectedIndex = (int)value + (_opcionTodos ? 1 : 0);
+                SelectedIndex = value == null ? (_opcionTodos ? 0 : -1) : (int)value + (_opcionTodos ? 1 : 0);
             }
         }
         /// <summary>
