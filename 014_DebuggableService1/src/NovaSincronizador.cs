@@ -376,7 +376,7 @@ namespace NovaSincronizadorServicio
                                     }
 
                                     token += 1;
-                                } while (Convert.ToBoolean(dsTest.Tables["Resumen"].Rows[0]["MaxRegistros"]));
+                                } while (dsTest != null && Convert.ToBoolean(dsTest.Tables["Resumen"].Rows[0]["MaxRegistros"]));
                             }
 
                             LogSincronizado.Info("Modificados gestión: Finalizado");
