@@ -155,6 +155,39 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void WidgetNuevo_SeColocaConSuTamanoYNoConElDelAnterior()
+        {
+            // La vista previa, los límites y los solapes usaban el tamaño del widget anterior: tras uno de 6 x 2, uno nuevo de
+            // la lista llevado a la penúltima columna se soltaba cuatro columnas más a la izquierda.
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                DashboardPanel panel = Muestra(form);
+                DisposicionTests.Bombea(500);
+                // Sobre la cuadrícula vacía.
+                panel.gridWidgets.Controls.Clear();
+                MethodInfo entrar = typeof(DashboardPanel).GetMethod("gridWidgets_DragEnter", BindingFlags.Instance | BindingFlags.NonPublic);
+                MethodInfo pasar = typeof(DashboardPanel).GetMethod("gridWidgets_DragOver", BindingFlags.Instance | BindingFlags.NonPublic);
+                MethodInfo soltar = typeof(DashboardPanel).GetMethod("gridWidgets_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic);
+                Action<GnWidget, int, int> arrastra = (widget, columna, fila) =>
+                {
+                    // Tras una suelta se abre la lista y la cuadrícula estrecha: las celdas se miden en cada arrastre.
+                    DisposicionTests.Bombea(300);
+                    int[] anchos = panel.gridWidgets.GetColumnWidths(), altos = panel.gridWidgets.GetRowHeights();
+                    Point sitio = panel.gridWidgets.PointToScreen(new Point(anchos.Take(columna).Sum() + anchos[columna] / 2, altos.Take(fila).Sum() + altos[fila] / 2));
+                    foreach (MethodInfo paso in new[] { entrar, pasar, soltar })
+                        paso.Invoke(panel, new object[] { panel.gridWidgets, new DragEventArgs(new DataObject(widget), 0, sitio.X, sitio.Y, DragDropEffects.Copy, DragDropEffects.Copy) });
+                };
+                // Se coloca uno de 6 x 2 y se quita con su icono de borrar.
+                GnWidget titulo = new ADTitulo { Columnas = 6, Filas = 2 };
+                arrastra(titulo, 0, 0);
+                panel.gridWidgets.Controls.Remove(titulo);
+                GnWidget nuevo = new ADAltaAlumno();
+                arrastra(nuevo, 23, 5);
+                Assert.Equal(new TableLayoutPanelCellPosition(23, 5), panel.gridWidgets.GetCellPosition(nuevo));
+            }
+        }
+
+        [Fact]
         public void RestaurarPorDefecto_EnVistaDeDiseno_MuestraLosWidgets()
         {
             // En la vista de diseño LoadWidgets volvía sin cargar (su guarda de diseñador es también la vista de diseño):

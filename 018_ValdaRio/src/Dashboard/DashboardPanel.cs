@@ -201,6 +201,10 @@ namespace ValdaRio.Dashboard
             {
                 Console.WriteLine("Se ha recibido un GnWidget válido: " + widget.GetType().FullName);
                 _widget = widget;
+                // DragOver's preview, bounds and overlap checks take this widget's span, which the
+                // drop gives at least one cell.
+                _columnas = Math.Max(widget.Columnas, 1);
+                _filas    = Math.Max(widget.Filas, 1);
                 e.Effect = DragDropEffects.Copy;
             }
             else
