@@ -232,6 +232,27 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void CancelarLaSeleccionDeDatosDeFacturacionNoGuardaLosDelAlumnoComoOtros()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Agenda.PanelControlAgenda { TipoAgenda = global::ValdaRio.Agenda.PanelControlAgenda.eTipoAgenda.DatosFacturacionVenta };
+                f.Controls.Add(panel);
+                Muestra(f);
+                panel.Alumno = ana;
+                // As a user on Datos de facturación, showing the student's own data: opens the menu, chooses Seleccionar, closes
+                // the search, then changes page (Alumnos.MostrarPanel saves the panel when it has changes).
+                Llama(panel, "toolStripDropDownDatos_Click");
+                Tests.addonADR.Pantalla.AlAbrirse<global::ValdaRio.Facturas.DatosFacturacion.BusquedaDatosFacturacion>(() => Llama(panel, "toolStripMenuDatosAgenda_Click"));
+                if (panel.Cambios)
+                    panel.GuardaDatos();
+            }
+            Assert.Empty(_almacen.Tabla("Agenda").Rows);
+            Assert.Equal("", WsStandIn.Respuesta.Escalar(_almacen.Tabla("Alumnos").Rows.Cast<DataRow>().Single()["AluDatosFactura"]));
+        }
+
+        [Fact]
         public void UnaFechaEscritaEnLaFilaNuevaAntesQueElPermisoSeGuardaConEl()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

@@ -158,7 +158,6 @@ namespace ValdaRio.Agenda
 
         private void toolStripMenuDatosAgenda_Click(object sender, EventArgs e)
         {
-            _tipoDatos = eTipoDatos.Seleccionar;
             // Agenda and Representante search contacts; both billing types use the billing search
             // filtered by sale or purchase.
             if (TipoAgenda == eTipoAgenda.Agenda || TipoAgenda == eTipoAgenda.Representante)
@@ -168,7 +167,7 @@ namespace ValdaRio.Agenda
                     if (bs.ShowDialog(this) == DialogResult.OK)
                     {
                         // Picking the record already shown changes nothing and does not flag a
-                        // change. Cancelling returns before the menu state is updated.
+                        // change. Cancelling returns before the mode and the menu state are updated.
                         if (bs.AgeId != this.AgeId)
                         {
                             this.AgeId = bs.AgeId;
@@ -213,6 +212,7 @@ namespace ValdaRio.Agenda
                 }
             }
             
+            _tipoDatos = eTipoDatos.Seleccionar;
             this.toolStripMenuDatosCliente.Checked = false;
             this.toolStripMenuDatosNuevo.Checked = false;
             this.toolStripDropDownDatos.Text = toolStripMenuDatosAgenda.Tag.ToString();
