@@ -253,6 +253,27 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElPanelDeOtrosDatosRehechoNoRepiteLosPermisos()
+        {
+            int libres = HilosLibres();
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelOtrosDatos();
+                f.Controls.Add(panel);
+                Muestra(f);
+                var permisos = ((System.Windows.Forms.DataGridViewComboBoxColumn)Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1").Columns["Permiso"]).Items;
+                EsperaCargas(libres);
+                Espera(() => permisos.Count > 1);
+                int cuantos = permisos.Count;
+                // Each new handle of the panel filled the licence list again: its entries came twice.
+                typeof(System.Windows.Forms.Control).GetMethod("RecreateHandle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(panel, null);
+                EsperaCargas(libres);
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(cuantos, permisos.Count);
+            }
+        }
+
+        [Fact]
         public void UnaFechaEscritaEnLaFilaNuevaAntesQueElPermisoSeGuardaConEl()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

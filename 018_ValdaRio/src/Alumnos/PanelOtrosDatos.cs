@@ -92,6 +92,8 @@ namespace ValdaRio.Alumnos
                 {
                     var cbx = (DataGridViewComboBoxColumn)dataGridView1.Columns["Permiso"];
 
+                    // Emptied first: a handle made again runs this once more.
+                    cbx.Items.Clear();
                     // The blank first entry lets the user choose no permission.
                     cbx.Items.Add("");
 
