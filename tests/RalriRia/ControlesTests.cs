@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -279,6 +280,25 @@ namespace Tests.RalriRiaControles
                 Assert.Equal(0, numero.Value);
                 caja.Text = "";
                 Assert.Equal(0, numero.Value);
+            }
+        }
+
+        [Fact]
+        public void ListaDeUsuariosDelChat_AlQuitarUnUsuarioDesapareceSuFila()
+        {
+            // Un usuario inactivo no tiene fila y las filas van por fecha del último mensaje, no en el orden de la lista.
+            var ana = new RalriRia.Chat.Modelos.Usuario { Id = 1, Nombre = "Ana", Activo = true, FechaUltimoMensaje = new DateTime(2024, 1, 1) };
+            var baja = new RalriRia.Chat.Modelos.Usuario { Id = 2, Nombre = "Baja", Activo = false };
+            var luis = new RalriRia.Chat.Modelos.Usuario { Id = 3, Nombre = "Luis", Activo = true, FechaUltimoMensaje = new DateTime(2024, 2, 1) };
+            using (var lista = new global::ObdeTro.Controles.Chat.CtlListaUsuarios())
+            {
+                lista.Usuarios = new System.ComponentModel.BindingList<RalriRia.Chat.Modelos.Usuario> { ana, baja, luis };
+                lista.Usuarios.Remove(ana);
+                Assert.Equal(new[] { "ctlUsuario3" }, lista.Controls.Cast<Control>().Select(c => c.Name));
+                lista.Usuarios.Remove(baja);
+                Assert.Equal(new[] { "ctlUsuario3" }, lista.Controls.Cast<Control>().Select(c => c.Name));
+                lista.Usuarios.Remove(luis);
+                Assert.Empty(lista.Controls);
             }
         }
     }

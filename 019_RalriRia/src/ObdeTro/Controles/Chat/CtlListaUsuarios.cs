@@ -74,9 +74,9 @@ namespace ObdeTro.Controles.Chat
                     agregaNuevoElemento(_usuarios[e.NewIndex]);
                     break;
                 case ListChangedType.ItemDeleted:
-                    // The list index is used as a control index, which only lines up when every
-                    // user is active and the controls are still in list order.
-                    quitaElemento(e.NewIndex);
+                    // The list index does not give the row: an inactive user has no control and the
+                    // controls are in date order, so the row taken is the one whose user left the list.
+                    quitaElemento();
                     break;
                 case ListChangedType.ItemChanged:
                     cambiaElemento(e.NewIndex);
@@ -172,9 +172,9 @@ namespace ObdeTro.Controles.Chat
             CtlUsuario_OnSeleccionado(control, EventArgs.Empty);
         }
 
-        private void quitaElemento(int index)
+        private void quitaElemento()
         {
-            Controls.RemoveAt(index);
+            Controls.Remove(Controls.Cast<CtlUsuario>().FirstOrDefault(c => !_usuarios.Contains(c.Usuario)));
         }
         private void cambiaElemento(int index)
         {
