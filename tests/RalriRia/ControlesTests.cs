@@ -284,6 +284,32 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
+        public void GnDateTimePicker_LaFechaEscritaSeLeeDiaMesAnoEnCualquierCultura()
+        {
+            // En una cultura que pone el mes delante, 31/12/2024 no se leía y 05/03/2024 pasaba a ser el 3 de mayo.
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (var fecha = new GnDateTimePicker())
+                using (var opcional = new GnDateTimePickerNullable())
+                {
+                    var caja = (MaskedTextBox)fecha.Controls[0];
+                    caja.Text = "31/12/2024";
+                    Assert.Equal(new DateTime(2024, 12, 31), fecha.Value.Date);
+                    caja.Text = "05/03/2024";
+                    Assert.Equal(new DateTime(2024, 3, 5), fecha.Value.Date);
+                    ((MaskedTextBox)opcional.Controls[0]).Text = "31/12/2024";
+                    Assert.Equal(new DateTime(2024, 12, 31), opcional.Value);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        [Fact]
         public void ListaDeUsuariosDelChat_AlQuitarUnUsuarioDesapareceSuFila()
         {
             // Un usuario inactivo no tiene fila y las filas van por fecha del último mensaje, no en el orden de la lista.

@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -513,7 +514,7 @@ namespace RalriRia.DateTimePickers
             Value = DateTime.Now;
             maskedTextBox.Text = Value.ToString("dd/MM/yyyy");
             }
-         else if ( !DateTime.TryParse(maskedTextBox.Text,out DateTime fecha) )
+         else if ( !DateTime.TryParse(maskedTextBox.Text, new CultureInfo("es-ES"), DateTimeStyles.None, out DateTime fecha) )
             {
             // Text that cannot be parsed keeps focus in the box until a valid date is typed.
             e.Cancel = true;
@@ -541,9 +542,9 @@ namespace RalriRia.DateTimePickers
             {
             return;
             }
-         // Parsing uses the current culture, so the dd/MM/yyyy text is read correctly only where
-         // that culture orders day before month.
-         if ( !DateTime.TryParse(maskedTextBox.Text, out DateTime fecha) )
+         // The box is written dd/MM/yyyy, so it is read day first whatever order the current
+         // culture uses.
+         if ( !DateTime.TryParse(maskedTextBox.Text, new CultureInfo("es-ES"), DateTimeStyles.None, out DateTime fecha) )
             {
             return;
             }

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -327,7 +328,7 @@ namespace RalriRia.DateTimePickers
             }
             // Text that does not parse keeps focus in the box by cancelling validation; the
             // previous Value is left untouched.
-            if (!DateTime.TryParse(maskedTextBox.Text, out var Input))
+            if (!DateTime.TryParse(maskedTextBox.Text, new CultureInfo("es-ES"), DateTimeStyles.None, out var Input))
             {
                 e.Cancel = true;
                 return;
@@ -359,9 +360,9 @@ namespace RalriRia.DateTimePickers
                 return;
             }
 
-            // TryParse uses the current culture, so the dd/MM order matches the mask only under a
-            // culture that reads day first.
-            if (!DateTime.TryParse(maskedTextBox.Text, out var Input))
+            // The box is written dd/MM/yyyy, so it is read day first whatever order the current
+            // culture uses.
+            if (!DateTime.TryParse(maskedTextBox.Text, new CultureInfo("es-ES"), DateTimeStyles.None, out var Input))
             {
                 return;
             }
