@@ -327,5 +327,27 @@ namespace Tests.RalriRiaControles
                 Assert.Empty(lista.Controls);
             }
         }
+
+        [Fact]
+        public void GnToolStripComboBox_LaEtiquetaElAnchoYElIconoPuestosDespuesColocanElCombo()
+        {
+            // Como en el Diario: Label, AnchoCombo y Svg se ponen tras crear el elemento.
+            byte[] icono = Encoding.UTF8.GetBytes("<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"10\" height=\"10\"><rect width=\"10\" height=\"10\"/></svg>");
+            using (var combo = new GnToolStripComboBox())
+            {
+                var interior = combo.Control.Controls[0];
+                int ancho = combo.Width;
+                combo.Label = "Vehículo";
+                Assert.True(interior.Left > 3 && combo.Width > ancho);
+                int izquierda = interior.Left;
+                ancho = combo.Width;
+                combo.AnchoCombo = 200;
+                Assert.Equal(ancho + 100, combo.Width);
+                combo.Svg = SvgFile.GetFrom("icono", icono);
+                Assert.True(interior.Left > izquierda);
+                combo.Svg = null;
+                Assert.Equal(izquierda, interior.Left);
+            }
+        }
     }
 }

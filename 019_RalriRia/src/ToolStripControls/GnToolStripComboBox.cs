@@ -38,6 +38,7 @@ namespace RalriRia.ToolStripControls
                 if (_anchoCombo != value)
                 {
                     _anchoCombo = value;
+                    _anchoAnterior = 0;
                     AjustaElementos();
                     this.Owner?.PerformLayout();
                 }
@@ -85,6 +86,7 @@ namespace RalriRia.ToolStripControls
                 if (_label != value)
                 {
                     _label = value;
+                    _anchoAnterior = 0;
                     AjustaElementos();
                 }
             }
@@ -138,12 +140,13 @@ namespace RalriRia.ToolStripControls
                 if (this._svg != value)
                 {
                     this._svg = value;
+                    _anchoAnterior = 0;
 
-                    // Clearing the icon returns before relayout, so the space it took stays
-                    // reserved until the next width change.
+                    // Clearing the icon lays the item out again without the space it took.
                     if (this._svg == null)
                     {
                         this._imagen = null;
+                        this.AjustaElementos();
                         return;
                     }
 
@@ -312,11 +315,11 @@ namespace RalriRia.ToolStripControls
         {
             if (_gnComboBox == null) return;
 
-            // Width is the only change detector: when the width is unchanged the whole layout is
-            // skipped, even if the label, icon or combo width changed. Because each pass sets the
-            // item's width itself, a second call right after one that already applied its new
-            // width returns at once, which keeps the Owner.PerformLayout calls below from
-            // recursing through OnBoundsChanged.
+            // Width is the change detector: when the width is unchanged the layout is skipped
+            // (the Label, AnchoCombo and Svg setters clear _anchoAnterior so their change is laid
+            // out). Because each pass sets the item's width itself, a second call right after one
+            // that already applied its new width returns at once, which keeps the
+            // Owner.PerformLayout calls below from recursing through OnBoundsChanged.
             if (_anchoAnterior == this.Width)
                 return;
 
