@@ -253,6 +253,36 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElegirUnosDatosDeFacturacionTrasAnadirLosEnlazaSinCopiarlos()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            _almacen.Agrega("Agenda", "AgeId", 1, "AgeNombre", "Talleres Este", "AgeDni", "12345678Z", "AgeTipoAgenda", "DatosFacturacionVenta", "AgeActivo", true, "AgeSecId", 1);
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            using (var elige = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                var panel = new global::ValdaRio.Agenda.PanelControlAgenda { TipoAgenda = global::ValdaRio.Agenda.PanelControlAgenda.eTipoAgenda.DatosFacturacionVenta };
+                f.Controls.Add(panel);
+                Muestra(f);
+                panel.Alumno = ana;
+                // As a user: chooses Añadir, then Seleccionar, and accepts the stored record that the search lists.
+                elige.Tick += (s, e) =>
+                {
+                    var bs = System.Windows.Forms.Application.OpenForms.OfType<global::ValdaRio.Facturas.DatosFacturacion.BusquedaDatosFacturacion>().FirstOrDefault();
+                    if (bs == null || Campo<System.Windows.Forms.DataGridView>(bs, "dataGridView1").SelectedRows.Count == 0) return;
+                    elige.Stop();
+                    Llama(bs, "toolStripAceptar_Click");
+                };
+                elige.Start();
+                Llama(panel, "toolStripMenuDatosNuevo_Click");
+                Llama(panel, "toolStripMenuDatosAgenda_Click");
+                if (panel.Cambios)
+                    panel.GuardaDatos();
+            }
+            Assert.Equal(new object[] { "Talleres Este" }, _almacen.Tabla("Agenda").Rows.Cast<DataRow>().Select(r => r["AgeNombre"]));
+            Assert.Equal("1", WsStandIn.Respuesta.Escalar(_almacen.Tabla("Alumnos").Rows.Cast<DataRow>().Single()["AluDatosFactura"]));
+        }
+
+        [Fact]
         public void ElPanelDeOtrosDatosRehechoNoRepiteLosPermisos()
         {
             int libres = HilosLibres();

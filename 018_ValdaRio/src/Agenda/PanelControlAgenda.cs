@@ -213,6 +213,8 @@ namespace ValdaRio.Agenda
             }
             
             _tipoDatos = eTipoDatos.Seleccionar;
+            // A chosen record is saved as itself, even after Añadir.
+            ForzarNuevo = false;
             this.toolStripMenuDatosCliente.Checked = false;
             this.toolStripMenuDatosNuevo.Checked = false;
             this.toolStripDropDownDatos.Text = toolStripMenuDatosAgenda.Tag.ToString();
