@@ -100,7 +100,16 @@ namespace Tests.ValdaRio
                         f.textUnitario.Text = "";
                         Llama(f, "toolStripAceptar_Click");
                     }
-                    Assert.Equal(new[] { "Debe introducir un importe en el campo Pago", "Debe introducir un importe en el campo Importe unitario" }, avisos.Textos);
+                    // A supplier's charge takes negative units: a lone sign is no number of units.
+                    using (var f = new global::ValdaRio.Alumnos.CargoManual { AluId = 1, AgeId = 1 })
+                    {
+                        f.Cargo_o_Pago(global::ValdaRio.Alumnos.CargoManual.eTipoMovimiento.Cargo);
+                        Muestra(f);
+                        f.textUnitario.Text = "20";
+                        f.textUnidades.Text = "-";
+                        Llama(f, "toolStripAceptar_Click");
+                    }
+                    Assert.Equal(new[] { "Debe introducir un importe en el campo Pago", "Debe introducir un importe en el campo Importe unitario", "El campo unidades no puede estar vacío" }, avisos.Textos);
                 }
             });
             Assert.Empty(_almacen.Tabla("Caja").Rows.Cast<DataRow>().Where(c => WsStandIn.Respuesta.Escalar(c["CajAluId"]) == "1"));

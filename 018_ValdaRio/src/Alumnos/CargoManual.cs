@@ -85,7 +85,8 @@ namespace ValdaRio.Alumnos
                 // payment in that order.
                 if (TipoMovimiento != eTipoMovimiento.Pago)
                 {
-                    if (textUnidades.Text == string.Empty)
+                    // A supplier's units may be negative, so a lone "-" reads as no units too.
+                    if (!int.TryParse(textUnidades.Text, out _))
                     {
                         RalriRia.ShowControl.ShowWarning.Show("El campo unidades no puede estar vacío");
                         return;
