@@ -188,6 +188,49 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void WidgetNuevoDeLaLista_SeVeConElTamanoDeSuEntrada()
+        {
+            // El widget que se arrastraba desde la lista se creaba sin el tamaño de su entrada (Calendario, 4 x 4): la vista
+            // previa lo mostraba, y la suelta lo ponía, en una sola celda.
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                DashboardPanel panel = Muestra(form);
+                DisposicionTests.Bombea(500);
+                panel.AlternarVista();
+                panel.gridWidgets.Controls.Clear();
+                DisposicionTests.Bombea(300);
+                ListBox lista = (ListBox)typeof(DashboardPanel).GetField("listWidgets", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+                lista.SelectedIndex = lista.FindStringExact("Calendario");
+                Point dentro = panel.gridWidgets.PointToScreen(new Point(100, 100));
+                FieldInfo previa = typeof(DashboardPanel).GetField("_previewWidget", BindingFlags.Instance | BindingFlags.NonPublic);
+                int latido = 0, columnas = 0, filas = 0;
+                using (Timer reloj = new Timer { Interval = 300 })
+                {
+                    reloj.Tick += (s, e) =>
+                    {
+                        IntPtr pantalla = XOpenDisplay(IntPtr.Zero);
+                        // Entrar en la cuadrícula da DragEnter; el siguiente movimiento, DragOver y su vista previa.
+                        if (latido < 2) XTestFakeMotionEvent(pantalla, -1, dentro.X + latido, dentro.Y, IntPtr.Zero);
+                        else if (latido == 2)
+                        {
+                            Control vista = (Control)previa.GetValue(panel);
+                            if (vista != null) { columnas = panel.gridWidgets.GetColumnSpan(vista); filas = panel.gridWidgets.GetRowSpan(vista); }
+                            XTestFakeButtonEvent(pantalla, 1, true, IntPtr.Zero); XTestFakeButtonEvent(pantalla, 1, false, IntPtr.Zero);
+                        }
+                        XCloseDisplay(pantalla);
+                        latido++;
+                    };
+                    reloj.Start();
+                    MethodInfo coger = typeof(DashboardPanel).GetMethod("listWidgets_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                    form.BeginInvoke(new Action(() => coger.Invoke(panel, new object[] { lista, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })));
+                    DisposicionTests.Bombea(2500);
+                }
+                Assert.Equal(4, columnas);
+                Assert.Equal(4, filas);
+            }
+        }
+
+        [Fact]
         public void RestaurarPorDefecto_EnVistaDeDiseno_MuestraLosWidgets()
         {
             // En la vista de diseño LoadWidgets volvía sin cargar (su guarda de diseñador es también la vista de diseño):

@@ -179,6 +179,8 @@ namespace ValdaRio.Dashboard
                 {
                     // Imprimir el tipo real
                     Console.WriteLine("Iniciando arrastre con instancia real de: " + widget.GetType().FullName);
+                    // El tamaño que declara su entrada de la lista
+                    widget.SetNewSize(selectedItem.Columnas, selectedItem.Filas);
 
                     // Inicia el arrastre y soltado con el tipo correcto
                     listWidgets.DoDragDrop(widget, DragDropEffects.Copy);
