@@ -27,6 +27,21 @@ namespace Tests.ObdeTro
     [Collection("WsStandIn")]
     public class AuesTests
     {
+        /// <summary>Contesta la primera petición al servidor con el cuerpo dado y devuelve el de la petición.</summary>
+        internal static Task<string> Contesta(HttpListener servidor, string tipo, string respuesta)
+        {
+            return Task.Run(() =>
+            {
+                HttpListenerContext ctx = servidor.GetContext();
+                string cuerpo = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                byte[] bytes = Encoding.UTF8.GetBytes(respuesta);
+                ctx.Response.ContentType = tipo;
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+                return cuerpo;
+            });
+        }
+
         /// <summary>Certificado con clave RSA, hecho aquí para firmar.</summary>
         internal static X509Certificate2 Certificado()
         {
@@ -71,20 +86,11 @@ namespace Tests.ObdeTro
             {
                 servidorAues.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
                 servidorAues.Start();
-                Task<string> recibida = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = servidorAues.GetContext();
-                    string cuerpo = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                    byte[] respuesta = Encoding.UTF8.GetBytes(
-                        "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>" +
-                        "<impl:BusquedaAspirantesTeoricoResponse xmlns:impl=\"http://impl.webservices.comunicaciones.intra.aues.trafico.es/\">" +
-                        "<impl:respuestaBusquedaTeorico><numErrores>0</numErrores></impl:respuestaBusquedaTeorico>" +
-                        "</impl:BusquedaAspirantesTeoricoResponse></soapenv:Body></soapenv:Envelope>");
-                    ctx.Response.ContentType = "text/xml";
-                    ctx.Response.OutputStream.Write(respuesta, 0, respuesta.Length);
-                    ctx.Response.Close();
-                    return cuerpo;
-                });
+                Task<string> recibida = Contesta(servidorAues, "text/xml",
+                    "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>" +
+                    "<impl:BusquedaAspirantesTeoricoResponse xmlns:impl=\"http://impl.webservices.comunicaciones.intra.aues.trafico.es/\">" +
+                    "<impl:respuestaBusquedaTeorico><numErrores>0</numErrores></impl:respuestaBusquedaTeorico>" +
+                    "</impl:BusquedaAspirantesTeoricoResponse></soapenv:Body></soapenv:Envelope>");
 
                 DataSet ds = new AUESWrapper(0).BusquedaAspirantesTeorico(new DateTime(2026, 3, 2), new DateTime(2026, 3, 6));
                 Assert.True(recibida.Wait(20000));

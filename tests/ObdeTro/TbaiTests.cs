@@ -64,18 +64,11 @@ namespace Tests.ObdeTro
             {
                 hacienda.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
                 hacienda.Start();
-                Task atendida = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = hacienda.GetContext();
-                    // The tax office's answer for a rejected invoice: state 1 with its reasons.
-                    byte[] cuerpo = Encoding.UTF8.GetBytes(
-                        "<T:TicketBaiResponse xmlns:T=\"urn:ticketbai:emision\"><Salida><FechaRecepcion>02-03-2026 10:00:00</FechaRecepcion>" +
-                        "<Estado>1</Estado><Descripcion>Rechazado</Descripcion>" +
-                        "<ResultadosValidacion><Codigo>5</Codigo><Descripcion>Firma no valida</Descripcion></ResultadosValidacion></Salida></T:TicketBaiResponse>");
-                    ctx.Response.ContentType = "application/xml";
-                    ctx.Response.OutputStream.Write(cuerpo, 0, cuerpo.Length);
-                    ctx.Response.Close();
-                });
+                // The tax office's answer for a rejected invoice: state 1 with its reasons.
+                Task atendida = AuesTests.Contesta(hacienda, "application/xml",
+                    "<T:TicketBaiResponse xmlns:T=\"urn:ticketbai:emision\"><Salida><FechaRecepcion>02-03-2026 10:00:00</FechaRecepcion>" +
+                    "<Estado>1</Estado><Descripcion>Rechazado</Descripcion>" +
+                    "<ResultadosValidacion><Codigo>5</Codigo><Descripcion>Firma no valida</Descripcion></ResultadosValidacion></Salida></T:TicketBaiResponse>");
                 // EnviarFacturaTbai records this outcome for the invoice, as sent for the Con outcomes, and returns it.
                 respuesta = typeof(Tbai).GetMethod("EnviarFacturaTbai", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(tbai, new object[] { xml, new Factura { Id = 1 }, false, new global::WSCliente.WSUtilidades.TicketBai { url = "tbai/alta" }, true });

@@ -156,19 +156,10 @@ namespace Tests.ValdaRio
                 {
                     servidorAues.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
                     servidorAues.Start();
-                    var recibida = System.Threading.Tasks.Task.Run(() =>
-                    {
-                        var ctx = servidorAues.GetContext();
-                        string cuerpo = new System.IO.StreamReader(ctx.Request.InputStream).ReadToEnd();
-                        byte[] respuesta = System.Text.Encoding.UTF8.GetBytes(
-                            "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                            "<GeneraCitacionResponse xmlns=\"http://tempuri.org/\"><GeneraCitacionResult><numErrores>0</numErrores></GeneraCitacionResult></GeneraCitacionResponse>" +
-                            "</soap:Body></soap:Envelope>");
-                        ctx.Response.ContentType = "text/xml; charset=utf-8";
-                        ctx.Response.OutputStream.Write(respuesta, 0, respuesta.Length);
-                        ctx.Response.Close();
-                        return cuerpo;
-                    });
+                    var recibida = global::Tests.ObdeTro.AuesTests.Contesta(servidorAues, "text/xml; charset=utf-8",
+                        "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
+                        "<GeneraCitacionResponse xmlns=\"http://tempuri.org/\"><GeneraCitacionResult><numErrores>0</numErrores></GeneraCitacionResult></GeneraCitacionResponse>" +
+                        "</soap:Body></soap:Envelope>");
                     var consulta = new global::ValdaRio.Examenes.AUESfolder.ConsultaCitasCtrl();
                     f.Controls.Add(consulta);
                     Muestra(f);
