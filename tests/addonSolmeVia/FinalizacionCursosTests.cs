@@ -44,22 +44,22 @@ namespace Tests.addonSolmeVia
         public void ConUnAlumnoAunSinEvaluarElCursoNoSeFinaliza()
         {
             WsStandIn.Almacen almacen = Tests.ObdeTro.Sesion.Inicia();
-            almacen.Agrega("Cursos", "CurId", 1231, "CurNombre", "CAP viajeros", "CurTicId", 2, "CurActivo", true, "CurEstado", "Iniciado");
-            foreach (int aluId in new[] { 1231, 1232 })
+            almacen.Agrega("Cursos", "CurId", 1241, "CurNombre", "CAP viajeros", "CurTicId", 2, "CurActivo", true, "CurEstado", "Iniciado");
+            foreach (int aluId in new[] { 1241, 1242 })
             {
                 almacen.Agrega("Alumnos", "AluId", aluId, "AluNombre", "Alumno " + aluId, "AluApellido1", "Vega", "AluActivo", true);
-                almacen.Agrega("CursosAlumnos", "CuaId", aluId, "CuaCurId", 1231, "CuaAluId", aluId, "CuaP1", 2);  // sin decidir
+                almacen.Agrega("CursosAlumnos", "CuaId", aluId, "CuaCurId", 1241, "CuaAluId", aluId, "CuaP1", 2);  // sin decidir
             }
             using (new Avisos())
-                Pantalla.Abre(new FinalizacionCursos { curid = 1231 }, f =>
+                Pantalla.Abre(new FinalizacionCursos { curid = 1241 }, f =>
                 {
                     Pantalla.Control<DataGridView>(f, "dgvAlumnos").Rows[0].Selected = true;
                     Pantalla.Llama(f, "btnApto_Click");
                     Pantalla.Pulsa(f, "gnToolStripButtonAceptar1");
                 });
 
-            Assert.Equal(new object[] { 1, 2 }, almacen.Tabla("CursosAlumnos").Select("CuaCurId = 1231", "CuaAluId").Select(r => r["CuaP1"]));
-            Assert.Equal("Iniciado", WsStandIn.Almacen.PorClave(almacen.Tabla("Cursos"), "1231").Single()["CurEstado"]);
+            Assert.Equal(new object[] { 1, 2 }, almacen.Tabla("CursosAlumnos").Select("CuaCurId = 1241", "CuaAluId").Select(r => r["CuaP1"]));
+            Assert.Equal("Iniciado", WsStandIn.Almacen.PorClave(almacen.Tabla("Cursos"), "1241").Single()["CurEstado"]);
         }
 
         [Fact]
