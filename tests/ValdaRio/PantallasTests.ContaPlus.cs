@@ -36,5 +36,28 @@ namespace Tests.ValdaRio
             Assert.Contains(diario, l => l.Contains("47700001") && l.Contains(" 42.00 "));
             Assert.NotEmpty(File.ReadAllLines(Path.Combine(carpeta, "xDatAsi.txt")));
         }
+
+        [Fact]
+        public void LaExportacionAContaPlusConservaLasEñesYLosAcentosDelCliente()
+        {
+            Factura(1, 1, 7, "Muñoz Peña Álvarez", 1, 121m);
+            string carpeta = Path.Combine(_datos, "contaplus");
+            Directory.CreateDirectory(carpeta);
+            EnCastellano(() =>
+            {
+                using (var avisos = new Avisos())
+                using (var f = new global::ValdaRio.Facturas.ContaPlus())
+                {
+                    Muestra(f);
+                    Campo<global::RalriRia.TextBoxes.GnTextBoxWithButton>(f, "textBoxDirectorio").Text = carpeta;
+                    Campo<ListControl>(f, "comboSerie").SelectedValue = 1;
+                    Llama(f, "toolStripAceptar_Click");
+                }
+            });
+            // The customer's sub-account: its name in the Windows code page, one byte a letter, after the 12-wide code.
+            byte[] subCta = File.ReadAllBytes(Path.Combine(carpeta, "xSubCta.txt"));
+            byte[] nombre = System.Text.Encoding.GetEncoding(1252).GetBytes("Muñoz Peña Álvarez");
+            Assert.Equal(nombre, subCta.Skip(12).Take(nombre.Length).ToArray());
+        }
     }
 }

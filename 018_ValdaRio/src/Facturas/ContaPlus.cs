@@ -1034,10 +1034,10 @@ namespace ValdaRio.Facturas
                         lineas.Add(linea);
                     }
                 }
-                // Encoding.ASCII turns any non-ASCII character, such as ñ or accented letters in
-                // names, into '?'. The file is rewritten even when the table has no rows, which
-                // leaves it empty.
-                System.IO.File.WriteAllLines(ficheroDestino, lineas.ToArray(), System.Text.Encoding.ASCII);
+                // The Windows ANSI code page (1252) writes one byte per character, so the widths
+                // hold and ñ or accented letters in names are kept. The file is rewritten even
+                // when the table has no rows, which leaves it empty.
+                System.IO.File.WriteAllLines(ficheroDestino, lineas.ToArray(), System.Text.Encoding.GetEncoding(1252));
             }
 
             /// <summary>
