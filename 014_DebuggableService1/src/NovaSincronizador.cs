@@ -787,8 +787,14 @@ namespace NovaSincronizadorServicio
                             c = campo != null ? campo.ToString().Replace("'", "''") : null;
                             sql = $"{sql}, '{c}'";
                             break;
+                        case "System.DBNull":
+                            sql = $"{sql}, null";
+                            break;
+                        case "System.DateTime":
+                            sql = $"{sql}, {Nexus.DateTimeToNexus((DateTime)campo)}";
+                            break;
                         default:
-                            c = campo != null ? campo.ToString() : null;
+                            c = campo != null ? Convert.ToString(campo, System.Globalization.CultureInfo.InvariantCulture) : null;
                             sql = $"{sql}, {c}";
                             break;
                     }

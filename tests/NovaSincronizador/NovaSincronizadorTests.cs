@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using DatosCompartidos;
@@ -100,6 +101,31 @@ namespace Tests.NovaSincronizador
                 NexusDb.Semilla.Alumno1 + "/" + NexusDb.Semilla.Test2,
                 NexusDb.Semilla.Alumno2 + "/" + NexusDb.Semilla.Test1,
             }, enviados);
+        }
+
+        [Fact]
+        public void LosIdiomasDelAlumnoPasanANovaAunqueUnoVengaSinValor()
+        {
+            // The management's languages of a student, one with no value: Nova gets both rows, the empty one as null.
+            DataSet ds = new DataSet();
+            DataTable idiomas = ds.Tables.Add("AlumnosIdiomas");
+            idiomas.Columns.Add("idAlumno", typeof(string));
+            idiomas.Columns.Add("idIdioma", typeof(int));
+            idiomas.Rows.Add(NexusDb.Semilla.Alumno1, 2);
+            idiomas.Rows.Add(NexusDb.Semilla.Alumno1, DBNull.Value);
+            global::NovaSincronizadorServicio.NovaSincronizador.LogSincronizado = new Log();  // as each sync run starts
+            try
+            {
+                typeof(global::NovaSincronizadorServicio.NovaSincronizador).GetMethod("CompruebaIdiomasAlumno", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { NexusDb.Semilla.Alumno1, ds });
+            }
+            finally
+            {
+                global::NovaSincronizadorServicio.NovaSincronizador.LiberaNovaUtil();
+            }
+            using (NovaUtil nova = new NovaUtil())
+                Assert.Equal(new[] { "", "2" }, nova.SQLSelect("select idIdioma from AlumnosIdiomas where idAlumno = GUID'{" + NexusDb.Semilla.Alumno1 + "}'")
+                    .AsEnumerable().Select(r => r[0].ToString()).OrderBy(s => s));
         }
 
         [Fact]
