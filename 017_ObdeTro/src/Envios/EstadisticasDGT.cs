@@ -1121,7 +1121,7 @@ namespace ObdeTro.Envios
                     var result1 = (from DataRow dr in dtProba.AsEnumerable()
                                    select new { Objeto = dr, val = Convert.ToDateTime(dr.ItemArray[0]) }).Select(
                                        a1 => a1.val).OrderBy(x => x);
-                    var result2 = result1.Union(EXObjetos).OrderBy(x => true);
+                    var result2 = result1.Union(EXObjetos).OrderBy(x => x);
 
                     foreach (var r in result2)
                     {
@@ -1137,7 +1137,7 @@ namespace ObdeTro.Envios
 
                     var result1 = (from DataRow dr in dtProba.AsEnumerable()
                                    select dr.ItemArray[0]).OrderBy(x => x);
-                    var result2 = result1.Union(EXObjetos).OrderBy(x => true);
+                    var result2 = result1.Union(EXObjetos).OrderBy(x => x);
 
                     foreach (var r in result2)
                     {
