@@ -383,13 +383,13 @@ namespace solmeVia
 
         private void toolStripCopiar_Click(object sender, EventArgs e)
         {
-            // The cast throws if cmbTipo has no SelectedValue. The combo is filled with plain
-            // strings rather than bound.
+            // The new exam starts on the active section's DGT office (its ExaJptId), as the
+            // exam form's office combo does.
             var f = new AltaExamenes
             {
                 Id = 0,
                 TMC = 4,
-                Jefatura = (int)this.cmbTipo.SelectedValue
+                Jefatura = DatosCompartidos.Aplicacion.SeccionActiva.IdJefatura
             };
             f.CargarDatos(false);
             f.ShowDialog(this);

@@ -45,6 +45,18 @@ namespace Tests.addonSolmeVia
         }
 
         [Fact]
+        public void CopiarAbreElAltaDeExamenEnLaJefaturaDeLaSeccion()
+        {
+            Tests.ObdeTro.Sesion.Inicia();
+            Aplicacion.SeccionActiva = new global::DatosCompartidos.Modelos.Seccion(global::WSCliente.WS.Servicios.MyWSSecciones.getDataSetSecciones(1).Tables[0].Rows[0]);
+            global::ObdeTro.Examenes.AltaExamenes alta = null;
+            using (new Avisos())
+                Pantalla.Abre(new MecanicaCursos(), f => alta = Pantalla.AlAbrirse<global::ObdeTro.Examenes.AltaExamenes>(() => Pantalla.Llama(f, "toolStripCopiar_Click")));
+            Assert.NotNull(alta);
+            Assert.Equal(1, alta.Jefatura);  // the seed section's DGT office
+        }
+
+        [Fact]
         public void UnCursoDadoDeAltaSaleEnLaBusqueda()
         {
             Tests.ObdeTro.Sesion.Inicia();
