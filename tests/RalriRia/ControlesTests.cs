@@ -249,6 +249,18 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
+        public void GnToolStripSplitButton_SeAnadeAUnaBarraQueNoEsDeLaAplicacion()
+        {
+            // Una barra corriente no da margen ni ancho de flecha: el botón se queda con los suyos.
+            using (var barra = new ToolStrip())
+            {
+                var boton = new GnToolStripSplitButton { Text = "Estado" };
+                barra.Items.Add(boton);
+                Assert.Same(barra, boton.Owner);
+            }
+        }
+
+        [Fact]
         public void GNGrid_MuestraLasFilasDeUnaTabla()
         {
             var tabla = new DataTable();

@@ -223,9 +223,9 @@ namespace RalriRia.ToolStripControls
 
         private void GnToolStripSplitButton_OwnerChanged(object sender, EventArgs e)
         {
-            // The owner must be null or an IGnToolBar, because the direct cast throws for any
-            // other strip. A null owner leaves the margin and width unchanged.
-            IGnToolBar barra = (IGnToolBar)this.Owner;
+            // On a strip that is not an IGnToolBar (a plain tool strip or a drop-down), as with no
+            // owner, the margin and width are left unchanged.
+            IGnToolBar barra = this.Owner as IGnToolBar;
             if (barra != null)
             {
                 // 1 px on the left, the toolbar's right margin on the right, and no vertical
