@@ -295,6 +295,33 @@ namespace Tests.RalriRiaControles
             }
         }
 
+        private class DatoFiltro { public string Dni { get; set; } = ""; }
+
+        [Fact]
+        public void GnMaskedTextBox_ElTextoDeAyudaNoEsElValorYUnRequeridoVacioSeMarca()
+        {
+            // Se sale vacía de una caja requerida con texto de ayuda, enlazada como el D.N.I. del filtro de alumnos.
+            var dato = new DatoFiltro();
+            using (var form = new Form { ClientSize = new Size(300, 100) })
+            using (var bmp = new Bitmap(200, 40))
+            {
+                var caja = new GnMaskedTextBox { PlaceHolderText = "D.N.I.", Requerido = true, Width = 200 };
+                var otra = new TextBox { Top = 60 };
+                caja.DataBindings.Add(new Binding("Text", dato, "Dni", true, DataSourceUpdateMode.OnPropertyChanged));
+                form.Controls.AddRange(new Control[] { caja, otra });
+                form.Show();
+                caja.Controls[0].Focus();
+                otra.Focus();
+                Application.DoEvents();
+
+                Assert.Equal("D.N.I.", caja.Controls[0].Text);
+                Assert.Equal("", caja.Text);
+                Assert.Equal("", dato.Dni);
+                caja.DrawToBitmap(bmp, new Rectangle(0, 0, 200, 40));
+                Assert.Equal(Theme.Tema.GnTextBoxRequiredLineColor.ToArgb(), bmp.GetPixel(100, caja.Height - 1).ToArgb());
+            }
+        }
+
         [Fact]
         public void GnDateTimePicker_LaFechaEscritaSeLeeDiaMesAnoEnCualquierCultura()
         {

@@ -43,8 +43,8 @@ namespace RalriRia.TextBoxes
 
         #region Propiedades
         /// <summary>
-        /// Setting this alone shows nothing; the placeholder is written into Text only when the
-        /// control loses focus with blank text.
+        /// Setting this alone shows nothing; the placeholder is written into the inner box only when
+        /// the control loses focus with blank text, and Text reads empty while it shows.
         /// </summary>
         public string PlaceHolderText
         {
@@ -174,7 +174,7 @@ namespace RalriRia.TextBoxes
         {
             get
             {
-                return textBox1.Text;
+                return textBox1.Text == _placeHolderText ? "" : textBox1.Text;
             }
             set
             {
@@ -259,9 +259,9 @@ namespace RalriRia.TextBoxes
             base.OnGotFocus(e);
             if (_placeHolderText != null)
             {
-                // Placeholder and typed text share Text, so a user value equal to the placeholder
-                // is also cleared on focus.
-                if (Text == _placeHolderText)
+                // Placeholder and typed text share the inner box, so a user value equal to the
+                // placeholder is also cleared on focus.
+                if (textBox1.Text == _placeHolderText)
                 {
                     Text = "";
                 }
@@ -299,7 +299,7 @@ namespace RalriRia.TextBoxes
             {
                 lineBrush = new SolidBrush(Theme.Tema.GnTextBoxFocusedLineColor);
             }
-            else if (_requerido && string.IsNullOrEmpty(textBox1.Text))
+            else if (_requerido && string.IsNullOrEmpty(Text))
             {
                 lineBrush = new SolidBrush(Theme.Tema.GnTextBoxRequiredLineColor);
             }
