@@ -368,6 +368,18 @@ namespace Tests.RalriRiaControles
         }
 
         [Fact]
+        public void ListaDeUsuariosDelChat_AlVaciarLaListaDesaparecenSusFilas()
+        {
+            var ana = new RalriRia.Chat.Modelos.Usuario { Id = 1, Nombre = "Ana", Activo = true };
+            using (var lista = new global::ObdeTro.Controles.Chat.CtlListaUsuarios())
+            {
+                lista.Usuarios = new System.ComponentModel.BindingList<RalriRia.Chat.Modelos.Usuario> { ana };
+                lista.Usuarios.Clear();
+                Assert.Empty(lista.Controls);
+            }
+        }
+
+        [Fact]
         public void GnToolStripComboBox_LaEtiquetaElAnchoYElIconoPuestosDespuesColocanElCombo()
         {
             // Como en el Diario: Label, AnchoCombo y Svg se ponen tras crear el elemento.

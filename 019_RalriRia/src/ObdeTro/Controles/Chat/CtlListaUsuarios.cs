@@ -81,6 +81,10 @@ namespace ObdeTro.Controles.Chat
                 case ListChangedType.ItemChanged:
                     cambiaElemento(e.NewIndex);
                     break;
+                case ListChangedType.Reset:
+                    // Clear or ResetBindings: the rows are rebuilt from what the list holds now.
+                    CargaUsuarios();
+                    break;
             }
         }
 
