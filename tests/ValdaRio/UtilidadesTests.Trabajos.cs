@@ -131,6 +131,52 @@ namespace Tests.ValdaRio
             }
         }
 
+        /// <summary>Today's alerts: a custom one made with Nuevo and a student's expiry; the window open on today.</summary>
+        private global::ValdaRio.Utilidades.Alertas.Alertas AlertasDeDosTipos()
+        {
+            using (var nueva = new global::ValdaRio.Utilidades.Alertas.NuevaAlerta())
+            {
+                nueva.Show();
+                Campo<Control>(nueva, "gnTextBoxDesc").Text = "Revisar flota";
+                Llama(nueva, "gnToolStripButtonAceptar1_Click");
+            }
+            _almacen.Agrega("Caducidades", "CadId", 1, "CadAluId", 1, "CadFecha", DateTime.Today, "CadNombre", "DNI");
+            var alertas = new global::ValdaRio.Utilidades.Alertas.Alertas(DateTime.Today);
+            alertas.Show();
+            return alertas;
+        }
+
+        private static string[] Descripciones(global::ValdaRio.Utilidades.Alertas.Alertas alertas)
+        {
+            return Campo<DataGridView>(alertas, "gnGrid1").Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["Descripcion"].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void ElTipoDeAlertaElegidoTrasBuscarTodasMuestraLasDeEseTipo()
+        {
+            using (var alertas = AlertasDeDosTipos())
+            {
+                // The window searched all types on opening; choosing Personalizado filters that list.
+                Campo<RalriRia.Combos.GnComboBox>(alertas, "comboTipo").SelectedIndex = 7;
+                Assert.Equal(new[] { "Revisar flota" }, Descripciones(alertas));
+            }
+        }
+
+        [Fact]
+        public void TodosTrasBuscarUnTipoMuestraLasAlertasDeTodosLosTipos()
+        {
+            using (var alertas = AlertasDeDosTipos())
+            {
+                // As a user: chooses Personalizado, Buscar, then Todos again.
+                var tipo = Campo<RalriRia.Combos.GnComboBox>(alertas, "comboTipo");
+                tipo.SelectedIndex = 7;
+                Llama(alertas, "gnToolStripButtonBuscar1_Click");
+                Assert.Equal(new[] { "Revisar flota" }, Descripciones(alertas));
+                tipo.SelectedIndex = 0;
+                Assert.Equal(new[] { "Revisar flota", "DNI" }, Descripciones(alertas));
+            }
+        }
+
         [Fact]
         public void LosSeguimientosSeListanYFiltranPorConcepto()
         {

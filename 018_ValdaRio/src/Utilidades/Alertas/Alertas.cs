@@ -26,6 +26,8 @@ namespace ValdaRio.Utilidades.Alertas
         private int _AluId = -1;
         private string _AluNAlumno = "-1";
         private DataSet dsOriginal;
+        // The type the last search asked the service for: only a "Todos" search holds every type.
+        private string tipoBuscado;
 
         /// <summary>
         /// Constructor.
@@ -153,6 +155,12 @@ namespace ValdaRio.Utilidades.Alertas
             {
                 return;
             }
+            // A search made with one type holds only that type, so any other choice searches again.
+            if (tipoBuscado != "Todos")
+            {
+                BuscarAlertas();
+                return;
+            }
             // Clone copies only the schema, so the filtered table starts empty and receives
             // matching rows through ImportRow.
             DataTable dataTable = dsOriginal.Tables[0].Clone();
@@ -210,11 +218,13 @@ namespace ValdaRio.Utilidades.Alertas
                         break;
                 }
             }
-            // The filtered table goes into a fresh DataSet without setting DataMember.
+            // The filtered table goes into a fresh DataSet, bound by its table's name as a search
+            // binds it (Mono's grid drops DataMember when DataSource changes).
             // ModificarAlerta and DesactivarAlerta read Tables[0] of whatever set is bound.
             DataSet dataSet = new DataSet();
             dataSet.Tables.Add(dataTable);
             gnGrid1.DataSource = dataSet;
+            gnGrid1.DataMember = dataTable.TableName;
         }
 
         /// <summary>
@@ -257,10 +267,11 @@ namespace ValdaRio.Utilidades.Alertas
             // On a null result, both the grid and dsOriginal keep the previous data.
             if (dataSet != null)
             {
-                // Keeps an untouched copy of the last result so that changing the type combo can
-                // refilter locally without calling the service again. The grid gets the fetched
-                // set, while the filter always starts from this copy.
+                // Keeps an untouched copy of the last result so that, after a "Todos" search,
+                // changing the type combo can refilter locally without calling the service again.
+                // The grid gets the fetched set, while the filter always starts from this copy.
                 dsOriginal = dataSet.Copy();
+                tipoBuscado = tipo;
                 gnGrid1.DataSource = dataSet;
                 gnGrid1.DataMember = "Table";
             }
