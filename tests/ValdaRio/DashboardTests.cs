@@ -231,6 +231,46 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void WidgetNuevoDeLaLista_SoltadoFueraDeLaCuadricula_GuardaLaVista()
+        {
+            // Llevado desde la lista sobre la cuadrícula y soltado fuera, su vista previa quedaba en la cuadrícula: al
+            // dejar la vista de diseño ("Guardar cambios") AlternarVista la tomaba por un GnWidget y fallaba.
+            using (Form form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                DashboardPanel panel = Muestra(form);
+                DisposicionTests.Bombea(500);
+                panel.AlternarVista();
+                panel.gridWidgets.Controls.Clear();
+                DisposicionTests.Bombea(300);
+                ListBox lista = (ListBox)typeof(DashboardPanel).GetField("listWidgets", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+                lista.SelectedIndex = lista.FindStringExact("Calendario");
+                // Suelta sobre la lista, fuera de la cuadrícula.
+                Point dentro = panel.gridWidgets.PointToScreen(new Point(100, 100)), fuera = lista.PointToScreen(new Point(10, lista.Height - 10));
+                int latido = 0;
+                using (Timer reloj = new Timer { Interval = 300 })
+                {
+                    reloj.Tick += (s, e) =>
+                    {
+                        IntPtr pantalla = XOpenDisplay(IntPtr.Zero);
+                        // Entrar en la cuadrícula da DragEnter; el siguiente movimiento, DragOver y su vista previa.
+                        if (latido < 2) XTestFakeMotionEvent(pantalla, -1, dentro.X + latido, dentro.Y, IntPtr.Zero);
+                        else if (latido < 4) XTestFakeMotionEvent(pantalla, -1, fuera.X + latido, fuera.Y, IntPtr.Zero);
+                        else if (latido == 4) { XTestFakeButtonEvent(pantalla, 1, true, IntPtr.Zero); XTestFakeButtonEvent(pantalla, 1, false, IntPtr.Zero); }
+                        XCloseDisplay(pantalla);
+                        latido++;
+                    };
+                    reloj.Start();
+                    MethodInfo coger = typeof(DashboardPanel).GetMethod("listWidgets_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                    form.BeginInvoke(new Action(() => coger.Invoke(panel, new object[] { lista, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })));
+                    DisposicionTests.Bombea(3000);
+                }
+                Assert.DoesNotContain(panel.gridWidgets.Controls.Cast<Control>(), c => c is PictureBox);
+                panel.AlternarVista();
+                Assert.False(panel.IsDesignMode());
+            }
+        }
+
+        [Fact]
         public void RestaurarPorDefecto_EnVistaDeDiseno_MuestraLosWidgets()
         {
             // En la vista de diseño LoadWidgets volvía sin cargar (su guarda de diseñador es también la vista de diseño):

@@ -184,6 +184,9 @@ namespace ValdaRio.Dashboard
 
                     // Inicia el arrastre y soltado con el tipo correcto
                     listWidgets.DoDragDrop(widget, DragDropEffects.Copy);
+                    // DoDragDrop returns once the drag ends; one that left the grid or was cancelled
+                    // after a valid DragOver dropped nothing, and its preview is taken off the grid.
+                    gridWidgets.Controls.Remove(_previewWidget);
                 }
                 else
                     Console.WriteLine("Error: No se pudo crear una instancia de " + selectedItem.Tipo.FullName);
@@ -432,8 +435,8 @@ namespace ValdaRio.Dashboard
                 listWidgets.Visible = false;
                 gridWidgets.CellBorderStyle = TableLayoutPanelCellBorderStyle.None;
                 splitContainer1.Panel1Collapsed = true;
-                // The foreach casts every grid control to GnWidget, so the preview PictureBox has
-                // to be gone before the view is toggled.
+                // The foreach casts every grid control to GnWidget: the preview PictureBox is gone
+                // once any drag has ended.
                 foreach (GnWidget widget in gridWidgets.Controls)
                 {
                     widget.setDesignMode(false);
