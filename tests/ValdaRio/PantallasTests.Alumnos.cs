@@ -334,6 +334,54 @@ namespace Tests.ValdaRio
         }
 
         [Fact]
+        public void ElPanelDeOtrosDatosSinAlumnoNoMuestraLosPermisosDelAnterior()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            MyWSAlumnos.insertUpdatePermisosAlumnos("A", ana.Id, new DateTime(2020, 1, 1), new DateTime(2030, 1, 1), null, "");
+            int libres = HilosLibres();
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelOtrosDatos();
+                f.Controls.Add(panel);
+                Muestra(f);
+                // Ana's licences are asked for, and the panel is left without a student before their reply is shown.
+                panel.Alumno = ana;
+                System.Threading.Thread.Sleep(500);
+                panel.Alumno = null;
+                EsperaCargas(libres);
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Null(Campo<System.Windows.Forms.BindingSource>(panel, "bS").DataSource);
+            }
+        }
+
+        [Fact]
+        public void UnPermisoQueNoSePuedeGuardarLoAvisa()
+        {
+            Alumno ana = Alta("Ana", "Garcia", "12345678Z");
+            MyWSAlumnos.insertUpdatePermisosAlumnos("A", ana.Id, new DateTime(2020, 1, 1), new DateTime(2030, 1, 1), null, "");
+            int libres = HilosLibres();
+            using (var f = new RalriRia.Formularios.GnFormBase())
+            using (var avisos = new Tests.addonAccesoManual.Avisos())
+            {
+                var panel = new global::ValdaRio.Alumnos.PanelOtrosDatos();
+                f.Controls.Add(panel);
+                Muestra(f);
+                var grid = Campo<System.Windows.Forms.DataGridView>(panel, "dataGridView1");
+                panel.Alumno = ana;
+                Espera(() => Campo<bool>(panel, "loaded") && grid.Rows.Count == 2);
+                EsperaCargas(libres);
+                // The server stops answering; the user writes a note on the held licence and leaves the cell.
+                WsStandIn.Servidor.Stop();
+                grid.CurrentCell = grid.Rows[0].Cells["Observaciones"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Renovado";
+                grid.CurrentCell = grid.Rows[0].Cells["FCaducidad"];
+                Espera(() => avisos.Textos.Count > 0);
+                Assert.Equal(new[] { "No se guardaron los datos correctamente" }, avisos.Textos);
+            }
+        }
+
+        [Fact]
         public void LaProgramacionDeCursosEmpiezaConElPermisoDelAlumno()
         {
             Alumno ana = Alta("Ana", "Garcia", "12345678Z");

@@ -139,9 +139,11 @@ namespace ValdaRio.Alumnos
         {
 
             bS.DataSource = null;
+            // The student is taken now: the panel may be given another one (or none) while this loads.
+            var alumno = _alumno;
             System.Threading.Tasks.Task.Run(() =>
             {
-                var ds = WSCliente.WS.Servicios.MyWSAlumnos.getPermisosAlumnos(_alumno.Id);
+                var ds = WSCliente.WS.Servicios.MyWSAlumnos.getPermisosAlumnos(alumno.Id);
 
                 // BeginInvoke needs a window handle, so this waits, checking every 50 ms, until
                 // the control has one when the service answers before the panel is shown.
@@ -150,6 +152,9 @@ namespace ValdaRio.Alumnos
 
                 this.BeginInvoke(new Action(() =>
                 {
+                    // A reply for a student the panel no longer shows is dropped.
+                    if (alumno != _alumno)
+                        return;
                     bS.DataSource = ds;
                     bS.DataMember = "Table";
                     // The handler is attached here, after DataSource and DataMember are set, so
@@ -175,15 +180,18 @@ namespace ValdaRio.Alumnos
 
         private void CheckHuella()
         {
+            var alumno = _alumno;
             System.Threading.Tasks.Task.Run(() =>
             {
-                bool visibleHuella = WSCliente.WS.Servicios.MyWSCursos.CheckFingerPrintId(_alumno.Id);
+                bool visibleHuella = WSCliente.WS.Servicios.MyWSCursos.CheckFingerPrintId(alumno.Id);
 
                 while (!IsHandleCreated)
                     System.Threading.Thread.Sleep(50);
 
                 this.BeginInvoke(new Action(() =>
                 {
+                    if (alumno != _alumno)
+                        return;
                     if (visibleHuella)
                     {
                         lblHuella.Svg = svgSi;
@@ -199,16 +207,19 @@ namespace ValdaRio.Alumnos
         }
         private void CheckCara()
         {
+            var alumno = _alumno;
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Any returned image row counts as a registered face image.
-                bool visibleFacial = WSCliente.WS.Servicios.MyWSCursos.GetImgAlu(_alumno.Id).Rows.Count > 0;
+                bool visibleFacial = WSCliente.WS.Servicios.MyWSCursos.GetImgAlu(alumno.Id).Rows.Count > 0;
 
                 while (!IsHandleCreated)
                     System.Threading.Thread.Sleep(50);
 
                 this.BeginInvoke(new Action(() =>
                 {
+                    if (alumno != _alumno)
+                        return;
                     if (visibleFacial)
                     {
                         lblImagen.Svg = svgSi;
@@ -259,6 +270,9 @@ namespace ValdaRio.Alumnos
 						dataGridView1.Rows[e.RowIndex].Cells["FExpedicion"].Value = null;
 						dataGridView1.Rows[e.RowIndex].Cells["FCaducidad"].Value = null;
 					}
+					// Any other failure (the service unreachable or refusing the row) saved nothing either.
+					else
+						ShowWarning.Show("No se guardaron los datos correctamente");
 				}
             }
             
